@@ -1,0 +1,5 @@
+using EVLAVAN.HR.Common;
+
+namespace EVLAVAN.HR.Model
+{
+}

@@ -1,0 +1,6 @@
+namespace EVLAVAN.HR.Main.Forms.Email
+{
+    partial class FrmEditEmail
+    {
+    }
+}

@@ -1,0 +1,418 @@
+using DSkin.Controls;
+
+namespace EVLAVAN.HR.Main.Forms.RecommendReport
+{
+    partial class FrmEditReport
+    {
+        
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows Form Designer generated code
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+  
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmEditReport));
+            this.pnl_base = new DSkin.Controls.DSkinPanel();
+            this.pnl_main = new DSkin.Controls.DSkinPanel();
+            this.pnl_content = new DSkin.Controls.DSkinPanel();
+            this.ucHtmlEditReport_my = new EVLAVAN.HR.Main.WebUI.RecommendReport.ucHtmlEditReport();
+            this.dSkinLabel2 = new DSkin.Controls.DSkinLabel();
+            this.txt_name = new EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon();
+            this.dSkinLabel1 = new DSkin.Controls.DSkinLabel();
+            this.pnl_Bottom = new DSkin.Controls.DSkinPanel();
+            this.btn_cancel = new EVLAVAN.HR.Controls.SmButton();
+            this.btn_SaveAndCreate = new EVLAVAN.HR.Controls.SmButton();
+            this.lb_msg = new DSkin.Controls.DSkinLabel();
+            this.btn_ok = new EVLAVAN.HR.Controls.SmButton();
+            this.pnl_loading = new DSkin.Controls.DSkinPanel();
+            this.lb_loading = new DSkin.Controls.DSkinLabel();
+            this.pic_loading = new DSkin.Controls.DSkinPictureBox();
+            this.pnl_base.SuspendLayout();
+            this.pnl_main.SuspendLayout();
+            this.pnl_content.SuspendLayout();
+            this.pnl_Bottom.SuspendLayout();
+            this.pnl_loading.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnl_base
+            // 
+            this.pnl_base.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnl_base.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_base.Controls.Add(this.pnl_main);
+            this.pnl_base.Controls.Add(this.pnl_loading);
+            this.pnl_base.Location = new System.Drawing.Point(0, 40);
+            this.pnl_base.Name = "pnl_base";
+            this.pnl_base.RightBottom = ((System.Drawing.Image)(resources.GetObject("pnl_base.RightBottom")));
+            this.pnl_base.Size = new System.Drawing.Size(762, 680);
+            this.pnl_base.TabIndex = 2;
+            this.pnl_base.Text = "dSkinPanel1";
+            // 
+            // pnl_main
+            // 
+            this.pnl_main.BackColor = System.Drawing.Color.White;
+            this.pnl_main.Controls.Add(this.pnl_content);
+            this.pnl_main.Controls.Add(this.pnl_Bottom);
+            this.pnl_main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_main.Location = new System.Drawing.Point(0, 0);
+            this.pnl_main.Name = "pnl_main";
+            this.pnl_main.RightBottom = ((System.Drawing.Image)(resources.GetObject("pnl_main.RightBottom")));
+            this.pnl_main.Size = new System.Drawing.Size(762, 680);
+            this.pnl_main.TabIndex = 155;
+            this.pnl_main.Text = "dSkinPanel1";
+            // 
+            // pnl_content
+            // 
+            this.pnl_content.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_content.Controls.Add(this.ucHtmlEditReport_my);
+            this.pnl_content.Controls.Add(this.dSkinLabel2);
+            this.pnl_content.Controls.Add(this.txt_name);
+            this.pnl_content.Controls.Add(this.dSkinLabel1);
+            this.pnl_content.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_content.Location = new System.Drawing.Point(0, 0);
+            this.pnl_content.Name = "pnl_content";
+            this.pnl_content.RightBottom = ((System.Drawing.Image)(resources.GetObject("pnl_content.RightBottom")));
+            this.pnl_content.Size = new System.Drawing.Size(762, 610);
+            this.pnl_content.TabIndex = 154;
+            this.pnl_content.Text = "dSkinPanel1";
+            // 
+            // ucHtmlEditReport_my
+            // 
+            this.ucHtmlEditReport_my.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ucHtmlEditReport_my.BackColor = System.Drawing.Color.Transparent;
+            this.ucHtmlEditReport_my.BitmapCache = false;
+            this.ucHtmlEditReport_my.DuiBackgroundRender.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(217)))), ((int)(((byte)(217))))); 
+            this.ucHtmlEditReport_my.DuiBackgroundRender.Radius = 4;
+            this.ucHtmlEditReport_my.DuiBackgroundRender.RenderBorders = true;
+            this.ucHtmlEditReport_my.GotoUrl = null;
+            this.ucHtmlEditReport_my.IsLoaded = true;
+            this.ucHtmlEditReport_my.IsLoadFinished = false;
+            this.ucHtmlEditReport_my.Location = new System.Drawing.Point(30, 108);
+            this.ucHtmlEditReport_my.Name = "ucHtmlEditReport_my";
+            this.ucHtmlEditReport_my.RightBottom = ((System.Drawing.Image)(resources.GetObject("ucHtmlEditReport_my.RightBottom")));
+            this.ucHtmlEditReport_my.Size = new System.Drawing.Size(700, 495);
+            this.ucHtmlEditReport_my.TabIndex = 3;
+            // 
+            // dSkinLabel2
+            // 
+            this.dSkinLabel2.Font = new System.Drawing.Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.dSkinLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.dSkinLabel2.Location = new System.Drawing.Point(32, 81);
+            this.dSkinLabel2.Name = "dSkinLabel2";
+            this.dSkinLabel2.Size = new System.Drawing.Size(34, 21);
+            this.dSkinLabel2.TabIndex = 2;
+            this.dSkinLabel2.Text = "内容";
+            // 
+            // txt_name
+            // 
+            this.txt_name.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txt_name.BitmapCache = false;
+            this.txt_name.ClearButtonHover = null;
+            this.txt_name.ClearButtonNor = null;
+            this.txt_name.ClearButtonWith = 30;
+            this.txt_name.DuiBackgroundRender.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(217)))), ((int)(((byte)(217)))));
+            this.txt_name.DuiBackgroundRender.Radius = 4;
+            this.txt_name.DuiBackgroundRender.RenderBorders = true;
+            this.txt_name.Icon = null;
+            this.txt_name.IconDock = System.Windows.Forms.DockStyle.None;
+            this.txt_name.IconHover = null;
+            this.txt_name.IconWidth = 0;
+            this.txt_name.IsShowClear = false;
+            this.txt_name.IsShowSplitters = false;
+            this.txt_name.Location = new System.Drawing.Point(30, 39);
+            this.txt_name.MaxLength = 100;
+            this.txt_name.Name = "txt_name";
+            this.txt_name.RightBottom = ((System.Drawing.Image)(resources.GetObject("txt_name.RightBottom")));
+            this.txt_name.Size = new System.Drawing.Size(698, 36);
+            this.txt_name.SplittersColor = System.Drawing.Color.Empty;
+            this.txt_name.SplittersHeight = 12;
+            this.txt_name.TabIndex = 1;
+            this.txt_name.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txt_name.TextPadding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.txt_name.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(187)))), ((int)(((byte)(187)))), ((int)(((byte)(187)))));
+            this.txt_name.WaterFont = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txt_name.WaterText = "请输入简历报告名称";
+            // 
+            // dSkinLabel1
+            // 
+            this.dSkinLabel1.Font = new System.Drawing.Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.dSkinLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.dSkinLabel1.Location = new System.Drawing.Point(32, 15);
+            this.dSkinLabel1.Name = "dSkinLabel1";
+            this.dSkinLabel1.Size = new System.Drawing.Size(63, 21);
+            this.dSkinLabel1.TabIndex = 0;
+            this.dSkinLabel1.Text = "简历名称";
+            // 
+            // pnl_Bottom
+            // 
+            this.pnl_Bottom.BackColor = System.Drawing.Color.White;
+            this.pnl_Bottom.Borders.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
+            this.pnl_Bottom.Controls.Add(this.btn_cancel);
+            this.pnl_Bottom.Controls.Add(this.btn_SaveAndCreate);
+            this.pnl_Bottom.Controls.Add(this.lb_msg);
+            this.pnl_Bottom.Controls.Add(this.btn_ok);
+            this.pnl_Bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnl_Bottom.Location = new System.Drawing.Point(0, 610);
+            this.pnl_Bottom.Name = "pnl_Bottom";
+            this.pnl_Bottom.RightBottom = ((System.Drawing.Image)(resources.GetObject("pnl_Bottom.RightBottom")));
+            this.pnl_Bottom.Size = new System.Drawing.Size(762, 70);
+            this.pnl_Bottom.TabIndex = 153;
+            this.pnl_Bottom.Text = "dSkinPanel1";
+            // 
+            // btn_cancel
+            // 
+            this.btn_cancel.AdaptImage = true;
+            this.btn_cancel.BaseColor = System.Drawing.Color.Empty;
+            this.btn_cancel.BaseColorDis = System.Drawing.Color.Empty;
+            this.btn_cancel.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(217)))), ((int)(((byte)(217)))));
+            this.btn_cancel.ButtonBorderColorDis = System.Drawing.Color.Empty;
+            this.btn_cancel.ButtonBorderPenHov = null;
+            this.btn_cancel.ButtonBorderWidth = 1;
+            this.btn_cancel.ButtonStyle = EVLAVAN.HR.Controls.ButtonStyle.Skin9Image;
+            this.btn_cancel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_cancel.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_cancel.DisIcon = null;
+            this.btn_cancel.DisImage = null;
+            this.btn_cancel.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btn_cancel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
+            this.btn_cancel.ForeColorDis = System.Drawing.Color.Empty;
+            this.btn_cancel.HoverColor = System.Drawing.Color.White;
+            this.btn_cancel.HoverIcon = null;
+            this.btn_cancel.HoverImage = null;
+            this.btn_cancel.HoverIsShowButtonBorder = true;
+            this.btn_cancel.HoverShowButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_cancel.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_cancel.Icon = null;
+            this.btn_cancel.IconLocationType = EVLAVAN.HR.Controls.IconLocationType.Left;
+            this.btn_cancel.IconPadding = 0;
+            this.btn_cancel.IconTopPadding = 0;
+            this.btn_cancel.IconToTextPadding = 0;
+            this.btn_cancel.IsAutoCreatButtonBorderPenNor = false;
+            this.btn_cancel.IsDrawText = false;
+            this.btn_cancel.IsIconLeftToRight = true;
+            this.btn_cancel.IsShowText = true;
+            this.btn_cancel.Location = new System.Drawing.Point(215, 22);
+            this.btn_cancel.Name = "btn_cancel";
+            this.btn_cancel.NormalImage = null;
+            this.btn_cancel.PressColor = System.Drawing.Color.White;
+            this.btn_cancel.PressedIcon = null;
+            this.btn_cancel.PressedImage = null;
+            this.btn_cancel.PressedTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_cancel.Radius = 32;
+            this.btn_cancel.ShowButtonBorder = true;
+            this.btn_cancel.Size = new System.Drawing.Size(80, 32);
+            this.btn_cancel.TabIndex = 148;
+            this.btn_cancel.Text = "取消";
+            this.btn_cancel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_cancel.TextPadding = 0;
+            this.btn_cancel.Click += new System.EventHandler(this.btn_cancel_Click);
+            // 
+            // btn_SaveAndCreate
+            // 
+            this.btn_SaveAndCreate.AdaptImage = true;
+            this.btn_SaveAndCreate.BaseColor = System.Drawing.Color.Empty;
+            this.btn_SaveAndCreate.BaseColorDis = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.ButtonBorderColorDis = System.Drawing.Color.FromArgb(((int)(((byte)(217)))), ((int)(((byte)(217)))), ((int)(((byte)(217)))));
+            this.btn_SaveAndCreate.ButtonBorderPenHov = null;
+            this.btn_SaveAndCreate.ButtonBorderWidth = 1;
+            this.btn_SaveAndCreate.ButtonStyle = EVLAVAN.HR.Controls.ButtonStyle.Skin9Image;
+            this.btn_SaveAndCreate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_SaveAndCreate.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_SaveAndCreate.DisIcon = null;
+            this.btn_SaveAndCreate.DisImage = null;
+            this.btn_SaveAndCreate.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btn_SaveAndCreate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.ForeColorDis = System.Drawing.Color.FromArgb(((int)(((byte)(187)))), ((int)(((byte)(187)))), ((int)(((byte)(187)))));
+            this.btn_SaveAndCreate.HoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.HoverIcon = null;
+            this.btn_SaveAndCreate.HoverImage = null;
+            this.btn_SaveAndCreate.HoverIsShowButtonBorder = true;
+            this.btn_SaveAndCreate.HoverShowButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.HoverTextColor = System.Drawing.Color.White;
+            this.btn_SaveAndCreate.Icon = null;
+            this.btn_SaveAndCreate.IconLocationType = EVLAVAN.HR.Controls.IconLocationType.Left;
+            this.btn_SaveAndCreate.IconPadding = 5;
+            this.btn_SaveAndCreate.IconTopPadding = 0;
+            this.btn_SaveAndCreate.IconToTextPadding = 5;
+            this.btn_SaveAndCreate.IsAutoCreatButtonBorderPenNor = false;
+            this.btn_SaveAndCreate.IsDrawText = false;
+            this.btn_SaveAndCreate.IsIconLeftToRight = true;
+            this.btn_SaveAndCreate.IsShowText = true;
+            this.btn_SaveAndCreate.Location = new System.Drawing.Point(321, 22);
+            this.btn_SaveAndCreate.Name = "btn_SaveAndCreate";
+            this.btn_SaveAndCreate.NormalImage = null;
+            this.btn_SaveAndCreate.PressColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_SaveAndCreate.PressedIcon = null;
+            this.btn_SaveAndCreate.PressedImage = null;
+            this.btn_SaveAndCreate.PressedTextColor = System.Drawing.Color.White;
+            this.btn_SaveAndCreate.Radius = 32;
+            this.btn_SaveAndCreate.ShowButtonBorder = true;
+            this.btn_SaveAndCreate.Size = new System.Drawing.Size(120, 32);
+            this.btn_SaveAndCreate.TabIndex = 150;
+            this.btn_SaveAndCreate.Text = "存为新简历报告";
+            this.btn_SaveAndCreate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_SaveAndCreate.TextPadding = 0;
+            this.btn_SaveAndCreate.Click += new System.EventHandler(this.btn_SaveAndCreate_Click);
+            // 
+            // lb_msg
+            // 
+            this.lb_msg.AutoSize = false;
+            this.lb_msg.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lb_msg.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(75)))), ((int)(((byte)(52)))));
+            this.lb_msg.Location = new System.Drawing.Point(240, 1);
+            this.lb_msg.Name = "lb_msg";
+            this.lb_msg.Size = new System.Drawing.Size(300, 14);
+            this.lb_msg.TabIndex = 149;
+            this.lb_msg.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btn_ok
+            // 
+            this.btn_ok.AdaptImage = true;
+            this.btn_ok.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_ok.BaseColorDis = System.Drawing.Color.Empty;
+            this.btn_ok.ButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
+            this.btn_ok.ButtonBorderColorDis = System.Drawing.Color.Empty;
+            this.btn_ok.ButtonBorderPenHov = null;
+            this.btn_ok.ButtonBorderWidth = 1;
+            this.btn_ok.ButtonStyle = EVLAVAN.HR.Controls.ButtonStyle.Skin9Image;
+            this.btn_ok.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_ok.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_ok.DisIcon = null;
+            this.btn_ok.DisImage = null;
+            this.btn_ok.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btn_ok.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.btn_ok.ForeColorDis = System.Drawing.Color.Empty;
+            this.btn_ok.HoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(116)))), ((int)(((byte)(242)))));
+            this.btn_ok.HoverIcon = null;
+            this.btn_ok.HoverImage = null;
+            this.btn_ok.HoverIsShowButtonBorder = true;
+            this.btn_ok.HoverShowButtonBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(116)))), ((int)(((byte)(242)))));
+            this.btn_ok.HoverTextColor = System.Drawing.Color.Empty;
+            this.btn_ok.Icon = null;
+            this.btn_ok.IconLocationType = EVLAVAN.HR.Controls.IconLocationType.Left;
+            this.btn_ok.IconPadding = 0;
+            this.btn_ok.IconTopPadding = 0;
+            this.btn_ok.IconToTextPadding = 0;
+            this.btn_ok.IsAutoCreatButtonBorderPenNor = false;
+            this.btn_ok.IsDrawText = false;
+            this.btn_ok.IsIconLeftToRight = true;
+            this.btn_ok.IsShowText = true;
+            this.btn_ok.Location = new System.Drawing.Point(467, 22);
+            this.btn_ok.Name = "btn_ok";
+            this.btn_ok.NormalImage = null;
+            this.btn_ok.PressColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(116)))), ((int)(((byte)(242)))));
+            this.btn_ok.PressedIcon = null;
+            this.btn_ok.PressedImage = null;
+            this.btn_ok.PressedTextColor = System.Drawing.Color.Empty;
+            this.btn_ok.Radius = 32;
+            this.btn_ok.ShowButtonBorder = true;
+            this.btn_ok.Size = new System.Drawing.Size(80, 32);
+            this.btn_ok.TabIndex = 147;
+            this.btn_ok.Text = "保存";
+            this.btn_ok.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_ok.TextPadding = 0;
+            this.btn_ok.Click += new System.EventHandler(this.btn_ok_Click);
+            // 
+            // pnl_loading
+            // 
+            this.pnl_loading.BackColor = System.Drawing.Color.White;
+            this.pnl_loading.Controls.Add(this.lb_loading);
+            this.pnl_loading.Controls.Add(this.pic_loading);
+            this.pnl_loading.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_loading.Location = new System.Drawing.Point(0, 0);
+            this.pnl_loading.Name = "pnl_loading";
+            this.pnl_loading.RightBottom = ((System.Drawing.Image)(resources.GetObject("pnl_loading.RightBottom")));
+            this.pnl_loading.Size = new System.Drawing.Size(762, 680);
+            this.pnl_loading.TabIndex = 156;
+            this.pnl_loading.Text = "dSkinPanel1";
+            this.pnl_loading.Visible = false;
+            // 
+            // lb_loading
+            // 
+            this.lb_loading.AutoSize = false;
+            this.lb_loading.Font = new System.Drawing.Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lb_loading.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(75)))), ((int)(((byte)(52)))));
+            this.lb_loading.Location = new System.Drawing.Point(231, 330);
+            this.lb_loading.Name = "lb_loading";
+            this.lb_loading.Size = new System.Drawing.Size(300, 21);
+            this.lb_loading.TabIndex = 1;
+            this.lb_loading.Text = "正在加载简历报告，请耐心等待...";
+            this.lb_loading.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lb_loading.Visible = false;
+            // 
+            // pic_loading
+            // 
+            this.pic_loading.Image = global::EVLAVAN.HR.Main.Properties.Resources.loading_85;
+            this.pic_loading.Images = new System.Drawing.Image[] {
+        global::EVLAVAN.HR.Main.Properties.Resources.loading_85};
+            this.pic_loading.Location = new System.Drawing.Point(341, 300);
+            this.pic_loading.Name = "pic_loading";
+            this.pic_loading.Size = new System.Drawing.Size(80, 80);
+            this.pic_loading.TabIndex = 0;
+            this.pic_loading.Text = "dSkinPictureBox1";
+            // 
+            // FrmEditReport
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(762, 720);
+            this.CloseBox.HoverImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.CloseBox.HoverImage")));
+            this.CloseBox.NormalImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.CloseBox.NormalImage")));
+            this.CloseBox.PressBackColor = System.Drawing.Color.Transparent;
+            this.CloseBox.Size = new System.Drawing.Size(37, 39);
+            this.Controls.Add(this.pnl_base);
+            this.MaxBox.HoverImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.MaxBox.HoverImage")));
+            this.MaxBox.NormalImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.MaxBox.NormalImage")));
+            this.MaxBox.PressBackColor = System.Drawing.Color.Transparent;
+            this.MaxBox.Size = new System.Drawing.Size(37, 39);
+            this.Name = "FrmEditReport";
+            this.NormalBox.HoverImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.NormalBox.HoverImage")));
+            this.NormalBox.NormalImage = ((System.Drawing.Image)(resources.GetObject("FrmEditReport.NormalBox.NormalImage")));
+            this.NormalBox.PressBackColor = System.Drawing.Color.Transparent;
+            this.NormalBox.Size = new System.Drawing.Size(37, 39);
+            this.Text = "创建简历报告";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmEditReport_FormClosing);
+            this.Load += new System.EventHandler(this.FrmEditReport_Load);
+            this.pnl_base.ResumeLayout(false);
+            this.pnl_main.ResumeLayout(false);
+            this.pnl_content.ResumeLayout(false);
+            this.pnl_content.PerformLayout();
+            this.pnl_Bottom.ResumeLayout(false);
+            this.pnl_loading.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private DSkin.Controls.DSkinPanel pnl_base;
+        private EVLAVAN.HR.Controls.SmButton btn_cancel;
+        private DSkin.Controls.DSkinPanel pnl_main;
+        private EVLAVAN.HR.Controls.SmButton btn_ok;
+        private DSkin.Controls.DSkinPanel pnl_Bottom;
+        private DSkin.Controls.DSkinLabel lb_msg;
+        private EVLAVAN.HR.Controls.SmButton btn_SaveAndCreate;
+        private DSkin.Controls.DSkinPanel pnl_content;
+        private DSkin.Controls.DSkinLabel dSkinLabel1;
+        private EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon txt_name;
+        private DSkin.Controls.DSkinLabel dSkinLabel2;
+        private EVLAVAN.HR.Main.WebUI.RecommendReport.ucHtmlEditReport ucHtmlEditReport_my;
+        private DSkin.Controls.DSkinPanel pnl_loading;
+        private DSkin.Controls.DSkinLabel lb_loading;
+        private DSkinPictureBox pic_loading;
+    }
+}

@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Common;
+using System.Threading;
+using EVLAVAN.HR.Main.Forms.ClassTag;
+using EVLAVAN.HR.BLL.Config;
+using EVLAVAN.HR.Model.Config;
+using EVLAVAN.HR._2haoZP.Common;
+
+namespace EVLAVAN.HR.Main
+{
+    /// <summary>
+    /// 主界面
+    /// </summary>
+    public partial class MainForm : EVLAVAN.HR.Main.Forms.BaseForm.FrmBase
+    {
+        /// <summary>
+        /// 网络监控回调
+        /// </summary>
+        /// <param name="isNetWork"></param>
+        protected void netWork_ConnectedStateChange(bool isNetWork)
+        {
+            try
+            {
+                ucPrompt1.IsNetWork = isNetWork;
+                if (isNetWork)//网络连接
+                {
+                    SocketManage manage = SocketManage.GetInstance();
+                    if (!manage.IsConnected || !manage.IsLogin)
+                    {
+                        // socketManagesLoginCount only rises after a successful re-login and is
+                        // never reset in this method, so after more than 50 reconnect logins in
+                        // one session the client stops all work and goes offline instead of trying
+                        // again.
+                        if (socketManagesLoginCount > 50)
+                        {
+                            Config.Log("网络连接：登录次数过多");
+                            ucPrompt1.SetMsg("网络连接异常", 1);
+                            StopAllThread("登录次数过多，请联系客服！", true);
+                            AutoOffline("网络连接异常");
+                            return;
+                        }
+                        int i = 0;
+                        // This retry loop blocks the calling thread, sleeping 3 seconds between
+                        // attempts. It gives up on the 11th failed Connect, about 30 seconds of
+                        // waiting in all.
+                        while (!manage.Connect())//重连socket
+                        {
+                            // IsStop is checked on each pass so a shutdown that starts during the
+                            // retries ends the loop without forcing the offline path.
+                            if (IsStop) return;
+                            i++;
+                            if (i > 10)
+                            {
+                                Config.Log("网络连接：连接服务器超时");
+                                ucPrompt1.SetMsg("网络连接异常", 1);
+                                StopAllThread("连接服务器超时，请联系客服！", true);
+                                AutoOffline("网络连接异常");
+                                return;
+                            }
+
+                            Thread.Sleep(3000);
+                        }
+                        if (manage.IsConnected)//重新成功socket连接后登陆
+                        {
+                            int j = 0;
+                            // The token has to be set before Login, because the server login goes
+                            // through this token rather than credentials.
+                            manage.Token = EVLAVAN.HR.Common.Modl.UserToken.token;//加入token
+                            if (IsStop) return;
+                            // Login is tried at most 5 times, with 1 second between attempts. The
+                            // fifth failure takes the same stop-and-offline path as a connect
+                            // timeout.
+                            while (!manage.Login())
+                            {
+                                if (IsStop) return;
+                                j++;
+                                if (j>=5)
+                                {
+                                    Config.Log("网络连接：登录服务器超时");
+                                    ucPrompt1.SetMsg("网络连接异常", 1);
+                                    StopAllThread("连接服务器超时，请联系客服！", true);
+                                    AutoOffline("网络连接异常");
+                                    return;
+                                }
+                                Thread.Sleep(1000);
+                            }
+                            socketManagesLoginCount++; //登陆次数加1
+                            AuthorityManage.GetInstance().UpdatePermission(); //操作权限更新
+                            // Account settings are synced on a background task so the UI-side tag
+                            // and account refresh below does not wait on remote calls. The task
+                            // sleeps 1 second first, which gives the new login time to settle
+                            // before the remote reads.
+                            Task task = new Task(() =>
+                            {
+                                Thread.Sleep(1000);
+                                //运营商登录后  账号配置这四个要从远端更新  授权其实不需要
+                                ConfigAccountBLL bllAccount = new ConfigAccountBLL();
+                                var Accounts = bllAccount.GetList(new System.Collections.Generic.List<DataFilter>());
+                                foreach (var item in Accounts)
+                                {
+
+                                    // Only mail accounts whose sending address is non-empty and
+                                    // not on 163.com pull notice, extraction, send and receive
+                                    // settings from the server. A null SendEmail here throws and
+                                    // ends the loop for the remaining accounts.
+                                    if (item.AccountType == "邮箱" && item.SendEmail.Length > 0 && !item.SendEmail.Contains("163.com"))
+                                    {
+                                        //通知配置
+                                        bllAccount.UpdateEmailNoticeFlag(item);
+                                        //提取配置
+                                        bllAccount.UpdateEmailExractItem(item);
+                                        //发送配置
+                                        bllAccount.UpdateEmailSendConfig(item);
+                                        //收邮件
+                                        ConfigAccountReceiveWayBLL bllAccountReceiveWay = new ConfigAccountReceiveWayBLL();
+                                        bllAccountReceiveWay.GetAccountReceiveSettingRomoteSave(item);
+                                    }
+                                    else if (item.AccountType == "beltatra" && item.SendEmail.Length > 0)
+                                    {
+                                        //平台提取投递配置
+                                        bllAccount.GetPlatformSetting(item);
+                                    }
+                                }
+                                //软件运行日志:登陆
+                                var HaveToken = EVLAVAN.HR.Common.Modl.UserToken.haveToken;
+                                // The login access record is written only when a user token
+                                // exists.
+                                if (HaveToken) CommonUse.ClientAccessRecord(EVLAVAN.HR.Common.Config.Model.GlobalEnum.FunctionCategory.Login);
+                            });
+                            task.Start();
+                            //更新标签
+                            MainForm_UpdateTags(null, null);
+                            MainForm_UpdateAccount(null, null);
+                        }
+                    }
+                    // This check also covers the case where the socket was already connected and
+                    // logged in, so the prompt is cleared without reconnecting.
+                    if (manage.IsConnected && manage.IsLogin)
+                    {
+                        ucPrompt1.SetMsg(string.Empty, 1);
+                    }
+                }
+                else//网络中断
+                {
+                    ucPrompt1.SetMsg("网络连接异常", 1);
+                }
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("网络连接回调"+ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Socket连接成功
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MainForm_ConnecteSuccess(object sender, EventArgs e)
+        {
+            try
+            {
+                // NetWork.IsNetWork gates the prompt so a socket success during a network outage
+                // does not hide the network error.
+                NetWork.IsSocketConnect = true;
+                if (NetWork.IsNetWork)
+                {
+                    ucPrompt1.SetMsg(string.Empty, 1);
+                }
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("Socket回调成功"+ex.ToString());
+            }
+        }
+        /// <summary>
+        /// Socket连接失败
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MainForm_ConnecteFail(object sender, EventArgs e)
+        {
+            try
+            {
+                NetWork.IsSocketConnect = false;
+                // A socket failure also marks the network as down, so a later socket success will
+                // not clear the prompt until the network callback sets IsNetWork again.
+                NetWork.IsNetWork = false;
+                ucPrompt1.SetMsg("网络连接异常", 1);
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("Socket回调失败"+ex.ToString());
+            }
+        }
+        /// <summary>
+        /// 自动掉线
+        /// </summary>
+        /// <param name="data"></param>
+        private void MainForm_AutoOffline(object sender, string data)
+        {
+            try
+            {
+                StopAllThread("账号异常，已掉线", true);
+                AutoOffline(data);
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("自动掉线回调："+ex.ToString());
+            }
+        }
+        /// <summary>
+        /// 自动掉线
+        /// </summary>
+        /// <param name="msg"></param>
+        private void AutoOffline(string msg)
+        {
+            MethodInvoker d = delegate
+            {
+            };
+            try
+            {
+                // BeginInvoke queues the delegate on the UI thread without waiting. It throws if
+                // the window handle is gone, and that exception is only logged.
+                this.BeginInvoke(d);
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("自动掉线："+ex.ToString());
+            }
+        }
+    }
+}

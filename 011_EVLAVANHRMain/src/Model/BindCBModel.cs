@@ -1,0 +1,23 @@
+namespace EVLAVAN.HR.Main.Model
+{
+    /// <summary>
+    /// Holds one checkbox option. IsCheck is the checked state and isDisabled marks an option that
+    /// cannot be toggled.
+    /// </summary>
+    public class BindCBModel
+    {
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string Remarks { get; set; }
+
+        public bool IsCheck { get; set; }
+
+        public int is_default { get; set; }
+
+        public string OtherName { get; set; }
+
+        public bool isDisabled { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+
+namespace EVLAVAN.HR.Main.Model
+{
+    /// <summary>
+    /// 招聘渠道账户管理模型
+    /// </summary>
+    public class ChannelAccountModel
+    {
+        /// <summary>
+        /// 编号
+        /// </summary>
+        public String id { get; set; }
+
+        /// <summary>
+        /// 账户
+        /// </summary>
+        public String account { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public String name { get; set; }
+
+        /// <summary>
+        /// 昵称
+        /// </summary>
+        public String nickname { get; set; }
+
+        /// <summary>
+        /// 类型
+        /// </summary>
+        public Int32 type { get; set; }
+        /// <summary>
+        /// 添加时间
+        /// </summary>
+        public String dateline { get; set; }
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public Int32 status { get; set; }
+    }
+}

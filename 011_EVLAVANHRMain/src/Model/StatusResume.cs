@@ -1,0 +1,65 @@
+namespace EVLAVAN.HR.Main.Model
+{
+    public class StatusResume
+    {
+        public int id { get; set; }
+
+        public int rid { get; set; }
+
+        public int status { get; set; }
+
+        public string status_name { set; get; }
+
+        public int? job_title { set; get; }
+
+        public string job_name { set; get; }
+
+        public string name { set; get; }
+
+        public string sex
+        {
+            get => _sex;
+            // Any value other than "男", including null or an empty string, is stored as "女", so
+            // this property only ever holds one of those two strings.
+            set => _sex = value == "男" ? "男" : "女";
+        }
+
+        private string _sex;
+
+        public int? age { set; get; }
+        public string mobile { set; get; }
+
+        public string city { set; get; }
+
+        public string city_name { set; get; }
+
+        public string operation { set; get; }
+
+        /// <summary>
+        /// 被谁看过
+        /// </summary>
+        public string view_time { set; get; }
+
+        /// <summary>
+        /// 谁发的 offer
+        /// </summary>
+        public string offer_time { set; get; }
+
+        public string times { set; get; }
+
+
+        public string o_name { set; get; }
+
+        public string o_dateline { set; get; }
+
+        public string Operator { set; get; }
+
+        public string interviewTime { set; get; }
+
+        /// <summary>
+        /// Holds the job title as an object, alongside the nullable id in job_title and the name in
+        /// job_name.
+        /// </summary>
+        public JobTitle jobTitle { get; set; }
+    }
+}

@@ -1,0 +1,141 @@
+using System.Windows.Forms;
+
+using DSkin.DirectUI;
+using EVLAVAN.HR.Controls;
+using EVLAVAN.HR.Main.WebUI.BaseCtrl;
+using DSkin.Demo;
+using EVLAVAN.HR.Common.ThreadPool;
+using EVLAVAN.HR.Model;
+using EVLAVAN.HR.BLL.ResumeBase;
+using EVLAVAN.HR.Common.Common;
+using EVLAVAN.HR.BLL.JobPosition;
+using EVLAVAN.HR.BLL.WebSite;
+using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Model.ResumeBase;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.BLL.Common;
+using EVLAVAN.HR.BLL.ClientResume;
+using EVLAVAN.HR.Common.Util;
+using EVLAVAN.HR.BLL.ResumeInterview;
+using EVLAVAN.HR.BLL.ResumeInterViewByCustomer;
+using EVLAVAN.HR.BLL.ResumeEvaluate;
+using EVLAVAN.HR.BLL.ResumeEvaluateDetail;
+using EVLAVAN.HR.BLL.ResumeDoc;
+using EVLAVAN.HR.BLL.ResumeOperationRecord;
+using System.IO.Compression;
+using EVLAVAN.HR.Main.Win32API;
+using Newtonsoft.Json.Linq;
+using EVLAVAN.HR.Main.JsonHelper;
+using EVLAVAN.HR.Common.Helper;
+using EVLAVAN.HR.ResumeGenerator;
+using EVLAVAN.HR.DAL.ResumeDao;
+using EVLAVAN.HR.Main.DataBase;
+using EVLAVAN.HR.BLL.Agin;
+using EVLAVAN.HR.Communication;
+using EVLAVAN.HR.BLL.Role;
+using EVLAVAN.HR.Main.frmContrl;
+using EVLAVAN.HR.Common.File;
+namespace EVLAVAN.HR.Main.usContrl
+{
+    public partial class ucResumeDetail_new : MiniBlinkJsFunction
+    {
+        #region 信息变更
+        /// <summary>
+        /// isEnable and isSelectItem default to true and false, so a handler raised with only the
+        /// sender receives those values.
+        /// </summary>
+        public delegate void ReDataBindEventHandler(object sender, bool isEnable = true, bool isSelectItem = false);
+        #endregion
+        #region 定义是否加载完成标志的事件
+         /// <summary>
+         /// blLoad tells handlers whether loading finished; a false value is still raised, so
+         /// handlers must check it.
+         /// </summary>
+         public delegate void EndLoadEventHandler(bool blLoad);
+        #endregion
+        #region 定义是否置为默认简历的事件
+        /// <summary>
+        /// bl reports the result of setting the résumé as the default one.
+        /// </summary>
+        public delegate void FirstSetClickEventHandler(bool bl);
+        #endregion
+        #region 定义删除简历触发事件
+        /// <summary>
+        /// rid identifies the résumé being deleted; handlers receive only this id.
+        /// </summary>
+        public delegate void DeleteClickEventHandler(int rid);
+        #region AuthorityLockShowInfo事件
+        /// <summary>
+        /// 权限锁定提示事件
+        /// </summary>
+        public delegate void AuthorityLockShowInfoEventHandler(EnumAuthorityType authorityType, string msg, int rid);
+        #endregion
+        #endregion
+
+        #region 获取数据库状态
+        /// <summary>
+        /// status carries the state value read from the database as a raw int, with no enum
+        /// applied.
+        /// </summary>
+        public delegate void GetStateEventHandler(int status);
+        #endregion
+
+        #region 选中简历页签
+        private sealed partial class xe
+        {
+            /// <summary>
+            /// 按指定页签切换（页签可见时）
+            /// </summary>
+            public void ApplySelectTab()
+            {
+                // Only a tab that is currently visible is selected; a request for a hidden tab is
+                // ignored and the selection stays where it was, so callers cannot force a hidden
+                // tab into view.
+                switch (selectTab)
+                {
+                    // None means no tab switch was requested, so the current selection is left
+                    // unchanged.
+                    case EnumResumeSelectTab.None:
+                        break;
+                    case EnumResumeSelectTab.Standard:
+                        if (fxe.tabItem_standerd.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_standerd);
+                        }
+                        break;
+                    case EnumResumeSelectTab.OriginalFile:
+                        if (fxe.tabItem_originalFile.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_originalFile);
+                        }
+                        break;
+                    case EnumResumeSelectTab.Report:
+                        if (fxe.tabItem_Report.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_Report);
+                        }
+                        break;
+                    case EnumResumeSelectTab.Interview:
+                        if (fxe.tabItem_interview.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_interview);
+                        }
+                        break;
+                    case EnumResumeSelectTab.Evaluate:
+                        if (fxe.tabItem_evaluate.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_evaluate);
+                        }
+                        break;
+                    case EnumResumeSelectTab.OperationRecords:
+                        if (fxe.tabItem_optRecords.Visible)
+                        {
+                            fxe.tabBar_resume.SetSelect(fxe.tabItem_optRecords);
+                        }
+                        break;
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace EVLAVAN.HR.ParseEngine
+{
+    /// <summary>
+    /// Empty class with no members; nothing in these files refers to it.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
