@@ -1,13 +1,8 @@
 using System;
-using EVLAVAN.HR.Common.Configuration;
-using EVLAVAN.HR.Common.Log;
-using EVLAVAN.HR.HttpHelpers;
 
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.WebCrawler.Core;
 using EVLAVAN.HR.Model;
 using System.Runtime.CompilerServices;
-using EVLAVAN.HR.Common.ExceptionModel;
 using System.ComponentModel;
 
 

@@ -1,7 +1,6 @@
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.WebCrawler.Core;
 using System;
 using System.Collections.Generic;
 

@@ -12,7 +12,6 @@ using System.Runtime.Serialization.Json;
 using System.Data;
 using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
-using EVLAVAN.HR.Common.Consts;
 using EVLAVAN.HR.Common.HPSocket;
 using EVLAVAN.HR.Common.Modl;
 using Microsoft.Win32;
@@ -34,6 +33,36 @@ namespace EVLAVAN.HR.Common
         /// </summary>
         public static string macNum = "112233445566";
         private static string _iosVer = "8";
+
+        /// <summary>
+        /// 与采集进程通讯时签名用的密钥（发出请求用）
+        /// </summary>
+        public const string AppKey = "SN_KEY_PLACEHOLDER";
+
+        /// <summary>
+        /// 与采集进程通讯时签名用的密钥（校验收到的请求用）
+        /// </summary>
+        public const string AuthKey = AppKey;
+
+        /// <summary>
+        /// 签名校验失败的提示
+        /// </summary>
+        public const string LoginException = "签名校验失败";
+
+        /// <summary>
+        /// 数据不是有效JSON的提示
+        /// </summary>
+        public const string InvaildJson = "无效的JSON数据：";
+
+        /// <summary>
+        /// 版本检查地址（配置项 updatacheckurl）
+        /// </summary>
+        public static readonly string updatacheckurl = System.Configuration.ConfigurationManager.AppSettings["updatacheckurl"];
+
+        /// <summary>
+        /// 备用版本检查地址（配置项 updatacheckurl_backups）
+        /// </summary>
+        public static readonly string updatacheckurl_backups = System.Configuration.ConfigurationManager.AppSettings["updatacheckurl_backups"];
 
         /// <summary>
         /// 系统平台

@@ -14,6 +14,16 @@ namespace EVLAVAN.HR.Common
 
 		private string _dataName;
 
+		/// <summary>
+		/// 数据目录下的数据库文件（由 Conn 计算）
+		/// </summary>
+		private string _dataFile;
+
+		/// <summary>
+		/// 建库锁
+		/// </summary>
+		private static readonly object createLocker = new object();
+
 		private string Conn
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,6 +36,11 @@ namespace EVLAVAN.HR.Common
 					string s = Path.Combine(fullName, "data", _dataName);
 					string text = "Data Source=" + s + ";";
 					_conn = text;
+					_dataFile = s;
+				}
+				if (_dataFile != null && !File.Exists(_dataFile))
+				{
+					CreateDataBase(_dataFile);
 				}
 				return _conn;
 			}
@@ -49,6 +64,42 @@ namespace EVLAVAN.HR.Common
 		{
 			_conn = string.Empty;
 			_dataName = string.Empty;
+		}
+
+		/// <summary>
+		/// 随程序发布的建库脚本：程序目录下 Schema\数据库名.sql，没有时为空串
+		/// </summary>
+		public static string GetSchemaSql(string dataName)
+		{
+			string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", dataName + ".sql");
+			return File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+		}
+
+		/// <summary>
+		/// 数据库文件不存在时，建目录并按建库脚本建库
+		/// </summary>
+		private void CreateDataBase(string dataFile)
+		{
+			lock (createLocker)
+			{
+				if (File.Exists(dataFile))
+				{
+					return;
+				}
+				Directory.CreateDirectory(Path.GetDirectoryName(dataFile));
+				string sql = GetSchemaSql(_dataName);
+				using (SQLiteConnection sQLiteConnection = new SQLiteConnection("Data Source=" + dataFile + ";"))
+				{
+					sQLiteConnection.Open();
+					if (sql.Length > 0)
+					{
+						using (SQLiteCommand sQLiteCommand = new SQLiteCommand(sql, sQLiteConnection))
+						{
+							sQLiteCommand.ExecuteNonQuery();
+						}
+					}
+				}
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

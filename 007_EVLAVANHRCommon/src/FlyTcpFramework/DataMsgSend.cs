@@ -1,5 +1,4 @@
 using EVLAVAN.HR.Common;
-using EVLAVAN.Win.StationHost.WCFServiceIntf.CommonFuns;
 
 namespace EVLAVAN.HR.Common.FlyTcpFramework
 {

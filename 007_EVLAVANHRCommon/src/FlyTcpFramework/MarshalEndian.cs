@@ -5,7 +5,6 @@ namespace EVLAVAN.HR.Common.FlyTcpFramework
     using System.IO;
     using System.Text;
     using EVLAVAN.HR.Common;
-    using EVLAVAN.Win.StationHost.WCFServiceIntf.CommonFuns;
 
     public class MarshalEndian
     {

@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml.Linq;
 using System.Xml;
 using System.IO;
-using EVLAVAN.Win.StationHost.WCFServiceIntf.CommonFuns;
 
 namespace EVLAVAN.HR.Common.FlyTcpFramework
 {
