@@ -83,7 +83,7 @@ namespace EVLAVAN.HR.ParseEngine
                         break;
                     case "电话":
                         if (string.IsNullOrEmpty(value)) break;
-                        resumeBase.mobile = Regex.Match(value, @"(([0|\+]\d{2,3}\-)?(0\d{2,3}\-)?(\d{7,8})(\-(\d{3,}))?|(\+?86\-?)?((1(35|38|37|34|50|58|59|82|87|88|89|30|31|32|56|55|85|86|36|33|53|80|81|89|84|18|57|77|83|59|51|39)\d{8})))").Value;   
+                        resumeBase.mobile = Regex.Match(value, @"(([0|\+]\d{2,3}\-)?(0\d{2,3}\-)?(\d{7,8})(?!\d)(\-(\d{3,}))?|(\+?86\-?)?((1(35|38|37|34|50|58|59|82|87|88|89|30|31|32|56|55|85|86|36|33|53|80|81|89|84|18|57|77|83|59|51|39)\d{8})))").Value;   
                         break;
                     case "现居地":
                         resumeBase.job_state = value.SetValue(50, false).ConvertToString();
@@ -104,9 +104,9 @@ namespace EVLAVAN.HR.ParseEngine
                         break;
                     case "工作经验":
                         resumeBase.work_list = new List<Work_experience>();
-                        // Lines split only at "\r\n" or at a blank "\n\n"; a single "\n" stays
-                        // inside one element.
-                        string[] tempWork = value.ConvertToString().Split(new string[] { "\r\n", "\n\n" }, StringSplitOptions.RemoveEmptyEntries);
+                        // Lines split at "\r\n", at a blank "\n\n" and at the "\r" that the text
+                        // parse joins a section's rows with; a single "\n" stays inside one element.
+                        string[] tempWork = value.ConvertToString().Split(new string[] { "\r\n", "\n\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
                         GetWorkExperience(tempWork, resumeBase.work_list);
                         if (resumeBase.work_list == null || resumeBase.work_list.Count <= 0) break;
                         // The summary fields copy the first entry only, which is the first block
@@ -177,7 +177,7 @@ namespace EVLAVAN.HR.ParseEngine
             // company word are found. Later lines are added to desc until the next dated line. The
             // method then recurses on the lines that remain.
             Work_experience work = new Work_experience();
-            string startTimePattern = @"((((1[6-9]|[2-9]\d)\d{2})\s*[年-]\s*([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}\s*[年-]\s*([0]?[1-9]|[1][0-2]))|([至今])))|((((1[6-9]|[2-9]\d)\d{2})[.]([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}[.]([0]?[1-9]|[1][0-2]))|([至今])))|[19|20]\d{2}\/\d+(\/\d+)?\s[-~]\s[19|20]\d{2}\/\d+(\/\d+)?";
+            string startTimePattern = @"((((1[6-9]|[2-9]\d)\d{2})\s*[年-]\s*([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}\s*[年-]\s*([0]?[1-9]|[1][0-2]))|([至今]))))|((((1[6-9]|[2-9]\d)\d{2})[.]([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}[.]([0]?[1-9]|[1][0-2]))|([至今]))))|[19|20]\d{2}\/\d+(\/\d+)?\s[-~]\s[19|20]\d{2}\/\d+(\/\d+)?";
             string companyPattern = @"(国企|外企|私企|事业单位|公司|学校|校园|艺术|学院)";
             string desc = string.Empty;
             bool isSet = false;

@@ -109,8 +109,8 @@ namespace EVLAVAN.HR.ParseEngine
                 return string.Empty;
             }
             html = Regex.Replace(html, "[\\s]", "", RegexOptions.IgnoreCase);
-            html = Regex.Replace(html, "[[", "", RegexOptions.IgnoreCase);
-            html = Regex.Replace(html, "[]", "", RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, "[\\[]", "", RegexOptions.IgnoreCase);
+            html = Regex.Replace(html, "[\\]]", "", RegexOptions.IgnoreCase);
             html = html.Replace("&nbsp;", "");
             html = html.Replace("<br>", "");
             html = html.Replace("&emsp;", "");

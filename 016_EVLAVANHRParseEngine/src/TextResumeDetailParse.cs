@@ -5,8 +5,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.ParseEngine;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.CorBase.XResumeParse;
-using EVLAVAN.HR.CorBase.XResumeParse.Model;
 using System.Text.RegularExpressions;
 using HtmlAgilityPack;
 namespace EVLAVAN.HR.ParseEngine
@@ -28,7 +26,7 @@ namespace EVLAVAN.HR.ParseEngine
             IParseEngine<object> obtIParseEngine = ParseEngineFactory.GetIParseEngine(ParseEngineType.String);
             if (!string.IsNullOrEmpty(content) && obtIParseEngine != null)
             {
-              values = obtIParseEngine.ParsePropertiesList(content, default(object));
+              values = obtIParseEngine.ParsePropertiesList(content, null);
             }
             foreach (KeyValuePair<string, ResultMapping> item in values)
             {

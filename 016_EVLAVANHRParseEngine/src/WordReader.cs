@@ -143,10 +143,9 @@ namespace EVLAVAN.HR.ParseEngine
             Object oMissing = Type.Missing;
             Object IsReadOnly = true;
 
-            var type = Type.GetTypeFromCLSID(new Guid("{000209FF-0000-0000-C000-000000000046}"));
-            // Creates a COM object from a fixed class id and uses it as a Word Application. It
-            // stays hidden with alerts off, so no dialog can block the read.
-            app = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(type);
+            // Creates the Word Application (where Word is missing this throws "Interface not
+            // registered"). It stays hidden with alerts off, so no dialog can block the read.
+            app = new Microsoft.Office.Interop.Word.Application();
             ProcessManager.GetNewProcess();
             app.Visible = false;
             app.DisplayAlerts = Microsoft.Office.Interop.Word.WdAlertLevel.wdAlertsNone;
