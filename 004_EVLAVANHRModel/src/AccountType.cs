@@ -24,6 +24,10 @@ namespace EVLAVAN.HR.Model
         /// <summary>
         /// 猎聘HR
         /// </summary>
-        LPHR
+        LPHR,
+        /// <summary>
+        /// 部门账号（按部门筛选）
+        /// </summary>
+        DEP
     }
 }

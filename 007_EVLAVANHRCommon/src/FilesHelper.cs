@@ -32,6 +32,18 @@ namespace EVLAVAN.HR.Common
         }
 
         /// <summary>
+        /// 文件内容的MD5，32位小写十六进制
+        /// </summary>
+        public static string getMD5(string fileName)
+        {
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+            using (var stream = File.OpenRead(fileName))
+            {
+                return BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", "").ToLower();
+            }
+        }
+
+        /// <summary>
         /// 创建文件所在的文件夹
         /// </summary>
         public static void CreatePath(string fileName)

@@ -17,7 +17,7 @@ namespace EVLAVAN.HR.Common
     public class SysHelper
     {
         /// <summary>
-        /// 把DataTable按列名映射到实体的同名属性（列不存在的属性保持默认值）
+        /// 把DataTable按列名映射到实体的同名属性（列不存在的属性保持默认值，二进制列按UTF-8转为字符串）
         /// </summary>
         public static List<T> ConvertTo<T>(DataTable table) where T : new()
         {
@@ -44,6 +44,10 @@ namespace EVLAVAN.HR.Common
                     Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     try
                     {
+                        if (value is byte[] && type == typeof(string))
+                        {
+                            value = Encoding.UTF8.GetString((byte[])value);
+                        }
                         property.SetValue(item, type.IsEnum ? Enum.ToObject(type, Convert.ToInt32(value)) : Convert.ChangeType(value, type), null);
                     }
                     catch (Exception)

@@ -370,7 +370,7 @@ namespace EVLAVAN.HR.BLL
                 {
                     // A sort of 152 puts this row's resumeId in slot 0, and seqIdMax moves to slot
                     // 1. Any other sort value puts the resumeId in slot 1 instead.
-                    if (list[0].sort == 152)
+                    if (list[0].sort == "152")
                     {
                         //返回数据为游标ID
                         return new long[2] { long.Parse(list[0].resumeId.ToString()), seqIdMax };

@@ -223,7 +223,7 @@ namespace EVLAVAN.HR.BLL
             {
                 // A single row tagged Interval supplies the lower bound and seqId becomes the
                 // upper one, e.g. a stored resumeId of 1200 with seqId 1500 gives [1200, 1500].
-                if (list[0].sort == (int)EnumHelper.TimeSortNumber.Interval)//最大值
+                if (list[0].sort == ((int)EnumHelper.TimeSortNumber.Interval).ToString())//最大值
                 {
                     long[] timeStr = new long[2];
                     timeStr[0] = long.Parse(list[0].resumeId.ToString());

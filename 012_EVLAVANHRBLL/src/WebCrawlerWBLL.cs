@@ -311,7 +311,7 @@ namespace EVLAVAN.HR.BLL
             {
                 // Unlike the T variant, bounds here come straight from the row's seqId string, so
                 // a null or non-numeric seqId on the stored row throws.
-                if (list[0].sort == (int)EnumHelper.TimeSortNumber.Interval)//最大值
+                if (list[0].sort == ((int)EnumHelper.TimeSortNumber.Interval).ToString())//最大值
                 {
                     // An Interval row becomes the lower bound and the caller's seqId the upper,
                     // e.g. a stored "700" with seqId "900" gives [700, 900].

@@ -331,7 +331,7 @@ namespace EVLAVAN.HR.BLL
                 // With exactly one row, its sort value chooses the slot. A sort of 100 puts the
                 // row's resumeId in the first element, for example {730, 500}. Any other value
                 // puts it in the second, for example {500, 730}.
-                if (list[0].sort == 100)
+                if (list[0].sort == "100")
                 {
                     // resumeId goes through ToString and long.Parse, so the value must convert to
                     // a decimal integer string or this throws.

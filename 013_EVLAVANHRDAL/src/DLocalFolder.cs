@@ -228,7 +228,7 @@ namespace EVLAVAN.HR.DAL
             {
                 // The cache entries are removed only after the database delete has returned
                 // without an exception.
-                sqlLiteHelper.ExecuteSql(string.Format(sql, id), null);
+                sqlLiteHelper.ExecuteSql(string.Format(sql, id), (string)null);
                 lock (locker)
                 {
                     _list_MLocalFolder.RemoveAll(k => k.serverID == id);

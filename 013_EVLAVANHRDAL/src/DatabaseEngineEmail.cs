@@ -107,7 +107,7 @@ namespace EVLAVAN.HR.DAL
                                                               ",BAK1 varchar(50)" +
                                                               ",BAK2 varchar(50)" +
                                                               ");";//邮箱信息表
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
 
                 }
             }
@@ -168,7 +168,7 @@ namespace EVLAVAN.HR.DAL
                                                               ");");//邮箱信息表
                     // Drops and the create go in one ExecuteSql call, so a failure part way leaves
                     // the rest of the batch to the helper's handling.
-                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), null);  
+                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), (string)null);  
 
                     // Setting the next version lets the 2 step run next in this same call.
                     PragmaResult = "2";
@@ -195,7 +195,7 @@ namespace EVLAVAN.HR.DAL
                                                              ",BAK1 varchar(50)" +
                                                              ",BAK2 varchar(50)" +
                                                              ");");
-                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), null);
+                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), (string)null);
 
                     PragmaResult = "11348";
                 }
@@ -206,7 +206,7 @@ namespace EVLAVAN.HR.DAL
                     StringBuilder stringBuilder = new StringBuilder("");
                     stringBuilder.Append("ALTER TABLE V_EMAIL ADD BAK3 varchar(50);");
                     stringBuilder.Append("ALTER TABLE V_EMAIL ADD BAK4 varchar(50);");
-                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), null);
+                    sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), (string)null);
 
                     PragmaResult = "11362";
                 }

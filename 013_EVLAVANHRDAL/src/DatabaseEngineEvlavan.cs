@@ -131,7 +131,7 @@ namespace EVLAVAN.HR.DAL
                 if (PragmaResult == "2")
                 {
                     // The Area setting is overwritten with a fixed value for this version step.
-                    sqlLiteHelper.ExecuteSql("update v_setting set val ='ZJSCGC_NJ' where key ='Area';", null);
+                    sqlLiteHelper.ExecuteSql("update v_setting set val ='ZJSCGC_NJ' where key ='Area';", (string)null);
                     PragmaResult = "11348";
                 }
 
@@ -144,7 +144,7 @@ namespace EVLAVAN.HR.DAL
                         "ALTER TABLE V_CFMX ADD BILL_TYPE varchar(10);" +
                         "ALTER TABLE V_CFMX ADD YCQKYY varchar(100);" +
                         "ALTER TABLE V_XMDZ ADD BILL_TYPE varchar(10);" +
-                        "ALTER TABLE V_XMDZ ADD YCQKYY varchar(100);", null);
+                        "ALTER TABLE V_XMDZ ADD YCQKYY varchar(100);", (string)null);
                     PragmaResult = "11362";
                 }
 
@@ -172,7 +172,7 @@ namespace EVLAVAN.HR.DAL
                         "update V_RULE set JUDGE_VAL=BAK2;" +
                         "update V_RULE set BAK2=null;" +
                         "update V_RULE set JUDGE_ITEM='NotContains' where JUDGE_ITEM='Contains' and TYPE='ygycp' and (JUDGE_VAL like '[%[]%' or JUDGE_VAL like '%]%');" +
-                        "update V_RULE set JUDGE_ITEM='Contains' where JUDGE_ITEM='NotContains' and TYPE='ygycp' and (JUDGE_MODULE like '%,CFMX.%');", null);
+                        "update V_RULE set JUDGE_ITEM='Contains' where JUDGE_ITEM='NotContains' and TYPE='ygycp' and (JUDGE_MODULE like '%,CFMX.%');", (string)null);
                     PragmaResult = "11776";
                 }
 
@@ -191,7 +191,7 @@ namespace EVLAVAN.HR.DAL
                     sql = "CREATE TABLE V_OFFLINE_REQUEST_PART(\r\n\t\tINC_ID integer PRIMARY KEY AUTOINCREMENT NOT NULL,\r\n\t\tGUID_NO varchar(36) COLLATE NOCASE,\r\n\t\tMZJZLSH varchar(20) COLLATE NOCASE,\r\n\t\tYLDJH varchar(30) COLLATE NOCASE,\r\n\t\tYLJGBM varchar(30) COLLATE NOCASE,\r\n\t\tZJHM varchar(30) COLLATE NOCASE,\r\n\t\tTABLE_NAME varchar(30) COLLATE NOCASE,\r\n\t\tSEQ_COLUMN_NAME varchar(30),\r\n\t\tSEQ_COLUMN_VALUE varchar(200)\r\n);" +
                         "update v_setting set key='OFFLINE_ARCHIVE_AUTO_ENABLE', bak1 = '0' where key ='WlgMsgAutoSend';" +
                         "update v_setting set key='OFFLINE_ARCHIVE_INTERVAL',bak1 = '1.2' where key ='WlgMsgSendInterval';";
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
 
                     PragmaResult = "12200";
                 }
@@ -209,7 +209,7 @@ namespace EVLAVAN.HR.DAL
                     // Columns are added without a prior existence check, so rerunning a step on an
                     // already upgraded file raises and goes to the catch path.
                     sql = "ALTER TABLE V_CFMX ADD YSF decimal(16, 2);";
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
                     PragmaResult = "12240";
                 }
 
@@ -217,7 +217,7 @@ namespace EVLAVAN.HR.DAL
                 if (PragmaResult == "12240")
                 {
                     sql = "ALTER TABLE V_G2151 ADD ZFFZRQ datetime;";
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
                     PragmaResult = "12260";
                 }
 
@@ -225,7 +225,7 @@ namespace EVLAVAN.HR.DAL
                 if (PragmaResult == "12260")
                 {
                     sql = "CREATE TABLE V_ZZSQ_ZZXXDZ(\r\n\t\tINC_ID integer PRIMARY KEY AUTOINCREMENT NOT NULL,\r\n\t\tZZDH varchar(50) COLLATE NOCASE,--转诊号 编码255\r\n\t\tGRBH varchar(50) COLLATE NOCASE,--个人编号 编码30\r\n\t\tZJLX varchar(10) COLLATE NOCASE,--证件类型 52\r\n\t\tZJHM varchar(50) COLLATE NOCASE,--证件号码 编码17\r\n\t\tSJHM varchar(50) COLLATE NOCASE,--手机号码 编码255\r\n\t\tXM varchar(255) COLLATE NOCASE,--姓名 编码255\r\n\t\tXB varchar(10) COLLATE NOCASE,--性别 06\r\n\t\tNL int,\t\t\t\t\t\t\t\t\t\t\t\t--年龄\r\n\t\tSSQH varchar(50) COLLATE NOCASE,--设区市级统筹名称 编码10107\r\n\t\tJGBM_ID varchar(50) COLLATE NOCASE,--机构编码 编码255\r\n\t\tJGMC varchar(50) COLLATE NOCASE,--机构名称 编码255\r\n\t\tFYZE varchar(50) COLLATE NOCASE,--费用总额\r\n\t\tCYRQ datetime,\t\t\t\t\t\t\t\t\t--出院日期\r\n\t\tZZLBMC varchar(10) COLLATE NOCASE,--转诊类别 16\r\n\t\tZZYY varchar(10) COLLATE NOCASE,--转诊原因 编码10108\r\n\t\tZZLY varchar(10) COLLATE NOCASE,--转诊来源 编码253\r\n\t\tZZLXSJ datetime,\t\t\t\t\t\t\t\t--转诊立项时间\r\n\t\tSBSJ datetime,\t\t\t\t\t\t\t\t\t--上报时间\r\n\t\tQRSJ datetime,\t\t\t\t\t\t\t\t\t--确认时间\r\n\t\tBCFJRQ datetime,\t\t\t\t\t\t\t\t--补传附件日期\r\n\t\tHGFJRQ datetime,\t\t\t\t\t\t\t\t--回退附件日期\r\n\t\tSBRQ varchar(50) COLLATE NOCASE,--上报人员 255 身份认证卡号+操作员名称\r\n\t\tYWHDM varchar(50) COLLATE NOCASE,--业务号 编码255 操作员编码\r\n\t\tZTBS varchar(10) COLLATE NOCASE,--状态 8005\r\n\t\tCREATETIME datetime\t\t\t\t\t\t\t--创建时间\r\n);";
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
                     // The chain ends at 12270; no step writes the new number back to user_version
                     // here.
                     PragmaResult = "12270";

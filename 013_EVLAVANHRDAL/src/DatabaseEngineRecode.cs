@@ -78,7 +78,7 @@ namespace EVLAVAN.HR.DAL
                 if (t == null || t.Tables[0]==null  || t.Tables[0].Rows.Count == 0)
                 {
                     string sql = StaticHelper.CreateTable_ZhuanTi_SQL;
-                    sqlLiteHelper.ExecuteSql(sql, null);
+                    sqlLiteHelper.ExecuteSql(sql, (string)null);
                 }
             }
             catch (Exception exc)
@@ -110,14 +110,14 @@ namespace EVLAVAN.HR.DAL
                 if (version == "3.0.3")
                 {
                     alterSql = "";
-                    sqlLiteHelper.ExecuteSql(alterSql, null);
+                    sqlLiteHelper.ExecuteSql(alterSql, (string)null);
                     version = "3.0.16";
                 }
 
                 if (version == "3.0.16")
                 {
                     alterSql = "";
-                    sqlLiteHelper.ExecuteSql(alterSql, null);
+                    sqlLiteHelper.ExecuteSql(alterSql, (string)null);
                     version = "3.0.2";
                 }
             }

@@ -71,7 +71,7 @@ namespace EVLAVAN.HR.DAL
             if (t == null || t.Tables[0] == null || t.Tables[0].Rows.Count == 0)
             {
                 string sql = StaticHelper.CreateTable_Log_SQL;
-                try { sqlLiteHelper.ExecuteSql(sql, null); }
+                try { sqlLiteHelper.ExecuteSql(sql, (string)null); }
                 catch
                 {
                 }
@@ -96,7 +96,7 @@ namespace EVLAVAN.HR.DAL
                     try
                     {
                         string sqlNow = "";
-                        sqlLiteHelper.ExecuteSql(sqlNow, null);
+                        sqlLiteHelper.ExecuteSql(sqlNow, (string)null);
                         version = StaticHelper.LogDataBase;
                     }
                     catch { }
@@ -109,7 +109,7 @@ namespace EVLAVAN.HR.DAL
                     //2016-4-12 增加日志表的position字段
                     string alterSql = @"alter table Sys_Log   add Position varchar(50)  default null  ";
 
-                    sqlLiteHelper.ExecuteSql(alterSql, null);
+                    sqlLiteHelper.ExecuteSql(alterSql, (string)null);
                     version = "20160412";
                 }
 

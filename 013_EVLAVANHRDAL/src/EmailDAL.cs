@@ -32,11 +32,21 @@ namespace EVLAVAN.HR.DAL
         /// <returns></returns>
         public bool CreateEmailDataBase(int id)
         {
-            // {0} is the account id. Each mailbox gets its own t_email_data_{id} table, and every
-            // other method must use the same suffix.
+            // {0} is the account id. Each mailbox gets its own t_email_data_{id}, t_email_attch_{id},
+            // t_email_resume_{id} and t_email_delete_{id} tables, and every other method must use
+            // the same suffix.
             string sql = "CREATE TABLE `t_email_data_{0}` (";
-            sql += "`a` INTEGER PRIMARY KEY AUTOINCREMENT, ";
-            sql += "`b` int(11) DEFAULT '0'); ";
+            sql += "`id` INTEGER PRIMARY KEY AUTOINCREMENT, uid INTEGER, email_id INTEGER, to_email TEXT, display_name TEXT, ";
+            sql += "server_id TEXT, inbox_id TEXT, from_email TEXT, cc TEXT, bcc TEXT, subject TEXT, date INTEGER, attach_id TEXT, ";
+            sql += "content TEXT, encode TEXT, client_inbox INTEGER, agreement INTEGER, create_time INTEGER, is_read INTEGER, ";
+            sql += "remark TEXT, send_flag INTEGER, client_label TEXT, send_error TEXT, server_flag INTEGER); ";
+            sql += "CREATE TABLE `t_email_attch_{0}` (uid INTEGER, id TEXT, attach_id TEXT, file_name TEXT, file_path TEXT); ";
+            sql += "CREATE TABLE `t_email_resume_{0}` (`id` INTEGER PRIMARY KEY AUTOINCREMENT, email_data_id INTEGER, uid INTEGER, ";
+            sql += "gid INTEGER, email_id INTEGER, channel INTEGER, channel_name TEXT, source INTEGER, cate INTEGER, folder_id INTEGER, ";
+            sql += "procedure_title TEXT, procedure_title_text TEXT, procedure_status TEXT, procedure_status_text TEXT, out_reason TEXT, ";
+            sql += "remark TEXT, flag INTEGER, robot_task_id INTEGER, guid TEXT, submit_flag INTEGER, submitData TEXT, todoData TEXT, ";
+            sql += "rid TEXT, name TEXT, keyfile TEXT, filePath TEXT, is_add INTEGER); ";
+            sql += "CREATE TABLE `t_email_delete_{0}` (attach_id TEXT); ";
             try
             {
                 int result = sqlLiteHelper.ExecuteSql(string.Format(sql, id));
@@ -1355,10 +1365,11 @@ namespace EVLAVAN.HR.DAL
         public int AddEmailResume(e_email_resume info)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("INSERT INTO email_resume ");
+            strSql.Append("INSERT INTO t_email_resume_{0} ");
             strSql.Append("(email_data_id,uid,gid,email_id,channel,channel_name,source,cate,folder_id,procedure_title,procedure_title_text,procedure_status,procedure_status_text,out_reason,remark,flag,robot_task_id,guid) ");
             strSql.Append("VALUES ");
             strSql.Append("(@email_data_id,@uid,@gid,@email_id,@channel,@channel_name,@source,@cate,@folder_id,@procedure_title,@procedure_title_text,@procedure_status,@procedure_status_text,@out_reason,@remark,@flag,@robot_task_id,@guid); ");
+            strSql.Append("select last_insert_rowid();");
             SQLiteParameter[] parameters = {
                     new SQLiteParameter("@email_data_id",info.email_data_id),
                     new SQLiteParameter("@uid",info.uid),
@@ -1382,8 +1393,7 @@ namespace EVLAVAN.HR.DAL
 
             try
             {
-                // email_resume has no account suffix, so the Format call leaves the SQL unchanged.
-                // Whatever GetSingle returns is converted to int, and any exception returns 0.
+                // Returns the new row's id; any exception returns 0.
                 object obj = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), info.email_id), parameters);
                 return Convert.ToInt32(obj);
             }

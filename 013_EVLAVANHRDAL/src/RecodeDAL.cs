@@ -343,7 +343,7 @@ namespace EVLAVAN.HR.DAL
 			SQLiteParameter[] parameters = {
 					new SQLiteParameter("@gid", info.gid),
 					new SQLiteParameter("@is_auto", info.is_auto),
-					new SQLiteParameter("@gid", info.gid),
+					new SQLiteParameter("@weiwei", info.batch),
 					new SQLiteParameter("@save_path", info.save_path),
 					new SQLiteParameter("@vernum", info.vernum),
 					new SQLiteParameter("@updated_time", info.updated_time),

@@ -1012,9 +1012,9 @@ namespace EVLAVAN.HR.DAL
             // In the union, resume rows use their own id as folder_id and attachment rows use
             // resume_id. A single IN test on folder_id therefore returns each resume together with
             // its files. The type column is 1 for a resume body and 0 for an attachment.
-            strSql.Append(@"SELECT 1 as type ,CAST(file AS BLOB) as file,'' as filename,'0#100' as content_type,id as id ,folder_type,id as folder_id from local_to_resume_table ");
+            strSql.Append(@"SELECT 1 as type ,CAST(file AS BLOB) as file,'' as filename,'0#100' as content_type,id as id ,folder_type,id as folder_id,gid from local_to_resume_table ");
             strSql.Append(@" union all ");
-            strSql.Append(@"select 0 as type,file,filename,content_type,id as id,0 as folder_type,resume_id as folder_id  from local_to_file_table ");
+            strSql.Append(@"select 0 as type,file,filename,content_type,id as id,0 as folder_type,resume_id as folder_id,gid  from local_to_file_table ");
             strSql.Append(@") ");
 
             // The outer filter applies to both branches of the union. Rows whose folder_id is 0
@@ -1302,17 +1302,14 @@ namespace EVLAVAN.HR.DAL
             try
             {
                 List<KeyValuePair<string, SQLiteParameter[]>> list_sql = new List<KeyValuePair<string, SQLiteParameter[]>>();
-                // The loop index is formatted into the VALUES list as the literal first value. In
-                // the resume insert this fills id, and in the attribute insert it fills resume_id.
-                // With three items, the values are 0, 1 and 2 in list order.
                 int i = 0;
                 //插入1存储简历/文件
                 StringBuilder strSql = new StringBuilder(@"INSERT INTO local_to_resume_table(id,uid,gid,name,sex,age,dob,education,job_year,city,job_title,industry,last_time,ex_work_type,ex_city,ex_salary,ex_job_title,ex_industry,email,mobile,tags,dateline,status,folder_id,fid,source,work_start_time,work_end_time,work_company,work_job_title,is_read,cate,vernum,file,filename,k18_parse,source_name,standard,folder_type,thd_account,folder_uid,procedure_title,add_time,procedure_id,ppid,de_job_title
-                                        ) VALUES({0},@uid,@gid,@name,@sex,@age,@dob,@education,@job_year,@city,@job_title,@industry,@last_time,@ex_work_type,@ex_city,@ex_salary,@ex_job_title,@ex_industry,@email,@mobile,@tags,@dateline,@status,@folder_id,@fid,@source,@work_start_time,@work_end_time,@work_company,@work_job_title,@is_read,@cate,@vernum,@file,@filename,@k18_parse,@source_name,@standard,@folder_type,@thd_account,@folder_uid,@procedure_title,@add_time,@procedure_id,@ppid,@de_job_title);");
+                                        ) VALUES(@id,@uid,@gid,@name,@sex,@age,@dob,@education,@job_year,@city,@job_title,@industry,@last_time,@ex_work_type,@ex_city,@ex_salary,@ex_job_title,@ex_industry,@email,@mobile,@tags,@dateline,@status,@folder_id,@fid,@source,@work_start_time,@work_end_time,@work_company,@work_job_title,@is_read,@cate,@vernum,@file,@filename,@k18_parse,@source_name,@standard,@folder_type,@thd_account,@folder_uid,@procedure_title,@add_time,@procedure_id,@ppid,@de_job_title);");
 
                 //插入2存储简历属性,是否属简历库
                 StringBuilder strSql2 = new StringBuilder(@"INSERT INTO local_to_resume_attr_table(resume_id,        dateline,          k18_type,          fid,          uid,          gid,          vernum,          file,          filename,          id,          thd_resume_id,          thd_account,          thd_type,          thd_update_time,source_url,file_add_time,source,cate,real_source,upload_type
-                                        ) VALUES({0},@dateline,@k18_type,@fid,@uid,@gid,@vernum,@file,@filename,@id,@thd_resume_id,@thd_account,@thd_type,@thd_update_time,        @source_url,      @file_add_time,@source,@cate,@real_source,@upload_type);");
+                                        ) VALUES(@resume_id,@dateline,@k18_type,@fid,@uid,@gid,@vernum,@file,@filename,@id,@thd_resume_id,@thd_account,@thd_type,@thd_update_time,        @source_url,      @file_add_time,@source,@cate,@real_source,@upload_type);");
 
                 foreach (var item in list)
                 {
@@ -1376,8 +1373,6 @@ namespace EVLAVAN.HR.DAL
                                                       ,new SQLiteParameter("@ppid",item.ppid??0)
                                                       ,new SQLiteParameter("@de_job_title",item.de_job_title)
                                                    };
-                    // The SQL text is built from a fresh format on every pass, so each item
-                    // carries its own index. The parameters are kept with that item's statement.
                     list_sql.Add(new KeyValuePair<string, SQLiteParameter[]>(string.Format(strSql.ToString(), i), paramet_one));
 
                     // Maps the parse state to k18_type: 0 gives 5, 1 gives 9 and 2 gives 6. Any
@@ -1421,12 +1416,6 @@ namespace EVLAVAN.HR.DAL
 
                     i++;
                 }
-
-                // A commit statement is added as the last entry, so it runs after every insert in
-                // the batch.
-                string commitQuey = "commit";
-                SQLiteParameter[] zzz = { };
-                list_sql.Add(new KeyValuePair<string, SQLiteParameter[]>(commitQuey.ToString(), zzz));
 
                 sqlLiteHelper.ExecuteSqlTran(list_sql);
 

@@ -2,14 +2,32 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using EVLAVAN.HR.Common;
+using Program.Tests.Store;
 using Xunit;
 
 namespace Program.Tests.Foundation
 {
+    /// <summary>
+    /// Runs in the store's application domain: under Mono the SQLite native library may be used
+    /// from one domain only.
+    /// </summary>
+    [Collection("Store")]
     public class SQLLiteHelperTests
     {
+        private readonly StoreFixture store;
+
+        public SQLLiteHelperTests(StoreFixture store)
+        {
+            this.store = store;
+        }
+
         [Fact]
         public void OpensAFileAndQueriesWithParameters()
+        {
+            store.Run(OpenAndQuery);
+        }
+
+        private static void OpenAndQuery()
         {
             string file = Path.Combine(Path.GetTempPath(), "sqlhelper_" + Guid.NewGuid().ToString("N") + ".db");
             try

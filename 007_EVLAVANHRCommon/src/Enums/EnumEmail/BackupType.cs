@@ -1,16 +1,19 @@
-namespace EVLAVAN.HR.Common.Enums.EnumEmail
+namespace EVLAVAN.HR.Common.Enums
 {
-    /// <summary>
-    /// 邮件备份方式
-    /// </summary>
-    public enum BackupType
+    public static partial class EnumEmail
     {
-        NONE = 0,
-        INBOX = 1,
-        SENT = 2,
-        JUNK = 3,
-        TRUSH = 4,
-        ALL = 5,
-        DeleteServer = 6
+        /// <summary>
+        /// 邮件备份方式
+        /// </summary>
+        public enum BackupType
+        {
+            NONE = 0,
+            INBOX = 1,
+            SENT = 2,
+            JUNK = 3,
+            TRUSH = 4,
+            ALL = 5,
+            DeleteServer = 6
+        }
     }
 }

@@ -1,13 +1,16 @@
-namespace EVLAVAN.HR.Common.Enums.EnumEmail
+namespace EVLAVAN.HR.Common.Enums
 {
-    /// <summary>
-    /// 收信服务器类型（与绑定邮箱时的收信方式 1:POP3 2:IMAP 对应）
-    /// </summary>
-    public enum ServerType
+    public static partial class EnumEmail
     {
-        unknown = 0,
-        POP = 1,
-        IMAP = 2,
-        OtherPop3 = 3
+        /// <summary>
+        /// 收信服务器类型（与绑定邮箱时的收信方式 1:POP3 2:IMAP 对应）
+        /// </summary>
+        public enum ServerType
+        {
+            unknown = 0,
+            POP = 1,
+            IMAP = 2,
+            OtherPop3 = 3
+        }
     }
 }

@@ -1,0 +1,42 @@
+namespace EVLAVAN.HR.Common.Enums
+{
+    /// <summary>
+    /// 目录分类
+    /// </summary>
+    public enum EnumFolderCategory
+    {
+        自定义 = 0,
+        系统 = 1,
+        MyFolder = 2,
+        ShareFolder = 3,
+        招聘平台 = 4,
+        人才库 = 5,
+        简历精灵临时存储 = 6,
+        我的公共文件夹 = 7,
+        我的文件夹 = 8,
+        系统文件夹_ALL = 9,
+        系统文件夹_TEMP = 10,
+        系统文件夹_RESUME = 11,
+        Job = 12,
+        Channel = 13,
+        Resume = 14,
+        Share = 15,
+        Personal = 16,
+        ShareDir = 17,
+        YBlackname = 18,
+        Custom = 19,
+        Team = 20,
+        A_Menu = 21,
+        J_Menu = 22,
+        Star = 23,
+        Folder = 24,
+        Customize = 25,
+        SystemKeepLots = 26,
+        Public = 27,
+        compositeFolder = 28,
+        nomalFolder = 29,
+        NoramlFolder = 30,
+        TeamFolder = 31,
+        Shared = 32
+    }
+}

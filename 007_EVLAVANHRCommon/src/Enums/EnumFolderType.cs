@@ -1,0 +1,19 @@
+namespace EVLAVAN.HR.Common.Enums
+{
+    /// <summary>
+    /// 目录类型
+    /// </summary>
+    public enum EnumFolderType
+    {
+        SystemFolder = -1,
+        公司简历 = 1,
+        团队目录 = 1,
+        个人简历 = 2,
+        个人目录 = 2,
+        Trash = 3,
+        FolderLocal = 4,
+        FolderLinkedIn = 5,
+        Job = 6,
+        Resume = 7
+    }
+}

@@ -1,0 +1,10 @@
+namespace EVLAVAN.HR.Common.Enums
+{
+    /// <summary>
+    /// 邮件同步状态
+    /// </summary>
+    public enum EnumSyncMailWeb
+    {
+        Finish = 0
+    }
+}

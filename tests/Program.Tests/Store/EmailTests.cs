@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Model;
+using Xunit;
+
+namespace Program.Tests.Store
+{
+    [Collection("Store")]
+    public class EmailTests
+    {
+        private readonly StoreFixture store;
+
+        public EmailTests(StoreFixture store)
+        {
+            this.store = store;
+        }
+
+        [Fact]
+        public void BoundMailboxKeepsItsSettingsAndStoredMail()
+        {
+            store.Run(MailboxAndStoredMail);
+        }
+
+        [Fact]
+        public void ReceivedMailAndTheReceiveRecordAreKept()
+        {
+            store.Run(ReceivedMail);
+        }
+
+        private static void MailboxAndStoredMail()
+        {
+            BUserEmail mailboxes = BUserEmail.GetInstance();
+            MUserEmail mailbox = new MUserEmail { id = 61, uid = 81, MailAddress = "hr@127.0.0.1", PopUrl = "127.0.0.1", PopPort = 110 };
+            Assert.True(mailboxes.Add(mailbox));
+            mailbox.PopPort = 995;
+            Assert.True(mailboxes.Update(mailbox));
+            Assert.Equal(995, mailboxes.Query(61).PopPort);
+
+            EmailBLL mail = new EmailBLL();
+            mail.CreateEmailDataBase(mailbox);
+            Assert.Equal(1, mail.AddEmailData(new e_email_data { uid = 81, server_id = "s-1", from_email = "wang@127.0.0.1", subject = "应聘Java", content = "简历见附件", attach_id = "a-1", date = 1700000000 }, 61));
+            e_email_data stored = mail.QueryEmailDataLastOne(81, 61, "s-1");
+            Assert.Equal(1, mail.SetEmailDataIsRead(81, new List<long> { stored.id }, 61, 1));
+            e_email_data read = mail.QueryEmailData(81, 61, stored.id);
+            Assert.Equal("应聘Java", read.subject);
+            Assert.Equal(1, read.is_read);
+
+            Assert.True(mail.ReplaceEmailAttchs(new List<e_email_attch> { new e_email_attch { file_name = "王五.pdf", file_path = "/tmp/王五.pdf" } }, 61, 81, "a-1"));
+            Assert.Equal("王五.pdf", Assert.Single(mail.QueryEmailAttchs(81, 61, "a-1")).file_name);
+
+            mail.AddRecentContacts(new e_recent_contacts { uid = 81, email = "wang@127.0.0.1", name = "王", add_time = 1 });
+            mail.AddRecentContacts(new e_recent_contacts { uid = 81, email = "wang@127.0.0.1", name = "王五", add_time = 2 });
+            Assert.Equal("王五", Assert.Single(mail.QueryRecentContacts(81)).name);
+        }
+
+        private static void ReceivedMail()
+        {
+            EmailReceiveBLL receive = new EmailReceiveBLL();
+            receive.CreateEmailDataBase(62);
+            Assert.True(receive.AddPopData(new e_email_data { uid = 82, server_id = "uidl-7", subject = "简历" }, null, 62));
+            Assert.True(receive.IsExistReceive(62, "uidl-7"));
+            Assert.Equal(new[] { "uidl-7" }, receive.GetAllServerId(62));
+
+            receive.AddEmailReceiveRecord(62, "{\"TotalCount\":1,\"LastUID\":\"uidl-6\"}");
+            receive.AddEmailReceiveRecord(62, "{\"TotalCount\":2,\"LastUID\":\"uidl-7\"}");
+            EmailRecord record = receive.GetEmailReceiveRecord(62);
+            Assert.Equal(2, record.TotalCount);
+            Assert.Equal("uidl-7", record.LastUID);
+        }
+    }
+}
