@@ -1,0 +1,40 @@
+// Stand-in for the DSkin skin library: the user control base of the program's panels; hosts Dui elements.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DSkin.DirectUI;
+
+namespace DSkin.Controls
+{
+    public class DSkinUserControl : UserControl, IDuiContainer, IDuiHost
+    {
+        readonly DuiHost host;
+
+        public DSkinUserControl() { host = new DuiHost(this); }
+
+        public DuiControlCollection DUIControls => host.Controls;
+        public DuiBaseControl InnerDuiControl => host.Element;
+        public Borders Borders => host.Borders;
+        public DuiBackgroundRender DuiBackgroundRender => host.Render;
+        /// <summary>Resize-grip image and drawing hints of DSkin's layered drawing; not drawn here.</summary>
+        public Image RightBottom { get; set; }
+        public bool BitmapCache { get; set; }
+        public bool SudokuDrawBackImage { get; set; }
+        public bool DrawDisabled { get; set; }
+
+        /// <summary>Runs step every 10 ms on the UI thread until it returns false.</summary>
+        public void DoEffect(Func<bool> step) => this.DoEffect(10, step);
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            if (host.PlainBackground) base.OnPaintBackground(e);
+            host.PaintBackground(e);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            host.PaintBorders(e);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+// Stand-in for the DSkin skin library: the Dui children of an element or host; each is a child control of its owner.
+using System.Windows.Forms;
+
+namespace DSkin.DirectUI
+{
+    public class DuiControlCollection : DSkin.Common.Collection<DuiBaseControl>
+    {
+        readonly Control owner;
+
+        internal DuiControlCollection(Control owner) { this.owner = owner; }
+
+        protected override void InsertItem(int index, DuiBaseControl item)
+        {
+            if (item == null || Contains(item)) return;
+            item.OwnerCollection?.Remove(item);
+            base.InsertItem(index, item);
+            item.OwnerCollection = this;
+            // Dui elements sit under the owner's other child controls (DSkin paints them with the owner's
+            // background), in their own order: the first is the topmost.
+            owner.Controls.Add(item);
+            owner.Controls.SetChildIndex(item, owner.Controls.Count - Count + index);
+        }
+
+        protected override void SetItem(int index, DuiBaseControl item)
+        {
+            RemoveAt(index);
+            Insert(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            DuiBaseControl item = this[index];
+            item.OwnerCollection = null;
+            owner.Controls.Remove(item);
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            owner.SuspendLayout();
+            while (Count > 0) RemoveAt(Count - 1);
+            owner.ResumeLayout();
+        }
+    }
+}

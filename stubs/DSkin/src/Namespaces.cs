@@ -1,0 +1,35 @@
+// Stand-in for the DSkin skin library: namespaces the code imports but takes nothing from.
+// A namespace only exists in an assembly that holds a type in it, hence one marker each.
+namespace DSkin.Animations { class NamespaceMarker { } }
+namespace DSkin.Comm { class NamespaceMarker { } }
+namespace DSkin.Communication { class NamespaceMarker { } }
+namespace DSkin.Compatible { class NamespaceMarker { } }
+namespace DSkin.Controls.Design { class NamespaceMarker { } }
+namespace DSkin.Controls.DuiControlHost { class NamespaceMarker { } }
+namespace DSkin.Controls.Grid { class NamespaceMarker { } }
+namespace DSkin.Controls.QQMail { class NamespaceMarker { } }
+namespace DSkin.Controls.Win32 { class NamespaceMarker { } }
+namespace DSkin.Core { class NamespaceMarker { } }
+namespace DSkin.Core.Controls.Events { class NamespaceMarker { } }
+namespace DSkin.Demo { class NamespaceMarker { } }
+namespace DSkin.Diagnostics { class NamespaceMarker { } }
+namespace DSkin.Direct2D { class NamespaceMarker { } }
+namespace DSkin.DirectUI.Controls { class NamespaceMarker { } }
+namespace DSkin.DirectUI.Xtra { class NamespaceMarker { } }
+namespace DSkin.Drawing { class NamespaceMarker { } }
+namespace DSkin.Enums { class NamespaceMarker { } }
+namespace DSkin.Framework { class NamespaceMarker { } }
+namespace DSkin.Internal { class NamespaceMarker { } }
+namespace DSkin.Localization { class NamespaceMarker { } }
+namespace DSkin.Notification { class NamespaceMarker { } }
+namespace DSkin.Pdf.Generators { class NamespaceMarker { } }
+namespace DSkin.Properties { class NamespaceMarker { } }
+namespace DSkin.Referenceable { class NamespaceMarker { } }
+namespace DSkin.Resize { class NamespaceMarker { } }
+namespace DSkin.Skin { class NamespaceMarker { } }
+namespace DSkin.Skin2 { class NamespaceMarker { } }
+namespace DSkin.Util { class NamespaceMarker { } }
+namespace DSkin.Win32 { class NamespaceMarker { } }
+namespace DSkin.Win32.Com { class NamespaceMarker { } }
+namespace DSkin.Win32.ShellAPI { class NamespaceMarker { } }
+namespace DSkin.Win32.WinApi { class NamespaceMarker { } }
