@@ -57,6 +57,26 @@ namespace EVLAVAN.HR.Upload
         /// </summary>
         [Description("推荐报告")]
         RecomReport,
+        /// <summary>
+        /// 抓取报错日志
+        /// </summary>
+        [Description("抓取报错日志")]
+        resumeLog,
+        /// <summary>
+        /// 其他文件
+        /// </summary>
+        [Description("其他文件")]
+        other,
+        /// <summary>
+        /// 简历文件
+        /// </summary>
+        [Description("简历文件")]
+        resume,
+        /// <summary>
+        /// 简历上传通用路径
+        /// </summary>
+        [Description("简历上传通用路径")]
+        简历上传通用路径,
     }
 
 }

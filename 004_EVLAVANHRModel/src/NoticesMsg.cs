@@ -1,24 +1,18 @@
-using EVLAVAN.HR.Common;
-
 namespace EVLAVAN.HR.Model
 {
     /// <summary>
-    /// A plain data record for one notice; every property is an unvalidated auto-property, so
-    /// subject and url may be null or empty.
+    /// 系统通知消息
     /// </summary>
     public class NoticesMsg
     {
         /// <summary>
-        /// 自编主键
+        /// 通知Id
         /// </summary>
         public int id { get; set; }
+
         /// <summary>
-        /// 通知标题
+        /// 消息Id
         /// </summary>
-        public string subject { get; set; }
-        /// <summary>
-        /// 通知链接
-        /// </summary>
-        public string url { get; set; }
+        public int msg_id { get; set; }
     }
 }

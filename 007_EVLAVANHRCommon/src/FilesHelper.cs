@@ -44,6 +44,14 @@ namespace EVLAVAN.HR.Common
         }
 
         /// <summary>
+        /// 读取文件的全部字节
+        /// </summary>
+        public static byte[] File2Bytes(string path)
+        {
+            return File.ReadAllBytes(path);
+        }
+
+        /// <summary>
         /// 创建文件所在的文件夹
         /// </summary>
         public static void CreatePath(string fileName)

@@ -19,5 +19,61 @@ namespace EVLAVAN.HR.Common
             startInfo.WorkingDirectory = Path.GetDirectoryName(exe);
             Process.Start(startInfo);
         }
+
+        /// <summary>
+        /// 结束指定名称（可带 .exe）的进程，当前进程除外
+        /// </summary>
+        public static void KileProcess(string processName)
+        {
+            if (string.IsNullOrEmpty(processName))
+            {
+                return;
+            }
+            string name = processName.EndsWith(".exe", System.StringComparison.OrdinalIgnoreCase) ? processName.Substring(0, processName.Length - 4) : processName;
+            int self = Process.GetCurrentProcess().Id;
+            foreach (Process process in Process.GetProcessesByName(name))
+            {
+                try
+                {
+                    if (process.Id != self)
+                    {
+                        process.Kill();
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// 指定名称（可带 .exe）的进程是否在运行
+        /// </summary>
+        public static bool RunningInstance(string processName)
+        {
+            if (string.IsNullOrEmpty(processName))
+            {
+                return false;
+            }
+            string name = processName.EndsWith(".exe", System.StringComparison.OrdinalIgnoreCase) ? processName.Substring(0, processName.Length - 4) : processName;
+            return Process.GetProcessesByName(name).Length > 0;
+        }
+
+        /// <summary>
+        /// 把已运行的本程序另一实例的主窗体带到前台
+        /// </summary>
+        public static void ShowForegroundWindow(string name)
+        {
+            Process current = Process.GetCurrentProcess();
+            foreach (Process process in Process.GetProcessesByName(current.ProcessName))
+            {
+                if (process.Id != current.Id && process.MainWindowHandle != System.IntPtr.Zero)
+                {
+                    WinApi.WindowsAPI.ShowWindow(process.MainWindowHandle, (int)WinApi.WindowsAPI.WindowStateNum.SW_RESTORE);
+                    WinApi.WindowsAPI.SetForegroundWindow(process.MainWindowHandle);
+                    break;
+                }
+            }
+        }
     }
 }

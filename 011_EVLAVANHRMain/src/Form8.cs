@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Core;
 using O2S.Components.PDFRender4NET;
 using iTextSharp.text.pdf;
 using iTextSharp.text;

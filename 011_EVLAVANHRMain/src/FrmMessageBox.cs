@@ -4,7 +4,6 @@ using DSkin.Html.Core.Entities;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EVLAVAN.HR.Common.Util;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Common.Enums;

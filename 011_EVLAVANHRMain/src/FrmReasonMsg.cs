@@ -21,8 +21,8 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR._galtaDex.Common;
-using static EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR._2haoZP.Common;
+using EVLAVAN.HR.Common.Enums;
 using static EVLAVAN.HR.Main.Common.EamilDemoManage;
 using static EVLAVAN.HR.Main.Common.ResumeSendEmail;
 

@@ -2,8 +2,6 @@ using DSkin.Controls;
 using System;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Class;
-using EVLAVAN.HR.Common.Editer;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Model;

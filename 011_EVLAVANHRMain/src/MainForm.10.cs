@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using EVLAVAN.HR.Common.Utility;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.LogService.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Common;
@@ -12,10 +10,8 @@ using DSkin.Forms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using EVLAVAN.HR.Main.Threads;
-using EVLAVAN.HR.Main.usContrl.Notice;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Main.ucDate;
 using EVLAVAN.HR.Main.usContrl;
 using System.Collections.Concurrent;
 using DSkin.Controls;
@@ -23,46 +19,26 @@ using DSkin.DirectUI;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI;
-using EVLAVAN.HR.Main.usContrl.Resume;
-using EVLAVAN.wsServer;
 using System.Runtime.Serialization.Json;
-using EVLAVAN.HR.LogSystem.Common;
 using System.Linq;
-using EVLAVAN.HR.Main.Forms.UserInfor;
-using EVLAVAN.HR.Main.Forms.Border;
-using EVLAVAN.HR.Main.WebUI.Inside;
 using EVLAVAN.HR.Main.WebUI.Resume;
-using EVLAVAN.HR.Main.WebUI.RecruitManage;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Main.WebUI.Bind;
 using System.Reflection;
 using System.IO.Compression;
-using EVLAVAN.HR.Main.Control;
-using EVLAVAN.HR.SQLite;
-using EVLAVAN.HR.LogService.Common.ErrorLog;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using BelriRio;
-using EVLAVAN.HR.Email.Entitys;
-using EVLAVAN.HR.Email.OpenPop.Mime;
 using System.Windows.Forms.VisualStyles;
 using System.Runtime.InteropServices.ComTypes;
-using EVLAVAN.HR.Main.WebUI.Server;
-using EVLAVAN.HR.Main.Forms.Communication;
-using EVLAVAN.HR.CommTool;
 using Aliyun.OSS;
 using EVLAVAN.HR.Upload;
 
 using O2S.Components.PDFRender4NET;
-using O2S.Components.PDFRender4NET.IO.HTML.CSS;
 using static EVLAVAN.HR._2haoZP.Common.WebApi;
 using System.Runtime.CompilerServices;
-using com.almelia.boss.Properties;
 using Model = EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.DAL;
-using EVLAVAN.HR.Main.usControl.aspx;
-using EVLAVAN.HR.Main.usContrl.home;
 using System.Reflection.Emit;
 
 namespace EVLAVAN.HR.Main
@@ -85,7 +61,7 @@ namespace EVLAVAN.HR.Main
 
                 int folder_id = node.folder.serverID;
                 // The server decides which ids are moved; its response carries them in data.ids.
-                JObject result = EVLAVAN.HR._2haoZP.Common.WebApi.MoveJl(folder_id.ToString(), resumeids, UserToken.Token);
+                JObject result = EVLAVAN.HR._2haoZP.Common.WebApi.MoveJl(folder_id.ToString(), resumeids, UserToken.token);
                 if (result["success"].Value<bool>())
                 {
                     if (result["data"]["ids"] != null)

@@ -6,40 +6,23 @@ using DSkin;
 using DSkin.DirectUI;
 using System.Windows.Forms;
 using EVLAVAN.HR.Main.usContrl;
-using EVLAVAN.HR.Main.Common.Chat;
-using EVLAVAN.HR.Main.Common.Resume.Grab;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.Main.Common.Recruit;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common.Email;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Main.Common.Chat.ChatAgency.Model;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Forms.Chat;
 using EVLAVAN.HR.Main.Forms.Team;
-using EVLAVAN.HR.Main.Model.WebMode.Chat;
-using EVLAVAN.HR.Main.Service;
-using EVLAVAN.HR.Main.Forms.Tempt;
 using System.Threading.Tasks;
 using System.Resources;
 using System.Timers;
 using System.Web.Script.Serialization;
-using EVLAVAN.HR.Common.Chat_Constant;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.BLL;
 using System.IO;
-using EVLAVAN.HR.Main.Common.App;
 using EVLAVAN.HR.Upload;
-using EVLAVAN.HR._2haoZP.Common.Resume;
-using EVLAVAN.HR.Main.Common.JobMgr;
-using EVLAVAN.HR.Main.UpdateWindow;
-using EVLAVAN.HR.Main.Common.Backups;
-using EVLAVAN.HR.Main.Common.MsgDeal;
-using EVLAVAN.HR.Main.Common.Email.UploadResume;
-using EVLAVAN.HR.Main.Common.WebCrawler;
 
 namespace EVLAVAN.HR.Main
 {
@@ -404,7 +387,7 @@ namespace EVLAVAN.HR.Main
                           , logPath.Substring(logPath.LastIndexOf(@"\") + 1)
                           , UserToken.UserId
                           , 0
-                          , EVLAVAN.HR.Upload.EnumUploadType.Log, out reason, out ext, UserToken.time_diff);
+                          , EVLAVAN.HR.Upload.EnumUploadType.Log, ref reason, ref ext, UserToken.time_diff);
                 }
             }
             catch (Exception ex)
@@ -459,13 +442,6 @@ namespace EVLAVAN.HR.Main
             {
                 EVLAVAN.HR.Common.Config.Log("解析结果处理异常：" + ex.ToString() + "\r\n" + data);
             }
-        }
-
-        private void LoadCacheData()
-        {
-            // Cached preferences are loaded on a worker thread; each Get method then posts the
-            // apply step back to the UI thread.
-            Task.Factory.StartNew(new Action(LoadCacheDataCore));
         }
 
         private void AddCacheTimeSequence(EVLAVAN.HR.Common.Enums.EnumSearchTypeSort type)

@@ -11,7 +11,7 @@ using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Robot;
 using EVLAVAN.HR.Main.Model.Robot;
 using EVLAVAN.HR.UpgradeUtil;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main
 {

@@ -1,6 +1,5 @@
 using DSkin.DirectUI;
 using DSkin.Forms;
-using HPSocket.Sdk;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -16,18 +15,10 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.IPCProxy;
-using EVLAVAN.HR.Main.Dtls.Views;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.Loading;
-using EVLAVAN.HR.Main.Forms.MessageForm;
-using EVLAVAN.HR.Main.Forms.Notice;
-using EVLAVAN.HR.Main.Forms.SearchForm;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.SuspensionBall;
 using EVLAVAN.HR.Main.usContrl;
-using EVLAVAN.HR.Main.usContrl.Bbs;
 using EVLAVAN.HR.Main.usContrl.Team;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.UpgradeUtil;
@@ -175,7 +166,7 @@ namespace EVLAVAN.HR.Main
 
             public void LoadGroupList()
             {
-                JObject result = EVLAVAN.HR._galtaDex.Common.WebApi.GetGroupList();
+                JObject result = EVLAVAN.HR._2haoZP.Common.WebApi.GetGroupList();
                 if (result[""].Value<bool>())
                 {
                     GroupListBinder binder = new GroupListBinder();
@@ -342,29 +333,16 @@ namespace EVLAVAN.HR.Main
 
         #region 简历监控用到的委托
 
-        /// <summary>
-        /// 简历监控显示自动下载数量
-        /// </summary>
-        /// <param name="count"></param>
-        private delegate void DGSetHomeMainResumeCount(ResumeCount count);
 
         #endregion
 
         private delegate void DGAutoOffline(string msg);
-
-        private delegate void DGBindResumeNumCtrData(int totalCount);
-
-        private delegate void DGComLoginResult(int LoginResult, EnumAccountType accountType);
 
         private delegate void DGForwardClick(int id, int type, string folderName);
 
         private delegate void DGMessageNotifi_GetNoticeNum(object sender, int count, int alternativeCount, string data);
 
         private delegate void DGOpenMessageForm(MessagePushModel messagePushModel);
-
-        private delegate void DGSetUcSuspensionBallQQ();
-
-        private delegate void DGShowToolTipForm(Resume resume, DuiLabel btn_edit);
 
         private delegate void DGShowucUpGrade(string _clientVer, string _serverVer);
 

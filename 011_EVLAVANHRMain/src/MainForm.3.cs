@@ -1,9 +1,7 @@
 using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using DskinCloseType;
 using HtmlAgilityPack;
-using HtmlConsole.Unility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using OpenEmail;
@@ -18,16 +16,13 @@ using System.Web;
 using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.BLL.Modl;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Controls;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Model.Account;
 
 namespace EVLAVAN.HR.Main
 {

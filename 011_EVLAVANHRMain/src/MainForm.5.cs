@@ -13,26 +13,14 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.DAL;
-using EVLAVAN.HR.Main.Category;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Models.AddHistory;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.Common;
-using EVLAVAN.HR.Main.usContrl.Dialog;
 using EVLAVAN.HR.Main.usContrl.Home;
-using EVLAVAN.HR.Main.usContrl.LianXiangQingKong;
-using EVLAVAN.HR.Main.usContrl.OldResumePool;
-using EVLAVAN.HR.Main.usContrl.RecruitPosition;
-using EVLAVAN.HR.Main.usContrl.ResumePool;
-using EVLAVAN.HR.Main.usContrl.ResumePush;
-using EVLAVAN.HR.Main.usContrl.ResumeScreening;
-using EVLAVAN.HR.Main.usContrl.Task;
-using EVLAVAN.HR.Main.Util;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Service;
 using EVLAVAN.HR.UpgradeUtil;
 
 namespace EVLAVAN.HR.Main

@@ -7,14 +7,11 @@ using System.Linq;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Handler;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Common.Helper;
-using EVLAVAN.HR._2haoZP.Model;
 
 namespace EVLAVAN.HR.Main
 {

@@ -20,7 +20,6 @@ using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Robot;
 using EVLAVAN.HR.Main.WebUI;
-using EVLAVAN.HR.Main.WebUI.JS;
 
 using EVLAVAN.HR._2haoZP.Common;
 

@@ -7,9 +7,6 @@ using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Common;
 using System.Threading;
-using EVLAVAN.HR.Main.Forms.ClassTag;
-using EVLAVAN.HR.BLL.Config;
-using EVLAVAN.HR.Model.Config;
 using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main
@@ -19,6 +16,11 @@ namespace EVLAVAN.HR.Main
     /// </summary>
     public partial class MainForm : EVLAVAN.HR.Main.Forms.BaseForm.FrmBase
     {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 网络监控回调
         /// </summary>

@@ -1104,9 +1104,9 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("select a.id,a.uid,a.email_id,a.to_email,a.display_name,a.server_id,a.inbox_id,a.from_email,a.cc,a.bcc,a.subject,a.date,");
             strSql.Append("a.attach_id,a.content,a.encode,a.client_inbox,a.agreement,a.create_time,a.is_read,a.remark,a.send_flag,a.client_label,a.send_error");
             strSql.Append(" from t_email_data_{0} a ");
-            // Only send_flag 1 counts as waiting. The highest id is taken, so the most recently
-            // inserted pending message is sent first.
-            strSql.Append(" where uid=@uid and send_flag=1 ORDER BY id desc limit 1;");
+            // Only send_flag 0 (queued, as every writer stores it) counts as waiting. The highest
+            // id is taken, so the most recently inserted pending message is sent first.
+            strSql.Append(" where uid=@uid and send_flag=0 ORDER BY id desc limit 1;");
             List<SQLiteParameter> parameters = new List<SQLiteParameter>();
             parameters.Add(new SQLiteParameter("@uid", uid));
 

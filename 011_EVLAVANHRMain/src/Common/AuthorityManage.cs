@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Common
 {

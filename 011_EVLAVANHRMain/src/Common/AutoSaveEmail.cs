@@ -3,26 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Config;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Common.WinApi;
 using EVLAVAN.HR.Main.Common.Email;
-using EVLAVAN.HR.Main.Extension;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Tips;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using System.Timers;
-using OpenPop.Mime;
 using System.Web.Script.Serialization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using EVLAVAN.HR.Common.Extensions.NET45.Utils;
-using EVLAVAN.HR.Remoting.Common;
-using EVLAVAN.HR.Common.Util;
 namespace EVLAVAN.HR.Main.Common
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common.WinApi;
-using EVLAVAN.HR.Main.Deal;
 
 namespace EVLAVAN.HR.Main.Common
 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EVLAVAN.HR.galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Main.Model;

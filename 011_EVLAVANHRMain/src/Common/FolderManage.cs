@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Result;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.usContrl.Folder;

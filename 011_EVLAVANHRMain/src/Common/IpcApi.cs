@@ -13,10 +13,8 @@ namespace EVLAVAN.HR.Main.Common
     using EVLAVAN.HR.Common;
     using EVLAVAN.HR.Common.Enums;
     using EVLAVAN.HR.Common.Modl;
-    using EVLAVAN.HR.IPCRemotingServer;
     using EVLAVAN.HR.Main.Threads;
     using EVLAVAN.HR.Model;
-    using EVLAVAN.HR.Model.View;
 
     
     public class IpcApi

@@ -4,6 +4,7 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.WebCrawler.Core;
+using EVLAVAN.HR.Common;
 
 namespace EVLAVAN.HR.Main.Common
 {

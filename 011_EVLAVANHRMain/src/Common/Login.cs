@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Controls.Win;
 using EVLAVAN.HR.WebCrawler.Core;
 
 namespace EVLAVAN.HR.Main.Common

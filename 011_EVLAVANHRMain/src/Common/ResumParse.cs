@@ -9,10 +9,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Class;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.ResumeGenerator;
 using EVLAVAN.HR.Upload;
 using EVLAVAN.HR.WebCrawler.Core;
 using EVLAVAN.HR._2haoZP.Common;
@@ -294,8 +292,8 @@ namespace EVLAVAN.HR.Main.Common
                     UserToken.UserId,
                     0,
                     EnumUploadType.other,
-                    out fileUrl,
-                    out uploadmsg,
+                    ref fileUrl,
+                    ref uploadmsg,
                     UserToken.time_diff);
             }
             return fileUrl;
@@ -361,8 +359,8 @@ namespace EVLAVAN.HR.Main.Common
                         UserToken.UserId,
                         UserToken.TeamId,
                         EnumUploadType.resume,
-                        out fileUrl,
-                        out key,
+                        ref fileUrl,
+                        ref key,
                         UserToken.time_diff);
                     if (result == null)
                     {

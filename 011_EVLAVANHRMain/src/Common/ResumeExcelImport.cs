@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using EVLAVAN.HR.ResumeGenerator.Analysis;
 using EVLAVAN.HR.Common;
 using System.Data;
 using System.Web.UI;
@@ -19,13 +18,10 @@ using DSkin;
 using DSkin.Controls;
 using EVLAVAN.HR.Main.usContrl;
 using O2S.Components.PDFRender4NET;
-using EVLAVAN.HR.Main.AliOSS;
 using Aliyun.OSS;
 using System.IO.Compression;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.oss.sts;
-using EVLAVAN.HR.Main.Windows.sysCenter;
 using System.Drawing.Drawing2D;
 using EVLAVAN.HR.Main.Threads;
 using Newtonsoft.Json.Linq;
@@ -596,7 +592,7 @@ namespace EVLAVAN.HR.Main.Common
                 string msg = string.Empty;
                 // requestId is filled by the upload and later passed to UploadData as its key_file
                 // argument.
-                PutObjectResult putObjRst = FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload, excel_path, key_file, UserToken.UserId, UserToken.TeamId, EnumUploadType.ExcelImportUpload, ref requestId, ref msg, UserToken.time_diff);
+                PutObjectResult putObjRst = FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload, excel_path, key_file, UserToken.UserId, UserToken.TeamId, EnumUploadType.Excel, ref requestId, ref msg, UserToken.time_diff);
                 if (putObjRst == null)
                 {
                     // A clock-skew rejection from OSS gets its own message, because changing the

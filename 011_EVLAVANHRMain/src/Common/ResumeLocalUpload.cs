@@ -14,8 +14,6 @@ namespace EVLAVAN.HR.Main.Common
     using EVLAVAN.HR.Common;
     using EVLAVAN.HR.Common.Modl;
     using EVLAVAN.HR._2haoZP.Common;
-    using EVLAVAN.HR._2haoZP.Common.EncodeOrDecode;
-    using EVLAVAN.HR.Main.Common.Security;
     using EVLAVAN.HR.Main.Model;
     using EVLAVAN.HR.Main.Threads;
     using EVLAVAN.HR.Main.usContrl;

@@ -10,7 +10,6 @@ using System.Web;
 using System.Text;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Helper;
 using EVLAVAN.HR.Main.Model;
 
 using System.ComponentModel;

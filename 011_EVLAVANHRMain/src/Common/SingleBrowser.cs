@@ -1,4 +1,3 @@
-using EVLAVAN.HR.Common.Extensions;
 using EVLAVAN.HR.Common.WinApi;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Common.Extensions;
 
 namespace EVLAVAN.HR.Main.Common
 {

@@ -938,7 +938,7 @@ namespace EVLAVAN.HR.Main.Common
                     }
                     catch (Exception ex)
                     {
-                        EVLAVAN.HR._galtaDex.Common.WebApi.Log("接收到数据处理异常：" + ex.Message + "，数据：" + recvData);
+                        EVLAVAN.HR._2haoZP.Common.WebApi.Log("接收到数据处理异常：" + ex.Message + "，数据：" + recvData);
                     }
                 });
                 task.Start();
@@ -946,7 +946,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("接收到数据处理异常：" + ex.Message + "，数据：" + recvData);
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("接收到数据处理异常：" + ex.Message + "，数据：" + recvData);
             }
         }
 
@@ -1021,7 +1021,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接成功执行操作发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接成功执行操作发生异常:" + ex.ToString());
             }
         }
 
@@ -1039,7 +1039,7 @@ namespace EVLAVAN.HR.Main.Common
                 }
                 else
                 {
-                    EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接断开:代码" + e.Client.ErrorCode);
+                    EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接断开:代码" + e.Client.ErrorCode);
                     _isConnected = false;
                     _isLogin = false;
                     if (ConnecteFail != null) ConnecteFail(sender, e);
@@ -1047,7 +1047,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接断开执行操作发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接断开执行操作发生异常:" + ex.ToString());
             }
         }
 
@@ -1060,7 +1060,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接断开执行操作发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接断开执行操作发生异常:" + ex.ToString());
             }
         }
 
@@ -1105,7 +1105,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("关闭socket发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("关闭socket发生异常:" + ex.ToString());
             }
         }
 
@@ -1127,7 +1127,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("重新连接发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("重新连接发生异常:" + ex.ToString());
                 return false;
             }
         }
@@ -1204,7 +1204,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("绗竴姝ュ彂鐢熷紓甯革細" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("绗竴姝ュ彂鐢熷紓甯革細" + ex.ToString());
                 return false;
             }
             if (TimeoutLogin.WaitOne(10 * 1000, false))
@@ -1317,7 +1317,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接SOCKET时发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接SOCKET时发生异常:" + ex.ToString());
                 return false;
             }
         }
@@ -1358,7 +1358,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("链接SOCKET发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("链接SOCKET发生异常:" + ex.ToString());
                 return false;
             }
         }

@@ -7,13 +7,9 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Ftp;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Console;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Common.Extensions;
-using EVLAVAN.HR.Common.Util;
 
 namespace EVLAVAN.HR.Main.Common
 {

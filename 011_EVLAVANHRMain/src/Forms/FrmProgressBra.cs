@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms
 {

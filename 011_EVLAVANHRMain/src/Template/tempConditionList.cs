@@ -8,7 +8,6 @@ using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Main.Main;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Template
 {

@@ -9,7 +9,7 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Threads;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using System.Linq;
 
 namespace EVLAVAN.HR.Main.Template

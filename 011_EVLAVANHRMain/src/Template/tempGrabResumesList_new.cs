@@ -108,7 +108,7 @@ namespace EVLAVAN.HR.Main.Template
 			{
 				// Any failure, including RowData not being a GraspingRepeat, is logged and leaves
 				// the row partly filled instead of throwing.
-				EVLAVAN.HR._galtaDex.Common.WebApi.Log(string.Concat("加载列表Control的OnLoad事件错误：", exception.ToString()));
+				EVLAVAN.HR._2haoZP.Common.WebApi.Log(string.Concat("加载列表Control的OnLoad事件错误：", exception.ToString()));
 			}
 		}
 

@@ -91,7 +91,7 @@ namespace EVLAVAN.HR.Main.Template
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("加载模版错误："+ex.ToString());
+                _2haoZP.Common.WebApi.Log("加载模版错误："+ex.ToString());
             }
 
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Properties;
-using StringStore;
 
 namespace EVLAVAN.HR.Main.Template
 {

@@ -79,7 +79,7 @@ namespace EVLAVAN.HR.Main.Template
                 {
                     // The title is cut to 24 by GetCnEnSubString. The full text stays available in
                     // the tooltip.
-                    this.lb_title.Text = Common.ConvertObjectData.GetCnEnSubString(_rowData.param.title, 24);
+                    this.lb_title.Text = HR.Common.ConvertObjectData.GetCnEnSubString(_rowData.param.title, 24);
                     this.lb_title.ToolTip = _rowData.param.title;
                     this.lb_title.TextAlign = ContentAlignment.MiddleLeft;
                     this.lb_title.Cursor = Cursors.Default;

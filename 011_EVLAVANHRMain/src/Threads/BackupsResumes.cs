@@ -9,7 +9,6 @@ using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Upload;
-using EVLAVAN.HR._2haoZP.MailManage;
 using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Threads

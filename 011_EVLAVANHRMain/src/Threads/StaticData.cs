@@ -5,7 +5,7 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Threads
 {

@@ -10,7 +10,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.CacheMgt;
  
  
  

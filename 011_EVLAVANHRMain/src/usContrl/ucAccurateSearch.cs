@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.DAL;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

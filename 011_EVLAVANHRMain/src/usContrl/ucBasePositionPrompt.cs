@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Util;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Common;

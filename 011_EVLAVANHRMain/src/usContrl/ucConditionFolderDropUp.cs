@@ -9,7 +9,6 @@ using DSkin.Common;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Drawing;
-using EVLAVAN.HR.Common.Define;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;

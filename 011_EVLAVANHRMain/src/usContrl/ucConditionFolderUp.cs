@@ -1,9 +1,7 @@
 using DSkin.Common;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Common.Collections;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Extentions;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.Folder;
 using EVLAVAN.HR.Model;

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using DSkin.DirectUI;
-using EVLAVAN.HR.Main.Consts;
-using EVLAVAN.HR.Common.Models;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Common.HttpTools;
 using EVLAVAN.HR.Main.Model;
 using Newtonsoft.Json;
 using DSkin.Controls;
@@ -17,10 +14,7 @@ using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Model.Imp;
 using System.Data;
-using EVLAVAN.HR.Main.Forms.Setting;
-using EVLAVAN.HR.Main.Common.Enums;
 using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl

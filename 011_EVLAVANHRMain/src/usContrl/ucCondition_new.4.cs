@@ -13,7 +13,6 @@ using DSkin.DirectUI;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Forms.Resume;
-using EVLAVAN.HR.Main.usContrl.ConditionControl;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using EVLAVAN.HR.Controls;

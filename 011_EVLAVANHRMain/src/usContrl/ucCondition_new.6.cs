@@ -7,16 +7,11 @@ using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.LanguageResourceManage;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Manager;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Authentication;
-using EVLAVAN.HR.Main.usContrl.NewResume;
 using EVLAVAN.HR.Main.Template.RecruitManagement;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Controls.From;
 using System.Web.Script.Serialization; 
 namespace EVLAVAN.HR.Main.usContrl
 {

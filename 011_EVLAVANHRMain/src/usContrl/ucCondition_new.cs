@@ -7,13 +7,10 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.HttpHelperWebApi;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
-using EVLAVAN.HR.Main.json;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Main.usContrl.Popup;
 
 
 namespace EVLAVAN.HR.Main.usContrl

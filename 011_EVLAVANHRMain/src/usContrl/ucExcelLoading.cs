@@ -9,7 +9,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.IPCRemotingClient;
 using EVLAVAN.HR.WebCrawler.Core;
 using HtmlAgilityPack;
-using EVLAVAN.HR.BLL.Web;
 using EVLAVAN.HR.BLL;
 using HPSocketCS;
 using EVLAVAN.HR.Controls;

@@ -4,8 +4,6 @@ using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Model.Enum;
-using EVLAVAN.HR.ResumeGenerator;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -121,7 +119,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("选择excel文件出现问题：" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("选择excel文件出现问题：" + ex.ToString());
             }
         }
 
@@ -276,7 +274,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("下载简历模板出现问题：" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("下载简历模板出现问题：" + ex.ToString());
             } 
         }
 

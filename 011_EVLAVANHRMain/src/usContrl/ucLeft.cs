@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EVLAVAN.HR.Common.Helper;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;

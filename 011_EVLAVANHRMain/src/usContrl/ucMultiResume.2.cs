@@ -13,22 +13,17 @@ using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Email;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Methods;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Email;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Forms.DemoManagement;
 using EVLAVAN.HR.Main.Forms.Email;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.ResumeGenerator;
-using EVLAVAN.HR.ScreenResume;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

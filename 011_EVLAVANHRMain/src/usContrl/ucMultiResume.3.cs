@@ -305,7 +305,7 @@ namespace EVLAVAN.HR.Main.usContrl
             catch (Exception ex)
             {
                 ShowError("设置提醒失败！");
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("设置提醒失败！" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("设置提醒失败！" + ex.ToString());
             }
 
 

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Forms.Common;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Email.Models;
-using EVLAVAN.HR.Main.Forms.CompanyManagement;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
@@ -18,12 +15,8 @@ using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Model;
 using DSkin.DirectUI;
 using System.Collections.Concurrent;
-using EVLAVAN.HR.Main.Forms.Resume.SaveResume;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Main.Log;
-using EVLAVAN.HR.DAL.ExceptionL;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Main.usContrl.FolderManagement;
 using Newtonsoft.Json.Linq;
 
 namespace EVLAVAN.HR.Main.usContrl

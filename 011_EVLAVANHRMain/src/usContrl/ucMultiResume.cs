@@ -11,17 +11,14 @@ using DSkin.DirectUI;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Main.DAL;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
-using EVLAVAN.HR.Main.Util;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Main.usContrl.SettingPages;
 using System.Xml.Linq;
 using System.Net.Sockets;
 using Newtonsoft.Json.Linq;
@@ -475,14 +472,6 @@ namespace EVLAVAN.HR.Main.usContrl
 
         #region 事件处理
         #region 定义公用委托
-        //定义标识已读委托
-        public delegate void SetReadedEventHandler(string rid);
-
-        //定义重新绑定数据委托
-        public delegate void ReDataBindEventHandler(string newRid, string oldRid);
-
-        //定义设置选中简历来源
-        public delegate void SetSourceEventHandler(string rids, int? sourceMode);
         #endregion
 
         #region 弹出框设置职位委托

@@ -1,11 +1,7 @@
 using DSkin.DirectUI;
 using BelriRio;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Controls;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Files;
-using EVLAVAN.HR.Common.JsHelper;
-using EVLAVAN.HR.Common.Loger;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Controls;
@@ -27,8 +23,6 @@ using System.Text;
 using System.Windows.Forms;
 using DSkin;
 using System.IO;
-using EVLAVAN.HR.Common.DownUp;
-using EVLAVAN.HR.Common.Utiles;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

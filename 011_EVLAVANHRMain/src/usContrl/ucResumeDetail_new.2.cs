@@ -17,20 +17,10 @@ using EVLAVAN.HR.Common.Enums;
 using Newtonsoft.Json;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using EVLAVAN.HR.Upload;
-using EVLAVAN.HR.Main.Forms.UploadResume;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Main.Forms.AiParse;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Forms.OriginalResume;
 using System.Threading;
-using EVLAVAN.HR.Main.Forms.Interview;
-using EVLAVAN.HR.Main.PluginForms;
-using EVLAVAN.HR.Main.Forms.CommonPopUpWin;
 using EVLAVAN.HR.Main.Forms.Email;
-using EVLAVAN.HR.Main.Forms.Resume.Commnets;
-using EVLAVAN.HR.Main.Forms.Resume.CloudDisk;
-using EVLAVAN.HR.Main.Forms.Resume.DataReport;
-using EVLAVAN.HR.Main.Forms.Resume.ResumeStorage;
 using EVLAVAN.HR.Controls.DirectUI;
 using System.Web;
 using DSkin.DirectUI;
@@ -369,14 +359,6 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 WebApi.Log("API获取系统记录失败：" + ex.ToString());
             }
-        }
-
-        private void SetOperationNum()
-        {
-            this.Invoke(new MethodInvoker(() =>
-            {
-                ucResumeInfo_my.SetOperationNum(OptNum);
-            }));
         }
 
         #endregion

@@ -5,21 +5,13 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Main.comom;
-using EVLAVAN.HR.Main.DB;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Main.WebUI.Form.Resume;
 using EVLAVAN.HR.Main.WebUI.Resume;
-using EVLAVAN.HR.Model.Entity;
 using DSkin.DirectUI;
-using EVLAVAN.HR.Model.Model;
-using EVLAVAN.HR.ParseEngine.ResumeAI.Helper;
-using EVLAVAN.HR.ResumeGenerator;
 using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
-using EVLAVAN.HR.Model.ModelEnum;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

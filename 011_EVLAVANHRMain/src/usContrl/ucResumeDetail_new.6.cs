@@ -10,15 +10,12 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.BussCommon;
-using EVLAVAN.HR.Main.Common.Plugin.LanguageConfig;
 using EVLAVAN.HR.Main.Common.RecommendReport;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.Schedule;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Model.Resume;
 using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl

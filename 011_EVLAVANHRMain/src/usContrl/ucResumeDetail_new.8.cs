@@ -15,16 +15,13 @@ using System.IO;
 using Aspose.Words;
 using DSkin.Internal;
 using System.Threading.Tasks;
-using EVLAVAN.HR.Common.Class;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common.RecommendReport;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Common.Enums;
-using BelriRio.Utils;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Main.Controller;
 namespace EVLAVAN.HR.Main.usContrl
 {
     public partial class ucResumeDetail_new : MiniBlinkJsFunction
@@ -400,30 +397,6 @@ namespace EVLAVAN.HR.Main.usContrl
 
 
         #region 设置显示
-        public void IsShowSwich(bool isVisbile)
-        {
-            // The visibility change is posted with BeginInvoke so it can be called from any
-            // thread; before the handle exists nothing is changed.
-            MethodInvoker mi = delegate ()
-            {
-                foreach (Control c in pnl_Local.Controls)
-                {
-                    if (c.GetType() == typeof(ucBasePrompt))
-                    {
-                        // Prompt controls are lined up horizontally to the edit button, centred on
-                        // it with a fixed 74-pixel offset. For example, an edit button at X 500
-                        // with width 60 gives 500 + 30 - 74 = 456.
-                        int y = ucResumeDetailTop_my.btn_edit.Location.X + ucResumeDetailTop_my.btn_edit_my.Width / 2 - 74;
-                        c.Location = new Point(y, c.Location.Y);
-                    }
-                    c.Visible = isVisbile;
-                }
-            };
-            if (this.IsHandleCreated)
-            {
-                BeginInvoke(mi);
-            }
-        }
         #endregion
 
         #region 设置简历状态

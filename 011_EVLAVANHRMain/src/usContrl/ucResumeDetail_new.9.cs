@@ -4,37 +4,11 @@ using DSkin.DirectUI;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using DSkin.Demo;
-using EVLAVAN.HR.Common.ThreadPool;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.BLL.ResumeBase;
-using EVLAVAN.HR.Common.Common;
-using EVLAVAN.HR.BLL.JobPosition;
-using EVLAVAN.HR.BLL.WebSite;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Model.ResumeBase;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.BLL.Common;
-using EVLAVAN.HR.BLL.ClientResume;
-using EVLAVAN.HR.Common.Util;
-using EVLAVAN.HR.BLL.ResumeInterview;
-using EVLAVAN.HR.BLL.ResumeInterViewByCustomer;
-using EVLAVAN.HR.BLL.ResumeEvaluate;
-using EVLAVAN.HR.BLL.ResumeEvaluateDetail;
-using EVLAVAN.HR.BLL.ResumeDoc;
-using EVLAVAN.HR.BLL.ResumeOperationRecord;
 using System.IO.Compression;
-using EVLAVAN.HR.Main.Win32API;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.Main.JsonHelper;
-using EVLAVAN.HR.Common.Helper;
-using EVLAVAN.HR.ResumeGenerator;
-using EVLAVAN.HR.DAL.ResumeDao;
-using EVLAVAN.HR.Main.DataBase;
-using EVLAVAN.HR.BLL.Agin;
-using EVLAVAN.HR.Communication;
-using EVLAVAN.HR.BLL.Role;
-using EVLAVAN.HR.Main.frmContrl;
-using EVLAVAN.HR.Common.File;
 namespace EVLAVAN.HR.Main.usContrl
 {
     public partial class ucResumeDetail_new : MiniBlinkJsFunction
@@ -47,17 +21,8 @@ namespace EVLAVAN.HR.Main.usContrl
         public delegate void ReDataBindEventHandler(object sender, bool isEnable = true, bool isSelectItem = false);
         #endregion
         #region 定义是否加载完成标志的事件
-         /// <summary>
-         /// blLoad tells handlers whether loading finished; a false value is still raised, so
-         /// handlers must check it.
-         /// </summary>
-         public delegate void EndLoadEventHandler(bool blLoad);
         #endregion
         #region 定义是否置为默认简历的事件
-        /// <summary>
-        /// bl reports the result of setting the résumé as the default one.
-        /// </summary>
-        public delegate void FirstSetClickEventHandler(bool bl);
         #endregion
         #region 定义删除简历触发事件
         /// <summary>
@@ -73,11 +38,6 @@ namespace EVLAVAN.HR.Main.usContrl
         #endregion
 
         #region 获取数据库状态
-        /// <summary>
-        /// status carries the state value read from the database as a raw int, with no enum
-        /// applied.
-        /// </summary>
-        public delegate void GetStateEventHandler(int status);
         #endregion
 
         #region 选中简历页签

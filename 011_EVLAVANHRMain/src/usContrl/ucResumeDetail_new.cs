@@ -8,35 +8,23 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Main.usContrl.Resume;
 using EVLAVAN.HR.Controls;
 using BelriRio;
 using System.IO;
-using EVLAVAN.HR.Main.WebUI.Common;
 using DSkin.Common;
-using EVLAVAN.HR.Main.UserStatistical;
 using System.Linq.Expressions;
-using EVLAVAN.HR.Main.WebUI.MyResumeView;
 using DSkin.Win32;
 using Newtonsoft.Json;
 using EVLAVAN.HR.Main.WebUI.Resume;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
-using EVLAVAN.HR.Main.SystemCfg.UserDefinedProperty;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.usContrl.Resume.view;
-using EVLAVAN.HR.Main.usContrl.WebUI.Resume;
 using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Main.Common;
 using DSkin.DirectUI;
 using EVLAVAN.HR.DAL;
-using EVLAVAN.HR.Main.usContrl.ResumeReCommTags;
-using EVLAVAN.HR.Controls.EventArg;
-using EVLAVAN.HR.Main.usContrl.Webinfo;
-using EVLAVAN.HR.Main.usContrl.usResume.Lib;
-using EVLAVAN.HR.Main.usContrl.SingleUpload;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Main.WebUI.RichEditor;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl
 {   
@@ -227,11 +215,6 @@ namespace EVLAVAN.HR.Main.usContrl
         public event EventHandler EditedLable;
 
         /// <summary>
-        /// The extra rid argument tells listeners which resume to bind again.
-        /// </summary>
-        public delegate void ReDataBindEventHandler(object sender, EventArgs e,int rid);
-
-        /// <summary>
         /// 重新绑定数据时
         /// </summary>
         [Description("重新绑定数据时")]
@@ -273,7 +256,6 @@ namespace EVLAVAN.HR.Main.usContrl
         public event EventHandler<ReLoadResumeListItemEventArgs> ReLoadResumeListItem;
 
 
-        public delegate void DeleteClickEventHandler(object sender, EventArgs e);
         /// <summary>
         /// 点击删除时
         /// </summary>
@@ -286,7 +268,6 @@ namespace EVLAVAN.HR.Main.usContrl
         [Description("点击全屏时")]
         public event EventHandler FullScreenClick;
 
-        public delegate void AuthorityLockShowInfoEventHandler(object sender, AuthorityLockShowInfoEventArgs e);
 
         /// <summary>
         /// 受权限或锁定限制控制

@@ -12,7 +12,6 @@ using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.ResumeGenerator;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

@@ -106,7 +106,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("ucResuemPath 获取简历地址线程异常：" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("ucResuemPath 获取简历地址线程异常：" + ex.ToString());
             }
             
 
@@ -128,7 +128,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             catch(Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("ucResuemPath 设置简历地址线程异常：" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("ucResuemPath 设置简历地址线程异常：" + ex.ToString());
             }
             
             

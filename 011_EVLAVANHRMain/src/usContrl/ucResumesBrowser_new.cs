@@ -9,7 +9,6 @@ using System.Web;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Modl.ChromeDriverModl;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using EVLAVAN.HR.Model;
 

@@ -10,10 +10,7 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Comparer;
-using EVLAVAN.HR.Main.Helper;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.PublicForm;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Model;
@@ -110,13 +107,13 @@ namespace EVLAVAN.HR.Main.usContrl
 			}
 		}
 
-		private void ucResumeDetail_my_GetState(int status)
+		private void ucResumeDetail_my_GetState(object sender, EventArgs e, ref string state)
 		{
 			// The status is passed on to the context menu only for a single selection, since with
 			// several résumés selected no one status applies.
 			if (listBox_Resumes.SelectedItems.Length == 1)
 			{
-				ucContextMenuStrip_My.SetSelectedStatus(status);
+				ucContextMenuStrip_My.SetSelectedStatus(((ResumeList)((tempResumesList)listBox_Resumes.SelectedItems[0]).RowData).status);
 			}
 		}
 

@@ -10,7 +10,6 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Controls;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template;

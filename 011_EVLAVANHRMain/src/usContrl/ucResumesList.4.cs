@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Web;
 using System.Windows.Forms;
-using EVLAVAN.HR._2haoZP.Common.Modl;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Main.Forms.Resume;
@@ -13,13 +12,11 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.usContrl.Resume;
-using EVLAVAN.Util;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Common.Modl;
 using System.Runtime.CompilerServices;
-using EVLAVAN.HR.Main.Forms.Resume.perview;
 using EVLAVAN.HR.Model;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

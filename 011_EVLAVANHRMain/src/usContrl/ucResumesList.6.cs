@@ -13,7 +13,6 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
-using EVLAVAN.HR.Main.Main;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.Threads;
@@ -410,7 +409,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         {
                             // Status 15 is the same value the offer branch sets after its dialog
                             // succeeds.
-                            CommonOpt.SetStatus(rids, 15, UserToken.TeamId, UserToken.userName);
+                            CommonOpt.SetStatus(rids, 15, UserToken.TeamId, UserToken.UserName);
                         };
                     System.Threading.Thread thread = new System.Threading.Thread(threadStart);
                     thread.IsBackground = true;

@@ -20,14 +20,11 @@ using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Model;
 using DSkin.DirectUI.Xtra;
-using EVLAVAN.HR.Main.Forms.Requirements;
 
 namespace EVLAVAN.HR.Main.usContrl
 {
     public partial class ucResumesList : BaseUserContrl
     {        
-        public delegate void ReDataBindEventHandler(DuiControlCollection duiControlCollection, bool hasSetData, bool loadAll);
-
         public delegate void SelectResumedEventHandler(object sender, int rid, EnumMode em);
 
         public delegate void MultiSelectedEventHandler(List<ResumeList> selectItem);
@@ -572,7 +569,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     {
                         ResumeBLL resumeBLL = new ResumeBLL();
                         {
-                            if (resumeBLL.UpdateResumesState(ConvertHelper.StringArrayToListInt(Common.UtilityHelper.Implode(",", list)), UserToken.TeamId, UserToken.UserId, UserToken.SubUserId, 1.ToString(), 3, 0, new List<ResumeList>(), folder_id) == 1)
+                            if (resumeBLL.UpdateResumesState(ConvertHelper.StringArrayToListInt(HR.Common.UtilityHelper.Implode(",", list)), UserToken.TeamId, UserToken.UserId, UserToken.SubUserId, 1.ToString(), 3, 0, new List<ResumeList>(), folder_id) == 1)
                             {
                                 LoadCenter _MainForm = Config._MainForm;
                                 {

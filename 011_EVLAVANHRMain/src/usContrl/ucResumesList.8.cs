@@ -1,34 +1,20 @@
-using newiDescModel;
 using System.Windows.Forms;
 
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.Modl;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Controls;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Framework.Log;
 using EVLAVAN.HR.Common.HPSocket;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.OpenCommon;
-using EVLAVAN.HR.Controls.GDI;
-using EVLAVAN.HR.Controls.Loadings;
 using EVLAVAN.HR.IPCRemotingClient;
-using EVLAVAN.HR.IPCRemotingClient.Server;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.EventArg;
-using EVLAVAN.HR.Main.Common.Task;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Main.Forms.Contact;
-using EVLAVAN.HR.Main.Forms.Notifications;
 using EVLAVAN.HR.Main.Forms.Resume;
-using EVLAVAN.HR.Main.Resume;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.UpgradeUtil.Modl;
 namespace EVLAVAN.HR.Main.usContrl
 {
     public partial class ucResumesList : BaseUserContrl

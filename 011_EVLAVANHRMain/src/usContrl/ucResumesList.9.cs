@@ -5,26 +5,16 @@ using System.Web;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.BLL.Service;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.helper;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.DAL;
-using EVLAVAN.HR.DAL.Service;
-using EVLAVAN.HR.EPPlus.CsvSupport;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.Controller;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
-using EVLAVAN.HR.Main.Forms.ResumesManagement;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.PdfView;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.WinApi.GDI;
-using EVLAVAN.HR.WinApi.user32.gdi;
-using EVLAVAN.HR.WinApi.user32.message;
 using ResumesUpdate = EVLAVAN.HR.Main.Forms.ResumesManagement.ResumesUpdate;
 
 namespace EVLAVAN.HR.Main.usContrl
@@ -37,22 +27,10 @@ namespace EVLAVAN.HR.Main.usContrl
 		/// selection.
 		/// </summary>
 		private delegate void DGBindData(List<ResumeList> list_Resumes, int TotalCount, int CurrentPage, Control c, bool IsClickLeft, List<SearchCondition> conditionList = null, bool isHomeSelect = false, bool isSelectItem = false, EVLAVAN.HR.Common.Enums.EnumSearchResumeType searchResumeType = EnumSearchResumeType.HOME_LIST);
-		private delegate void DGSetSynchronCount(bool isClickLeft);
-		private delegate void DGSetSingleParse(tempResumesList temp);
-		private delegate void DGRemoveListBoxResumes(string folderId);
-		private delegate void DGCreatRecruitManageMenu();
 		public delegate void AddResumesClickEventHandler(int type);
 		public delegate void LeftMenuBarClickEventHandler(bool isData, string resultMsg);
-		/// <summary>
-		/// Carries the resume id and the mode it should be opened in, so a handler does not read
-		/// the current selection itself.
-		/// </summary>
-		public delegate void SelectResumedEventHandler(object sender, int rid, EnumMode mode);
 		public delegate void EditedLableEventHandler(object sender, EventArgs e);
 		public delegate void ExcludeReadedClickEventHandler(object sender);
-		public delegate void AccurateSearchClickEventHandler();
-		public delegate void HideSearchClickEventHandler();
-		public delegate void AllSearchClickEventHandler(object obj);
 		/// <summary>
 		/// When isShowData is false, the panel has no resume to show.
 		/// </summary>
@@ -65,12 +43,10 @@ namespace EVLAVAN.HR.Main.usContrl
 		/// leaves the list usable and unselected.
 		/// </summary>
 		public delegate void ReDataBindEventHandler(object sender, bool isEnable = true, bool isSelectItem = false);
-		public delegate void OnSearchCityEventHandler(int type);
 		/// <summary>
 		/// Subscribers receive both the requested page and the page size, so they can reload
 		/// without reading the pager state.
 		/// </summary>
 		public delegate void OnPageClickEventHandler(int selectPage, int pageSize);
-		public delegate void OnAccurateSearchEventHandler(EnumSearchTypeSort type);
 	}
 }

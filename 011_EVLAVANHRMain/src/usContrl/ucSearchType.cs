@@ -15,7 +15,6 @@ using EVLAVAN.HR.Main.Forms.Resume;
 using DSkin;
 using DSkin.Controls;
 using EVLAVAN.HR.Main.Template.ResumeTemp;
-using EVLAVAN.HR.Main.Forms.PositonPages;
 using EVLAVAN.HR.Main.Model;
 namespace EVLAVAN.HR.Main.usContrl
 {

@@ -263,7 +263,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             catch (Exception _e)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log(" 发生错误：" + _e.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log(" 发生错误：" + _e.ToString());
             }
         }
         /// <summary>

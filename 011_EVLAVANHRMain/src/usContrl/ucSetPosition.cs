@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using DSkin.Controls;
 using System.Threading;
-using EVLAVAN.HR.Main.CMaster;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR._2haoZP.Common;
 using System.Windows.Forms;

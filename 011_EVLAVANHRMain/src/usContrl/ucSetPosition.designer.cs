@@ -1,6 +1,5 @@
 using System;
 using DSkin.Controls;
-using EVLAVAN.HR.Main.CMaster;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR._2haoZP.Common;
 using System.Windows.Forms;

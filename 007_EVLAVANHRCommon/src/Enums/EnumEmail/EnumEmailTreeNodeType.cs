@@ -7,13 +7,32 @@ namespace EVLAVAN.HR.Common.Enums
         /// </summary>
         public enum EnumEmailTreeNodeType
         {
-            LabelEmail = 0,
-            Email = 1,
-            DeleteEmail = 2,
-            邮箱 = 3,
-            邮箱类型 = 4,
-            操作按钮 = 5,
-            概览按钮 = 6
+            /// <summary>
+            /// 邮箱账号
+            /// </summary>
+            邮箱 = 0,
+
+            /// <summary>
+            /// 邮箱下的收件箱、已发送等位置
+            /// </summary>
+            邮箱类型 = 1,
+            Email = 邮箱类型,
+
+            /// <summary>
+            /// 全部邮件
+            /// </summary>
+            概览按钮 = 2,
+            DeleteEmail = 概览按钮,
+
+            /// <summary>
+            /// 添加邮箱等操作
+            /// </summary>
+            操作按钮 = 3,
+
+            /// <summary>
+            /// 联系人分组
+            /// </summary>
+            LabelEmail = 4
         }
     }
 }

@@ -3,28 +3,28 @@ namespace EVLAVAN.HR.Common.Enums
     public static partial class EnumEmail
     {
         /// <summary>
-        /// 邮件所在位置
+        /// 邮件所在位置，数值即邮件表的 client_inbox（1:收件箱 2:草稿箱 3:已发送 4:已删除）
         /// </summary>
         public enum MailLocation
         {
+            NONE = -1,
             None = 0,
             InboxEmail = 1,
-            UnreadEmail = 2,
+            inbox = InboxEmail,
+            INBOX = InboxEmail,
+            RECEIVE = InboxEmail,
+            DraftEmail = 2,
+            drefts = DraftEmail,
             SendEmail = 3,
-            DraftEmail = 4,
-            GarbageEmail = 5,
-            sent = 6,
-            inbox = 7,
-            trash = 8,
-            articleDelete = 9,
-            articleSent = 10,
-            drefts = 11,
-            NONE = 12,
-            ALL = 13,
-            INBOX = 14,
-            TRASH = 15,
-            UNREAD = 16,
-            RECEIVE = 17
+            sent = SendEmail,
+            GarbageEmail = 4,
+            trash = GarbageEmail,
+            TRASH = GarbageEmail,
+            articleDelete = 5,
+            articleSent = 6,
+            UnreadEmail = 7,
+            UNREAD = UnreadEmail,
+            ALL = 8
         }
     }
 }

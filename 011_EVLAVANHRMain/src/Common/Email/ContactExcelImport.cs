@@ -8,7 +8,6 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Main.Forms._163Share;
 using EVLAVAN.HR.Main.Forms.Email;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl;
@@ -18,9 +17,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;
 using System.Drawing;
-using EVLAVAN.HR.Main.Helper;
 using System.Threading.Tasks;
-using EVLAVAN.HR.Common.CsvExcel;
 
 namespace EVLAVAN.HR.Main.Common.Email
 {

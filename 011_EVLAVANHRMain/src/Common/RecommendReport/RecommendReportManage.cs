@@ -11,7 +11,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Controls;
 
 using EVLAVAN.HR._2haoZP.Common;
-using _2haoZP.choicePerson;
 using System.IO;
 using EVLAVAN.HR.Upload;
 
@@ -109,7 +108,7 @@ namespace EVLAVAN.HR.Main.Common.RecommendReport
                 WebApi.GetSTS(1);
                 string url = string.Empty;
                 string error = string.Empty;
-                PutObjectResult result = FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload, filePath, name, UserToken.UserId, UserToken.TeamId, EnumUploadType.RecommendReport, ref url, ref error, UserToken.time_diff);
+                PutObjectResult result = FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload, filePath, name, UserToken.UserId, UserToken.TeamId, EnumUploadType.RecomReport, ref url, ref error, UserToken.time_diff);
                 // A null result means the upload failed; the reason comes back through the error
                 // ref.
                 if(result==null){

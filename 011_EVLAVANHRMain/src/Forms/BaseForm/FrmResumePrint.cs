@@ -12,7 +12,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;

@@ -16,9 +16,8 @@ using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Model.Enum;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.BaseForm
 {

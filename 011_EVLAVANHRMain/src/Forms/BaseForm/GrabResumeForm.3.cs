@@ -20,16 +20,12 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Model.Cache;
-using EVLAVAN.HR.Main.Model.DataSource;
-using EVLAVAN.HR.Main.Model.Push;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Upload;
 using EVLAVAN.HR.WebCrawler.Core;
 using EVLAVAN.HR.Main.Forms.Resume;
-using EVLAVAN.HR.Controls.Forms;
 
 namespace EVLAVAN.HR.Main.Forms.BaseForm
 {

@@ -9,18 +9,13 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Main.Common;
 using DSkin.Forms;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Common.WebCrawler;
-using EVLAVAN.HR.Main.DataOpt.Common;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.Forms.Resume;
-using EVLAVAN.HR.Main.MemoryQueue;
 using Newtonsoft.Json;
-using EVLAVAN.HR.Main.DataOpt.Recruit;
 using System.Media;
 using DSkin;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Main.Threads;
-using EVLAVAN.HR.Main.Server.WebService;
 
 namespace EVLAVAN.HR.Main.Forms.BaseForm
 {
@@ -242,19 +237,6 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
         }
 
         /// <summary>
-        /// 创建浏览器
-        /// </summary>
-        private void CreateBrowser(string url, string guid, bool focusNewTab = true, bool isPageJump = false)
-        {
-            // Posted to the UI thread with BeginInvoke, so this can be called from a worker thread
-            // and returns before the browser is created.
-            this.BeginInvoke(new MethodInvoker(delegate ()
-            {
-                ResumeGrabManage.GetInstance().CreateBrowser(url, guid, focusNewTab, isPageJump);
-            }));
-        }
-
-        /// <summary>
         /// 创建本地文件夹
         /// </summary>
         private void btn_saveResume_Click(object sender, EventArgs e)
@@ -337,12 +319,5 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 
         #endregion 按钮事件
 
-        /// <summary>
-        /// 第一步,输入地址点击后,创建浏览器-传入创建的浏览器
-        /// </summary>
-        private void btn_grab_Click(object sender, DuiMouseEventArgs e)
-        {
-            SetPositionProStatus();
-        }
     }
 }

@@ -10,7 +10,6 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.dal;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.usContrl;

@@ -14,7 +14,6 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.UploadUty;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Email;

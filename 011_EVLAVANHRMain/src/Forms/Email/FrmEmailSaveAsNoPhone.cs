@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using EVLAVAN.HR.Api.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
@@ -15,6 +14,7 @@ using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.Email
 {

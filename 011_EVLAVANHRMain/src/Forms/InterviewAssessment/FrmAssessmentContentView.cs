@@ -5,7 +5,6 @@ using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using System.Threading.Tasks;
 using System.Threading;
-using EVLAVAN.HR.Common.Utils;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.WebUI.Resume;
 using EVLAVAN.HR.Main.Forms.BaseForm;

@@ -13,7 +13,7 @@ using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using Newtonsoft.Json.Linq;
 using System.Web.Script.Serialization;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.InterviewAssessment
 {

@@ -7,7 +7,6 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model.PersonDemand;
-using EVLAVAN.HR.Main.Template.PersonDemand;
 
 namespace EVLAVAN.HR.Main.Forms.PersonDemand
 {

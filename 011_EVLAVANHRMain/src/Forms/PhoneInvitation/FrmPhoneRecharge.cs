@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.ViewHelpers;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;

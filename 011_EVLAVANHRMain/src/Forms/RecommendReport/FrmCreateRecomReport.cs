@@ -10,7 +10,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.ParseResume;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.RecommendReport;
 using EVLAVAN.HR.Main.Forms.BaseForm;
@@ -16,10 +15,7 @@ using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Model.RecommendedReport;
 using EVLAVAN.HR.Main.WebUI.RecommendReport;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.Model;
-using EVLAVAN.HR._2haoZP.BLL;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.Main.Config;
 
 namespace EVLAVAN.HR.Main.Forms.RecommendReport
 {

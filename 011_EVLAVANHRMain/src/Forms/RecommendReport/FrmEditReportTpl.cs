@@ -3,17 +3,11 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR._2haoZP.BLL;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.DAL;
-using EVLAVAN.HR._2haoZP.IDAL;
-using EVLAVAN.HR._2haoZP.Model;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.HttpServer;
 using EVLAVAN.HR.Main.Common.RecommendReport;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Properties;
-using EVLAVAN.HR.Main.WebUI.Main;
 using EVLAVAN.HR.Model;
 
 namespace EVLAVAN.HR.Main.Forms.RecommendReport

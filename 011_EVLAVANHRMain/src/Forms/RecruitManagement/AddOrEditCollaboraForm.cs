@@ -8,7 +8,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;

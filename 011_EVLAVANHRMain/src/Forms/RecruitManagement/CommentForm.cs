@@ -16,7 +16,6 @@ using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.Template.RecruitManagement;
-using EVLAVAN.HR.Main.Util;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 {

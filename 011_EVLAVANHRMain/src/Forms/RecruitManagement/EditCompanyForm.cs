@@ -246,7 +246,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 bool istrue = EVLAVAN.HR.Upload.BaiduAi.TextReview.SpamV2(checktxt, ref message);
                 if (!istrue)
                 {
-                    _galtaDex.Common.WebApi.Log("智能审核：" + message);
+                    _2haoZP.Common.WebApi.Log("智能审核：" + message);
                     // The user may close the dialog during the review, so the UI is only touched
                     // while the handle still exists.
                     if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
@@ -258,7 +258,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     return;
                 }
 
-                JObject job = _galtaDex.Common.WebApi.SetEmailCompany(ec);
+                JObject job = _2haoZP.Common.WebApi.SetEmailCompany(ec);
                 // Only an explicit Success of true counts; a missing flag falls to the failure
                 // branch.
                 if (job["Success"] != null && job["Success"].Value<bool>())
@@ -314,7 +314,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     IsSubmit(false);
                     ShowError("保存失败", false);
                 }));
-                _galtaDex.Common.WebApi.Log("保存失败：" + e.ToString());
+                _2haoZP.Common.WebApi.Log("保存失败：" + e.ToString());
             }
         }
 
@@ -374,7 +374,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             }
             catch (Exception e)
             {
-                _galtaDex.Common.WebApi.Log("BindData error:" + e.ToString());
+                _2haoZP.Common.WebApi.Log("BindData error:" + e.ToString());
             }
         }
 

@@ -1,6 +1,5 @@
 using DSkin.Controls;
 using DSkin.Core.Controls.Events;
-using MTService;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

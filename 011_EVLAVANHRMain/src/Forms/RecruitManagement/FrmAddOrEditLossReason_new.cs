@@ -6,13 +6,13 @@ using System.Threading.Tasks;
 using DSkin.Forms;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR._synenexZP.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Template.RecruitManagement;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 {

@@ -16,12 +16,9 @@ using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.Email;
-using EVLAVAN.HR.Main.Forms.SystemManagement;
-using EVLAVAN.HR.Main.Logic;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Main.usContrl.SystemManagement;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP;
 

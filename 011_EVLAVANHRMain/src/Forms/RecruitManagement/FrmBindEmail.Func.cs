@@ -8,7 +8,6 @@ using EVLAVAN.HR.Email;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.Forms;
 using SMTP = EVLAVAN.HR.Email.SMTP;
 using ServerType = EVLAVAN.HR.Common.Enums.EnumEmail.ServerType;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
-using EVLAVAN.HR.BLL.Email;
 using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
@@ -14,21 +13,14 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Enums.EnumEmail;
+using static EVLAVAN.HR.Common.Enums.EnumEmail;
 using EVLAVAN.HR.Email;
 using DSkin.Common;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Common.Enums.EnumCommon;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenEmail.Net.Pop3;
-using OpenEmail.Server;
-using OpenEmail.Server.API;
 using OpenEmail.Net.TCP;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.BindData;
-using EVLAVAN.HR.Common.Helper;
-using EVLAVAN.HR.Common.Constant;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 {

@@ -384,24 +384,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             ucButton_Ok.Text = info;
             ucButton_Ok.Enabled = isEnable;
         }
-
-        /// <summary>
-        /// 显示或隐藏加载状态
-        /// </summary>
-        private void SetLoad(bool isShow)
-        {
-            try
-            {
-                if (!IsHandleCreated || Disposing || IsDisposed)
-                {
-                    return;
-                }
-                Invoke(new MethodInvoker(() => pnl_loading.Visible = isShow));
-            }
-            catch
-            {
-            }
-        }
         #endregion
 
         #region 获取邮箱配置服务器

@@ -10,11 +10,8 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Common.WinApi;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.Http_Class;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.ProtocolModels;
-using EVLAVAN.HR.Main.usContrl.RecruitmentProcess;
 using EVLAVAN.HR.Model;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement

@@ -5,7 +5,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Events;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow;
@@ -15,8 +14,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Common.EnumHelper;
-using EVLAVAN.HR.Main.Template.SearchResume;
 using System.Linq;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement

@@ -17,19 +17,14 @@ using System.Threading;
 using EVLAVAN.HR.Common;
 
 using System.Data;
-using EVLAVAN.HR.Model.Enity;
 
-using EVLAVAN.HR.Model.Custom;
 
 using System.Web.Script.Serialization;
 using System.Threading.Tasks;
-using EVLAVAN.HR.BLL.RecruitManagement;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.Model.Email;
 
 using System.Runtime.CompilerServices;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.BLL.RecruitUnitedLayer;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.DAL;

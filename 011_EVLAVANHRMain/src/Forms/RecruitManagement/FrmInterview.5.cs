@@ -16,7 +16,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 	using EVLAVAN.HR.Controls.DropDownList;
 	using EVLAVAN.HR.Main;
 	using EVLAVAN.HR.Main.Common;
-	using EVLAVAN.HR.Main.Common.RecruitManagement;
 	using EVLAVAN.HR.Main.Forms.BaseForm;
 	using EVLAVAN.HR.Main.Forms.Resume;
 	using EVLAVAN.HR.Main.Model;

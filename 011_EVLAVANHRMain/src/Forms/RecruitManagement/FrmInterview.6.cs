@@ -14,20 +14,14 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Email;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.DAL.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.Channel;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using EVLAVAN.HR.Main.Properties;
-using EVLAVAN.HR.Main.Sci;
-using EVLAVAN.HR.Main.sms;
 using EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow;
-using EVLAVAN.HR.Main.Upgrade;
 using EVLAVAN.HR.Main.usContrl.Common;
-using EVLAVAN.HR.Main.usContrl.ComplexJob.BO;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Upload;
 
@@ -443,39 +437,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             #endregion
         }
         #endregion
-
-        private void btn_save_Click(object sender, EventArgs e)
-        {
-            #region 发送数据
-            var emailCompany = Enterprise.Instance.emailCompany;
-            var url = EVLAVAN.HR.Main.Common.ControlManage.GetqrCode("source_SMS");
-            var _IsUpload = true;
-            if (_IsUpload)
-            {
-                #region seleIndex=0发送选择短信通知模板
-
-                // The SMS dialog opens only when SelectedEmailProcess passes and at least one
-                // interview is selected. Otherwise the click does nothing.
-                if (SelectedEmailProcess())
-                {
-                    var list = SelectedInterviewList();
-                    if (list != null && list.Count > 0)
-                    {
-                        SmsView fmSmsSetting = new SmsView();
-                        // "-" is sent as the SMS id when no company email settings are loaded.
-                        fmSmsSetting.Sms_id = emailCompany != null ? emailCompany.smsId : "-";
-                        fmSmsSetting.Url = url;
-                        fmSmsSetting.ListInterviewInfoModel = list;
-                        fmSmsSetting.EnumZpProcessState = EnumZpProcessState.InviteState;
-                        // Modal, so the form is disposed only after the dialog closes.
-                        fmSmsSetting.ShowDialog(this);
-                        fmSmsSetting.Dispose();
-                    }
-                }
-                #endregion
-            }
-            #endregion
-        }
 
         #region|流程步数
 

@@ -18,7 +18,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
     using EVLAVAN.HR.Main.Common.Email;
     using EVLAVAN.HR.Main.Forms.BaseForm;
     using EVLAVAN.HR.Main.Forms.Resume;
-    using WebApi = EVLAVAN.HR._galtaDex.Common.WebApi;
+    using WebApi = EVLAVAN.HR._2haoZP.Common.WebApi;
 
     public partial class FrmInterview : FrmBaseForm
     {

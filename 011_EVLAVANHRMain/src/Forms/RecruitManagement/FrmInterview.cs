@@ -9,7 +9,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Email;
-using EVLAVAN.HR.Main.BLL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;

@@ -1,7 +1,6 @@
 using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using BelriRio.Miniblink._2haoZP;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -17,17 +16,10 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.Common;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Model.Enum;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Model.Enum;
-using EVLAVAN.HR.Model.Resume;
-using EVLAVAN.HR.Model.Task;
-using EVLAVAN.HR.Model.TemplateEmail;
-using EVLAVAN.HR.Model.TemplateSMS;
 
 using static EVLAVAN.HR.Main.Forms.RecruitManagement.FrmResumeManagement;
 

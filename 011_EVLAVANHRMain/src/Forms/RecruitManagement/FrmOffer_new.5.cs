@@ -1,13 +1,10 @@
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Forms.Emails;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.Common;
-using EVLAVAN.HR.Common.ThreadPool;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Model.Common;
 using DSkin.Controls;
 using Newtonsoft.Json.Linq;
 using System;

@@ -10,8 +10,6 @@ using Newtonsoft.Json;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.Crawler;
-using EVLAVAN.HR.Main.Forms.Interview;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Main.Template.RecruitManagement;

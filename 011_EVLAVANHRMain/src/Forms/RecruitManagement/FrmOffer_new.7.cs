@@ -8,16 +8,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR._2haoZP.Main.Controls.PagerControl;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.IBLL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Email;
-using EVLAVAN.HR.Main.Controls;
-using EVLAVAN.HR.Main.Controls.MessageBox;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
 

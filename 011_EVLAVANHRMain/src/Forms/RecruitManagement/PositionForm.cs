@@ -13,7 +13,6 @@ using System.Threading;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.MessageBoxs;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR._2haoZP.Common;

@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 {
     public partial class FrmPostEdit : FrmBaseForm

@@ -11,13 +11,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common._3haoZP.Common;
 using EVLAVAN.HR.Common.HPSocket;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.ResumeFlow;
-using EVLAVAN.HR.Main.Forms.TalentPool;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.usContrl.Team;
@@ -469,43 +466,6 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 return false;
             }
             return true;
-        }
-
-        /// <summary>
-        /// 获取pc二维码图片
-        /// </summary>
-        private void GetQrCodePic()
-        {
-            try
-            {
-                // Up to 5 attempts are made, 500 ms apart. After the fifth failure the picture box
-                // is left as it was, with nothing logged.
-                for (int i = 0; i < 5; i++)
-                {
-                    try
-                    {
-                        // The image is disposed when the using block ends, while the picture box
-                        // still holds a reference to it.
-                        using (Image img = WebApi.GetQrCodePic(qrCode))
-                        {
-                            this.Invoke(new MethodInvoker(() =>
-                            {
-                                pictureBox1.Image = img;
-                            }));
-                        }
-                        break;
-                    }
-                    catch (Exception ex)
-                    {
-                        System.Threading.Thread.Sleep(500);
-                    }
-                }
-
-            }
-            catch (Exception ex)
-            {
-                WebApi.Log("获取微信二维码失败：" + ex.ToString());
-            }
         }
 
         #endregion

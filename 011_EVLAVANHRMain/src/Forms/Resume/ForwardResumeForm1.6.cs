@@ -728,18 +728,6 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         }
 
         /// <summary>
-        /// 转发简历方式：生成报告
-        /// </summary>
-        private void dSk_RadioReportResume_Click(object sender, EventArgs e)
-        {
-            dSk_RadioResume.Checked = false;
-            dSk_RadioStandardResume.Checked = false;
-            dSk_PicReportError.Visible = false;
-            dSk_lblReportMsg.Visible = false;
-            frpost.op_type = 1;
-        }
-
-        /// <summary>
         /// 点击关闭提示报告错误提示信息
         /// </summary>
         private void dSk_PicReportError_Click(object sender, EventArgs e)

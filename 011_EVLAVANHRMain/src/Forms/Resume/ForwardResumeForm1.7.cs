@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Main.Forms.AlertDialog;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Model.RecommendedReport;

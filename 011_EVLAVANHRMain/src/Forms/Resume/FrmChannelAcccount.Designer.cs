@@ -655,11 +655,11 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                                     MLocalFolder selectFolder = EVLAVAN.HR.BLL.BLocalFolder.GetInstance().QueryById(serverFolderId);
                                     if (selectFolder != null)
                                     {
-                                        if (selectFolder.type == (int)FolderManage.EnumFolderType.个人目录 && oriLocalFolder.type == (int)FolderManage.EnumFolderType.个人目录)
+                                        if (selectFolder.type == (int)EnumFolderType.个人目录 && oriLocalFolder.type == (int)EnumFolderType.个人目录)
                                         {
                                             EVLAVAN.HR.Main.Common.FolderManage.GetInstance().UpdatePersonalFolder(new List<int> { EVLAVAN.HR.Main.Common.FolderManage.GetInstance().SelectUid });
                                         }
-                                        else if (selectFolder.type == (int)FolderManage.EnumFolderType.团队目录 && oriLocalFolder.type == (int)FolderManage.EnumFolderType.团队目录)
+                                        else if (selectFolder.type == (int)EnumFolderType.团队目录 && oriLocalFolder.type == (int)EnumFolderType.团队目录)
                                         {
                                             EVLAVAN.HR.Main.Common.FolderManage.GetInstance().UpdateShareDir();
                                         }

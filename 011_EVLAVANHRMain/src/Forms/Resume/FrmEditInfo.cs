@@ -8,14 +8,11 @@ using DSkin.Forms;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.Caches;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Email;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Forms.Base;
-using EVLAVAN.HR.Model.Entities;
 using EVLAVAN.HR.Upload;
 
 namespace EVLAVAN.HR.Main.Forms.Resume

@@ -5,7 +5,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -14,31 +14,15 @@ namespace EVLAVAN.HR.Main.Forms.Resume
     using System.Windows.Forms;
     using EVLAVAN.HR._2haoZP;
     using EVLAVAN.HR._2haoZP.Common;
-    using EVLAVAN.HR._2haoZP.WebCrawler.Core;
     using EVLAVAN.HR.BLL;
-    using EVLAVAN.HR.BLL.Resume;
     using EVLAVAN.HR.Common;
     using EVLAVAN.HR.Common.Enums;
-    using EVLAVAN.HR.IPCRemoteClient;
-    using EVLAVAN.HR.Main.BusinessManagementPopup.BusinessManagementForm.WelfareDeliveryNew;
     using EVLAVAN.HR.Main.Common;
     using EVLAVAN.HR.Main.Forms.BaseForm;
-    using EVLAVAN.HR.Main.Forms.Browser;
-    using EVLAVAN.HR.Main.Forms.DataAnnalysis;
     using EVLAVAN.HR.Main.Forms.Email;
-    using EVLAVAN.HR.Main.Forms.Resume.Dialog;
-    using EVLAVAN.HR.Main.Forms.Search;
-    using EVLAVAN.HR.Main.Forms.Selection;
-    using EVLAVAN.HR.Main.Forms.Selection.Preview;
-    using EVLAVAN.HR.Main.Forms.SysSetup;
-    using EVLAVAN.HR.Main.Forms.UC;
-    using EVLAVAN.HR.Main.Forms.UC.Popup;
-    using EVLAVAN.HR.Main.HrmHttpServer;
     using EVLAVAN.HR.Main.Properties;
-    using EVLAVAN.HR.Main.UCControl;
     using EVLAVAN.HR.Main.WebUI.Resume;
     using EVLAVAN.HR.Model;
-    using EVLAVAN.HR.Model.Resume;
 
     /// <summary>
     /// Dialog that hosts the "my channel" web page and relays its bind, back and manage-account

@@ -1,5 +1,4 @@
 using EVLAVAN.HR.Main.usContrl.Folder;
-using EVLAVAN.HR.Main.usContrl.HalfFolder;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {

@@ -10,7 +10,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.usContrl.Folder;
 using static EVLAVAN.HR.Main.Common.PictureSetting;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Main.usContrl.HalfFolder;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {

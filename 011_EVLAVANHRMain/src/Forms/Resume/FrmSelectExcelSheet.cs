@@ -4,7 +4,6 @@ using EVLAVAN.HR.Main.Common;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using EVLAVAN.HR.Upload.PubOss;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.ControlForm;
-using EVLAVAN.HR.Main.Forms.ResumeEdit;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR._2haoZP.Common;

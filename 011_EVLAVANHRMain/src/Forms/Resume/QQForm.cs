@@ -16,7 +16,7 @@ using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace EVLAVAN.HR.Main.Forms.Resume

@@ -11,7 +11,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Model;
 
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Main.Controls;
 using DSkin.Forms;
 using DSkin.Controls;
 using DSkin;
@@ -19,8 +18,6 @@ using DSkin.DirectUI;
 using DSkin.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
-using EVLAVAN.HR.Main.usContrl.NToast;
-using EVLAVAN.HR.Main.Forms.Resume.set;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR._2haoZP.Common;

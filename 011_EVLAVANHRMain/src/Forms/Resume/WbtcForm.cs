@@ -22,7 +22,6 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.WebCrawler.Core;
-using EVLAVAN.HR.WebCrawler.WZPXUtil;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {

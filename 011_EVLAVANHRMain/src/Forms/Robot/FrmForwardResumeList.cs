@@ -212,7 +212,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmForwardResumeList_Load:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmForwardResumeList_Load:" + ex.ToString());
             }
         }
 
@@ -244,7 +244,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         {
             var task = new Task(() =>
             {
-                var rsJson = EVLAVAN.HR._galtaDex.Common.WebApi.SwitchTask(model.task_id, taskOptStatus, EnumTaskType.Single);
+                var rsJson = EVLAVAN.HR._2haoZP.Common.WebApi.SwitchTask(model.task_id, taskOptStatus, EnumTaskType.Single);
                 if (rsJson["status"].Value<bool>() == true)
                 {
                     switch (taskOptStatus)
@@ -287,7 +287,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 var task = new Task(() =>
                 {
-                    var opRs = EVLAVAN.HR._galtaDex.Common.WebApi.DelTask(task_id.ToString(), (int)EnumTaskType.Single);
+                    var opRs = EVLAVAN.HR._2haoZP.Common.WebApi.DelTask(task_id.ToString(), (int)EnumTaskType.Single);
                     if (opRs["status"].Value<bool>() == true)
                     {
                         this.ShowSuccess("删除任务成功", false);
@@ -333,7 +333,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 List<TaskModel> taskList = new List<TaskModel>();
 
-                var rsMsg = EVLAVAN.HR._galtaDex.Common.WebApi.GetTaskList(CurrentPage, 3, txt_search.Text.Trim(), _pageSize);
+                var rsMsg = EVLAVAN.HR._2haoZP.Common.WebApi.GetTaskList(CurrentPage, 3, txt_search.Text.Trim(), _pageSize);
                 if (rsMsg["status"].Value<bool>() == true)
                 {
                     if (rsMsg != null && rsMsg["result"] != null && rsMsg["result"].Count() > 0)
@@ -357,7 +357,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             catch (Exception ex)
             {
                 ShowError("加载列表失败", false);
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmListTask:GetTaskList" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmListTask:GetTaskList" + ex.ToString());
             }
         }
 
@@ -411,7 +411,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (System.Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmPositionList_TaskList:BindData:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmPositionList_TaskList:BindData:" + ex.ToString());
             }
         }
         /// <summary>
@@ -760,7 +760,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmForwardResumeList_TaskList:CreadItem:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmForwardResumeList_TaskList:CreadItem:" + ex.ToString());
             }
         }
         /// <summary>
@@ -816,7 +816,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (System.Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmForwardResumeList：ucPage_Page_OnPageClick：" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmForwardResumeList：ucPage_Page_OnPageClick：" + ex.ToString());
             }
         }
 

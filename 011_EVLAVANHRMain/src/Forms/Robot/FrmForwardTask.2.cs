@@ -21,8 +21,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EVLAVAN._2haoZP.Common;
 using EVLAVAN.HR.Main.Properties;
+using EVLAVAN.HR._2haoZP.Common;
 
 #endregion
 

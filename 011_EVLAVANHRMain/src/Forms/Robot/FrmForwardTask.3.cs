@@ -15,8 +15,6 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Model.Robot;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.usContrl.Common;
-using EVLAVAN.HR.Main.usContrl.Job;
-using EVLAVAN.HR.Main.usContrl.Setting;
 
 namespace EVLAVAN.HR.Main.Forms.Robot
 {

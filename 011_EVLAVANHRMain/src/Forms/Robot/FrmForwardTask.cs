@@ -11,7 +11,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Controls.DirectUI;
-using EVLAVAN.HR.Main.BLL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
@@ -241,154 +240,16 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
         #region 事件代码
 
-        /// <summary>
-        /// 新增搜索条件
-        /// </summary>
-        private void btn_SetCondition_Click(object sender, EventArgs e)
-        {
-            // The action continues only when the user answers Yes to the backup prompt.
-            if (DSkinMessageBox.ShowAskMessage(this, "执行此操作前建议备份设置信息") != System.Windows.Forms.DialogResult.Yes)
-            {
-                return;
-            }
-        }
-
         #endregion
 
 
         #region 获得联系人
-
-        /// <summary>
-        /// 获得联系人
-        /// </summary>
-        private void GetCollaborator()
-        {
-            // The contact list is filled only when the corporation service succeeds. If it fails,
-            // bindReceivers stays null and the receiver dropdown is not bound.
-            FeedBack fb = BillingCentre.IPC.CorporationService(BillingCentre.Models.MongodbOption.MsgContactPerson);
-            if (fb.Success)
-            {
-                bindReceivers = SerializeHelper.ConvertJson<List<BindCBModel>>(fb.Msg.ToString());
-                // onlyColleague is set to 1 when at least one contact exists and to 0 otherwise.
-                // This is worked out before the two header rows are inserted, because after that
-                // the count is never zero.
-                if (bindReceivers.Count == 0)
-                {
-                    onlyColleague.IntNumber = 0;
-                }
-                else
-                {
-                    onlyColleague.IntNumber = 1;
-                }
-
-                // The header's count is read before either insert, so it shows only the real
-                // contacts. For example, 3 contacts give "我的联系人(3)".
-                bindReceivers.Insert(0, new BindCBModel
-                {
-                    Istype = false,
-                    Openid = "-1",
-                    Phone = "     ",
-                    Name = string.Format("我的联系人({0})", bindReceivers.Count),
-                    Email = ""
-                });
-                // This is inserted at index 0 after the other header, so the order becomes "所有成员"
-                // (-2), then "我的联系人" (-1), then the contacts. The initial selection is the "-1"
-                // row.
-                bindReceivers.Insert(0, new BindCBModel
-                {
-                    Istype = false,
-                    Openid = "-2",
-                    Phone = "     ",
-                    Name = "所有成员",
-                    Email = ""
-                });
-
-                dddl_ReceiverList.List_DataSource = bindReceivers;
-                dddl_ReceiverList.DataBindAndSelect("-1");
-            }
-        }
-
 
         #endregion
 
         #region 控件
 
         private IContainer components = null;
-        private DSkinLabel dSk_lblTaskName;
-        private DSkinLabel dSk_lblSetingResume;
-        private DSkinLabel dSk_lblResumeReceiver;
-        private DSkinLabel dSk_lblLine1;
-        private DSkinPanel dSk_PanelSetting;
-        private DSkinPanel dSk_NewPanelCollaborator;
-        private DSkinLabel dSk_lblAvg;
-        private DSkinPictureBox dSk_PicIcon;
-        private DSkinButton dSk_btnOtherTrigger;
-        private DSkinLabel dSk_lblResumeGoGroup;
-        private DSkinLabel dSk_lblBlue1;
-        private DSkinLabel dSk_lblSetingCondition;
-        private DSkinLabel dSk_lblBlue2;
-        private DSkinLabel dSk_lblResumeCondition;
-        private DSkinLabel dSk_lblResumeTo;
-        private DSkinLabel dSk_lblBlue3;
-        private DSkinLabel dSk_lblAddReceiver;
-        private DSkinLabel dSkinLabel13;
-        private DSkinLabel dSk_lblSettingForward;
-        private DSkinLabel dSk_lblTaskFirstTime;
-        private DSkinLabel dSk_lblLine2;
-        private DSkinLabel dSk_lblTaskCycle;
-        private DSkinCheckBox dSk_CheckExclude1;
-        private DSkinRadioButton dSk_radioOne;
-        private DSkinRadioButton dSk_radioDay;
-        private DSkinRadioButton dSk_radioWeek;
-        private DSkinRadioButton dSk_radioCustomize;
-        private DSkinLabel dSk_lblMinute;
-        private DSkinLabel dSk_lblLine3;
-        private SmButton dSk_btnOK;
-        private SmButton dSk_btnCanel;
-        private ucBaseControl ucBase_Minute;
-        private DSkinBaseControl dSk_BaseGroupResume;
-        private ucConditionFolderDropUp ucConditionFolderDropUp1;
-        private DuiPictureBox dui_AddReceiverIcon;
-        private DuiLabel dui_AddReceiver;
-        private ucBaseControl dSk_BaseJobTitle;
-        private ucBaseControl ucBase_Date;
-        private ucDuiDropDowSchedule ucDui_Date;
-        private ucIndustryDropDown ucIndustryDropDown_Minute;
-        private DSkinBaseControl dSkinBaseControl1;
-        private SmDuiDropDownList dddl_ReceiverList;
-        private DSkinPanel dSkinPanel3;
-        private DSkinLabel dSk_lblMsg;
-        private DSkinPanel dSk_NewPanel1;
-        private SmDuiDropDownList ddl_de_job_title;
-        private DSkinButton btn_SetCondition;
-        private DuiPictureBox dui_PicOtherTrigger;
-        private DuiLabel dui_lblOtherTrigger;
-        private DSkinPanel dSk_PanelForwardTask;
-        private EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon dSk_txtTaskName;
-        private ucLoading uc_Loading;
-        private DSkinPictureBox dSkinPictureBox1;
-        private DSkinLabel dSk_lblPrompt;
-        private DSkinNewPanel dSk_pnlscroll;
-        private DSkinPanel dSk_Panel2;
-        private DSkinPanel dSk_Panel1;
-        private DSkinPanel dSk_Panel3;
-        private DSkinPanel dSkinPanel1;
-        private DSkinLabel dSk_lblUpdEffective;
-        private DSkinLabel dSk_lblEffective;
-        private DSkinLabel dSkinLabel1;
-        private DSkinLabel dSkinLabel2;
-        private DSkinLabel dSkinLabel3;
-        private DSkinLabel dSkinLabel4;
-        private DSkinLabel dSkinLabel5;
-        private DSkinLabel dSkinLabel6;
-        private DSkinTextBox dSk_txtEmailContent;
-        private ucBaseControl ucBaseControl3;
-        private DSkinBaseControl dSk_ComboBoxSender;
-        private SmDuiDropDownList ddl_SendEmail;
-        private ucIndustryDropDown ucIndustryDropDown1;
-        private DuiPictureBox duiPictureBox1;
-        private DuiLabel dui_lblStatus;
-        private DSkinCheckBox dSk_CheckExclude;
 
         #endregion
     }

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Main.Class;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
@@ -99,7 +98,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmSetResumeCondition_Load===" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmSetResumeCondition_Load===" + ex.ToString());
             }
 
         }
@@ -199,7 +198,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("FrmSetResumeCondition_Save===" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmSetResumeCondition_Save===" + ex.ToString());
             }
         }
 
@@ -320,7 +319,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("smselectList_ItemSelectedChanged====" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("smselectList_ItemSelectedChanged====" + ex.ToString());
             }
         }
 

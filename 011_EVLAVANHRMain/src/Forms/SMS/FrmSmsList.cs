@@ -1,6 +1,5 @@
 using DSkin.Controls;
 using BelriRio;
-using BelriRio.Browser;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -11,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Common.DBUtility;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;

@@ -13,14 +13,13 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Model.Config;
 using EVLAVAN.HR.Main.Model.SalaryProposal;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Forms.Team;
-using EVLAVAN.HR.Main.Forms.WebSite;
 using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.SalaryProposal
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DSkin.Controls;
 using EVLAVAN.HR.Controls;
 using DSkin.DirectUI;
-using EVLAVAN.HR.Main.usContrl.FindRule;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Controls.TextBox;
 using Newtonsoft.Json.Linq;

@@ -10,7 +10,7 @@ using EVLAVAN.HR.Main.Forms.User;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template.Schedule;
 using EVLAVAN.HR.Main.usContrl.Common;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.Main;
 using EVLAVAN.HR.Main.Properties;
 
 namespace EVLAVAN.HR.Main.Forms.Sys

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Tools;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common;

@@ -5,14 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using btFy13pd5uf4WC4h18;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.DAL.SystemSettingBase;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
-using EVLAVAN.HR.Main.Forms.JobBoardResumes;
-using EVLAVAN.HR.Main.Forms.JobIntegrate;
-using EVLAVAN.HR.Model.Common;
-using EVLAVAN.HR.Model.EnumDefine;
-using EVLAVAN.HR.Model.EnumDefine.AccountManage;
 #endregion
 namespace EVLAVAN.HR.Main.Forms.Team
 {

@@ -60,7 +60,7 @@ namespace EVLAVAN.HR.Main.Forms.ThirdAccount
             catch (Exception ex)
             {
 
-                _galtaDex.Common.WebApi.Log("取消解除"+ex.ToString());
+                _2haoZP.Common.WebApi.Log("取消解除"+ex.ToString());
             }
         }
 

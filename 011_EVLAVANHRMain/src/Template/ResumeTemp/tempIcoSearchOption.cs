@@ -50,7 +50,7 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
 			}
 			catch (System.Exception ex)
 			{
-				EVLAVAN.HR._galtaDex.Common.WebApi.Log("tempIcoSearchOption:" + ex.ToString());
+				EVLAVAN.HR._2haoZP.Common.WebApi.Log("tempIcoSearchOption:" + ex.ToString());
 			}
 		}
 		private void tempCorrelateLeft_MouseEnter(object sender, MouseEventArgs e)

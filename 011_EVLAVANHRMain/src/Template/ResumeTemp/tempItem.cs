@@ -58,7 +58,7 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
             }
             catch (Exception ex)
             {
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("人才专题添加ITEM:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("人才专题添加ITEM:" + ex.ToString());
             }
         }
         /// <summary>

@@ -7,7 +7,6 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Main.Model;
 using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Model.Zhaopin;
 
 namespace EVLAVAN.HR.Main.Template.ResumeTemp
 {

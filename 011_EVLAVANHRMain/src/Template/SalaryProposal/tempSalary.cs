@@ -51,7 +51,7 @@ namespace EVLAVAN.HR.Main.Template.SalaryProposal
             catch (System.Exception ex)
             {
                 // Errors are logged and not rethrown, so one bad row still renders.
-                EVLAVAN.HR._galtaDex.Common.WebApi.Log("工资条套打,薪资下拉选项编辑控件在初始化时发生异常:" + ex.ToString());
+                EVLAVAN.HR._2haoZP.Common.WebApi.Log("工资条套打,薪资下拉选项编辑控件在初始化时发生异常:" + ex.ToString());
             }
         }
         /// <summary>

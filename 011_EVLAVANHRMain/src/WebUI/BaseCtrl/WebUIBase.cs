@@ -1,7 +1,6 @@
 using System.Web;
 using System.Windows.Forms;
 using BelriRio;
-using EVLAVAN.HR.Main.ChromelyClient;
 using EVLAVAN.HR.Main.Common;
 
 namespace EVLAVAN.HR.Main.WebUI.BaseCtrl

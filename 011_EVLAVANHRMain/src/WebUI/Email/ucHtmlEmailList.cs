@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
+using static EVLAVAN.HR.Common.Enums.EnumEmail;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Email.IPC;
 using EVLAVAN.HR.Model;
@@ -25,7 +26,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using HtmlAgilityPack;
 using EVLAVAN.HR.Main.Forms.Robot;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.WebUI.Email
 {

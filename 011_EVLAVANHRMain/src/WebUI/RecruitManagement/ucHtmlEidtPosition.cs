@@ -9,19 +9,15 @@ using System.Runtime.CompilerServices;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Tasks;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.InterviewAssessment;
 using EVLAVAN.HR.Main.Forms.PersonDemand;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Upload.OSSUpload;
 using BelriRio;
 using System.Web;
 using System.Windows.Forms;
-using EVLAVAN.HR.Main.BLL.Common;
-using EVLAVAN.HR.Model.ModelObject.ViewObject;
 using EVLAVAN.HR.Controls;
 
 namespace EVLAVAN.HR.Main.WebUI.RecruitManagement

@@ -15,7 +15,6 @@ using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.DAO;
 using EVLAVAN.HR._2haoZP.Common;
 
 

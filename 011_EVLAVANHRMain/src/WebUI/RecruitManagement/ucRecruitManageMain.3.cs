@@ -9,29 +9,20 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Html;
-using EVLAVAN.HR.Controls.Beauty;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Email;
-using EVLAVAN.HR.Main.CSEventArgs;
-using EVLAVAN.HR.Main.Delegates;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Main.Forms.Config;
 using EVLAVAN.HR.Main.Forms.Email;
-using EVLAVAN.HR.Main.Forms.Job;
 using EVLAVAN.HR.Main.Forms.RecommendReport;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Forms.User;
-using EVLAVAN.HR.Main.KeyboardManage;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Main.WebUI.FormsCtrl;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Utility;
 
 namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.WebUI.HtmlBingData;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Common;
@@ -11,7 +10,6 @@ using BelriRio;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Main.Forms.Communication;
 using System.Linq;
 using EVLAVAN.HR.Main.Forms.InterviewAssessment;
 using EVLAVAN.HR.Main.Forms.SalaryProposal;

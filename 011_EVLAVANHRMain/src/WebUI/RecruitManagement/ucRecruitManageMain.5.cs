@@ -10,23 +10,13 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms;
-using EVLAVAN.HR.Main.Forms.CompanyCenter;
-using EVLAVAN.HR.Main.Forms.Public;
-using EVLAVAN.HR.Main.Forms.Recommend;
-using EVLAVAN.HR.Main.Forms.Recruit;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Forms.SalaryProposal;
-using EVLAVAN.HR.Main.Forms.Setting;
 using EVLAVAN.HR.Main.Forms.Team;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Model.Scialock;
 using EVLAVAN.HR.Main.Threads;
-using EVLAVAN.HR.Main.Utils;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Main.WebUI.Dockings;
-using EVLAVAN.HR.Main.WebUI.Public;
-using EVLAVAN.HR.Main.WebUI.Setting;
 
 namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 {

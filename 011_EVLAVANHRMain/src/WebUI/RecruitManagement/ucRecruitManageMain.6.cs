@@ -10,7 +10,6 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.RecruitManagement;
-using EVLAVAN.HR.Main.Common.API;
 using EVLAVAN.HR.UpgradeUtil;
 using BelriRio;
 using EVLAVAN.HR._2haoZP.Common;

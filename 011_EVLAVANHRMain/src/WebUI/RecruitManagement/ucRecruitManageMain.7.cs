@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EVLAVAN.HR.Main.Forms.Builder;
-using EVLAVAN.HR.Main.usContrl.Resume;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR._2haoZP;
-using EVLAVAN.HR.Common.Const;
 using System.Media;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.DAL.Base;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Common;

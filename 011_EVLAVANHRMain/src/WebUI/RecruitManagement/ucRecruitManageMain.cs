@@ -10,26 +10,13 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using EVLAVAN.HR.Common.Utils;
-using EVLAVAN.HR.EditText;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.Others;
-using EVLAVAN.HR.Main.JsonModel;
-using EVLAVAN.HR.Main.JsonModel.Datas;
-using EVLAVAN.HR.Main.jsonModel.Params;
-using EVLAVAN.HR.Main.JsonModel.Params;
-using EVLAVAN.HR.Main.JsonModel.Params.ReceiveHosting;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
-using EVLAVAN.HR.Model.Channel;
-using EVLAVAN.HR.Model.Channel.TheWorldOfWork;
-using EVLAVAN.HR.Model.WebCrawler;
 using EVLAVAN.HR.UpgradeUtil;
 using System.Web.Security;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR._galtaDex.Common;
-using EVLAVAN.HR.Main.JsonModel.Params.WebCrawler;
-using EVLAVAN.HR.Main.Model.Message;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using EVLAVAN.HR.Main.Global;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Forms.Exchange;
 using EVLAVAN.HR.Main.Common;
 
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;

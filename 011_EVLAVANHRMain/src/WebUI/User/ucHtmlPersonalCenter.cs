@@ -7,7 +7,6 @@ using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.ViewModel;
 using EVLAVAN.HR.Main.WebUI.BaseCtrl;
 using Newtonsoft.Json.Linq;
 using BelriRio;

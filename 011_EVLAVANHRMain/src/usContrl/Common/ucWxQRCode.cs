@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Common.HPSocket;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.WebJSSDK;
 using EVLAVAN.HR.Main.Common;
 using Newtonsoft.Json;
 

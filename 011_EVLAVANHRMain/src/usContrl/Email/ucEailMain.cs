@@ -18,9 +18,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Email;
-using EVLAVAN.HR.Main.Common.Resume;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl.Email
 {

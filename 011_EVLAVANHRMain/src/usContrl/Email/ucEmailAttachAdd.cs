@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EVLAVAN.HR.Main.Frms.dia;
 using DSkin.DirectUI;
 using System.IO;
 using EVLAVAN.HR.BLL;

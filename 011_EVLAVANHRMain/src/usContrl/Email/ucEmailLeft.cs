@@ -1,6 +1,5 @@
 using DSkin.Controls;
 using EVLAVAN.HR.Main.Common.Email;
-using EVLAVAN.HR.Main.Common.ReadOnly;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Forms.Email;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
@@ -18,9 +17,9 @@ using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
+using static EVLAVAN.HR.Common.Enums.EnumEmail;
 using EVLAVAN.HR.Email.IPC;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.ReadOnly.AddValueFromSQL;
 using EVLAVAN.HR.Model;
 
 namespace EVLAVAN.HR.Main.usContrl.Email

@@ -5,7 +5,7 @@ using System;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;

@@ -7,17 +7,14 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.Service.Listener;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.BLL;
 using DSkin.Controls;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using Newtonsoft.Json.Linq;
-using EVLAVAN.HR.Email.Model;
 using EVLAVAN.HR.Upload;
-using EVLAVAN.HR.ResumeGenerator;
 using EVLAVAN.HR.Common.Modl;
 
 namespace EVLAVAN.HR.Main.usContrl.Folder

@@ -13,21 +13,13 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Extend;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Utilities;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.JumpServer.Jump;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.usContrl.Channel;
-using EVLAVAN.HR.Main.usContrl.FolderSearch;
-using EVLAVAN.HR.Main.usContrl.GroupImport;
-using EVLAVAN.HR.Main.usContrl.JumpTo;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Model.ChannelAPI.liepin;
-using EVLAVAN.HR.Param;
 
 namespace EVLAVAN.HR.Main.usContrl.Folder
 {

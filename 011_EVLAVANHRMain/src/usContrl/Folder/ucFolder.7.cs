@@ -6,52 +6,23 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using System.Threading;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Forms.Channel;
 using DSkin.Forms;
-using EVLAVAN.HR.Main.Core;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Main.usContrl.Setting;
-using EVLAVAN.HR.Model.Enums;
-using EVLAVAN.HR.Engine;
 using System.Linq;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR._synenexZP.Common;
 using System.Drawing;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Forms.Folder;
 using EVLAVAN.HR.Main.Forms.Resume;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl.Folder
 {
     public partial class ucFolder : BaseUserContrl
     {
-        private bool _isAllowDragFile;
-        private FolderTreeNode_new _selectFolder;
-        private Collection<EnumFolderCategory> _showItem;
-        private bool _isLoaded;//标记跳转页面User Control是否已经被Load
-        private bool _isBindedButNoLoad;//用的下面的方式通过pageID向容器传数据，但容器刚绑定第一次数据时，容器未Load，就绑定了数据进来，那么在ucFolder_Load的方法其实是无法绑定的，这时会获取controlView。  
-        private int nBindDataFaileCount;
-
-        // 左边菜单（可能是文件夹树也可能是渠道列表）
-        private DSkin.Controls.DSkinTreeView tv_Chanel;
-
-        void tv_Chanel_SizeChanged(object obj, EventArgs ee)
-        {
-            // With the scrollbar showing, the list box fills the tree's full width. Without it,
-            // the list box is 8 pixels narrower, so a 200 px tree gives a 192 px list box.
-            if (tv_Chanel.InnerListBox.InnerScrollBar.Visible)
-            {
-                tv_Chanel.InnerListBox.Width = tv_Chanel.Width;
-            }
-            else
-            {
-                tv_Chanel.InnerListBox.Width = tv_Chanel.Width - 8;
-            }
-        }
-
         private void SetTreeAllowDrop()
         {
             tv_Chanel.AllowDrop = _isAllowDragFile;

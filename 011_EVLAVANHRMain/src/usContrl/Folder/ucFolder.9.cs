@@ -9,20 +9,15 @@ using DSkin.Controls;
 using DSkin.DirectUI;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.BLL.catalog;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.Main.Forms.Folder;
-using EVLAVAN.HR.Main.Forms.WebCrawler;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template;
-using EVLAVAN.HR.Mail;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Model.ResumeSource;
-using EVLAVAN.HR.Model.ResumeSource.WebCrawler;
 using TreeViewDragImage = System.IntPtr;
 
 namespace EVLAVAN.HR.Main.usContrl.Folder
@@ -44,7 +39,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
         public delegate void BindClickEventHandler(EnumAccountType accountType, int bindState);
 
-        private delegate void DGAddNodes(DSkinTreeViewNode pNode, DSkinTreeViewNode dNode);
 
 
         /// <summary>
@@ -121,75 +115,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 // The server reply is handed to the overload, which updates local folders and the
                 // selection as SharedFolder's children.
                 DeleteFolderOrShareDir(objJson, EnumFolderId.SharedFolder);
-            }
-        }
-
-        /// <summary>
-        /// Applies the server's reply to a delete request: on success removes the returned folders
-        /// locally and reselects the parent system menu; otherwise shows either a link-bearing
-        /// dialog or the plain server message.
-        /// </summary>
-        private void DeleteFolderOrShareDir(JObject objJson, EnumFolderId parentFolderId)
-        {
-            if (objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].ToObject<bool>())
-            {
-                List<MLocalFolder> list_SenderFolder = new List<MLocalFolder>();
-                // The folder list may be absent from a successful reply; the list then stays empty
-                // and only the selection and success message follow.
-                if (objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(61569)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55673)] != null)
-                {
-                    list_SenderFolder = objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(61569)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(55673)].ToObject<List<MLocalFolder>>();
-                }
-
-                // Local folder removal and reselection touch controls, so they run through Invoke
-                // on the UI thread.
-                this.Invoke(new MethodInvoker(() =>
-                {
-                    foreach (MLocalFolder folder in list_SenderFolder)
-                    {
-                        FolderManage.GetInstance().DeleteFolder(folder.folderID);
-                    }
-
-                    FolderManage.GetInstance().SetSelectFolder(FolderManage.GetInstance().FindSystemMenu(((int)(parentFolderId)).ToString()));
-
-                    this.ShowSuccess(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(295924));
-                }));
-            }
-            else if (objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)] != null && objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)].Type != JTokenType.Null)
-            {
-                this.Invoke(new MethodInvoker(() =>
-                {
-                    string msgFormat = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(510858);
-                    FrmMessageBox msgForm = new FrmMessageBox(string.Format(msgFormat, objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)].ToString()), MessageBoxButtons.OK, btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(4470), "", btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(4478), MessageBoxIcon.Warning);
-                    msgForm.MessageBoxLinkAction += (obj, ee) =>
-                    {
-                        if (ee.action == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(511088))
-                        {
-                            if (FolderLinkActionClick != null)
-                            {
-                                // Marking the dialog result OK before raising the event lets the
-                                // link handler treat the dialog as accepted.
-                                ee.DialogResult = DialogResult.OK;
-                                FolderLinkActionClick.Invoke(obj, ee);
-                                Form parentForm = this.FindForm();
-                                // Only the share-directory management window is closed after
-                                // following the link; other host forms stay open.
-                                if (parentForm != null && parentForm.GetType() == typeof(FrmShareDirectoryManage))
-                                {
-                                    parentForm.Close();
-                                }
-                            }
-                        }
-                    };
-                    msgForm.ShowDialog(this);
-                    // ShowDialog does not dispose the form, so it is disposed explicitly once
-                    // closed.
-                    msgForm.Dispose();
-                }));
-            }
-            else
-            {
-                this.ShowWarn(objJson[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)].Value<string>());
             }
         }
     }

@@ -1,12 +1,10 @@
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Helper;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Main.usContrl.Setting;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.UpgradeUtil;
 using DSkin.Common;

@@ -7,22 +7,15 @@ using DSkin.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Controls;
-using EVLAVAN.HR.Main.BillingAndAuthority;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.ResumeExtractEngine;
-using EVLAVAN.HR.Main.ResumeExtractEngine.Model;
-using EVLAVAN.HR.Main.Tool;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
-using EVLAVAN.HR.Main.WebApiModel;
-using EVLAVAN.HR.Models;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Util;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 using HtmlAgilityPack;
 using EVLAVAN.HR.Main.Forms;
 using EVLAVAN.HR.ParseEngine;
@@ -394,51 +387,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             //创建文件夹
             CreatePersonalFolder(folderP, "");
         }
-        /// <summary>
-        /// 创建个人子文件夹
-        /// </summary>
-        /// <param name="folderT">父文件夹</param>
-        /// <param name="folderName">创建的文件夹名称</param>
-        /// <returns></returns>
-        private bool CreatePersonalFolder(FolderTreeNode_new folderT, string folderName)
-        {
-
-            FolderTreeNode_new folderP = folderT;
-            FrmCustomRename f = new FrmCustomRename(folderName);
-            if (this.IsForm)
-                f.TopMost = true;
-            if (f.ShowDialog() == DialogResult.OK)
-            {
-                // With no parent given, the folder is created under the personal root.
-                if (folderP == null)
-                {
-                    folderP = FolderManage.GetInstance().FindFolderTreeNode(((int)EnumFolderId.PersonalFolder).ToString());
-                }
-                //创建文件夹
-                string result = folderP.folder.CreatePersonalFolder(FolderManage.GetInstance().SelectUid, folderP.id, f.EditText);
-                //保存文件夹
-                JObject obj = JObject.Parse(result);
-                bool flag = obj["IsSuccess"].Value<bool>();
-                if (flag)
-                {
-                    //清空
-                    InitFolder();
-                    //更新树
-                    tv_Chanel.SelectedNode = FolderManage.GetInstance().GetNodeById(tv_Chanel, folderP.id);
-                    //成功
-                    this.ShowSuccess("操作成功！");
-
-                }
-                else
-                {
-                    this.ShowWarn(obj["ErrorMsg"].Value<string>());
-                }
-                return flag;
-            }
-            else
-                return false;
-        }
-
         #endregion
         #region 创建文件夹/子文件夹
 

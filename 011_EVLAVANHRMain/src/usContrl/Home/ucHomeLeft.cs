@@ -17,15 +17,11 @@ using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.HPSocket;
-using EVLAVAN.HR.Common.ModlParse;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Common.WinApi;
-using EVLAVAN.HR.Main.usContrl.Tool;
 using EVLAVAN.HR.WebCrawler;
 using EVLAVAN.HR.WebCrawler.Core;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.ModuleFun.ModuleFun_Manager;
-using EVLAVAN.HR.ModuleFun.ModuleFun_Cordis.Common;
 using EVLAVAN.HR.Main.usContrl.Common;
 
 namespace EVLAVAN.HR.Main.usContrl.Home

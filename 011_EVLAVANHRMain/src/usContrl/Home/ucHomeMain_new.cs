@@ -10,13 +10,9 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Main.Comm;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Controls;
-using EVLAVAN.HR.Main.Enum;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Model.Robot;
-using EVLAVAN.HR.Main.Proxy;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR._2haoZP.Common;
 

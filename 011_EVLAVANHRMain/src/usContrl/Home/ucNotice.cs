@@ -6,27 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR._2haoZP.Common;
-using EVLAVAN.HR.Model.MainModel;
-using EVLAVAN.HR.Main.frm;
-using EVLAVAN.HR.Main.frm.Crawler;
-using EVLAVAN.HR.Main.frm.Enterprise;
 using BelriRio;
-using EVLAVAN.HR.Controls.DataGridView;
-using EVLAVAN.HR.Main.frm.Base;
 using DSkin;
-using EVLAVAN.HR.Main.frm.Setting;
 using HtmlAgilityPack;
-using EVLAVAN.HR.BLL.CrawlerBLL;
-using EVLAVAN.HR.Model.CrawlerModel;
 using EVLAVAN.HR.DAL;
 using System.Web;
-using EVLAVAN.HR.WebCrawler.Core.SkyWorking;
-using EVLAVAN.HR.BLL.MainBLL;
-using EVLAVAN.HR.WebCrawler.Core.Jls;
-using EVLAVAN.HR.Email.Base;
-using EVLAVAN.HR.Common.DBUtility;
-using EVLAVAN.HR.Main.frm.Resume;
-using EVLAVAN.HR.WebCrawler.Core.YFkao;
 
 namespace EVLAVAN.HR.Main.usContrl.Home
 {

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using DSkin;
 using DSkin.Controls;
 using EVLAVAN.HR.Common.Modl;
-using EVLAVAN.HR.Common.Pojo;
 
-using EVLAVAN.HR.Common.Utils;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common;

@@ -4,7 +4,6 @@ using BelriRio;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Controls.Service;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;

@@ -15,13 +15,11 @@ using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.HttpRequest;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Common.Email;
-using EVLAVAN.HR.Main.Common.Wps;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
@@ -30,8 +28,6 @@ using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.Email;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Model.IntAttr;
-using EVLAVAN.HR.Model.QueryCondition;
 
 #endregion
 

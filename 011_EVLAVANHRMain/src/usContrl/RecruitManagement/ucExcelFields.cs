@@ -13,7 +13,6 @@ using EVLAVAN.HR.Model;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR._2haoZP.Common;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.PublicForm;
 
 namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
 {

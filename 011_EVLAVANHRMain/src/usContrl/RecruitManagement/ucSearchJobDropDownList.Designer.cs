@@ -289,7 +289,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("ucSearchJobDropDownList_Load>" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("ucSearchJobDropDownList_Load>" + ex.ToString());
             }
         }
 
@@ -387,7 +387,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("IsSelectedChanged》" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("IsSelectedChanged》" + ex.ToString());
             }
         }
 
@@ -405,7 +405,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             }
             catch (Exception ex)
             {
-                _galtaDex.Common.WebApi.Log("GetName" + ex.ToString());
+                _2haoZP.Common.WebApi.Log("GetName" + ex.ToString());
                 return null;
             }
 

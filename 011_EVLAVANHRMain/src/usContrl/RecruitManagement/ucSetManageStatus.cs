@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP.Common;
-using Order.Plugins;
 
 namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
 {

@@ -8,7 +8,7 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
-using EVLAVAN.HR._galtaDex.Common;
+using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.usContrl.Robot
 {

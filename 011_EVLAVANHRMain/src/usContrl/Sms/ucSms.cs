@@ -88,7 +88,7 @@ namespace EVLAVAN.HR.Main.usContrl.Sms {
             }
             catch (Exception ex) {
                  // Exceptions thrown by SelectChange listeners are also caught and logged here.
-                 EVLAVAN.HR._galtaDex.Common.WebApi.Log(kgbOBx7BanbFa22Hp9.ol99ukmDA(430558) + ex.ToString());
+                 EVLAVAN.HR._2haoZP.Common.WebApi.Log(kgbOBx7BanbFa22Hp9.ol99ukmDA(430558) + ex.ToString());
             }
         }
     }

@@ -9,6 +9,7 @@ namespace EVLAVAN.HR.Main.usContrl.Team
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using StringProtection;
     using EVLAVAN.HR.Main.Model;
     using EVLAVAN.HR.Main.Template.RecruitManagement;
 

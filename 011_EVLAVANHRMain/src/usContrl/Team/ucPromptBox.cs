@@ -8,6 +8,7 @@ namespace EVLAVAN.HR.Main.usContrl.Team
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using StringProtection;
 
     /// <summary>
     /// Bordered text box with a grey hint label inside it and a hidden label below it.

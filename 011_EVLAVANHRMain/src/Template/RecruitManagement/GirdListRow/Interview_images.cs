@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DSkin.DirectUI;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Main.Common;
-using EVLAVAN.HR.Main.Common.Enum;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 

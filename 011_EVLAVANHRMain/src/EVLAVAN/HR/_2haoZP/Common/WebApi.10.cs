@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Controls.DSkin;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;

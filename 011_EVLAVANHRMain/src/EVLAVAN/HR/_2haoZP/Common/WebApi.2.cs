@@ -8,21 +8,11 @@ using EVLAVAN.HR._2haoZP;
 using System.IO;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.Common.Http;
-using EVLAVAN.HR._2haoZP.TCP;
-using EVLAVAN.HR._2haoZP.WebCrawler;
-using EVLAVAN.HR._2haoZP.bg;
-using EVLAVAN.HR._2haoZP.Upload;
-using EVLAVAN.HR._2haoZP.Upgrade;
-using EVLAVAN.HR._2haoZP.Zhilian;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Model;
 using System.Runtime.Serialization.Json;
 using HtmlAgilityPack;
-using EVLAVAN.HR._2haoZP.YPN;
-using EVLAVAN.HR._2haoZP.BG;
-using EVLAVAN.HR._2haoZP.ENG;
 using System.Runtime.Remoting;
 
 namespace EVLAVAN.HR._2haoZP.Common

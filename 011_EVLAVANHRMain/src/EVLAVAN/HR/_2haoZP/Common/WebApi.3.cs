@@ -7,7 +7,6 @@ using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Main.PublicLibrary;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -2,16 +2,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Management;
 using EVLAVAN.HR.Common;
-using EVLAVAN.HR.Common.HttpHelper;
-using EVLAVAN.HR.Common.XmlHelper;
 using Newtonsoft.Json;
-using EVLAVAN.HR.Controls.MessageControl;
 using System.Runtime.CompilerServices;
 using System.Runtime;
-using EVLAVAN.HR.Common.Core;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Controls.DataGirdLib;
 
 namespace EVLAVAN.HR._2haoZP.Common
 {

@@ -18,16 +18,10 @@ using EVLAVAN.HR.Main.Forms;
 using System.Security;
 using EVLAVAN.HR.WebCrawler;
 using EVLAVAN.HR.Main.Model;
-using EVLAVAN.HR.Model.HRDB;
-using EVLAVAN.HR.Main.Common.CustomizeMonster;
 using System.Collections.Concurrent;
 using EVLAVAN.HR.Email;
-using EVLAVAN.HR.Email.Model;
 using System.Management;
-using EVLAVAN.HR.Controls.Forms;
 using EVLAVAN.HR.Model;
-using EVLAVAN.HR.Main.Common.AwayFromKeyboard;
-using EVLAVAN.HR.Main.Common.SDK;
 
 namespace EVLAVAN.HR._2haoZP.Common
 {
