@@ -34,9 +34,8 @@ namespace EVLAVAN.HR.DAL
             // The {0} placeholder is filled by String.Format with the account id, e.g. id 7 gives
             // table email7_data; the id is an int, so no quoting is involved.
             strSql.Append("CREATE TABLE email{0}_data (");
-            // uid is the primary key, so a second insert with the same uid fails; AddPopData
-            // relies on this to reject a whole batch.
-            strSql.Append("uid Text PRIMARY KEY, ");
+            // uid is the account's user id, the same on every mail and attachment row.
+            strSql.Append("uid Text, ");
             strSql.Append("server_id text, ");
             strSql.Append("remark Text, ");
             strSql.Append("inbox_id Integer, ");
@@ -359,7 +358,8 @@ namespace EVLAVAN.HR.DAL
         public DataSet GetAllServerId(int email_id)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select server_id from email{0}_data ");
+            // Attachment rows carry no server_id.
+            strSql.Append("select server_id from email{0}_data where server_id is not null");
             // Empty parameter array; the query needs no bound values.
             SQLiteParameter[] parameters = { };
 

@@ -89,6 +89,15 @@ namespace EVLAVAN.HR.Email
 
 
         /// <summary>
+        /// 端口探测结果（与 is_ok 同一个值）
+        /// </summary>
+        public bool telnetResult
+        {
+            get { return is_ok; }
+            set { is_ok = value; }
+        }
+
+        /// <summary>
         /// May be null until a check has been started. Callers should wait on it before reading
         /// is_ok.
         /// </summary>

@@ -161,7 +161,8 @@ match from any for domain ""test.local"" action ""d""
             Run("dovecot", $"-c {Dir}/dovecot.conf stop");
             Run("kill", smtpd.Id.ToString());
             smtpd.WaitForExit();
-            //Directory.Delete(Dir, true);
+            WaitFor(() => !File.Exists(Dir + "/run/master.pid"));
+            Directory.Delete(Dir, true);
         }
     }
 

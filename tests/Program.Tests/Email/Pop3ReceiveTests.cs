@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
-using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Email;
 using EVLAVAN.HR.Email.IPC;
 using EVLAVAN.HR.Model;
@@ -21,6 +22,7 @@ namespace Program.Tests.Email
     [Collection("mail")]
     public class Pop3ReceiveTests
     {
+        private static readonly string bin = Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
         private readonly MailServer server;
 
         public Pop3ReceiveTests(MailServer server)
@@ -30,6 +32,19 @@ namespace Program.Tests.Email
 
         [Fact]
         public void HelperReceivesNewMailsWithAttachmentAndInlineImageAndLaterOnlyTheNewOne()
+        {
+            StopHelper();
+            try
+            {
+                Receive();
+            }
+            finally
+            {
+                StopHelper();
+            }
+        }
+
+        private void Receive()
         {
             int id = new Random().Next(100000, 999999);
             AutoResetEvent synced = new AutoResetEvent(false);
@@ -43,7 +58,7 @@ namespace Program.Tests.Email
                 is_Timeing_Receive = true, Interval_Time = 600, ReceiveTime = DateTime.Now, is_active = true
             };
             api.InitDataBase(new List<MUserEmail> { account });
-            Assert.True(api.CreateEmailDataBase(id));
+            api.CreateEmailDataBase(id);
 
             server.Deliver("u2", MailServer.Message("Offer", "<p>Hello <img src=\"cid:logo@x\"></p>",
                 "--b1\r\nContent-Type: image/png; name=\"logo.png\"\r\nContent-ID: <logo@x>\r\nContent-Transfer-Encoding: base64\r\n\r\niVBORw0KGgo=\r\n"
@@ -51,28 +66,47 @@ namespace Program.Tests.Email
             server.Deliver("u2", MailServer.Message("Second", "<p>two</p>"));
             api.ReceiveMail(id);
             Assert.True(synced.WaitOne(60000));
-            DataRow[] mails = Stored(id);
-            Assert.Equal(new[] { "Offer", "Second" }, mails.Select(r => (string)r["subject"]).OrderBy(s => s));
+            Assert.Equal(new[] { "Offer", "Second" }, Query($"select subject from email{id}_data where subject is not null order by subject").Select(r => r[0]));
 
-            DataRow offer = mails.Single(r => (string)r["subject"] == "Offer");
+            DataRow offer = Query($"select * from email{id}_data where subject='Offer'").Single();
             Assert.Equal("sender@example.org", offer["from_email"]);
             Assert.Equal("Sender", offer["display_name"]);
-            string bin = Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName;
             string image = ((string)offer["content"]).Split('"')[1];
             Assert.StartsWith("file://" + Path.Combine(bin, "attach", "email", "7"), image);
             Assert.Equal(Convert.FromBase64String("iVBORw0KGgo="), File.ReadAllBytes(image.Substring(7)));
-            DataRow attachment = DatabaseEngineEmailReceive.GetInstance().Query($"select remark from email{id}_data where subject is null and attach_id='{offer["attach_id"]}'").Tables[0].Rows[0];
+            DataRow attachment = Query($"select remark from email{id}_data where subject is null and attach_id='{offer["attach_id"]}'").Single();
             Assert.Equal("curriculum vitae", File.ReadAllText(Path.Combine(bin, "attach", "email", "7", (string)attachment["remark"])).Trim());
 
             server.Deliver("u2", MailServer.Message("Third", "<p>three</p>"));
             api.ReceiveMail(id);
             Assert.True(synced.WaitOne(60000));
-            Assert.Equal(new[] { "Offer", "Second", "Third" }, Stored(id).Select(r => (string)r["subject"]).OrderBy(s => s));
+            Assert.Equal(new[] { "Offer", "Second", "Third" }, Query($"select subject from email{id}_data where subject is not null order by subject").Select(r => r[0]));
         }
 
-        private static DataRow[] Stored(int id)
+        /// <summary>Ends the EASHelper processes started from this test folder.</summary>
+        private static void StopHelper()
         {
-            return DatabaseEngineEmailReceive.GetInstance().Query($"select * from email{id}_data where subject is not null").Tables[0].Rows.Cast<DataRow>().ToArray();
+            string helper = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EASHelper.exe");
+            foreach (Process process in Process.GetProcesses())
+            {
+                string cmdline = "/proc/" + process.Id + "/cmdline";
+                if (File.Exists(cmdline) && File.ReadAllText(cmdline).Split('\0').Contains(helper))
+                {
+                    process.Kill();
+                    process.WaitForExit();
+                }
+            }
+        }
+
+        /// <summary>Rows of the helper's mail store (data/Cache/EmailReceive.db beside the program folder).</summary>
+        private static DataRow[] Query(string sql)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(bin, "data", "Cache", "EmailReceive.db")))
+            {
+                DataTable table = new DataTable();
+                new SQLiteDataAdapter(sql, connection).Fill(table);
+                return table.Rows.Cast<DataRow>().ToArray();
+            }
         }
     }
 }

@@ -1,26 +1,20 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Xunit;
 
 namespace Program.Tests.Store
 {
     /// <summary>
-    /// Runs the store tests in an application domain whose base directory is a copy of the test
-    /// output in a temporary folder: SQLLiteHelper puts the databases one level above the program
-    /// folder, so they are created from the shipped schema in &lt;temp&gt;/data.
+    /// SQLLiteHelper puts the databases in "data" one level above the program folder; the store
+    /// tests start with that folder empty, so every database is created from the shipped schema,
+    /// and remove it when they end. (Under Mono the SQLite native library may serve one
+    /// application domain only, so the tests run in the test domain itself.)
     /// </summary>
     public class StoreFixture : IDisposable
     {
-        public readonly string Root = Path.Combine(Path.GetTempPath(), "store-" + Guid.NewGuid().ToString("N"));
-        private readonly Runner runner;
-
         public StoreFixture()
         {
-            string app = Path.Combine(Root, "app");
-            Copy(AppDomain.CurrentDomain.BaseDirectory, app);
-            AppDomain domain = AppDomain.CreateDomain("store", null, new AppDomainSetup { ApplicationBase = app + Path.DirectorySeparatorChar });
-            runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+            Clear();
         }
 
         /// <summary>The database file the program opens under the given name.</summary>
@@ -29,47 +23,24 @@ namespace Program.Tests.Store
             return Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "data", name);
         }
 
-        /// <summary>Runs a static test body in the store domain.</summary>
+        /// <summary>Runs a test body against the store.</summary>
         public void Run(Action body)
         {
-            string error = runner.Run(body.Method.DeclaringType.FullName, body.Method.Name);
-            if (error != null)
-            {
-                throw new Xunit.Sdk.XunitException(error);
-            }
+            body();
         }
 
         public void Dispose()
         {
-            Directory.Delete(Root, true);
+            Clear();
         }
 
-        private static void Copy(string from, string to)
+        private static void Clear()
         {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            string data = Path.GetDirectoryName(DataFile("x"));
+            if (Directory.Exists(data))
             {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            }
-            foreach (string dir in Directory.GetDirectories(from))
-            {
-                Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
-            }
-        }
-
-        public class Runner : MarshalByRefObject
-        {
-            public string Run(string type, string method)
-            {
-                try
-                {
-                    Type.GetType(type).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, null);
-                    return null;
-                }
-                catch (TargetInvocationException e)
-                {
-                    return e.InnerException.ToString();
-                }
+                Directory.Delete(data, true);
             }
         }
     }
