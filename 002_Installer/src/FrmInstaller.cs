@@ -83,7 +83,8 @@ namespace Installer
         private void FrmInstaller_Load(object sender, EventArgs e)
         {
             //设置窗口焦点（最上层）
-            FrmInstaller.BringWindowToTop(this.Handle);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                FrmInstaller.BringWindowToTop(this.Handle);
             // If "sysdrv" is not set this gives null and the box stays empty. The click handler
             // then refuses to start until a path is entered, and the path panel is hidden until
             // 自定义路径 is clicked.
@@ -235,7 +236,7 @@ namespace Installer
             DSkinLabel dlab = sender as DSkinLabel;
             if (dlab != null)
             {
-                dlab.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+                dlab.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             }
 
         }
@@ -248,7 +249,7 @@ namespace Installer
             DSkinLabel dlab = sender as DSkinLabel;
             if (dlab != null)
             {
-                dlab.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+                dlab.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             }
         }
 
@@ -261,7 +262,7 @@ namespace Installer
             DSkinLabel dlab = sender as DSkinLabel;
             if (dlab != null)
             {
-                dlab.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+                dlab.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             }
 
         }
@@ -275,7 +276,7 @@ namespace Installer
             DSkinLabel dlab = sender as DSkinLabel;
             if (dlab != null)
             {
-                dlab.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
+                dlab.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             }
         }
         /// <summary>

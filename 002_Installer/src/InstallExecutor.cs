@@ -6,7 +6,6 @@ using System.Runtime;
 using Microsoft.Win32;
 using System.IO;
 using System.Diagnostics;
-using Security;
 using System.Security.Cryptography;
 using DSkin.Controls;
 using Ionic.Zip;
@@ -89,7 +88,7 @@ namespace Installer
                 DicArr.Add("sn", GetSn(CreateLinkString(DicArr)));
 
                 string linkString = CreateLinkString(DicArr);
-                string html = HttpsHelper.HttpPostData(@"https://log.example/log/installation", linkString, GetHeaderDict());
+                string html = HttpPostData(@"https://log.example/log/installation", linkString, GetHeaderDict());
                 string.IsNullOrEmpty(html);
             }
             catch (Exception)
@@ -109,7 +108,7 @@ namespace Installer
                 DicArr.Add("sn", GetSn(CreateLinkString(DicArr)));
 
                 string linkString = CreateLinkString(DicArr);
-                string html = HttpsHelper.HttpPostData(@"https://log.example/log/installinner", linkString, GetHeaderDict());
+                string html = HttpPostData(@"https://log.example/log/installinner", linkString, GetHeaderDict());
                 string.IsNullOrEmpty(html);
             }
             catch (Exception)

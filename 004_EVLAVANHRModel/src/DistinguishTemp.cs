@@ -34,6 +34,10 @@ namespace EVLAVAN.HR.Model {
         /// </summary>
         public long id { get; set; }
         /// <summary>
+        /// 附件（上传文件）id
+        /// </summary>
+        public long file_id { get; set; }
+        /// <summary>
         /// 用户名
         /// </summary>
         public string nickname { get; set; }

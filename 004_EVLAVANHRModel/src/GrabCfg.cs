@@ -459,6 +459,104 @@ namespace EVLAVAN.HR.Model
 			}
 		}
 
+		private static string _eLgHeader1;
+
+		public static string ELgHeader1
+		{
+			get
+			{
+				return GrabCfg._eLgHeader1;
+			}
+			set
+			{
+				GrabCfg._eLgHeader1 = value;
+			}
+		}
+
+		private static string _eLgHeader2;
+
+		public static string ELgHeader2
+		{
+			get
+			{
+				return GrabCfg._eLgHeader2;
+			}
+			set
+			{
+				GrabCfg._eLgHeader2 = value;
+			}
+		}
+
+		private static string _eLgHeader3;
+
+		public static string ELgHeader3
+		{
+			get
+			{
+				return GrabCfg._eLgHeader3;
+			}
+			set
+			{
+				GrabCfg._eLgHeader3 = value;
+			}
+		}
+
+		private static string _eLgHeader4;
+
+		public static string ELgHeader4
+		{
+			get
+			{
+				return GrabCfg._eLgHeader4;
+			}
+			set
+			{
+				GrabCfg._eLgHeader4 = value;
+			}
+		}
+
+		private static string _eLgHeader5;
+
+		public static string ELgHeader5
+		{
+			get
+			{
+				return GrabCfg._eLgHeader5;
+			}
+			set
+			{
+				GrabCfg._eLgHeader5 = value;
+			}
+		}
+
+		private static string _eLgHeader6;
+
+		public static string ELgHeader6
+		{
+			get
+			{
+				return GrabCfg._eLgHeader6;
+			}
+			set
+			{
+				GrabCfg._eLgHeader6 = value;
+			}
+		}
+
+		private static string _eLgHeader7;
+
+		public static string ELgHeader7
+		{
+			get
+			{
+				return GrabCfg._eLgHeader7;
+			}
+			set
+			{
+				GrabCfg._eLgHeader7 = value;
+			}
+		}
+
 		public static string ELgRegular1
 		{
 			get

@@ -14,6 +14,14 @@ namespace EVLAVAN.HR.Model
         /// <summary>
         /// 全部
         /// </summary>
-        All =2
+        All =2,
+        /// <summary>
+        /// 通用（无接口参数）的JS
+        /// </summary>
+        通用JS = All,
+        /// <summary>
+        /// 按接口取的JS
+        /// </summary>
+        接口JS = Single
     }
 }

@@ -558,8 +558,9 @@ namespace BelriRio
             {
                 IDictionary channelProperties = new Hashtable();
 
-                channelProperties["portName"] = groupName;
+                channelProperties["portName"] = "MbServerProcess";
                 channelProperties["portNameAndSid"] = "*";
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 using (WindowsIdentity currentIdentity = WindowsIdentity.GetCurrent())
                 {
                     channelProperties["authorizedGroup"] = currentIdentity.User.Translate(typeof(NTAccount)).Value;

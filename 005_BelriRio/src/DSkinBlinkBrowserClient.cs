@@ -1,5 +1,6 @@
 using DSkin;
 using DSkin.Controls;
+using EVLAVAN.HR.Controls;
 using BelriRio.IPC;
 using MiniBlinkPinvokeVIP.Model;
 using Newtonsoft.Json.Linq;
@@ -865,9 +866,8 @@ namespace BelriRio
             _drawIntervalRest = "3";
             _strdrawMinInterval = "0.016";
 
-            // The guid names both the server-side browser and the memory-mapped file. The server
-            // must have created the file under this name before OpenExisting, or
-            // FileNotFoundException is thrown.
+            // The guid names both the server-side browser and the memory-mapped file. The file is
+            // opened or created under this name (Mono keeps named maps within one process).
             _guid = Guid.NewGuid().ToString("N");
             mbServerAPI = new MbServerAPI(_guid, _groupName);
             // Restarted is a static event, so each instance's handler keeps the instance reachable
@@ -884,8 +884,7 @@ namespace BelriRio
             }
             MiniBlinkInit.GetInstance().AddIPCMbBrowserClient(this);
 
-            memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.OpenExisting(guid,
-                                                  System.IO.MemoryMappedFiles.MemoryMappedFileRights.ReadWrite);
+            memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateOrOpen(guid, 1024 * 1024 * 64);
         }
 
         /// <summary>
@@ -916,8 +915,7 @@ namespace BelriRio
             MbServerAPI.Restarted += ServerAPI_Restarted;
             MiniBlinkInit.GetInstance().AddIPCMbBrowserClient(this);
 
-            memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.OpenExisting(guid,
-                                             System.IO.MemoryMappedFiles.MemoryMappedFileRights.ReadWrite);
+            memoryFile = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateOrOpen(guid, 1024 * 1024 * 64);
         }
         void ServerAPI_Restarted(object sender, EventArgs e)
         {
@@ -1032,13 +1030,12 @@ namespace BelriRio
                     );
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = actionString });
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = action });
-                // The pointer is cast to int when sent, which only holds a full address in a
-                // 32-bit process.
+                // The pointer is sent as a long, so it holds a full 64-bit address.
                 IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
                 // The return value of SendMessage is ignored, so true is returned even when
                 // sending fails, and the registered delegates then stay until Dispose removes them
                 // by guid.
-                mbServerAPI.SendMessage("InvokeJSAction", new { js = js, isInClosure = isInClosure, ptr = (int)(ptr) });
+                mbServerAPI.SendMessage("InvokeJSAction", new { js = js, isInClosure = isInClosure, ptr = (long)(ptr) });
                 return true;
             }
             else {
@@ -1065,7 +1062,7 @@ namespace BelriRio
             IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
             // Unlike InvokeJSAction, a failed send unregisters the delegate at once, because no
             // callback will ever arrive to do it.
-            if (!mbServerAPI.SendMessage("InvokeJSAction", new { js = js, isInClosure = false, ptr = (int)(ptr) }))
+            if (!mbServerAPI.SendMessage("InvokeJSAction", new { js = js, isInClosure = false, ptr = (long)(ptr) }))
             {
                     MiniBlinkInit.GetInstance().RemoveActionModeByAction(actionString);
             }
@@ -1227,7 +1224,7 @@ namespace BelriRio
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = actionString });
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = action });
                 IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
-                return mbServerAPI.SendMessage("GetCookie", new { ptr = (int)(ptr) });
+                return mbServerAPI.SendMessage("GetCookie", new { ptr = (long)(ptr) });
             }
             else
             {
@@ -1285,7 +1282,7 @@ namespace BelriRio
                MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = actionString });
                MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = action });
                 IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
-                mbServerAPI.SendMessage("ToMHTML", new { ptr = (int)(ptr) });
+                mbServerAPI.SendMessage("ToMHTML", new { ptr = (long)(ptr) });
                 return true;
             }
             else
@@ -1318,7 +1315,7 @@ namespace BelriRio
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = actionString });
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = action });
                 IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
-                mbServerAPI.SendMessage("ToMHTML", new { ptr = (int)(ptr), savePath = savePath });
+                mbServerAPI.SendMessage("ToMHTMLAsync", new { ptr = (long)(ptr), savePath = savePath });
                 return true;
             }
             else
@@ -1412,7 +1409,7 @@ namespace BelriRio
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = actionString });
                 MiniBlinkInit.GetInstance().AddActionMode(new ActionModel() { ID = this._guid, ObjData = action });
                 IntPtr ptr = Marshal.GetFunctionPointerForDelegate(actionString);
-                return mbServerAPI.SendMessage("SaveToPdf", new { param = param, ptr = (int)(ptr) });
+                return mbServerAPI.SendMessage("SaveToPdf", new { param = param, ptr = (long)(ptr) });
             }
             else
             {

@@ -103,7 +103,9 @@ namespace BelriRio
 	{
 		MB_LOADING_SUCCEEDED,
 		MB_LOADING_FAILED,
-		MB_LOADING_CANCELED
+		MB_LOADING_CANCELED,
+		Succeeded = MB_LOADING_SUCCEEDED,
+		Failed = MB_LOADING_FAILED
 	}
 	public struct mbMemBuf
 	{

@@ -65,6 +65,16 @@ namespace EVLAVAN.HR.Common
         public static readonly string updatacheckurl_backups = System.Configuration.ConfigurationManager.AppSettings["updatacheckurl_backups"];
 
         /// <summary>
+        /// 连接失败时的温馨提示（配置项 WarmShow_MsgContent）
+        /// </summary>
+        public static readonly string WarmShow_MsgContent = System.Configuration.ConfigurationManager.AppSettings["WarmShow_MsgContent"];
+
+        /// <summary>
+        /// 客服QQ（配置项 CusService_QQ）
+        /// </summary>
+        public static readonly string CusService_QQ = System.Configuration.ConfigurationManager.AppSettings["CusService_QQ"];
+
+        /// <summary>
         /// 系统平台
         /// </summary>
         public static string operatingSystem = "";

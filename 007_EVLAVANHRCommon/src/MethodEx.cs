@@ -20,6 +20,14 @@ namespace EVLAVAN.HR.Common
         }
 
         /// <summary>
+        /// JSON 数组文本转为列表
+        /// </summary>
+        public static System.Collections.Generic.List<T> JSONStringToList<T>(this string json)
+        {
+            return Config.JSONStringToList<T>(json);
+        }
+
+        /// <summary>
         /// 转为整数（枚举取其值），不能转换时为 0
         /// </summary>
         public static int ToInt(this object value)

@@ -143,7 +143,7 @@ namespace Uninstaller
                     pi.FileName = upPath;
                     // The relaunch passes the script path from the original folder. Having exactly
                     // one argument is what sends the copy into the else branch below.
-                    pi.Arguments = string.Format("\"{0}\"", Path.Combine(Application.StartupPath, "uninst.isu"));
+                    pi.Arguments = string.Format("\"{0}\"", Path.Combine(Application.StartupPath, "Uninstall.xml"));
                     var windowsIdentity = WindowsIdentity.GetCurrent();
                     var windowsPrincipal = new WindowsPrincipal(windowsIdentity);
                     bool runAsAdmin = windowsPrincipal.IsInRole(WindowsBuiltInRole.Administrator);

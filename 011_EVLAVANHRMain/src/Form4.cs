@@ -31,7 +31,7 @@ namespace EVLAVAN.HR.Main
             // Created after InitializeComponent because it takes dSkinLabel1, which is still null
             // before that call.
             animationPopup = new AnimationEffectPopup(this.dSkinLabel1, true);
-            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.BottomToTop;
+            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.Boom2Top;
             animationPopup.MoveSize = 8;
             animationPopup.ShowInterval = 15;
             // The closing interval is three times the showing one (45 against 15).

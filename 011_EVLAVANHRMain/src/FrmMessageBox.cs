@@ -67,6 +67,40 @@ namespace EVLAVAN.HR.Main
             }
         }
 
+        public FrmMessageBox(string Msg, MessageBoxIcon msgIcon) : this(Msg, MessageBoxButtons.OK, msgIcon: msgIcon)
+        {
+        }
+
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons, string okBtnText, string cancelBtnText, MessageBoxIcon msgIconType, string Title = "提示")
+            : this(Msg, buttons, Title, cancelBtnText, okBtnText, msgIconType)
+        {
+        }
+
+        /// <summary>
+        /// 以指定颜色显示消息
+        /// </summary>
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons, string Title, string errorColer, MessageBoxIcon msgIcon = MessageBoxIcon.Hand)
+            : this(Msg, buttons, Title, msgIcon: msgIcon)
+        {
+            this.lb_msghtml.Text = this.lb_msghtml.Text.Replace("<span style=\"", "<span style=\"color:" + errorColer + ";");
+        }
+
+        /// <summary>
+        /// 提示框标题
+        /// </summary>
+        public static class DiaNoticeResource
+        {
+            public const string NoticeMsg = "提示";
+        }
+
+        /// <summary>
+        /// 提示框标题（按提示类型）
+        /// </summary>
+        public static class DialogMessageIcon
+        {
+            public const string Warning = "警告";
+        }
+
         private void FrmMessageBox_Load(object sender, EventArgs e)
         {
             // The natural HTML size must be read before AutoSize is turned off. Every later width

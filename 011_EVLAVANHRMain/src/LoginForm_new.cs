@@ -276,12 +276,12 @@ namespace EVLAVAN.HR.Main
 
         private delegate void DGAutoLogin();
         #region 解析json数据
-        public static User FormJson(string jsonData)
+        public static EVLAVAN.HR.Common.Modl.User FormJson(string jsonData)
         {
             using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(jsonData)))
             {
-                DataContractJsonSerializer deserializer = new DataContractJsonSerializer(typeof(User));
-                User p = (User)deserializer.ReadObject(stream);
+                DataContractJsonSerializer deserializer = new DataContractJsonSerializer(typeof(EVLAVAN.HR.Common.Modl.User));
+                EVLAVAN.HR.Common.Modl.User p = (EVLAVAN.HR.Common.Modl.User)deserializer.ReadObject(stream);
                 return p;
             }
         }
@@ -401,7 +401,7 @@ namespace EVLAVAN.HR.Main
                     //解析json数据,获取用户数据
 
                     string jsonUser = UtilityHelper.DESDecrypst(result["result"].Value<string>());
-                    User model_user = FormJson(jsonUser);
+                    EVLAVAN.HR.Common.Modl.User model_user = FormJson(jsonUser);
                     UserToken.HeadUrl = model_user.avatar_url;
                     UserToken.UserId = model_user.uid;
                     UserToken.UserName = model_user.username;
@@ -492,7 +492,7 @@ namespace EVLAVAN.HR.Main
                         //解析json数据,获取用户数据
 
                         string jsonUser = UtilityHelper.DESDecrypst(result["result"].Value<string>());
-                        User model_user = FormJson(jsonUser);
+                        EVLAVAN.HR.Common.Modl.User model_user = FormJson(jsonUser);
                         UserToken.HeadUrl = model_user.avatar_url;
                         UserToken.UserId = model_user.uid;
                         UserToken.UserName = model_user.username;

@@ -403,7 +403,7 @@ namespace EVLAVAN.HR.Main
                 {
                     // A body that fails to parse is logged together with the cleaned text, and the
                     // message is then dropped.
-                    m = Json.JsonHelper.DeserializeJsonToObject<RobotPushModel>(data);
+                    m = JsonHelper.DeserializeJsonToObject<RobotPushModel>(data);
                 }
                 catch (Exception ex)
                 {
@@ -448,7 +448,7 @@ namespace EVLAVAN.HR.Main
                 RobotPushModel m = null;
                 try
                 {
-                    m = Json.JsonHelper.DeserializeJsonToObject<RobotPushModel>(data);
+                    m = JsonHelper.DeserializeJsonToObject<RobotPushModel>(data);
                 }
                 catch (Exception ex)
                 {

@@ -243,7 +243,7 @@ namespace EVLAVAN.HR.Main
                 try
                 {
                     CacheBLL cacheBll = new CacheBLL();
-                    cacheBll.AddUserTempData(UserToken.UserId, "", type.ToString());
+                    cacheBll.AddUserTempData(UserToken.UserId, "TimeSequence", type.ToString());
                 }
                 catch
                 {
@@ -280,7 +280,7 @@ namespace EVLAVAN.HR.Main
                     JavaScriptSerializer serializer = new JavaScriptSerializer();
                     // The conditions are stored as a JSON string that can be read back later.
                     serializer.Serialize(list, sb);
-                    cacheBll.AddUserTempData(UserToken.UserId, "", sb.ToString());
+                    cacheBll.AddUserTempData(UserToken.UserId, "SearchCondition", sb.ToString());
                 }
                 catch
                 {
@@ -310,7 +310,7 @@ namespace EVLAVAN.HR.Main
                     CacheBLL cacheBll = new CacheBLL();
                     // The flag is stored as one of two string markers. ExCityApplier compares
                     // against the matching marker when reading it back.
-                    cacheBll.AddUserTempData(UserToken.UserId, "", isExCity ? "" : "");
+                    cacheBll.AddUserTempData(UserToken.UserId, "ExCity", isExCity ? "1" : "0");
                 }
                 catch
                 {
@@ -327,7 +327,7 @@ namespace EVLAVAN.HR.Main
             {
                 // Any stored value other than the expected marker, including null, turns the city
                 // filter off.
-                form.ucResumesList_Detail.IsExCity = str == "";
+                form.ucResumesList_Detail.IsExCity = str == "1";
             }
         }
 

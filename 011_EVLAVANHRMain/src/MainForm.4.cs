@@ -296,8 +296,8 @@ namespace EVLAVAN.HR.Main
                     List<MLocalFolder> list1 = BLocalFolder.GetInstance().GetChirlFolderList(folderId);
                     if (list1 != null && list1.Count > 0)
                     {
-                        MLocalFolder ml1 = list1.Find(m => m.name == "发送简历");
-                        MLocalFolder ml2 = list1.Find(m => m.name == "下载简历");
+                        MLocalFolder ml1 = list1.Find(m => m.folderName == "发送简历");
+                        MLocalFolder ml2 = list1.Find(m => m.folderName == "下载简历");
 
                         // serverID values are used, not local ids. A missing folder would give 0,
                         // but in that case the account is skipped just below.

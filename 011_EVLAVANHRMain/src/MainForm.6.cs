@@ -150,16 +150,16 @@ namespace EVLAVAN.HR.Main
                     }
                 }
                 List<ResumeList> olist = new List<ResumeList>();
-                // totalCount and table are filled by reference. The table holds the raw rows used
+                // totalCount and table are output parameters. The table holds the raw rows used
                 // further down to build the filter options.
-                olist = resumeBll.GetResumesList(UserToken.UserId, UserToken.TeamId, pageSize, pageIndex, dic, ref totalCount, ref table);
+                olist = resumeBll.GetResumesList(UserToken.UserId, UserToken.TeamId, pageIndex, pageSize, dic, out totalCount, out table);
                 if (olist != null && olist.Count > 0)
                 {
 
                     // rids is replaced with a fresh list only when rows came back; on an empty
                     // page it keeps the ids of the previous page.
                     rids = new List<int>();
-                    rids.AddRange(olist.Select(p0 => p0.Id));
+                    rids.AddRange(olist.Select(p0 => p0.id));
                     olist.ForEach(delegate(EVLAVAN.HR.Model.ResumeList r)
                     {
                     });

@@ -56,19 +56,19 @@ namespace EVLAVAN.HR.Main
                         // Date, label and age conditions send their display values; every other
                         // condition sends its ids, joined by commas.
                         if (list_SearchCondition[i].conditionName == "update_time" || list_SearchCondition[i].conditionName == "labelName" || list_SearchCondition[i].conditionName == "age")
-                            param.Add(list_SearchCondition[i].conditionName, string.Join(",", list_SearchCondition[i].conditionList.Select(t => t.conditionValue1).ToArray()));
+                            param.Add(list_SearchCondition[i].conditionName, string.Join(",", list_SearchCondition[i].conditionList.Select(t => t.value).ToArray()));
                         else
-                            param.Add(list_SearchCondition[i].conditionName, string.Join(",", list_SearchCondition[i].conditionList.Select(t => t.conditionId).ToArray()));
+                            param.Add(list_SearchCondition[i].conditionName, string.Join(",", list_SearchCondition[i].conditionList.Select(t => t.id).ToArray()));
                     }
                 }
                 if (list_CourseResult != null && list_CourseResult.Count > 0)
                 {
                     for (int i = 0; i < list_CourseResult.Count; i++)
                     {
-                        // Only course options flagged isSHow are sent; a course name that also
+                        // Only course options flagged IsSelect are sent; a course name that also
                         // appears among the filters above throws on Add.
-                        param.Add(list_CourseResult[i].conditionName, string.Join(",", list_CourseResult[i].conditionList.Where(t => t.isSHow == true).
-                            Select(t => t.conditionId).ToArray()));
+                        param.Add(list_CourseResult[i].conditionName, string.Join(",", list_CourseResult[i].conditionList.Where(t => t.IsSelect == true).
+                            Select(t => t.id).ToArray()));
                     }
                 }
                 if (!string.IsNullOrEmpty(sort))
@@ -134,14 +134,14 @@ namespace EVLAVAN.HR.Main
                 ResumeBLL rBLL = new ResumeBLL();
                 TagBLL tBLL = new TagBLL();
                 List<ResumeList> list = new List<ResumeList>();
-                list = rBLL.GetResumesListByParam(UserToken.UserId, UserToken.TeamId, page, pageSize, param, ref totalCount);
+                list = rBLL.GetResumesListByParam(UserToken.UserId, UserToken.TeamId, page, pageSize, param, out totalCount);
                 // An empty page past the first is retried one page earlier, e.g. deleting the only
                 // row on page 4 reloads page 3; totalCount comes from the second call.
                 if ((list == null || list.Count == 0) && page > 1)
                 {
                     //有可能最后一页只有一条数据，此时删除后不能再访问最后一页，所以只能-1
                     page = page - 1;
-                    list = rBLL.GetResumesListByParam(UserToken.UserId, UserToken.TeamId, page, pageSize, param, ref totalCount);
+                    list = rBLL.GetResumesListByParam(UserToken.UserId, UserToken.TeamId, page, pageSize, param, out totalCount);
                 }
                 // The ids of the shown page are kept in the form-level rids field, replaced only
                 // when the page has rows.
@@ -192,8 +192,8 @@ namespace EVLAVAN.HR.Main
                 {
                     for (int i = 0; i < list_CourseResult.Count; i++)
                     {
-                        param.Add(list_CourseResult[i].conditionName, string.Join(",", list_CourseResult[i].conditionList.Where(t => t.isSHow == true)
-                            .Select(t => t.conditionId).ToArray()));
+                        param.Add(list_CourseResult[i].conditionName, string.Join(",", list_CourseResult[i].conditionList.Where(t => t.IsSelect == true)
+                            .Select(t => t.id).ToArray()));
                     }
                 }
                 // Folder scope comes from the form's selectFolderInfo, while id only turns the
@@ -263,17 +263,17 @@ namespace EVLAVAN.HR.Main
                             {
                                 if (item.conditionName.Equals("update_time") || item.conditionName == "labelName" || item.conditionName == "age")
                                 {
-                                    param.Add(item.conditionName, string.Join(",", item.conditionList.Select(t => t.conditionValue1).ToArray()));
+                                    param.Add(item.conditionName, string.Join(",", item.conditionList.Select(t => t.value).ToArray()));
                                 }
                                 else if (item.conditionName.Equals("fltername"))
                                 {
                                     // The fltername condition is sent under the key folder_uid as
                                     // ids.
-                                    param.Add("folder_uid", string.Join<int>(",", item.conditionList.Select(t => t.conditionId).ToArray()));
+                                    param.Add("folder_uid", string.Join<int>(",", item.conditionList.Select(t => t.id).ToArray()));
                                 }
                                 else
                                 {
-                                    param.Add(item.conditionName, string.Join(",", item.conditionList.Select(t => t.conditionId).ToArray()));
+                                    param.Add(item.conditionName, string.Join(",", item.conditionList.Select(t => t.id).ToArray()));
                                 }
                             }
                         }
@@ -296,7 +296,7 @@ namespace EVLAVAN.HR.Main
                     if (rids_l != null && rids_l.Count > 0)
                     {
                         var rids = new List<int>();
-                        rids.AddRange(rids_l.Select(t => t.rid).ToList());
+                        rids.AddRange(rids_l.Select(t => t.id).ToList());
                         // The service returns only resume ids; the rows are then read through
                         // ResumeBLL by that id list.
                         list = rBLL.GetResumesById(string.Join(",", rids), UserToken.TeamId, timeSort);

@@ -21,6 +21,78 @@ namespace EVLAVAN.HR.Main
             InitializeComponent();
         }
 
+        #region 字段
+        private bool IsStop = false;//正在停止所有线程
+        private int socketManagesLoginCount = 0;//socket重新登录次数
+        private bool isShowReLogin = false;
+        private bool _isShowExceptionClose = false;
+        private bool isStartLogin = false;
+        private bool proOpenMsg = false;
+        private bool isGetTeaming = false;
+        private DateTime time_GetGroupList = DateTime.Now.AddDays(-1);
+        private int flag = 1;//托盘图标闪烁阶段
+        private System.Drawing.Icon taskbar_ic_news;
+        private System.Drawing.Icon taskbar_ic_news_tran;
+        private System.Drawing.Point downPoint;
+        private int ResumesRightMinWidth = 890;
+        private int GetRecruitManageDataCount = 0;
+        private int searchType = 0;
+        private EVLAVAN.HR.Common.Enums.EnumSearchTypeSort searchTypeSort;
+        private int allResumeCount = 0;
+        private EVLAVAN.HR.Model.ResumeCount totalCount;
+        private List<int> rids = new List<int>();
+        private static List<int> recordMsgIdList = new List<int>();
+        private string _msgCount;
+        private List<EVLAVAN.HR.Model.NoticesMsg> _dataList;
+        private EVLAVAN.HR.Main.Model.FolderTreeNode_new selectFolderInfo;
+
+        //渠道账号登录结果与账号信息
+        private int qcwyLoginResult = -1;
+        private int zlzpLoginResult = -1;
+        private int wbtcLoginResult = -1;
+        private int lpwLoginResult = -1;
+        public static EVLAVAN.HR.Model.UserInfo qcwyUserInfo;
+        public static EVLAVAN.HR.Model.UserInfo zlzpUserInfo;
+        public static EVLAVAN.HR.Model.UserInfo wbtcUserInfo;
+        public static EVLAVAN.HR.Model.UserInfo lpwUserInfo;
+        private EVLAVAN.HR.BLL.Zp_accountBLL ztBLL = new EVLAVAN.HR.BLL.Zp_accountBLL();
+        private EVLAVAN.HR.BLL.UserChannelBLL userChannelBLL = new EVLAVAN.HR.BLL.UserChannelBLL();
+
+        //后台线程
+        private SynchronResumes synchronResumes;
+        private UploadResumes uploadResumes;
+        private NetWork netWork;
+        private MessageNotifi msgNotifi;
+
+        //窗体与控件
+        private EVLAVAN.HR.Main.Forms.Resume.SynchInfoForm synchInfoForm;
+        private EVLAVAN.HR.Main.Forms.Resume.BackupsForm backupsForm;
+        private EVLAVAN.HR.Main.Forms.Robot.FrmRobot frmRobot;
+        private FrmApprove toolTipForm;
+        private EVLAVAN.HR.Main.usContrl.ucUpGrade ucUpGrade_My;
+        private EVLAVAN.HR.Main.usContrl.ucMessageList ucMessageList_My;
+        private EVLAVAN.HR.Main.WebUI.Forum.ucHtmlForum browser_forum;
+        private EVLAVAN.HR.Main.usContrl.ucUploading ucUploading_My = new EVLAVAN.HR.Main.usContrl.ucUploading();
+        private EVLAVAN.HR.Main.usContrl.ucReNoAuthorityLock noAuthorityLock = new EVLAVAN.HR.Main.usContrl.ucReNoAuthorityLock();
+        private EVLAVAN.HR.Main.usContrl.Common.ucResumeNoData noData = new EVLAVAN.HR.Main.usContrl.Common.ucResumeNoData();
+        private EVLAVAN.HR.Main.usContrl.ucBottomTool ucBottomTool_My = EVLAVAN.HR.Main.usContrl.ucBottomTool.GetInstance();
+        private DSkin.DirectUI.DuiLabel lbtip = new DSkin.DirectUI.DuiLabel();
+        private EVLAVAN.HR.Main.usContrl.Team.ucTeamExpire ucTeamExpire_My;
+        #endregion
+
+        private static bool ShowWindow(IntPtr hWnd, int nCmdShow)
+        {
+            return EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(hWnd, nCmdShow);
+        }
+
+        private static bool SetForegroundWindow(IntPtr hWnd)
+        {
+            return EVLAVAN.HR.Common.WinApi.WindowsAPI.SetForegroundWindow(hWnd);
+        }
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        private static extern bool SetProcessWorkingSetSize(IntPtr process, int minSize, int maxSize);
+
         /// <summary>
         /// 网络监控回调
         /// </summary>
@@ -236,6 +308,95 @@ namespace EVLAVAN.HR.Main
             {
                 WebApi.Log("自动掉线："+ex.ToString());
             }
+        }
+
+        private sealed partial class ajg
+        {
+            public MainForm ibh;
+            public int type;
+            public string msg;
+            public Newtonsoft.Json.Linq.JObject data;
+        }
+
+        /// <summary>
+        /// 初始化参数数据推送：重新读取用户初始化参数
+        /// </summary>
+        private void MainForm_GetInitData(object sender, string data)
+        {
+            Task.Factory.StartNew(_getUser);
+        }
+
+        private void ucResumeDetail_my_AuthorityLockShowInfo(EVLAVAN.HR.Common.Enums.EnumAuthorityType authorityType, string msg, int rid)
+        {
+            receiveMsg(authorityType, msg, rid);
+        }
+
+        /// <summary>
+        /// 备份简历有失败数据时提示
+        /// </summary>
+        private void showWarning()
+        {
+            ShowBackupsForm();
+        }
+
+        /// <summary>
+        /// 请求分享文件接口
+        /// </summary>
+        private void shareResumes()
+        {
+            WebApi.GetShare();
+        }
+
+        /// <summary>
+        /// 手动检测升级
+        /// </summary>
+        private void SearchUpdateManual()
+        {
+            Thread_CheckVersion();
+        }
+
+        private void ShowVersionInfo(EVLAVAN.HR.Common.Modl.mVersionInfor clientVer, List<EVLAVAN.HR.Common.Modl.mVersionInfor> listServerVer)
+        {
+            var version = listServerVer == null ? null : listServerVer.FindLast(k => k.ProgramName == clientVer.ProgramName);
+            ShowucUpGrade(clientVer.CurrentVersion, version == null ? clientVer.CurrentVersion : version.CurrentVersion, listServerVer);
+        }
+
+        /// <summary>
+        /// 团队升级后刷新团队显示
+        /// </summary>
+        private void UpgradeGroupView()
+        {
+            ShowTeamName();
+        }
+
+        private void SaveCacheTimeSequence(EVLAVAN.HR.Common.Enums.EnumSearchTypeSort type)
+        {
+            new SortTypeSaver { type = type }.Save();
+        }
+
+        private void ApplyCacheTimeSequence(EVLAVAN.HR.Common.Enums.EnumSearchTypeSort type)
+        {
+            new SortTypeApplier { type = type, form = this }.Apply();
+        }
+
+        private void SaveCacheSearchCondition(List<EVLAVAN.HR.Main.Model.SearchCondition> list)
+        {
+            new SearchConditionSaver { list = list }.Save();
+        }
+
+        private void ApplyCacheSearchCondition(List<EVLAVAN.HR.Main.Model.SearchCondition> list)
+        {
+            new SearchConditionApplier { list = list, form = this }.Apply();
+        }
+
+        private void SaveCacheExCity(bool isExCity)
+        {
+            new ExCitySaver { isExCity = isExCity }.Save();
+        }
+
+        private void ApplyCacheExCity(string str)
+        {
+            new ExCityApplier { str = str, form = this }.Apply();
         }
     }
 }

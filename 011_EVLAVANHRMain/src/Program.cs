@@ -86,7 +86,7 @@ namespace EVLAVAN.HR.Main
             }
             catch (Exception ex)
             {
-                Common.Config.Log("Exception:" + ex.ToString());
+                EVLAVAN.HR.Common.Config.Log("Exception:" + ex.ToString());
                 _2haoZP.Common.WebApi.Log("Exception:" + ex.ToString());
             }
         }

@@ -24,5 +24,15 @@ namespace EVLAVAN.HR.Main
         /// 消息数据
         /// </summary>
         public string Data { get; set; }
+
+        /// <summary>
+        /// 回调的消息内容
+        /// </summary>
+        public string Msg { get; set; }
+
+        /// <summary>
+        /// 回调的结果编码，0 为成功
+        /// </summary>
+        public int OSSCode { get; set; }
     }
 }

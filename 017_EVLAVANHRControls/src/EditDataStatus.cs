@@ -7,6 +7,9 @@ namespace EVLAVAN.HR.Controls
     {
         Add = 0,
         Modify = 1,
-        Delete = 2
+        Delete = 2,
+        EnterAdd = Add,
+        EnterModify = Modify,
+        EnterDelete = Delete
     }
 }

@@ -8,6 +8,8 @@ namespace EVLAVAN.HR.Controls
         Leave = 0,
         Over = 1,
         Click = 2,
-        Disable = 3
+        Disable = 3,
+        None = Leave,
+        Default = Leave
     }
 }

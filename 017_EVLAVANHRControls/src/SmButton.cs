@@ -14,7 +14,7 @@ namespace EVLAVAN.HR.Controls
     /// in MAction. It keeps its own copies of the border, base colour, pen and image settings so it
     /// can restore them to the base class after hover, press or disable.
     /// </summary>
-    public class SmButton : DSkinButton
+    public partial class SmButton : DSkinButton
     {
         private Color _buttonBorderColor = Color.Empty; //按钮的描边颜色
         private Color _buttonBorderColorDis = Color.Empty; //按钮禁用时的描边颜色

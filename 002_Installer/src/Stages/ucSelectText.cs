@@ -88,7 +88,7 @@ namespace Installer.Stages
             this.btn_select.ButtonBorderWidth = 0;
             this.btn_select.Cursor = Cursors.Hand;
             this.btn_select.DialogResult = DialogResult.None;
-            this.btn_select.Font = new Font("[button font]", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.btn_select.Font = new System.Drawing.Font("[button font]", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.btn_select.ForeColor = Color.FromArgb(89, 177, 220);
             this.btn_select.HoverColor = Color.Empty;
             this.btn_select.HoverImage = null;
@@ -114,7 +114,7 @@ namespace Installer.Stages
             this.txt_Path.BorderColor = Color.Transparent;
             this.txt_Path.BorderStyle = BorderStyle.None;
             this.txt_Path.FocusedBorderColor = Color.Transparent;
-            this.txt_Path.Font = new Font("[text font]", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.txt_Path.Font = new System.Drawing.Font("[text font]", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.txt_Path.ForeColor = Color.White;
             this.txt_Path.HoverBorderColor = Color.Transparent;
             this.txt_Path.Location = new Point(31, 15);
@@ -122,7 +122,7 @@ namespace Installer.Stages
             this.txt_Path.Size = new Size(382, 14);
             this.txt_Path.TabIndex = 5;
             this.txt_Path.TransparencyKey = Color.WhiteSmoke;
-            this.txt_Path.WaterFont = new Font("[text font]", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            this.txt_Path.WaterFont = new System.Drawing.Font("[text font]", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.txt_Path.WaterText = "";
             this.txt_Path.WaterTextOffset = new Point(0, 0);
             // 

@@ -9,7 +9,6 @@ using System.IO.MemoryMappedFiles;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using BelriRio.Control;
 using BelriRio.Core;
 
 namespace BelriRio.IPC
@@ -597,7 +596,7 @@ namespace BelriRio.IPC
         /// </summary>
         protected override bool IsExistResponseBeginCall()
         {
-            return _list_EventName.Exists(k => k == "OnResponseBeginCall");
+            return _list_EventName.Exists(k => k == "ResponseBeginCall");
         }
 
         protected override void OnResponseBeginCall(ResponseBeginEventArgs e)
@@ -618,7 +617,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistResponseEndCall()
         {
-            return _list_EventName.Exists(k => k == "OnResponseEndCall");
+            return _list_EventName.Exists(k => k == "ResponseEndCall");
         }
         
         protected override void OnGetPostBodyCall(GetPostBodyEventArgs e)
@@ -631,7 +630,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistGetPostBodyCall()
         {
-            return _list_EventName.Exists(k => k == "OnGetPostBodyCall");
+            return _list_EventName.Exists(k => k == "GetPostBodyCall");
         }
 
         /// <summary>
@@ -707,7 +706,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistNavigating()
         {
-            return _list_EventName.Exists(k => k == "OnNavigating");
+            return _list_EventName.Exists(k => k == "Navigating");
         }
 
         /// <summary>
@@ -737,7 +736,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistNewWindow()
         {
-            return _list_EventName.Exists(k => k == "OnNewWindow");
+            return _list_EventName.Exists(k => k == "NewWindow");
         }
 
         protected override void OnAlertBox(AlertBoxEventArgs e)
@@ -755,7 +754,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistConsoleMessage()
         {
-            return _list_EventName.Exists(k => k == "OnConsoleMessage");
+            return _list_EventName.Exists(k => k == "ConsoleMessage");
         }
 
         protected override void OnDownload(DownloadEventArgs e)
@@ -768,7 +767,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistDownload()
         {
-            return _list_EventName.Exists(k => k == "OnDownload");
+            return _list_EventName.Exists(k => k == "Download");
         }
 
         protected override void OnPrinting(PrintingEventArgs e)
@@ -781,7 +780,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistPrinting()
         {
-            return _list_EventName.Exists(k => k == "OnPrinting");
+            return _list_EventName.Exists(k => k == "Printing");
         }
 
         protected override void OnLog(LogEventArgs e)
@@ -797,7 +796,7 @@ namespace BelriRio.IPC
 
         protected override bool IsExistLog()
         {
-            return _list_EventName.Exists(k => k == "OnLog");
+            return _list_EventName.Exists(k => k == "Log");
         }
 
         public void InvokeCallbackString(IntPtr callback,string jsresult)

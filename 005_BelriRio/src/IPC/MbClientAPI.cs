@@ -44,7 +44,7 @@ namespace BelriRio.IPC
             // remote side, so a wrong port name only shows up on the first real call.
             if (obj == null)
             {
-                obj = (RemoteMbClient)Activator.GetObject(typeof(RemoteMbClient), _clientPortName + "/MbClientProcess");
+                obj = (RemoteMbClient)Activator.GetObject(typeof(RemoteMbClient), "ipc://" + _clientPortName + "/RemoteMbClient");
             }
         }
 

@@ -165,7 +165,7 @@ namespace BelriRio.IPC
                 {
                     // The URL is built only from the group name, so every instance of a group
                     // shares one server object.
-                    serverObj = (RemoteMbServer)Activator.GetObject(typeof(RemoteMbServer), "ipc://MbServerProcess/" + _groupName);
+                    serverObj = (RemoteMbServer)Activator.GetObject(typeof(RemoteMbServer), "ipc://MbServerProcess/RemoteMbServer" + _groupName);
                 }
                 if (!_isConnect)
                 {

@@ -150,44 +150,44 @@ namespace BelriRio.IPC
                     {
                         switch (function_name)
                         {
-                            case "size":
-                                browser.Size = new Size(job["Width"].Value<int>(), job["Height"].Value<int>());
+                            case "WindowSize":
+                                browser.Size = new Size(job["width"].Value<int>(), job["height"].Value<int>());
                                 break;
                             case "ZoomFactor":
-                                browser.ZoomFactor = job["ZoomFactor"].Value<float>();
+                                browser.ZoomFactor = job["zoomFactor"].Value<float>();
                                 break;
                             case "ResourceGcIntervalSec":
-                                browser.ResourceGcIntervalSec = job["interval"].Value<int>();
+                                browser.ResourceGcIntervalSec = job["resourceGcIntervalSec"].Value<int>();
                                 break;
                             case "IsCanZoom":
-                                browser.IsCanZoom = job["IsCanZoom"].Value<bool>();
+                                browser.IsCanZoom = job["isCanZoom"].Value<bool>();
                                 break;
                             case "HTML":
-                                browser.HTML = job["HTML"].Value<string>();
+                                browser.HTML = job["html"].Value<string>();
                                 break;
-                            case "LoadUrl":
+                            case "Url":
                                 browser.LoadUrl(job["url"].Value<string>());
                                 break;
                             case "UserAgent":
-                                browser.UserAgent = job["UserAgent"].Value<string>();
+                                browser.UserAgent = job["userAgent"].Value<string>();
                                 break;
-                            case "BindJs":
-                                browser.BindJs = job["BindJs"].Value<string>();
+                            case "GlobalObjectJs":
+                                browser.BindJs = job["bindJs"].Value<string>();
                                 break;
                             case "InvokeJSAction":
                                 {
-                                    IntPtr callback = (IntPtr)job["callback"].Value<int>();
+                                    IntPtr callback = (IntPtr)job["ptr"].Value<long>();
                                     action = (jsresult) =>
                                     {
                                         browser.InvokeCallbackString(callback, jsresult);
                                     };
-                                    browser.InvokeJSAction(job["code"].Value<string>(), action, job["ifGetjsresult"].Value<bool>());
+                                    browser.InvokeJSAction(job["js"].Value<string>(), action, job["isInClosure"].Value<bool>());
                                     return;
                                 }
                             case "setDebugConfig":
                                 browser.SetDebugConfig(job["key"].Value<string>(), job["value"].Value<string>());
                                 break;
-                            case "showDevTools":
+                            case "ShowDevTools":
                                 browser.ShowDevTools();
                                 break;
                             case "FireKeyDownEvent":
@@ -226,7 +226,7 @@ namespace BelriRio.IPC
                                 browser.Print();
                                 break;
                             case "PrintPdf":
-                                browser.PrintPdf((mbPrintSettings)job["value"].ToObject(typeof(mbPrintSettings)));
+                                browser.PrintPdf((mbPrintSettings)job["param"].ToObject(typeof(mbPrintSettings)));
                                 break;
                             case "PrintToBitmap":
                                 {
@@ -240,21 +240,21 @@ namespace BelriRio.IPC
                                 }
                             case "SaveToPdf":
                                 {
-                                    IntPtr callback = (IntPtr)job["callback"].Value<int>();
+                                    IntPtr callback = (IntPtr)job["ptr"].Value<long>();
                                     Action<bool, object[]> bmpresult = (b, list) =>
                                     {
                                         browser.InvokeCallbackBoolByte(callback, b, list);
                                     };
-                                    var setttings = (mbPrintSettings)job["value"].ToObject(typeof(mbPrintSettings));
+                                    var setttings = (mbPrintSettings)job["param"].ToObject(typeof(mbPrintSettings));
                                     browser.SaveToPdf(setttings, bmpresult);
                                     return;
                                 }
                             case "windowsMessage":
                                 Help.PostMessage(browser.Handle, job["msg"].Value<uint>(), job["wParam"].Value<int>(), job["lParam"].Value<int>());
                                 break;
-                            case "getCookie":
+                            case "GetCookie":
                                 {
-                                    IntPtr callback = (IntPtr)job["callback"].Value<int>();
+                                    IntPtr callback = (IntPtr)job["ptr"].Value<long>();
 
                                     action = (cookie) =>
                                     {
@@ -263,18 +263,18 @@ namespace BelriRio.IPC
                                     browser.GetCookie(action);
                                     return;
                                 }
-                            case "setCookies":
+                            case "SetCookie":
                                 browser.SetCookie(job["url"].Value<string>(), job["cookie"].Value<string>());
                                 break;
-                            case "performCookieCommand":
-                                browser.PerformCookieCommand((mbCookieCommand)job["value"].ToObject(typeof(mbCookieCommand)));
+                            case "PerformCookieCommand":
+                                browser.PerformCookieCommand((mbCookieCommand)job["command"].ToObject(typeof(mbCookieCommand)));
                                 break;
-                            case "clearCookie":
-                                browser.ClearCookies(job["url"].Value<string>(), job["otherCookieName"].Value<string>());
+                            case "ClearCookies":
+                                browser.ClearCookies(job["url"].Value<string>(), job["domain"].Value<string>());
                                 break;
                             case "ToMHTML":
                                 {
-                                    IntPtr callback = (IntPtr)job["callback"].Value<int>();
+                                    IntPtr callback = (IntPtr)job["ptr"].Value<long>();
                                     action = (text) =>
                                     {
                                         browser.InvokeCallbackString(callback, text);
@@ -284,12 +284,12 @@ namespace BelriRio.IPC
                                 }
                             case "ToMHTMLAsync":
                                 {
-                                    IntPtr callback = (IntPtr)job["callback"].Value<int>();
+                                    IntPtr callback = (IntPtr)job["ptr"].Value<long>();
                                     Action<bool, string> result = (b, text) =>
                                     {
                                         browser.InvokeCallbackBoolString(callback, b, text);
                                     };
-                                    browser.ToMHTML(result, job["path"].Value<string>());
+                                    browser.ToMHTML(result, job["savePath"].Value<string>());
                                     return;
                                 }
                             default:
@@ -362,7 +362,7 @@ namespace BelriRio.IPC
                             b = browser.FireKeyUpEvent(job["param"].Value<uint>(), job["flags"].Value<uint>(), job["system?"].Value<bool>());
                             break;
                         case "FireKeyPressEvent":
-                            b = browser.FireKeyPressEvent(job["param"].Value<uint>(), job["flags"].Value<uint>(), job["system?"].Value<bool>());
+                            b = browser.FireKeyPressEvent(job["virtualKeyCode"].Value<uint>(), job["flags"].Value<uint>(), job["systemKey"].Value<bool>());
                             break;
                         case "FireMouseEvent":
                             b = browser.FireMouseEvent(job["message"].Value<uint>(), job["x"].Value<int>(), job["y"].Value<int>(), job["flags"].Value<uint>());
@@ -469,16 +469,16 @@ namespace BelriRio.IPC
         /// </summary>
         /// <param name="json_data">
         /// 里面可以包含 如下参数
-        /// Size
-        /// ZoomFactor
-        /// interval
-        /// IsCanZoom
-        /// UserAgent
-        /// BindJs
-        /// HWNDOldWindow
-        /// hWndWrap
-        /// url
-        /// HTML
+        /// orgSize
+        /// _ZoomFactor
+        /// _ResourceGcIntervalSec
+        /// _isCanZoom
+        /// _userAgent
+        /// _bindJs
+        /// _isCreateCored
+        /// IntPtrhwnd
+        /// _url
+        /// _html
         /// </param>
         /// <param name="clientPortName">ipc 客户端名</param>
         public bool ReCreateBrowser(string guid, string clientPortName, bool isOffset, string json_data, List<string> list_EventName)
@@ -495,43 +495,43 @@ namespace BelriRio.IPC
             MiniBlinkInit.GetInstance().Post(() =>
             {
                 var dynamic_data = Newtonsoft.Json.Linq.JObject.Parse(json_data);
-                if (dynamic_data["Size"] != null)
+                if (dynamic_data["orgSize"] != null)
                 {
-                    ipcMbBrowser.Size = (Size)dynamic_data["Size"].ToObject(typeof(Size));
+                    ipcMbBrowser.Size = (Size)dynamic_data["orgSize"].ToObject(typeof(Size));
                 }
-                if (dynamic_data["ZoomFactor"] != null)
+                if (dynamic_data["_ZoomFactor"] != null)
                 {
-                    ipcMbBrowser.ZoomFactor = dynamic_data["ZoomFactor"].Value<float>();
+                    ipcMbBrowser.ZoomFactor = dynamic_data["_ZoomFactor"].Value<float>();
                 }
-                if (dynamic_data["interval"] != null)
+                if (dynamic_data["_ResourceGcIntervalSec"] != null)
                 {
-                    ipcMbBrowser.ResourceGcIntervalSec = dynamic_data["interval"].Value<int>();
+                    ipcMbBrowser.ResourceGcIntervalSec = dynamic_data["_ResourceGcIntervalSec"].Value<int>();
                 }
-                if (dynamic_data["IsCanZoom"] != null)
+                if (dynamic_data["_isCanZoom"] != null)
                 {
-                    ipcMbBrowser.IsCanZoom = dynamic_data["IsCanZoom"].Value<bool>();
+                    ipcMbBrowser.IsCanZoom = dynamic_data["_isCanZoom"].Value<bool>();
                 }
-                if (dynamic_data["UserAgent"] != null)
+                if (dynamic_data["_userAgent"] != null)
                 {
-                    ipcMbBrowser.UserAgent = dynamic_data["UserAgent"].Value<string>();
+                    ipcMbBrowser.UserAgent = dynamic_data["_userAgent"].Value<string>();
                 }
-                if (dynamic_data["BindJs"] != null)
+                if (dynamic_data["_bindJs"] != null)
                 {
-                    ipcMbBrowser.BindJs = dynamic_data["BindJs"].Value<string>();
+                    ipcMbBrowser.BindJs = dynamic_data["_bindJs"].Value<string>();
                 }
-                if (dynamic_data["HWNDOldWindow"] != null && dynamic_data["HWNDOldWindow"].Value<bool>() && dynamic_data["hWndWrap"] != null && dynamic_data["hWndWrap"].Value<int>()!=0)
+                if (dynamic_data["_isCreateCored"] != null && dynamic_data["_isCreateCored"].Value<bool>() && dynamic_data["IntPtrhwnd"] != null && dynamic_data["IntPtrhwnd"].Value<int>()!=0)
                 {
-                    ipcMbBrowser.CreateCore((IntPtr)dynamic_data["hWndWrap"].Value<int>());
+                    ipcMbBrowser.CreateCore((IntPtr)dynamic_data["IntPtrhwnd"].Value<int>());
                 }
-                if (dynamic_data["url"] != null && dynamic_data["url"].Value<string>() != "")
+                if (dynamic_data["_url"] != null && dynamic_data["_url"].Value<string>() != "")
                 {
-                    ipcMbBrowser.Url = dynamic_data["url"].Value<string>();
+                    ipcMbBrowser.Url = dynamic_data["_url"].Value<string>();
                 }
                 else
                 {
-                    if (dynamic_data["HTML"] != null)
+                    if (dynamic_data["_html"] != null)
                     {
-                        ipcMbBrowser.HTML = dynamic_data["HTML"].Value<string>();
+                        ipcMbBrowser.HTML = dynamic_data["_html"].Value<string>();
                     }
                 }
             });

@@ -5,6 +5,11 @@ namespace EVLAVAN.HR.Common.Enums
     /// </summary>
     public enum EnumSyncMailWeb
     {
-        Finish = 0
+        Finish = 0,
+
+        /// <summary>
+        /// 解析中
+        /// </summary>
+        Parse = 1
     }
 }

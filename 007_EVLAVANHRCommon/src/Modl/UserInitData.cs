@@ -26,5 +26,15 @@ namespace EVLAVAN.HR.Common.Modl
         /// 异常任务提示
         /// </summary>
         public string task_abnormal_title { get; set; }
+
+        /// <summary>
+        /// 客户端设置（原样保存并回传服务器）
+        /// </summary>
+        public Newtonsoft.Json.Linq.JObject client { get; set; }
+
+        /// <summary>
+        /// 提示的显示设置
+        /// </summary>
+        public Visiable visiable { get; set; }
     }
 }

@@ -392,7 +392,7 @@ namespace EVLAVAN.HR.Main.Common
                     // skipped silently.
                     if (tmpResult > 0)
                     {
-                        EmailManage.GetInstance().AddEmailSaveAsResume(new EmailTreeNode.EmailSaveAsResume()
+                        EmailManage.GetInstance().AddEmailSaveAsResume(new Model.EmailTreeNode.EmailSaveAsResume()
                         {
                             email_id = item_2.email_id,
                             id = tmpResult
@@ -412,7 +412,7 @@ namespace EVLAVAN.HR.Main.Common
             catch (Exception ex)
             {
                 exceptioninfo.Add(4);
-                SysLog.Info("架邮件发生异常：" + ex.ToString());
+                Config.Log("架邮件发生异常：" + ex.ToString());
             }
             return exceptioninfo;
         }

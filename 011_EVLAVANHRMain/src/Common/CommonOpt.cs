@@ -8,6 +8,14 @@ namespace EVLAVAN.HR.Main.Common
 {
     public class CommonOpt
     {
+        /// <summary>
+        /// 设置候选人（逗号分隔的人才ID）的招聘流程状态
+        /// </summary>
+        public static void SetStatus(string rids, int status, int gid, string userName)
+        {
+            EVLAVAN.HR._2haoZP.Common.WebApi.SetManageStatus(rids, status);
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
         public static string GetOptName()
         {
@@ -69,7 +77,7 @@ namespace EVLAVAN.HR.Main.Common
                     // empty, url here is the fallback page on the home domain.
                     url = UrlManage.LoginGotoUrl(HR.Common.Modl.UserToken.customerServiceQQ);
                 }
-                Deal.SingleCustomerService.GetInstance().OpenUrl(url);
+                SingleCustomerService.GetInstance().OpenUrl(url);
             }
             catch
             {

@@ -41,7 +41,7 @@ namespace EVLAVAN.HR.Main.Common
         /// <param name="html"></param>
         /// <param name="list_company"></param>
         /// <returns></returns>
-        public static string ConvertToNoLable(string html, List<EmailCompany> list_company)
+        public static string ConvertToNoLable(string html, List<EmailCompany> list_company = null)
         {
             if (string.IsNullOrEmpty(html))
                 return string.Empty;

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
@@ -46,6 +47,11 @@ namespace EVLAVAN.HR.Main.Common
         /// 线程锁
         /// </summary>
         private static readonly object locker = new object();
+
+        /// <summary>
+        /// 共享根目录的ID
+        /// </summary>
+        public static readonly string STR_shareParent = ((int)FolderPIDType.共享根目录).ToString();
         /// <summary>
         /// 文件夹数据库操作对象
         /// </summary>
@@ -794,6 +800,15 @@ namespace EVLAVAN.HR.Main.Common
             return null;
         }
 
+
+        /// <summary>
+        /// 文件夹的服务器ID；没有服务器ID（只在本地）时为 -9900
+        /// </summary>
+        public int GetIdToFolder(string folderid, int type)
+        {
+            FolderTreeNode_new node = FindFolderTreeNode(folderid);
+            return node != null && node.folder != null && node.folder.type == type && node.folder.serverID > 0 ? node.folder.serverID : -9900;
+        }
 
         public FolderTreeNode_new FindFolderTreeNode(string folderid)
         {

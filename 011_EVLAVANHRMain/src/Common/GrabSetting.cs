@@ -1,6 +1,7 @@
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Reflection;
+using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.WebCrawler.Core;
 

@@ -203,6 +203,14 @@ namespace EVLAVAN.HR.Main.Common
         }
 
         /// <summary>
+        /// 启动接收渠道客户端回调的 IPC 通道
+        /// </summary>
+        public static void InitUid()
+        {
+            new RemotingUtil().Start();
+        }
+
+        /// <summary>
         /// Sends the identity as "UserId|TeamId|time_diff", in that order. The reply is not
         /// checked, and failures are only logged.
         /// </summary>

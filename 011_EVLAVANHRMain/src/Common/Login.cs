@@ -12,6 +12,7 @@ using EVLAVAN.HR.WebCrawler.Core;
 
 namespace EVLAVAN.HR.Main.Common
 {
+    using User = EVLAVAN.HR.Common.Modl.User;
     internal class Login
     {
         internal bool ChangeTeam(string gid, out string msg)

@@ -207,6 +207,19 @@ namespace EVLAVAN.HR.Main.Common
             TabBar_Menu.SetSelect(tab_Resume);
         }
 
+        /// <summary>
+        /// 转到我的简历
+        /// </summary>
+        public void GotoMyResume()
+        {
+            GotoResume();
+        }
+
+        /// <summary>
+        /// 招聘管理菜单是否已刷新
+        /// </summary>
+        public bool RecruitManageMenuHasRefresh { get; set; }
+
 
 
 

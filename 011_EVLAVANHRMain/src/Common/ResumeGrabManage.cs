@@ -758,7 +758,7 @@ namespace EVLAVAN.HR.Main.Common
         /// 填写简历至数据库
         /// </summary>
         /// <param name="queueinfo"></param>
-        public void SaveResume(ResumeGrabQueueInfo queueinfo, int rid,int is_save,string repeat_id="")
+        public void SaveResume(ResumeGrabQueueInfo queueinfo, int rid,int is_save = 1,string repeat_id="")
         {
             try
             {

@@ -12,6 +12,7 @@ namespace EVLAVAN.HR.Main.Common
     using System.Windows.Forms;
     using EVLAVAN.HR.BLL;
     using EVLAVAN.HR.Common;
+    using EVLAVAN.HR.Common.Enums;
     using EVLAVAN.HR.Common.Modl;
     using EVLAVAN.HR._2haoZP.Common;
     using EVLAVAN.HR.Main.Model;

@@ -79,7 +79,7 @@ namespace EVLAVAN.HR.Main.Common
             this.grabResumeForm.ChannelId = channelId;
             this.grabResumeForm.ChannelName = channelName;
             // Each call adds another browser tab to the same window instead of replacing the page.
-            this.grabResumeForm.AddNewBrowserTab(url);
+            this.grabResumeForm.AddNewBrowserTab(url, string.Empty);
 
             this.grabResumeForm.Show();
             ShowWindow(this.grabResumeForm.Handle, 1);
@@ -108,7 +108,6 @@ namespace EVLAVAN.HR.Main.Common
         }
 
 
-        [DllImport("user32.dll")]
-        static extern int ShowWindow(IntPtr hwnd, int nCmdShow);
+        static int ShowWindow(IntPtr hwnd, int nCmdShow) => EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(hwnd, nCmdShow) ? 1 : 0;
     }
 }

@@ -44,8 +44,7 @@ namespace EVLAVAN.HR.Main.Common
         #endregion
 
 
-        [DllImport("user32.dll")]
-        private static extern int ShowWindow(IntPtr hwnd, int nCmdShow);
+        private static int ShowWindow(IntPtr hwnd, int nCmdShow) => EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(hwnd, nCmdShow) ? 1 : 0;
 
 
         public void Show(System.Drawing.Image image)

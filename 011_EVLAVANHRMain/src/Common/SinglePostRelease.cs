@@ -34,8 +34,7 @@ namespace EVLAVAN.HR.Main.Common
             postRelease = null;
         }
 
-        [DllImport("user32.dll", EntryPoint = "ShowWindow")]
-        private static extern int ShowWindow(System.IntPtr hwnd, int nCmdShow);
+        private static int ShowWindow(System.IntPtr hwnd, int nCmdShow) => EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(hwnd, nCmdShow) ? 1 : 0;
         public void Bind(int channelId, string url, string channelName, string job_id)
         {
             if (postRelease == null || postRelease.IsDisposed)

@@ -47,7 +47,7 @@ namespace EVLAVAN.HR.Main.Common
         /// <param name="rids"></param>
         /// <param name="statusResume">从candidate_status进去的候选人，需要单例里持有，因为tab的数据不一致</param>
         /// <param name="selectTab"></param>
-        public void Bind(int rid, List<int> rids, StatusResume statusResume, EnumResumeSelectTab selectTab = EnumResumeSelectTab.resumeOverview)
+        public void Bind(int rid, List<int> rids, StatusResume statusResume = null, EnumResumeSelectTab selectTab = EnumResumeSelectTab.resumeOverview)
         {
             // The detail window is rebuilt only after it was closed and disposed, so the
             // forwarding handlers are wired once per form instance.
@@ -98,10 +98,27 @@ namespace EVLAVAN.HR.Main.Common
             this.frmFullResumeForm.Activate();
         }
 
-        [DllImport("user32.dll")]
-        static extern int ShowWindow(IntPtr hwnd, int nCmdShow);
+        static int ShowWindow(IntPtr hwnd, int nCmdShow) => EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(hwnd, nCmdShow) ? 1 : 0;
 
         internal MainForm _mainForm;
+
+        /// <summary>
+        /// 删除本地文件夹中的简历
+        /// </summary>
+        internal bool delteResume(string folderId, int rid)
+        {
+            _mainForm.DelResume(rid);
+            return true;
+        }
+
+        /// <summary>
+        /// 删除服务器文件夹中的简历
+        /// </summary>
+        internal bool DelteResumeServerId(int serverId, int rid)
+        {
+            _mainForm.DelResume(rid);
+            return true;
+        }
 
         internal void CloseFullResumeForm()
         {

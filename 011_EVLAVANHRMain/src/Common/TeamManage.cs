@@ -110,12 +110,10 @@ namespace EVLAVAN.HR.Main.Common
 
                 if (obj != null)
                 {
-                    if (obj[nameof(EVLAVAN.HR.Main.Model.TeamMember.success).ToUnderScore()] != null
-                            && obj[nameof(EVLAVAN.HR.Main.Model.TeamMember.success).ToUnderScore()].Value<bool>())
+                    if (obj["success"] != null
+                            && obj["success"].Value<bool>())
                     {
-                        // The JSON keys come from the model member names converted by
-                        // ToUnderScore, so renaming those members changes the keys that are read.
-                        List<TeamMember> list_TeamMemberInfo = (obj[nameof(EVLAVAN.HR.Main.Model.TeamMember.data).ToUnderScore()].ToObject(typeof(List<TeamMember>))) as List<TeamMember>;
+                        List<TeamMember> list_TeamMemberInfo = (obj["data"].ToObject(typeof(List<TeamMember>))) as List<TeamMember>;
                         if (list_TeamMemberInfo != null)
                         {
                             // If "data" is missing or does not convert to a list, there is no

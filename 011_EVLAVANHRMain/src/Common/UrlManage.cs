@@ -345,5 +345,31 @@ namespace EVLAVAN.HR.Main.Common
         /// same after the region changes.
         /// </summary>
         public static string ConsultationUrl = StringTable.Get(50612);
+
+        /// <summary>
+        /// 邮箱页面（接在域名之后，后跟授权参数）
+        /// </summary>
+        internal const string for_Email = "/email.html?auth=";
+
+        /// <summary>
+        /// 外部面试评价页面（接在域名之后）
+        /// </summary>
+        internal const string InterviewOutsideEvaluation = "/interview/evaluation.html";
+
+        /// <summary>
+        /// 职位编辑页面的社招模块参数
+        /// </summary>
+        internal const string MerchantsSocialservice = "social";
+
+        /// <summary>
+        /// 拉勾账号登录页面
+        /// </summary>
+        internal static string LagouLogin
+        {
+            get
+            {
+                return webDomainName + "/lagou/login.html";
+            }
+        }
     }
 } 

@@ -19,5 +19,9 @@ namespace EVLAVAN.HR.Main.Model
         public string OtherName { get; set; }
 
         public bool isDisabled { get; set; }
+        public string platform { get; set; }
+        public string Email { get; set; }
+        public string Content { get; set; }
+        public string Subject { get; set; }
     }
 }

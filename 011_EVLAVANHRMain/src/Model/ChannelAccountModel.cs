@@ -23,6 +23,12 @@ namespace EVLAVAN.HR.Main.Model
         public String name { get; set; }
 
         /// <summary>
+        /// 名称（即 name）
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public String Name { get { return name; } set { name = value; } }
+
+        /// <summary>
         /// 昵称
         /// </summary>
         public String nickname { get; set; }

@@ -56,5 +56,9 @@ namespace EVLAVAN.HR.Main.Model
         /// 部门名称
         /// </summary>
         public String department_name { get; set; }
+        public string Cname { get; set; }
+        public string Gid { get; set; }
+        public string CollaboratorName { get; set; }
+        public string ID { get; set; }
     }
 }

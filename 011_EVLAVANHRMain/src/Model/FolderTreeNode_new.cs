@@ -12,7 +12,7 @@ namespace EVLAVAN.HR.Main.Model
     /// Tree node that mirrors an MLocalFolder and raises PropertyChanged for name, icons, count,
     /// permission and channels so the folder tree can refresh.
     /// </summary>
-    public class FolderTreeNode_new : INotifyPropertyChanged, IDisposable
+    public class FolderTreeNode_new : DSkin.Controls.DSkinTreeViewNode, INotifyPropertyChanged, IDisposable
     {
         public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
@@ -27,7 +27,61 @@ namespace EVLAVAN.HR.Main.Model
             }
         }
 
+        /// <summary>
+        /// 系统菜单编号对应的名称，不是系统菜单时为空串
+        /// </summary>
+        public static string SystemFolderName(string id)
+        {
+            int value;
+            return int.TryParse(id, out value) && Enum.IsDefined(typeof(EVLAVAN.HR.Common.Enums.SystemMenu), value) ? ((EVLAVAN.HR.Common.Enums.SystemMenu)value).ToString() : string.Empty;
+        }
+
         public string folderId { get; set; }
+
+        /// <summary>
+        /// 上级文件夹ID（服务器返回的无权限文件夹）
+        /// </summary>
+        public string parent_id { get; set; }
+
+        /// <summary>
+        /// 文件夹内简历数
+        /// </summary>
+        public int resource_count { get; set; }
+
+        /// <summary>
+        /// 更新时间
+        /// </summary>
+        public DateTime createTime { get; set; }
+
+        /// <summary>
+        /// 子文件夹
+        /// </summary>
+        public System.Collections.Generic.List<FolderTreeNode_new> childTree { get; set; }
+
+        /// <summary>
+        /// 所属账号的部门、姓名与ID
+        /// </summary>
+        public string account_cname { get; set; }
+        public string account_username { get; set; }
+        public string account_id { get; set; }
+
+        /// <summary>
+        /// 文件夹状态
+        /// </summary>
+        public int status { get; set; }
+
+        /// <summary>
+        /// 加入子文件夹（同时作为树的子节点）
+        /// </summary>
+        public void AddChildFolder(FolderTreeNode_new child)
+        {
+            if (childTree == null)
+            {
+                childTree = new System.Collections.Generic.List<FolderTreeNode_new>();
+            }
+            childTree.Add(child);
+            Nodes.Add(child);
+        }
         public int type { get; set; }
         public int type_select { get; set; }
         public int source_id { get; set; }

@@ -113,5 +113,16 @@ namespace EVLAVAN.HR.Main.Model
         /// 缓存类型
         /// </summary>
         public string CacheType { get; set; }
+        public bool IsMailUseMyself { get; set; }
+        public bool isAutoJob { get; set; }
+        public bool isContainRsBasis { get; set; }
+        public bool isHideUserPhone { get; set; }
+        public bool isMailboxRemind { get; set; }
+        public bool isSendEmailToUseMyMailbox { get; set; }
+        public bool isSendEmailToUserSystem { get; set; }
+        public string learnedIn { get; set; }
+        public bool newJobProcedure { get; set; }
+        public string notice_rule { get; set; }
+        public string wx_new_Qrcodeurl { get; set; }
     }
 }

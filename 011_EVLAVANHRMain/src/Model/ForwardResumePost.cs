@@ -27,6 +27,21 @@ namespace EVLAVAN.HR.Main.Model
         /// 1.招聘平台
         /// </summary>
         public string cate { get; set; }
+
+        /// <summary>
+        /// 简历名称（窗口标题）
+        /// </summary>
+        public string name { get; set; }
+
+        /// <summary>
+        /// 转发链接
+        /// </summary>
+        public string url { get; set; }
+
+        /// <summary>
+        /// 截止日期的年份
+        /// </summary>
+        public string year { get; set; }
         /// <summary>
         /// 有效日期计算后的时间
         /// </summary>

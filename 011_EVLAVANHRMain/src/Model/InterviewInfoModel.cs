@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Web.Script.Serialization;
 
 namespace EVLAVAN.HR.Main.Model
@@ -72,5 +73,27 @@ namespace EVLAVAN.HR.Main.Model
         public string interviewOutReason { get => this._interviewOutReason; set => this._interviewOutReason = value; }
         public string interviewOutRemark { get => this._interviewOutRemark; set => this._interviewOutRemark = value; }
         public string code { get => this._code; set => this._code = value; }
+        public string rid { get; set; }
+        public string rname { get; set; }
+        public string rphone { get; set; }
+        public string remail { get; set; }
+        public string ResumeId { get; set; }
+        public string Mobile { get; set; }
+        public string Position { get; set; }
+        public string taskperson_name { get; set; }
+        public string telephone { get; set; }
+        public string degree { get; set; }
+        public string wish { get; set; }
+        public string old_linkphone { get; set; }
+        public string recruitexp { get; set; }
+        public string interviewer { get; set; }
+        public string interview { get; set; }
+        public string old_family_name { get; set; }
+        public string from { get; set; }
+        public string repoBatchotal { get; set; }
+        public string collaborator { get; set; }
+        public int customer_id { get; set; }
+        public int user_id { get; set; }
+        public List<CollaboratorModel> interviewers { get; set; }
     }
 }

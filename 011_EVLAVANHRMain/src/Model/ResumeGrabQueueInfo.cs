@@ -19,6 +19,12 @@ namespace EVLAVAN.HR.Main.Model
         /// </summary>
         public string url { get; set; }
 
+        /// <summary>
+        /// 简历详情地址（即 url）
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string detail_url { get { return url; } }
+
         public string cookie { get; set; }
 
         private string _path;
@@ -146,7 +152,7 @@ namespace EVLAVAN.HR.Main.Model
                         // announced.
                         try
                         {
-                            submitDataSerialize = Common.Config.JSONStringToT<GraspingParsingData>(_submitData);
+                            submitDataSerialize = EVLAVAN.HR.Common.Config.JSONStringToT<GraspingParsingData>(_submitData);
                         }
                         catch { }
                     }

@@ -16,6 +16,11 @@ namespace EVLAVAN.HR.Main.Model
         public string conditionName { get; set; }
 
         public List<ConditionItem> conditionList { get; set; }
+
+        /// <summary>
+        /// 筛选项的键（EnumSearchKey 的名称）
+        /// </summary>
+        public string filterKey { get; set; }
     }
 
     public class ConditionItem : INotifyPropertyChanged

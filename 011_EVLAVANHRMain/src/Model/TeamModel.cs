@@ -174,7 +174,7 @@ namespace EVLAVAN.HR.Main.Model
                         // image is returned and the next get tries loading again.
                         try
                         {
-                            _headImage = Common.Config.ReadURLImageToStream(avatar);
+                            _headImage = EVLAVAN.HR.Common.Config.ReadURLImageToStream(avatar);
                             return _headImage == null ? EVLAVAN.HR.Main.Properties.Resources.img_head_default_40x40_2x : _headImage;
                         }
                         catch
@@ -195,7 +195,7 @@ namespace EVLAVAN.HR.Main.Model
             bool ret = false;
             try
             {
-                _headImage = Common.Config.ReadURLImageToStream(avatar);
+                _headImage = EVLAVAN.HR.Common.Config.ReadURLImageToStream(avatar);
                 ret = true;
             }
             catch { }

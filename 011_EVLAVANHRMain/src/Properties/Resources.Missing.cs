@@ -695,9 +695,9 @@ namespace EVLAVAN.HR.Main.Properties
 
         internal static System.Drawing.Bitmap tab_standard_nor => (System.Drawing.Bitmap)ResourceManager.GetObject("tab_standard_nor", resourceCulture);
 
-        internal static System.Drawing.Bitmap taskbar_ic_news => (System.Drawing.Bitmap)ResourceManager.GetObject("taskbar_ic_news", resourceCulture);
+        internal static System.Drawing.Icon taskbar_ic_news => GetIcon("taskbar_ic_news");
 
-        internal static System.Drawing.Bitmap taskbar_ic_news_tran => (System.Drawing.Bitmap)ResourceManager.GetObject("taskbar_ic_news_tran", resourceCulture);
+        internal static System.Drawing.Icon taskbar_ic_news_tran => GetIcon("taskbar_ic_news_tran");
 
         internal static System.Drawing.Bitmap top_bg => (System.Drawing.Bitmap)ResourceManager.GetObject("top_bg", resourceCulture);
 

@@ -191,7 +191,7 @@ namespace EVLAVAN.HR.Main.Template
             // still the default, the mailbox is auto but inactive, the user name, password or POP
             // host is empty, or the POP port is 0. These checks take precedence over a
             // bad-password error.
-            if (m.server_type == EVLAVAN.HR.Common.Enums.EnumEmail.ServerType.默认
+            if (m.server_type == EVLAVAN.HR.Common.Enums.EnumEmail.ServerType.unknown
                               || (m.is_auto && !m.is_active)
                               || (string.IsNullOrEmpty(m.MailUserName) || string.IsNullOrEmpty(m.Password) || string.IsNullOrEmpty(m.PopUrl)) || m.PopPort == 0
                               )

@@ -133,7 +133,7 @@ namespace EVLAVAN.HR.Main.Template
                     this.pic_img.BackgroundImageLayout = ImageLayout.None;
                     this.lb_todo.Visible = false;
                     this.lb_time.Visible = true;
-                    this.lb_time.Text = Common.Config.ConvertStringToDateTime(_rowData.time.ToString()).ToString("yyyy-MM-dd HH:mm:ss");
+                    this.lb_time.Text = EVLAVAN.HR.Common.Config.ConvertStringToDateTime(_rowData.time.ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                     // With no param, lb_param keeps whatever visibility it had before. It starts
                     // hidden, and the other flags hide it.
                     if (_rowData.param != null)

@@ -23,8 +23,22 @@ namespace EVLAVAN.HR.Main.Threads
         /// Win32 call that reports whether the machine has a network connection; conState receives
         /// flags that are not used here.
         /// </summary>
-        [DllImport("wininet.dll")]
-        public extern static bool InternetGetConnectedState(out int conState, int reder);
+        [DllImport("wininet.dll", EntryPoint = "InternetGetConnectedState")]
+        private extern static bool InternetGetConnectedStateWin(out int conState, int reder);
+
+        /// <summary>
+        /// Windows 上调用 wininet；其他系统（Mono）没有 wininet，视为已连接（conState 为 0），
+        /// 断线由 socket 连接失败（ConnecteFail）报告
+        /// </summary>
+        public static bool InternetGetConnectedState(out int conState, int reder)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                return InternetGetConnectedStateWin(out conState, reder);
+            }
+            conState = 0;
+            return true;
+        }
         private int CheckIntervalTime;
         #endregion
         #region 获取socket连接状态

@@ -21,6 +21,8 @@ namespace EVLAVAN.HR.Main.Threads
         public static Dictionary<string, string> dic_Education = new Dictionary<string, string>();
         public static List<Zp_share_resume> list_ShareResume = new List<Zp_share_resume>();
         public static List<Zp_account> list_Account = new List<Zp_account>();
+        public static List<EVLAVAN.HR.Main.Model.Msg> sysMsg = new List<EVLAVAN.HR.Main.Model.Msg>();
+        public static List<MUserOutbox> email = new List<MUserOutbox>();
         public static List<RecruitManageLeftMenu> List_RecruitManageStatus;
         private static DatabaseBLL databaseBLL = new DatabaseBLL();
         /// <summary>

@@ -64,7 +64,7 @@ namespace EVLAVAN.HR.Main.usContrl
         {
         }
 
-        private void ucFolder1_FolderSelectChange(object sender, EVLAVAN.HR.Main.usContrl.FolderSelectChangeEventArgs SelectFolder)
+        private void ucFolder1_FolderSelectChange(object sender, FolderSelectChangeEventArgs SelectFolder)
         {
             // With no subscriber the selection change is dropped.
             if (SelectFolderChange != null)

@@ -221,9 +221,9 @@ namespace EVLAVAN.HR.Main.usContrl
         private void ddl_ChannelAccount_ClickButton(object sender, EventArgs e)
         {
             // The click is only forwarded when a handler is attached; otherwise it is ignored.
-            if (gqa != null)
+            if (ManageChannelAccountClick != null)
             {
-                gqa(sender, e);
+                ManageChannelAccountClick(sender, e);
             }
         }
         #endregion
@@ -404,9 +404,9 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             // While _isClearing is set, changes made during a reset stay silent, so the host is
             // not asked to reload once for every control that gets cleared.
-            if (this.gpx != null&&!this._isClearing)
+            if (this.SelectConditionChange != null&&!this._isClearing)
             {
-                this.gpx(this, null);
+                this.SelectConditionChange(this, null);
             }
         }
        

@@ -160,9 +160,9 @@ namespace EVLAVAN.HR.Main.usContrl
             try
             {
                 // Collapsing is left to the subscriber. With no subscriber the click does nothing.
-                if (UnloadSearchClick != null)
+                if (CloseCondition != null)
                 {
-                    this.UnloadSearchClick(sender, e);
+                    this.CloseCondition(sender, e);
                 }
             }
             catch (Exception ex)
@@ -261,9 +261,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 LabelManageForm labelManageForm = new LabelManageForm();
                 if (labelManageForm.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (ReStatisticsTags != null)
+                    if (ReDataBind != null)
                     {
-                        this.ReStatisticsTags(sender, true, true);//标签管理改变后,重新统计标签
+                        this.ReDataBind(sender, true, true);//标签管理改变后,重新统计标签
                     }
                     if (_list_SearchCondition != null && _list_SearchCondition.Count > 0)
                     {
@@ -285,9 +285,9 @@ namespace EVLAVAN.HR.Main.usContrl
                                         // A tag stays in the filter only while its id still exists
                                         // in list_tag after the dialog. The pruning runs only when
                                         // list_tag is non-empty.
-                                        ModelTag label = list_tag.Find((item2) =>
+                                        Tag label = list_tag.Find((item2) =>
                                         {
-                                            return item2.ID == item.id;
+                                            return item2.id == item.id;
                                         });
                                         if (label == null)
                                             return true;

@@ -228,7 +228,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.ucConditionFolderDrop_My.ToolStripDropDown.Size = new System.Drawing.Size(102, 25);
             this.ucConditionFolderDrop_My.ToolStripDropDown.WhereIsResizeGrid = DSkin.ResizeGridLocation.BottomRight;
             this.ucConditionFolderDrop_My.ValueMember = null;
-            this.ucConditionFolderDrop_My.SelectFolderChange += new System.EventHandler<EVLAVAN.HR.Main.usContrl.FolderSelectChangeEventArgs>(this.ucConditionFolder_Top_SelectFolderChange);
+            this.ucConditionFolderDrop_My.SelectFolderChange += new System.EventHandler<FolderSelectChangeEventArgs>(this.ucConditionFolder_Top_SelectFolderChange);
             // 
             // pnl_mid
             // 

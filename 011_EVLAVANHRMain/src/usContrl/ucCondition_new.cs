@@ -102,6 +102,23 @@ namespace EVLAVAN.HR.Main.usContrl
         private List<ConditionItem> _list_Source = null;
         private List<ConditionItem> _list_De_job_title = null;
         private List<ConditionItem> _list_Last_job_title = null;
+        private List<ConditionItem> _list_Work = null;
+        private List<ConditionItem> _list_Age = null;
+        private List<ConditionItem> _list_Education = null;
+        private List<ConditionItem> _list_Sex = null;
+        /// <summary>团队的标签（TagBLL）</summary>
+        private List<Tag> list_tag = null;
+        private List<BindCBModel> _list_team = null;
+        /// <summary>清空条件时为 true：其间的改变不触发 SelectConditionChange</summary>
+        private bool _isClearing = false;
+        // 搜索条件关键词（SearchCondition.conditionName）
+        private const string file_work = "work_time";
+        private const string file_age = "age";
+        private const string file_education = "education";
+        private const string imp_sex = "sex";
+        private const string file_degreeTime = "city";
+        private const string LiveCity = "live_city";
+        private const string file_addTime = "datas.resumesource_ext.from.createtime";
         /// <summary>
         /// 获取筛选条件
         /// </summary>

@@ -431,7 +431,7 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <summary>
         /// 切换状态
         /// </summary>
-        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, MenuEventArgs e)
+        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, EVLAVAN.HR.Main.usContrl.Common.MenuEventArgs e)
         {
             try
             {

@@ -39,7 +39,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
         public ucMessage()
         {
-            btnMsg = new DSkinButton { Location = new Point(0, 10), Size = new Size(60, 32), Image = Properties.Resources.taskbar_ic_news, ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleRight, BackColor = Color.Transparent };
+            btnMsg = new DSkinButton { Location = new Point(0, 10), Size = new Size(60, 32), Image = Properties.Resources.taskbar_ic_news.ToBitmap(), ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleRight, BackColor = Color.Transparent };
             btnMsg.Click += (sender, e) => SelectMsgClick?.Invoke(btnMsg, MsgCount, DataList);
             Controls.Add(btnMsg);
         }

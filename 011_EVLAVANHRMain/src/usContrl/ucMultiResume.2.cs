@@ -78,7 +78,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         Invoke(new MethodInvoker(() =>
                         {
                             //弹窗提示
-                            FrmMsg frmMsg = new FrmMsg(msg, DSkin.Forms.MessageBoxIcon.Warning, DSkin.Forms.MessageBoxButtons.OKCancel, "确定", "取消");
+                            FrmMsg frmMsg = new FrmMsg(msg, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxButtons.OKCancel, "确定", "取消");
                             frmMsg.ShowDialog(this);
                             isOK = frmMsg.DialogResult == DialogResult.OK;
                         }));
@@ -179,7 +179,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 List<EVLAVAN.HR.Model.Resume> names = resumeBLL.GetNameByIds(_rid, UserToken.TeamId);
                 if (names != null && names.Count > 0)
                 {
-                    list.AddRange(names.Select(r => r.id));
+                    list.AddRange(names.Select(r => r.id.ToString()));
                     share_name = names[0].name;
                 }
                 if (list.Count > 0)
@@ -384,7 +384,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     Invoke(new MethodInvoker(() =>
                     {
                         //弹窗提示
-                        FrmMsg frmMsg = new FrmMsg(msg, DSkin.Forms.MessageBoxIcon.Warning, DSkin.Forms.MessageBoxButtons.OKCancel, "确定", "取消");
+                        FrmMsg frmMsg = new FrmMsg(msg, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxButtons.OKCancel, "确定", "取消");
                         frmMsg.TitleText = "请选择要移动的求职类型";
                         frmMsg.SelectMsg = "如果未找到您想要的类型，请单击【编辑求职类型】，创建该求职类型。";
                         List<ReJobSubclass> listJobSubclass = resumeBLL.GetByTeamId(UserToken.TeamId);
@@ -467,9 +467,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 SetReTagForm frm = new SetReTagForm(Rid);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (hhe != null)
+                    if (ReLoadResumeListItem != null)
                     {
-                        hhe(this, new ReLoadResumeListItemEventArgs(Rid));
+                        ReLoadResumeListItem(this, new ReLoadResumeListItemEventArgs(Rid));
                     }
                 }
                 frm.Dispose();
@@ -491,9 +491,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 TreeViewForm frm = new TreeViewForm(Rid);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (hhb != null)
+                    if (ReDataBind != null)
                     {
-                        hhb(sender, false, true);//选择是否需要回到第一页
+                        ReDataBind(sender, false, true);//选择是否需要回到第一页
                     }
                 }
                 frm.Dispose();
@@ -656,9 +656,9 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             try
             {
-                if (hhc != null)
+                if (SetReaded != null)
                 {
-                    hhc(sender, e);
+                    SetReaded(sender, e);
                 }
             }
             catch (Exception ex)
@@ -690,11 +690,11 @@ namespace EVLAVAN.HR.Main.usContrl
                 frm.Rid = _rid;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (hhd != null)
+                    if (SetSource != null)
                     {
-                        // Passes the chosen source id and name to the hhd handler so the caller
+                        // Passes the chosen source id and name to the SetSource handler so the caller
                         // can update its list. Only happens when the dialog returns OK.
-                        hhd(frm.SelectCB.id.ToString(), frm.SelectCB.name);
+                        SetSource(frm.SelectCB.id.ToString(), frm.SelectCB.name);
                     }
                 }
                 frm.Dispose();

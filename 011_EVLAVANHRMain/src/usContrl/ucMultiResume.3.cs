@@ -25,6 +25,14 @@ namespace EVLAVAN.HR.Main.usContrl
     {
 
         #region 加载动态生成的body菜单 
+        /// <summary>
+        /// 招聘进度列表载入后重建工具栏的进度按钮
+        /// </summary>
+        public void RetShowSelectResume(int index, bool isRefresh)
+        {
+            InitProcessStatusCtrl();
+        }
+
         internal void InitProcessStatusCtrl()
         {
             // The forwarding button is shown only when the 发起投递 process status is enabled.
@@ -109,7 +117,7 @@ namespace EVLAVAN.HR.Main.usContrl
             btn_new.HoverShowButtonBorderColor = System.Drawing.Color.Empty;/*鼠标经过时按钮的边框颜色*/
             btn_new.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));/*鼠标经过时文字颜色*/
             btn_new.Icon = ControlManage.GetProcessStatusImage(item.id, true);/*按钮图片*/
-            btn_new.IconLocationType = Controls.ButtonState.Enums.ButtonIconLeftOrTop.Left;
+            btn_new.IconLocationType = EVLAVAN.HR.Controls.IconLocationType.Left;
             btn_new.IconPadding = 0;
             btn_new.IconTopPadding = 5;
             btn_new.IconToTextPadding = 1;

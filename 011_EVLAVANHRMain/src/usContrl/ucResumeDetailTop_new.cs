@@ -312,6 +312,13 @@ namespace EVLAVAN.HR.Main.usContrl
              pic_line_1.Visible = AuthorityManage.GetInstance().IsPermission(EnumAuthority.Resumereport);
         }
         /// <summary>
+        /// 招聘进度列表（StaticData.List_RecruitManageStatus）载入后重建进度按钮
+        /// </summary>
+        public void LoadData()
+        {
+            InitProcessStatusCtrl();
+        }
+        /// <summary>
         ///  初始化绑定
         /// </summary>
         public void BindData()

@@ -306,9 +306,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 // The viewer loads only after _soursePath and _extension hold their final values,
                 // and the callback reports success after that.
                 SetSourceBrows();
-                if (fvd != null)
+                if (EndLoad != null)
                 {
-                    fvd.Invoke(true);
+                    EndLoad.Invoke(true);
                 }
 
             }
@@ -342,7 +342,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // after the dialog closes.
             CommentForm frm = new CommentForm();//画面迁移
             frm.ResumeId = this._rid;
-            frm.UpdateSchedule += fvj.Invoke;
+            frm.UpdateSchedule += UpdateSchedule.Invoke;
             frm.ShowDialog(this);
             frm.Dispose();
             ThreadGetResumeInfo(false);
@@ -371,9 +371,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 ucResumeDetailTop_my.SetTagsNum();
                 ThreadGetResumeInfo(false);
                 SetPanlInfoHeight();
-                if (fvf != null)
+                if (ReLoadResumeListItem != null)
                 {
-                    fvf(this, new ReLoadResumeListItemEventArgs(rid.ToString()));
+                    ReLoadResumeListItem(this, new ReLoadResumeListItemEventArgs(rid.ToString()));
                 }
             }
             frm.Dispose();
@@ -402,9 +402,9 @@ namespace EVLAVAN.HR.Main.usContrl
             if (jsonModel == null && status == 5)//未转正按钮
             {
                 SetFirstPrompt(true);
-                if (fve != null)
+                if (FirstSetClick != null)
                 {
-                    fve.Invoke(true);
+                    FirstSetClick.Invoke(true);
                 }
             }
             ThreadGetResumeInfo(false);

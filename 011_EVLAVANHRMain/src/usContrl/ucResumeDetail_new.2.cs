@@ -40,7 +40,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 {
                     return;
                 }
-                this.ucEvaluationRecords1.DeleteClick += (sender1, e1) =>
+                this.ucEvaluationRecords1.DeleteClick += (commentId) =>
                 {
                     LoadOrilFile();
                     ucResumeInfo_my.UpdateComment();

@@ -292,7 +292,7 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 this.Invoke(new MethodInvoker(delegate
                 {
-                    statusResume.Status = (ResumeStatusEnum)status;
+                    statusResume.status = status;
                 }));
 
             }

@@ -70,7 +70,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         return;
                     }
                     isPermission = true;
-                    this.Invoke(new Action(ShowResumePermission));
+                    this.Invoke(new Action(SyncTopPermission));
                     var _resumeDetail = job["result"];
                     if (isResumeCardExists)
                     {
@@ -92,7 +92,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // cleared before new items are bound so comments from a previous resume never
                     // mix in.
                     commentList = new List<CommentModel>();
-                    this.Invoke(new Action(ClearCommentList));
+                    this.Invoke(new Action(SetEmptyEvaluationRecords));
                     if (message_data != null && message_data.Count() > 0)
                     {
                         for (var i = 0; i < message_data.Count(); i++)
@@ -131,7 +131,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         ucResumeInfo_my.commentAllNum = 0;
                         ucResumeInfo_my.commentModel = null;
                     }
-                    this.Invoke(new MethodInvoker(ScrollCommentList));
+                    this.Invoke(new MethodInvoker(SetEvaluationData));
 
                     //标签
                     var tag_list = _resumeDetail["tag"];
@@ -151,7 +151,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     this.OptNum = 0;
                     ucOptRecords_List.dataList = new List<OperationModel>();
 
-                    this.Invoke(new MethodInvoker(ClearOperationRecords));
+                    this.Invoke(new MethodInvoker(SetEmptyOperationLog));
                     var hr_operation = _resumeDetail["task"];
                     if (hr_operation != null && hr_operation.Count() > 0)
                     {
@@ -197,7 +197,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         }
                     }
 
-                    this.Invoke(new MethodInvoker(BindOperationRecords));
+                    this.Invoke(new MethodInvoker(SetOperationData));
 
                     //简历状态
                     var candidate_status = -1;

@@ -218,11 +218,11 @@ namespace EVLAVAN.HR.Main.usContrl
                     // ends up selected, or none if the id is absent.
                     if (item.file_id.ToString() == dui_pic_dropdown.Tag.ToString())
                         item.IsSelected = true;
-                    if (listFileUsername.Any(a => a.file_id == item.file_id && a.resume_id == item.resume_id))
+                    if (listFileUsername.Any(a => a.file_id == item.file_id && a.id == item.rid))
                     {
                         // The uploader name is matched on both file id and résumé id. Files with
                         // no match get an empty name, not a stale one from an earlier bind.
-                        item.username = listFileUsername.Where(x => x.file_id == item.file_id && x.resume_id == item.resume_id).FirstOrDefault().nickname;
+                        item.username = listFileUsername.Where(x => x.file_id == item.file_id && x.id == item.rid).FirstOrDefault().nickname;
                     }
                     else
                     {
@@ -279,8 +279,8 @@ namespace EVLAVAN.HR.Main.usContrl
             // The base handler runs first, then each résumé-view dropdown is offered the same
             // message so it can close when focus leaves.
             base.WndProc(ref m);
-            Common.CommonOpt.WndProc(m, ucResumeInfo_my.tStripDropDown);
-            Common.CommonOpt.WndProc(m, ucResumeInfo_my.tPositionDropDown);
+            Main.Common.CommonOpt.WndProc(m, ucResumeInfo_my.tStripDropDown);
+            Main.Common.CommonOpt.WndProc(m, ucResumeInfo_my.tPositionDropDown);
         }
 
         #region 快捷菜单
@@ -480,9 +480,9 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             #region 框架内简历查看全屏
             // Full screen is handled by the host. Without a subscriber the button does nothing.
-            if (btn_fullscreen_click != null)
+            if (FullScreenClick != null)
             {
-                btn_fullscreen_click(sender, e);
+                FullScreenClick(sender, e);
             }
             #endregion
         }
@@ -503,8 +503,8 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             // Deletion itself is left to the host, which receives the résumé id only after the
             // permission check passes.
-            if (btn_delete_click != null)
-                btn_delete_click(Rid);
+            if (DeleteClick != null)
+                DeleteClick(Rid);
         }
         #endregion
 

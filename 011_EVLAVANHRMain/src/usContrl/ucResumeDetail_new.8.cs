@@ -105,6 +105,19 @@ namespace EVLAVAN.HR.Main.usContrl
             ucResumeDetailTop_my.IsPermission = isPermission;
         }
 
+        /// <summary>
+        /// 无权查看（私有、无权限或已删除）：顶部按钮按无权限显示，并通知宿主显示提示
+        /// </summary>
+        private void ShowNoPermission(EnumAuthorityType authorityType)
+        {
+            isPermission = false;
+            SyncTopPermission();
+            if (AuthorityLockShowInfo != null)
+            {
+                AuthorityLockShowInfo(authorityType, AuthorityManage.NoAuthorityMsg, Rid);
+            }
+        }
+
         #region 设置评测报告
         private void SetFuzzyData(JObject job)
         {
@@ -227,6 +240,22 @@ namespace EVLAVAN.HR.Main.usContrl
             ucOptRecords_List.ReBindData();
         }
 
+        /// <summary>
+        /// 切到“评价”页签时（工作线程）：按已取得的评价重绑列表
+        /// </summary>
+        private void BindCommentData(int rid, EVLAVAN.HR.Common.Enums.EnumMode mode)
+        {
+            this.Invoke(new MethodInvoker(ReBindEvaluationRecords));
+        }
+
+        /// <summary>
+        /// 切到“操作记录”页签时（工作线程）：按已取得的记录重绑列表
+        /// </summary>
+        private void BindOptData(int rid, EVLAVAN.HR.Common.Enums.EnumMode mode)
+        {
+            this.Invoke(new MethodInvoker(ReBindOptRecords));
+        }
+
 
         /// <summary>
         /// 显示当前简历的操作数量
@@ -320,11 +349,11 @@ namespace EVLAVAN.HR.Main.usContrl
                     pnl_browser.Visible = false;
                 }
             }
-            // fuz is raised after the attachment view is set up, whatever branch ran.
-            if (fuz != null)
+            // BindDataed is raised after the attachment view is set up, whatever branch ran.
+            if (BindDataed != null)
             {
                 //强制加载执行
-                fuz(this, null);
+                BindDataed(this, null);
             }
             pnl_source.Visible = true;
         }

@@ -43,6 +43,11 @@ namespace EVLAVAN.HR.Main.usContrl
         #region 选中简历页签
         private sealed partial class xe
         {
+            /// <summary>所属的简历详情控件</summary>
+            public ucResumeDetail_new fxe;
+            /// <summary>要切换到的页签</summary>
+            public EnumResumeSelectTab selectTab;
+
             /// <summary>
             /// 按指定页签切换（页签可见时）
             /// </summary>

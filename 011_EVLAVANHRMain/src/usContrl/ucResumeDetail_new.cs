@@ -52,10 +52,10 @@ namespace EVLAVAN.HR.Main.usContrl
             set { _rid = value; }
         }
 
-        private Common.Enums.EnumMode _mode = Common.Enums.EnumMode.Normal;
+        private EVLAVAN.HR.Common.Enums.EnumMode _mode = EVLAVAN.HR.Common.Enums.EnumMode.Normal;
         [Description("模式,1:正常模式，2：回收站模式")]
         [Category("Appearance")]
-        public Common.Enums.EnumMode Mode
+        public EVLAVAN.HR.Common.Enums.EnumMode Mode
         {
             get { return _mode; }
             set { _mode = value; }
@@ -193,7 +193,7 @@ namespace EVLAVAN.HR.Main.usContrl
 		/// <summary>
 		/// Tabs 选中
 		/// </summary>
-		public Common.Enums.EnumResumeSelectTab TabSelect
+		public EVLAVAN.HR.Common.Enums.EnumResumeSelectTab TabSelect
 		{
 			get { return _tabSelect; }
 			set { _tabSelect = value; }
@@ -567,7 +567,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     usContrl.Common.ResumeMange.GetInstance().ItemResumeModules[itemModules.Rid.ToString()] = itemModules;
                     usContrl.Common.ResumeMange.GetInstance().Idicb_Datagv[sr.Resume.Rid.ToString()] = sr.Resume;
                     // A newly cached panel starts with no pending state change.
-                    ResumeMange.GetInstance().ItemResumeModules[itemModules.Rid.ToString()]._isStateChange = false;
+                    usContrl.Common.ResumeMange.GetInstance().ItemResumeModules[itemModules.Rid.ToString()]._isStateChange = false;
                 }
 
                 this.ucResumeInfo_my.ucResumeLabels.CancelLabelFoucs();

@@ -19,7 +19,6 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Properties;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Model;
-using CommonUtil = EVLAVAN.HR.Main.Common.CommonUtil;
 using TabPage = DSkin.Controls.DSkinTabPage;
 using EVLAVAN.HR.Common.Enums;
 namespace EVLAVAN.HR.Main.usContrl
@@ -263,7 +262,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         SingleResume singleResume = SingleResume.GetInstance();
                         // Only entries with a positive rid can be opened, so the rest of the list
                         // passed along is filtered the same way.
-                        singleResume.Bind(info.rid, _dataSource.Where(k => k.rid > 0).Select(k => k.rid).ToList());
+                        singleResume.Bind(info.rid, _dataSource.Where(k => k.rid > 0).Select(k => k.rid).ToList(), null);
                     }
                     else
                     {

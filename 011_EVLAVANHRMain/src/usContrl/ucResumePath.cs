@@ -32,7 +32,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
         private string _folderPath;
 
-        Common.CommonOpt commonOpt = new Common.CommonOpt();
+        Main.Common.CommonOpt commonOpt = new Main.Common.CommonOpt();
         ResumeBLL resumeBLL = new ResumeBLL();
 
         private IContainer components = null;
@@ -93,7 +93,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 var obj = resumeBLL.GetResume(rid, UserToken.TeamId);
                 if (obj != null)
                 {
-                    var path = Common.FolderManage.GetInstance().GetFilePath(obj.folder_id.GetValueOrDefault(), obj.status, obj.folder_type.GetValueOrDefault(), true);
+                    var path = Main.Common.FolderManage.GetInstance().GetFilePath(obj.folder_id.GetValueOrDefault(), obj.status, obj.folder_type.GetValueOrDefault(), true);
                     // An empty path from the folder lookup means no folder resolved; with a
                     // nickname known, it is shown marked as possibly deleted, otherwise the empty
                     // path is shown.

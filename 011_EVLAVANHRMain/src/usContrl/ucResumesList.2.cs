@@ -359,15 +359,15 @@ namespace EVLAVAN.HR.Main.usContrl
 						// The selection is found again by Rid, not by index, so it still works if
 						// the row moved within the page; a résumé not on this page leaves nothing
 						// selected.
-						int selectIndex = list_Resumes.FindIndex((ResumeList x) => x.Rid == _selectRid);
+						int selectIndex = list_Resumes.FindIndex((ResumeList x) => x.id == _selectRid);
 						if (selectIndex >= 0)
 						{
 							listBox_Resumes.Items[selectIndex].IsSelected = true;
 						}
 					}
-					if (this.BindDataCompleted != null)
+					if (this.DataBinded != null)
 					{
-						this.BindDataCompleted(this, null);
+						this.DataBinded(this, null);
 					}
 				}
 			}

@@ -254,13 +254,13 @@ namespace EVLAVAN.HR.Main.usContrl
                     if (rid == 0) { return; }
 
                     //请求简历
-                    if (hsg != null)
+                    if (SelectResumed != null)
                     {
                         // The closure captures rid and resume from this selection, so a later
                         // selection cannot change what this thread requests.
                         if (ths == null) ths = () =>
                         {
-                            hsg(listResumes, rid, (EnumMode)resume.status);
+                            SelectResumed(listResumes, rid, (EnumMode)resume.status);
                         };
                         Thread th = new Thread(ths);
                         th.IsBackground = true;
@@ -281,9 +281,9 @@ namespace EVLAVAN.HR.Main.usContrl
                     selectCtrl.SetReaded();
                     int rid = resume.id;
                     //请求简历
-                    if (hsg != null)
+                    if (SelectResumed != null)
                     {
-                        hsg(listResumes, rid, (EnumMode)resume.status);
+                        SelectResumed(listResumes, rid, (EnumMode)resume.status);
                     }
                 }else{
                     this.ucResumeDetail_my.Visible = false;
@@ -442,7 +442,7 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             try
             {
-                if (hsd != null) hsd(selectPage, pageSize);
+                if (OnPageClick != null) OnPageClick(selectPage, pageSize);
             }catch (Exception ex) { EVLAVAN.HR._2haoZP.Common.WebApi.Log("简历列表分页选择事件错误：" + ex.ToString()); }
         }
         #endregion
@@ -559,10 +559,10 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             try
             {
-                if (hsm != null)
+                if (AddResumesClick != null)
                 {
                     // Passes 0 to the add handler when creating a new résumé.
-                    hsm(0);
+                    AddResumesClick(0);
                 }
             }catch (Exception ex) { EVLAVAN.HR._2haoZP.Common.WebApi.Log("新增简历事件错误：" + ex.ToString()); }
         }

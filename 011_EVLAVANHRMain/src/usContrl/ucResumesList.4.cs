@@ -46,9 +46,9 @@ namespace EVLAVAN.HR.Main.usContrl
                     {
                         this.ucResumeDetail_my.ucResumeDetailTop_my.SetTagsNum();
                         this.ucResumeDetail_my.ThreadGetResumeInfo(false);
-                        if (hsf != null)
+                        if (ReDataBind != null)
                         {
-                            hsf(sender, true, true);
+                            ReDataBind(sender, true, true);
                         };
                     }
                     fm.Dispose();
@@ -127,9 +127,9 @@ namespace EVLAVAN.HR.Main.usContrl
             try
             {
                 var btn = sender as DSkinButton;
-                if (hse != null)
+                if (ExcludeReadedClick != null)
                 {
-                    hse(sender);
+                    ExcludeReadedClick(sender);
                 }
             }
             catch (Exception ex)
@@ -457,11 +457,11 @@ namespace EVLAVAN.HR.Main.usContrl
                         }
                         if (fm.ShowDialog(this) == DialogResult.OK)
                         {
-                            if (this.hsf != null)
+                            if (this.ReDataBind != null)
                             {
                                 // The second argument false leaves company resumes out of the
                                 // refresh.
-                                this.hsf(sender, false, true);//移动刷新数据不包括企业简历
+                                this.ReDataBind(sender, false, true);//移动刷新数据不包括企业简历
                             }
                         }
                         fm.Dispose();

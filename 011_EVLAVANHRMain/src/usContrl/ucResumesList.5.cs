@@ -53,10 +53,10 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             try
             {
-                // Paging is passed on to the hsd handler. Nothing happens if no handler is
+                // Paging is passed on to the OnPageClick handler. Nothing happens if no handler is
                 // attached.
-                if (hsd != null)
-                    hsd(selectPage, pageSize);
+                if (OnPageClick != null)
+                    OnPageClick(selectPage, pageSize);
             }
             catch (Exception ex)
             {
@@ -106,7 +106,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // two or more rows the action goes ahead without this check.
             if (strList.Count == 1 && !(ucResumeDetail_my.IsPermission))
             {
-                this.ShowWarn(NoPermissionMsg);
+                this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                 return;
             }
             //界面上颜色同步改变成已读/未读-效果
@@ -252,15 +252,15 @@ namespace EVLAVAN.HR.Main.usContrl
                     tempResumesList temp = listBox_Resumes.SelectedItem as tempResumesList;
                     if (!(ucResumeDetail_my.IsPermission))
                     {
-                        this.ShowWarn(NoPermissionMsg);
+                        this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                         return;
                     }
                     // The ID label must hold an integer. Otherwise the parse throws and the error
                     // is only logged.
                     int Id = int.Parse(temp.duiLabel_ID.Text.Trim());
-                    if (hsl != null)
+                    if (EditClick != null)
                     {
-                        hsl(this, new ResumeEditEventArgs(Id));
+                        EditClick(this, new ResumeEditEventArgs(Id));
                     }
                 }
             }
@@ -288,7 +288,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 if (strList.Count == 1 && !( ucResumeDetail_my.IsPermission))
                 {
-                    this.ShowWarn(NoPermissionMsg);
+                    this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                     return;
                 }
                 if (strList.Count > 0)
@@ -364,7 +364,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 if (strList.Count == 1 && !( ucResumeDetail_my.IsPermission))
                 {
-                    this.ShowWarn(NoPermissionMsg);
+                    this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                     return;
                 }
                 if (strList.Count > 0)
@@ -449,7 +449,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 if (strList.Count == 1 && !( ucResumeDetail_my.IsPermission))
                 {
-                    this.ShowWarn(NoPermissionMsg);
+                    this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                     return;
                 }
                 if (strList.Count > 0)
@@ -525,7 +525,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // action stops.
                     if(existRids.Count==0)
                     {
-                        this.ShowWarn(NoPermissionMsg);
+                        this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                         return false;
                     }
                     // A positive firstRid means some resumes are already in a process. The same
@@ -631,7 +631,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             if (strList.Count == 1 && !( ucResumeDetail_my.IsPermission))
             {
-                this.ShowWarn(NoPermissionMsg);
+                this.ShowWarn(Main.Common.AuthorityManage.NoAuthorityMsg);
                 return;
             }
             // The dialog gets the checked IDs as a list, and the list may be empty.

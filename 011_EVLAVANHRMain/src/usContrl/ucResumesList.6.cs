@@ -19,7 +19,6 @@ using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using EVLAVAN.HR.Model;
-using static EVLAVAN.HR.Main.Common.EnumSetting;
 
 namespace EVLAVAN.HR.Main.usContrl
 {
@@ -113,9 +112,9 @@ namespace EVLAVAN.HR.Main.usContrl
                             // Once sync finishes while the banner is still up during a location
                             // search, the list refreshes once; a caller closing the location
                             // search passes isClickLeft to skip that refresh.
-                            if (dskin_btnMsg.Visible && _isLocationSerach && hsf != null && !isClickLeft)
+                            if (dskin_btnMsg.Visible && _isLocationSerach && ReDataBind != null && !isClickLeft)
                             {
-                                hsf(null, false, true);
+                                ReDataBind(null, false, true);
                             }
                             dskin_btnMsg.Visible = false;
                         }
@@ -172,9 +171,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 return;
             }
 
-            if (hsh != null)
+            if (FullScreenClick != null)
             {
-                hsh(this, e);
+                FullScreenClick(this, e);
             }
         }
         #endregion
@@ -246,9 +245,9 @@ namespace EVLAVAN.HR.Main.usContrl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void pic_Refresh_MouseClick(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
         {
-            if (hsf != null)
+            if (ReDataBind != null)
             {
-                hsf(sender, false, false);
+                ReDataBind(sender, false, false);
             }
             // The success message shows even when no refresh handler is attached.
             ShowSuccess("刷新成功.");
@@ -259,9 +258,9 @@ namespace EVLAVAN.HR.Main.usContrl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void lb_manage_MouseClick(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
         {
-            if (this.hsv != null)
+            if (this.ManageChannelAccountClick != null)
             {
-                this.hsv(null, null);
+                this.ManageChannelAccountClick(null, null);
             }
         }
         #endregion
@@ -282,7 +281,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // Walks the tree depth-first: each parent comes right before its children, and
             // siblings go by order, giving one flat list for the menu.
             textList = list.FindAll(x => x.pid == pid);
-            listWait = textList.OrderBy(x => x.order).ToList();
+            listWait = textList.OrderBy(x => x.sort).ToList();
             foreach (RecruitManageLeftMenu item in listWait)
             {
                 recruitManageLeftMenu.Add(item);
@@ -324,7 +323,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
         #region 菜单：状态选中
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, MenuEventArgs e)
+        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, EVLAVAN.HR.Main.usContrl.Common.MenuEventArgs e)
         {
             try
             {
@@ -611,7 +610,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         bll.SetJobTitle(UserToken.TeamId, list, job_id);
                         // The detail panel is refreshed only when the résumé it shows is among the
                         // updated ones.
-                        if (list.Exists(r => r == ucResumeDetail_my.ResumeId))
+                        if (list.Exists(r => r == ucResumeDetail_my.Rid))
                         {
                             ucResumeDetail_my.SetJobTitle(job_id, jobTitle.name);
                         }
@@ -720,9 +719,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 // Unlike SetTimeSequence, this handler also raises the sort event so the list is
                 // searched again.
-                if (hsn != null)
+                if (OnAccurateSearch != null)
                 {
-                    hsn(type);
+                    OnAccurateSearch(type);
                 }
             }
             catch (Exception ex)
@@ -770,9 +769,9 @@ namespace EVLAVAN.HR.Main.usContrl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ucResumesListManage_My_SearchConditionChange(object sender, EventArgs e)
         {
-            if (hsw != null)
+            if (SearchConditionChange != null)
             {
-                hsw(sender, e);
+                SearchConditionChange(sender, e);
             }
         }
 
@@ -785,9 +784,9 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             try
             {
-                if (hso != null)
+                if (OnSearchCity != null)
                 {
-                    hso(type);
+                    OnSearchCity(type);
                 }
             }
             catch (Exception ex)
@@ -804,27 +803,27 @@ namespace EVLAVAN.HR.Main.usContrl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void pnl_Add1_Click(object sender, EventArgs e)
         {
-            if (hss != null)
+            if (HideSearchClick != null)
             {
-                hss();
+                HideSearchClick();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void pnl_BackNull_Click(object sender, EventArgs e)
         {
-            if (hss != null)
+            if (HideSearchClick != null)
             {
-                hss();
+                HideSearchClick();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void pnl_Back_Click(object sender, EventArgs e)
         {
-            if (hss != null)
+            if (HideSearchClick != null)
             {
-                hss();
+                HideSearchClick();
             }
         }
 
@@ -848,9 +847,9 @@ namespace EVLAVAN.HR.Main.usContrl
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void lb_all_search_Click(object sender, EventArgs e)
         {
-            if (hst != null)
+            if (AllSearchClick != null)
             {
-                hst(null);
+                AllSearchClick(null);
             }
         }
     }

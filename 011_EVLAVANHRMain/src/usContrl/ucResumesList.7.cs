@@ -32,9 +32,9 @@ namespace EVLAVAN.HR.Main.usContrl
         public delegate void AccurateSearchClickEventHandler();
         private void lb_current_jingzhun_Click(object sender, EventArgs e)
         {
-            if (hsu != null)
+            if (AccurateSearchClick != null)
             {
-                hsu();
+                AccurateSearchClick();
             }
         }
 
@@ -75,9 +75,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 int rid = int.Parse(temp.duiLabel_ID.Text.Trim());
 
                 //抛出简历编辑事件
-                if (hsl != null)
+                if (EditClick != null)
                 {
-                    hsl(this, new ResumeEditEventArgs(rid));
+                    EditClick(this, new ResumeEditEventArgs(rid));
                 }
             }
             catch (Exception ex)
@@ -204,9 +204,9 @@ namespace EVLAVAN.HR.Main.usContrl
                     if (temp.duiLabel_ID.Text.Trim() == this.ucResumeDetail_my.Rid.ToString())
                     {
                         EnumMode status = (EnumMode)((ResumeList)temp.RowData).status;
-                        if (hsg != null)
+                        if (SelectResumed != null)
                         {
-                            hsg(null, ucResumeDetail_my.Rid, status);
+                            SelectResumed(null, ucResumeDetail_my.Rid, status);
                         }
                     }
 
@@ -411,7 +411,7 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void DataBind()
         {
-            if (this.hsf != null)
+            if (this.ReDataBind != null)
             {
                 // Before the list is rebound, both the single and multi detail panes are hidden
                 // and the empty placeholder is shown, since no resume is selected yet.
@@ -419,7 +419,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 this.ucMultiResume_my.Visible = false;
                 this.ucResumeNoData_my.Visible = true;
 
-                this.hsf(listBox_Resumes, false, false);
+                this.ReDataBind(listBox_Resumes, false, false);
             }
         }
 

@@ -15,7 +15,6 @@ using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Model;
-using ResumesUpdate = EVLAVAN.HR.Main.Forms.ResumesManagement.ResumesUpdate;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

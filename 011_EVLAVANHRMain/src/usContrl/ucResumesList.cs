@@ -30,12 +30,17 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <summary>
         /// 简历 BLL
         /// </summary>
-        EVLAVAN.HR.BLL.ResumeBLL resumeBLL = new BLL.ResumeBLL(SqlHelper.ConnectionStringHR);
+        EVLAVAN.HR.BLL.ResumeBLL resumeBLL = new BLL.ResumeBLL();
 
         /// <summary>
         /// 附件 BLL
         /// </summary>
-        EVLAVAN.HR.BLL.UploadFileInfoBLL ufBll = new UploadFileInfoBLL(SqlHelper.ConnectionStringHR);
+        EVLAVAN.HR.BLL.UploadFileInfoBLL ufBll = new UploadFileInfoBLL();
+
+        /// <summary>
+        /// 列表项没有姓名时显示的占位文字（tempResumesList 的默认文字）
+        /// </summary>
+        private const string WithoutName = "姓名";
 
         /// <summary>
         /// 简历详情的控件

@@ -395,7 +395,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.txt_search.Text = string.Empty;
             DataBindSuccess();
         }
-        private void ucPosition_select_SelectJobTitle(object sender, JobEventArgs e)
+        private void ucPosition_select_SelectJobTitle(object sender, RecruitManagement.JobEventArgs e)
         {
             // Remembering the picked job lets the next reload re-select its department and
             // position.

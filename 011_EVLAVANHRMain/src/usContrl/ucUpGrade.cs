@@ -26,6 +26,31 @@ namespace EVLAVAN.HR.Main.usContrl
             set { _listServerVer = value; }
         }
         private List<mVersionInfor> _listServerVer=null;
+        /// <summary>
+        /// 同 ListServerVer
+        /// </summary>
+        public List<mVersionInfor> listServerVer
+        {
+            get { return _listServerVer; }
+            set { _listServerVer = value; }
+        }
+        /// <summary>
+        /// 当前版本（先于 ServerVer 设置）
+        /// </summary>
+        public string ClientVer { get; set; }
+        private string _serverVer;
+        /// <summary>
+        /// 服务器版本：设置后按 ClientVer 显示比较结果
+        /// </summary>
+        public string ServerVer
+        {
+            get { return _serverVer; }
+            set
+            {
+                _serverVer = value;
+                ShowCtrl(ClientVer, value);
+            }
+        }
 
 		public ucUpGrade()
 		{

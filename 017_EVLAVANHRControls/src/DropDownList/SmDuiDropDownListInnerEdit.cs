@@ -139,7 +139,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
             this.txt_add.Text = string.Empty;
             this.txt_add.Visible = false;
             this.btn_add.Visible = true;
-            // Besides closing the input, re-runs every item's load, the same as the UserMouseNone
+            // Besides closing the input, re-runs every item's load, the same as the EditList_IsCanEdit
             // task.
             foreach (DuiBaseControl dbc in this.list_data.Items)
             {
@@ -153,7 +153,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
         /// <param name="E"></param>
         private void OnTask(object obj, AcceptTaskEventArgs E)
         {
-            if (E.TaskName == "delete")
+            if (E.TaskName == "EditList_Del")
             {
                 EditDataEventArgs ed = new EditDataEventArgs(EditDataStatus.Delete, ((tempInnerListBase)E.Source).RowData, E.Data);
                 this.OnEditData(ed);
@@ -172,7 +172,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
                         }));
                 }
             }
-            else if (E.TaskName == CmdListItemMouse.UserMouseNone)
+            else if (E.TaskName == "EditList_IsCanEdit")
             {                
                 // Re-runs each item's load and closes the add input. This task is always reported
                 // as accepted.
@@ -184,7 +184,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
                 this.btn_add.Visible = true;
                 E.Result = true;
             }
-            else if (E.TaskName == "modify")
+            else if (E.TaskName == "EditList_Edit")
             {
                 EditDataEventArgs ed = new EditDataEventArgs(EditDataStatus.Modify, ((tempInnerListBase)E.Source).RowData, E.Data);
                 this.OnEditData(ed);

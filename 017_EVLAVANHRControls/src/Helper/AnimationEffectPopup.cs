@@ -30,7 +30,11 @@ namespace EVLAVAN.HR.Controls.Helper
             /// <summary>
             /// 由下往上
             /// </summary>
-           Boom2Top
+           Boom2Top,
+            /// <summary>
+            /// 原地弹出（不移动）
+            /// </summary>
+           ZoomIn
         };
 
 

@@ -1052,7 +1052,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ucDropDownList_SelectChange(object sender, DropDownList.DropDownListSelectChangeEventArgs e)
+        private void ucDropDownList_SelectChange(object sender, DropDownListSelectChangeEventArgs e)
         {
             _timeDropDown.Close();
             string hourAndmintue = string.Format("{0}:{1}", txt_hour.Text, txt_minutes.Text);

@@ -33,13 +33,13 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             this.txt_End = new DSkin.DirectUI.DuiTextBox();
             this.dSkinLabel2 = new DSkin.Controls.DSkinLabel();
             this.lb_msg = new DSkin.Controls.DSkinLabel();
-            this.btn_select = new EVLAVAN.HR.Controls.MonthCalendar.SmButton();
+            this.btn_select = new EVLAVAN.HR.Controls.SmButton();
             this.btn_startTime = new DSkin.Controls.DSkinBaseControl();
             this.txt_Begin = new DSkin.DirectUI.DuiTextBox();
             this.monthCalendar_Begin = new System.Windows.Forms.MonthCalendar();
             this.monthCalendar_End = new System.Windows.Forms.MonthCalendar();
             this.dSkinPanel1 = new System.Windows.Forms.Panel();
-            this.ucButton_Clear = new EVLAVAN.HR.Controls.MonthCalendar.SmButton();
+            this.ucButton_Clear = new EVLAVAN.HR.Controls.SmButton();
             this.dSkinPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -121,7 +121,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             this.btn_select.HoverIsShowButtonBorder = false;
             this.btn_select.HoverTextColor = System.Drawing.Color.Empty;
             this.btn_select.Icon = null;
-            this.btn_select.IconLocationType = EVLAVAN.HR.Controls.MonthCalendar.SmButton.IconLocationEnumType.左侧;
+            this.btn_select.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocationEnumType.左侧;
             this.btn_select.IconPadding = 0;
             this.btn_select.IconTopPadding = 5;
             this.btn_select.IconToTextPadding = 0;
@@ -228,7 +228,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             this.ucButton_Clear.HoverIsShowButtonBorder = true;
             this.ucButton_Clear.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(156)))), ((int)(((byte)(255)))));
             this.ucButton_Clear.Icon = null;
-            this.ucButton_Clear.IconLocationType = EVLAVAN.HR.Controls.MonthCalendar.SmButton.IconLocationEnumType.左侧;
+            this.ucButton_Clear.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocationEnumType.左侧;
             this.ucButton_Clear.IconPadding = 0;
             this.ucButton_Clear.IconTopPadding = 5;
             this.ucButton_Clear.IconToTextPadding = 0;

@@ -1,7 +1,6 @@
 using DSkin.Controls.Win32;
 using DSkin.DirectUI;
 using DSkin.Win32;
-using EVLAVAN.HR.Controls.Common.Timer;
 using EVLAVAN.HR.Controls.DropDownList;
 using EVLAVAN.HR.Controls.DirectUI;
 using System;

@@ -15,6 +15,15 @@ namespace HiddenStrings
             catch (ConfigurationErrorsException) { }
             return value ?? number.ToString();
         }
+
+        /// <summary>The same for a helper keyed by name: appSettings "hidden:&lt;key&gt;", else the key itself.</summary>
+        public static string Lookup(string key)
+        {
+            string value = null;
+            try { value = ConfigurationManager.AppSettings["hidden:" + key]; }
+            catch (ConfigurationErrorsException) { }
+            return value ?? key;
+        }
     }
 }
 

@@ -22,6 +22,10 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
         private EVLAVAN.HR.Controls.Popup popup;
         private UserControl uc;
         protected bool DropShadowEnabled = true;
+        /// <summary>
+        /// 是否正在处理（如提交错误反馈）
+        /// </summary>
+        protected bool EnabledSource { get; set; }
 
         // Methods
         internal FrmBase()

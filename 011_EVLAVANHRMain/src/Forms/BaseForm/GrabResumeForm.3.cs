@@ -93,9 +93,9 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 
         void ucResumeGrabRecord1_ClickViewInResume(object sender, EventArgs e)
         {
-            if (dor != null)
+            if (ClickViewInResume != null)
             {
-                dor(GetBrowser.Channel, null);
+                ClickViewInResume(GetBrowser.Channel, null);
             }
         }
 
@@ -114,12 +114,11 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             DoEffect(() =>
             {
                 // The animation stops early, leaving the label where it is, when the parent or
-                // this form is closing, when the login-expired prompt is shown, or when the window
+                // this form is closing, or when the window
                 // is minimized.
-                if (parent != null && parent.b_Close) return false;
-                if (LoginNotForm.IsLoginNotShow) return false;
-                if (IsCloseing) return false;
-                if (isMinisizes) return false;
+                if (Owner != null && Owner.IsDisposed) return false;
+                if (IsDisposed || Disposing) return false;
+                if (WindowState == FormWindowState.Minimized) return false;
                 if (n < 20)
                 {
                     #region 效果模拟
@@ -375,7 +374,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 string json = Config.JSONTToString(_resumeGrabQueueInfo);
                 // Writes the record as JSON and fills filepath and filepath2 by ref for the first
                 // upload.
-                Config.LogSaveResume(json, ref filepath2, ref filepath);
+                Config.LogSaveResume(json, out filepath2, out filepath);
 
                 string fileName = string.Empty;
                 string filePath = string.Empty;

@@ -102,6 +102,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 		private DSkinLabel lb_CountAdd;
 		private DuiPictureBox pic_dropdown;
 		private DuiLabel dui_btn_text;
+		// Colored by dui_btn_ResumeManage_MouseEnter/MouseLeave (GrabResumeForm.4.cs); InitializeComponent does not create it.
+		private DuiLabel dui_btn_ResumeManage = new DuiLabel();
 		private SmButton btn_checkRepeat;
 
 		/// <summary>
@@ -387,7 +389,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 				{
 					this.BeginInvoke((MethodInvoker)delegate
 					{
-						YbMessageBox.Show("每个窗口最多只能打开10个页面");
+						DSkin.Controls.DSkinMessageBox.Show("每个窗口最多只能打开10个页面");
 					});
 					return false;
 				}

@@ -296,7 +296,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
             this.NormalBox.NormalImage = ((System.Drawing.Image)(resources.GetObject("FrmContactExcleSelect.NormalBox.NormalImage")));
             this.NormalBox.PressBackColor = System.Drawing.Color.Transparent;
             this.NormalBox.Size = new System.Drawing.Size(37, 39);
-            this.Text = CRMText.EXCLE_EMAILADDRESS_TITLE;
+            this.Text = EVLAVAN.HR.Main.Common.CRMText.EXCLE_EMAILADDRESS_TITLE;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmContactExcleSelect_FormClosed);
             this.Load += new System.EventHandler(this.FrmContactExcleSelect_Load);
             this.pnl_main.ResumeLayout(false);

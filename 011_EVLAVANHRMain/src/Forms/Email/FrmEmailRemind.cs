@@ -28,7 +28,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         {
             InitializeComponent();
             animationPopup = new EVLAVAN.HR.Controls.Helper.AnimationEffectPopup(this, false);
-            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.RightBottom;
+            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.Boom2Top;
             animationPopup.MoveSize = 8;//窗体移动幅度
             animationPopup.ShowInterval = 15;//动画间隔时间 15;
             animationPopup.CloseInterval = 45;//关闭动画间隔,值越小消失动画越快 45;

@@ -119,7 +119,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
             ucContextMenuStrip_My.Show(pnl_main_Top, this.ucButton_SetStatus.Location.X, this.ucButton_SetStatus.Location.Y + ucButton_SetStatus.Height - 2);
         }
 
-        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, MenuEventArgs e)
+        private void ucContextMenuStrip_My_RecruitManageStatusItem_Click(object sender, EVLAVAN.HR.Main.usContrl.Common.MenuEventArgs e)
         {
             try
             {

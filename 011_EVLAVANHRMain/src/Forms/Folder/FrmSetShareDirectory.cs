@@ -835,7 +835,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 			this.btn_cancel.ButtonBorderPenHov = null;
 			this.btn_cancel.ButtonBorderWidth = 1;
 			this.btn_cancel.ButtonStyle = EVLAVAN.HR.Controls.ButtonStyle.Custom;
-			((DSkinBaseControl)this.btn_cancel).Cursor = Cursors.Hand;
+			this.btn_cancel.Cursor = Cursors.Hand;
 			this.btn_cancel.DialogResult = DialogResult.None;
 			this.btn_cancel.DisIcon = null;
 			((Control)this.btn_cancel).Font = new Font(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(698), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -879,7 +879,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 			this.btn_ok.ButtonBorderPenHov = null;
 			this.btn_ok.ButtonBorderWidth = 1;
 			this.btn_ok.ButtonStyle = EVLAVAN.HR.Controls.ButtonStyle.Custom;
-			((DSkinBaseControl)this.btn_ok).Cursor = Cursors.Hand;
+			this.btn_ok.Cursor = Cursors.Hand;
 			this.btn_ok.DialogResult = DialogResult.None;
 			this.btn_ok.DisIcon = null;
 			((Control)this.btn_ok).Font = new Font(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(698), 12f, FontStyle.Regular, GraphicsUnit.Pixel);

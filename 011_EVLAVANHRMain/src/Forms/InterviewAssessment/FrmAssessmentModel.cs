@@ -19,6 +19,18 @@ namespace EVLAVAN.HR.Main.Forms.InterviewAssessment
 {
     public partial class FrmAssessmentModel : FrmBaseForm
     {
+        /// <summary>
+        /// 面试环节行的操作名（与 tempInterviewTurn 发出的任务名一致）
+        /// </summary>
+        private const string OPEN_EDIT_CUSTOM_POP = "编辑";
+        private const string DELETE_CUSTOM = "删除";
+        private const string DELETE_CUSTOM_CONTENT = "修改评分方式";
+        /// <summary>
+        /// 评分方式下拉：单独设置，或“同”某环节
+        /// </summary>
+        private const string defualtMessage = "单独设置";
+        private const string msgPrefix = "同";
+        private const string errMessage = "加载失败，请稍后再试";
         private string _model_name;
         public string model_name { get { return _model_name; } }
         private AssessmentModelModel _assessmentModel;

@@ -774,7 +774,7 @@ namespace EVLAVAN.HR.Main.Forms.PhoneInvitation
             this.Close();
             // Closes the owner too, unless it is FrmPhoneCenter, before switching to the
             // trading-record page.
-            if (this.Owner != null && this.Owner.Name != nameof(FrmPhoneCenter))
+            if (this.Owner != null && this.Owner.Name != "FrmPhoneCenter")
             {
                 this.Owner.Close();
             }

@@ -155,7 +155,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // The mobile is optional and is only checked when filled in.
             if (!string.IsNullOrEmpty(coll.mobile))
             {
-                if (!coll.mobile.IsHandset())
+                if (!Config.IsHandset(coll.mobile))
                 {
                     lb_phone.Visible = true;
                     IsPass = false;
@@ -164,7 +164,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             // A bad email returns at once, while a bad mobile only clears IsPass, so both errors
             // can be shown together.
-            if (!coll.mail.IsEmail())
+            if (!Config.IsEmail(coll.mail))
             {
                 lb_email.Text = "*email格式有误";
                 lb_email.Focus();

@@ -151,7 +151,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     this.txt_mail.Focus();
                     return;
                 }
-                if (!(txt_mail.Text.Trim().IsEmail()))
+                if (!Config.IsEmail(txt_mail.Text.Trim()))
                 {
                     SetControl(base_mail, lb_error_mail, "邮箱格式不正确!", true);
                     this.txt_mail.Focus();
@@ -248,7 +248,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         {
             if (!string.IsNullOrEmpty(txt_mail.Text))
             {
-                if (!(txt_mail.Text.Trim().IsEmail()))
+                if (!Config.IsEmail(txt_mail.Text.Trim()))
                 {
                     SetControl(base_mail, lb_error_mail, "邮箱格式不正确!", true);
                 }

@@ -107,7 +107,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 // At the Login step a captured failure detail is more useful than the generic step
                 // text, so it is returned when it is not empty.
-                if (_currentSendStep == SMTP.SendStep.Login && _sendFailDetail != string.Empty)
+                if (_currentSendStep == SMTP.SendStep.Auth && _sendFailDetail != string.Empty)
                 {
                     return _sendFailDetail;
                 }
@@ -135,19 +135,19 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // default.
                 switch (_currentSendStep)
                 {
-                    case SMTP.SendStep.EhloHelo:
+                    case SMTP.SendStep.Ehlo:
                         curErrStr = "当前步骤：服务器连接失败";
                         break;
-                    case SMTP.SendStep.StartTls:
+                    case SMTP.SendStep.StartTLS:
                         curErrStr = "当前步骤：协议协商失败";
                         break;
-                    case SMTP.SendStep.StartSsl:
+                    case SMTP.SendStep.Connect:
                         curErrStr = "当前步骤：加密连接失败";
                         break;
-                    case SMTP.SendStep.Authenticate:
+                    case SMTP.SendStep.Validate:
                         curErrStr = "当前步骤：认证失败（网络连接异常）";
                         break;
-                    case SMTP.SendStep.Login:
+                    case SMTP.SendStep.Auth:
                         curErrStr = "当前步骤：认证失败";
                         break;
                     case SMTP.SendStep.Send:
@@ -227,10 +227,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         {
             // All failure state goes back to its starting values, so a new attempt never shows the
             // step or detail from an earlier one.
-            _currentSendStep = SMTP.SendStep.None;
+            _currentSendStep = SMTP.SendStep.Default;
             _sendFailDetail = string.Empty;
             _sendFailRawDetail = string.Empty;
-            _currentReceiveStep = ReceiveStep.None;
+            _currentReceiveStep = ReceiveStep.Default;
             //验证
             this.duilb_msg.Text = string.Empty;
             this.base_Va.Visible = false;
@@ -434,19 +434,17 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // SMTP fields below are filled for every server type.
                 switch (this.selectServerType)
                 {
-                    case ServerType.ServerTypeNone:
+                    case ServerType.unknown:
                         break;
-                    case ServerType.ServerTypePOP:
+                    case ServerType.POP:
                         this.txt_PopUrl.Text = result.POPAddr;
                         this.txt_popOrImapSport.Text = result.POPPort.ToString();
                         this.cbk_SSL_popOrImap.Checked = result.IsPopSSL;
                         break;
-                    case ServerType.ServerTypeIMAP:
+                    case ServerType.IMAP:
                         this.txt_PopUrl.Text = result.IMAPAddr;
                         this.txt_popOrImapSport.Text = result.IMAPPort.ToString();
                         this.cbk_SSL_popOrImap.Checked = result.IsImapSSL;
-                        break;
-                    case ServerType.ServerTypeHTTP:
                         break;
                     default:
                         break;

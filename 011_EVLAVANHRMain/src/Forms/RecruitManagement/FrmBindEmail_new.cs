@@ -54,7 +54,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         /// <summary>
         /// 当前接收邮件步骤
         /// </summary>
-        private ReceiveStep _currentReceiveStep = ReceiveStep.GetMailListStep;
+        private ReceiveStep _currentReceiveStep = ReceiveStep.Default;
 
         /// <summary>
         /// smtp客户端
@@ -64,7 +64,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         /// <summary>
         /// 当前发送邮件步骤
         /// </summary>
-        private SendStep _currentSendStep = SendStep.SendStep_Validity;
+        private SendStep _currentSendStep = SendStep.Validate;
 
         /// <summary>
         /// 验证发送失败的描述
@@ -137,7 +137,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             if (_userEmail != null)
             {
-                BindSelectServiceType(_userEmail.server_type);
+                BindSelectServiceType((int)_userEmail.server_type);
                 txt_EmailName.Text = _userEmail.DisplayName;
                 txt_Email.Text = _userEmail.MailAddress;
                 txt_Email.Enabled = false;
@@ -150,8 +150,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 txt_SmtpPort.Text = _userEmail.SmtpPort.ToString();
                 cbk_time.Checked = _userEmail.is_Timeing_Receive;
                 txt_time.Text = _userEmail.Interval_Time.ToString();
-                SetServiceType(_userEmail.server_type);
-                BindSelectMail(_userEmail.server_Backup, _userEmail.server_type);
+                SetServiceType((int)_userEmail.server_type);
+                BindSelectMail((int)_userEmail.server_Backup, (int)_userEmail.server_type);
                 SetEnable(false, _userEmail.is_auto);
                 lb_set.Tag = true;
                 pic_set.Visible = false;
@@ -473,9 +473,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             SetBtn("正在认证...", false);
             EnableOperate(false);
             //异步验证邮箱
-            var robot = new Task(async () => await
-            JudgeSetting(_setting)
-            );
+            var robot = new Task(() => SendAndReceiveTest(mailAccount));
             robot.Start();
         }
 

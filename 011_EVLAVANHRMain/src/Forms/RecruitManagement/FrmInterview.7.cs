@@ -25,6 +25,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private sealed partial class oa
         {
             /// <summary>
+            /// 所属窗体与其帮助图标（提示框按图标定位）
+            /// </summary>
+            public FrmInterview dgu;
+            public DuiPictureBox dui_pic_doubt;
+
+            /// <summary>
             /// Reuses one tooltip form and builds a new one only after the old one was closed and
             /// disposed.
             /// </summary>

@@ -136,6 +136,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private DSkin.DirectUI.DuiLabel dui_cb_tiaoshu;
         private DSkin.DirectUI.DuiLabel dui_cb_tiaoshu_unit;
         private DSkin.DirectUI.DuiLabel dui_cb_kouchu;
+        // Separator placed by SetSmsLocation (FrmInterview.4.cs); InitializeComponent does not create it.
+        private DSkin.DirectUI.DuiLabel dui_cb_jg = new DSkin.DirectUI.DuiLabel();
         private DSkin.DirectUI.DuiLabel dui_cb_recharge;
         private DSkin.DirectUI.DuiLabel dui_cb_kuohao_right;
         private DSkin.DirectUI.DuiLabel dui_cb_kouchu_unit;

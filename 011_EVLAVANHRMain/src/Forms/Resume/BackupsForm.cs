@@ -39,9 +39,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             set { content = value; }
         }
 
-        private Common.Enums.EnumAccountType type;
+        private EVLAVAN.HR.Common.Enums.EnumAccountType type;
 
-        public Common.Enums.EnumAccountType Type
+        public EVLAVAN.HR.Common.Enums.EnumAccountType Type
         {
             get { return type; }
             set { type = value; }
@@ -83,7 +83,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             InitializeComponent();
 
             animationPopup = new AnimationEffectPopup(this, false);
-            animationPopup.MoveDirection = EVLAVAN.HR.Controls.Helper.AnimationEffectPopup.AnimationMoveDirection.BottomToTop;
+            animationPopup.MoveDirection = EVLAVAN.HR.Controls.Helper.AnimationEffectPopup.AnimationMoveDirection.Boom2Top;
             animationPopup.MoveSize = 8;
             animationPopup.ShowInterval = 15;
             animationPopup.CloseInterval = 45;

@@ -56,7 +56,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             // Must run before serializing frpost, since PostParameter fills the request for the
             // "Email" channel.
             PostParameter("Email");
-            var fResult = Common.Config.JSONStringToT<ForwardResult>(WebApi.ForwardResumeJumpUrl(Common.Config.JSONTToString<ForwardResumePost>(frpost)));
+            var fResult = EVLAVAN.HR.Common.Config.JSONStringToT<ForwardResult>(WebApi.ForwardResumeJumpUrl(EVLAVAN.HR.Common.Config.JSONTToString<ForwardResumePost>(frpost)));
             // Invoke is required because form controls and ShowDialog may only be touched from the
             // UI thread.
             this.Invoke((MethodInvoker)delegate

@@ -95,7 +95,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         /// </summary>
         public List<BindCBModel> bindCBModel = new List<BindCBModel>()
         {
-            new BindCBModel(){ Id = 710,Name = "无" }
+            new BindCBModel(){ Id = "710",Name = "无" }
         };
         private List<CollaboratorModel> concactList = new List<CollaboratorModel>();   // 联系人列表
         private List<EVLAVAN.HR.Email.Mailbox> ccEmail = new List<EVLAVAN.HR.Email.Mailbox>();       //CC邮箱
@@ -192,6 +192,23 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         private DSkinCheckBox dSk_CheckVXHideSalary;
         private DSkinCheckBox dSk_CheckEmailHideSalary;
         private DSkinCheckBox dSk_CheckLinkHideSalary;
+        // Options read and written by Initialization and the cache (ForwardResumeForm1.2.cs) that InitializeComponent does not create.
+        private DSkinCheckBox chkAutoJob = new DSkinCheckBox();
+        private DSkinCheckBox chkEmptyProcess = new DSkinCheckBox();
+        private DSkinCheckBox chkContainResumeBasisInfo = new DSkinCheckBox();
+        private DSkinCheckBox chkHidingMyPhone = new DSkinCheckBox();
+        private DSkinCheckBox chkShareSysEmail = new DSkinCheckBox();
+        private DSkinCheckBox chkShareMail = new DSkinCheckBox();
+        private DSkinRadioButton rdoUser = new DSkinRadioButton();
+        private DSkinRadioButton rdoSysUse = new DSkinRadioButton();
+        private DSkinRadioButton rdoMailMyself = new DSkinRadioButton();
+        private DSkinRadioButton rdoMailCompanyId = new DSkinRadioButton();
+        private DSkinRadioButton rdoEducationInfo = new DSkinRadioButton();
+        private DSkinRadioButton rdo211EducationInfo = new DSkinRadioButton();
+        private DSkinRadioButton rdo985EducationInfo = new DSkinRadioButton();
+        private DSkinRadioButton rdoReceiveUser = new DSkinRadioButton();
+        private DSkinRadioButton rdoReceiveShare = new DSkinRadioButton();
+        private DSkinRadioButton rdoRevTalentPool = new DSkinRadioButton();
 
         #endregion
 

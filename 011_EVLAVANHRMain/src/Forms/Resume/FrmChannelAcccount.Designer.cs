@@ -561,7 +561,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     LogInfoP problemLogInP = problemPBLL.GetLogInfoP(userinfo);
                     if (problemLogInP != null)
                     {
-                        date = DateTime.Now;
+                        var date = DateTime.Now;
                         if (EVLAVAN.HR.WebCrawler.Core.CommonFunc.IsTodayTimeStamp(problemLogInP.date))
                         {
                             if (problemLogInP.fail_times != 0)

@@ -272,7 +272,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         {
             // Opens the resume of Rid through the shared single resume instance.
             SingleResume sr = SingleResume.GetInstance();
-            sr.Bind(this.Rid);
+            sr.Bind(this.Rid, null);
         }
 
         protected override void WndProc(ref Message m)

@@ -32,7 +32,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             set { _rid = value; }
         }
 
-        private Model.MResumeSource _selectCB = null;
+        private EVLAVAN.HR.Model.MResumeSource _selectCB = null;
 
         /// <summary>
         /// 选择的简历来源

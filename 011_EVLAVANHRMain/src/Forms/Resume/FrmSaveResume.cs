@@ -8,7 +8,6 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.usContrl.Folder;
-using static EVLAVAN.HR.Main.Common.PictureSetting;
 using EVLAVAN.HR._2haoZP.Common;
 
 namespace EVLAVAN.HR.Main.Forms.Resume

@@ -439,7 +439,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                                 {
                                     var re = WebApi.SetResumeOperateLog(string.Join<int>(",",
                                         this.list_Source.Where(k => k.id > 0).Select(k => k.id).ToList())
-                                        , (int)SysLogType.发送邮件, this.emaiTplModel.name);
+                                        , 1, this.emaiTplModel.name);
                                     if (!(bool)re["Tstatus"])
                                     {
                                         WebApi.Log("发送邮件后添加操作日志失败：" + string.Join<int>(",",

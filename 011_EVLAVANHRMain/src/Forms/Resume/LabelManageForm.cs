@@ -651,7 +651,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 				{
 					// The current order is sent again on confirm. The dialog closes right away and
 					// does not wait for the result.
-					Thread thread = new Thread(delegate
+					Thread thread = new Thread(delegate ()
 					{
 						JObject jObject = WebApi.ChangeSort(Config.JSONtoString(tempTagList));
 						if (jObject != null && jObject["success"].Value<bool>())

@@ -21,6 +21,7 @@ using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {
+    using User = EVLAVAN.HR.Common.Modl.User;
     public class QQForm : FrmBaseForm
     {
         #region 属性和字段

@@ -69,7 +69,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 			}
 		}
 
-		public QcwyLoginForm(FrmChannelAcccount _pc)
+		public QcwyLoginForm(FrmChannelAcccount _pc = null)
 		{
 			this.zp_accountBLL = new Zp_accountBLL();
 			this.isFirstLogin = true;

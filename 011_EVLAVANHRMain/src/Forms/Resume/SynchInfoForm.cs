@@ -19,7 +19,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         {
             InitializeComponent();
             animationPopup = new AnimationEffectPopup(this, false);
-            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.向右;
+            animationPopup.MoveDirection = AnimationEffectPopup.AnimationMoveDirection.Lefe2Right;
             animationPopup.MoveSize = 8;
             animationPopup.ShowInterval = 15;
             animationPopup.CloseInterval = 45;
@@ -49,9 +49,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             set { content = value; }
         }
 
-        private Common.Enums.EnumAccountType type;
+        private EVLAVAN.HR.Common.Enums.EnumAccountType type;
 
-        public new Common.Enums.EnumAccountType Type
+        public new EVLAVAN.HR.Common.Enums.EnumAccountType Type
         {
             get { return type; }
             set { type = value; }
@@ -65,7 +65,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             set { loginResultStatus = value; }
         }
 
-        public Model.UserInfo userInfo;//全局参数，手机端
+        public EVLAVAN.HR.Model.UserInfo userInfo;//全局参数，手机端
 
         private AnimationEffectPopup animationPopup;
 

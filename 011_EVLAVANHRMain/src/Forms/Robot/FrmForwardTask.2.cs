@@ -6,6 +6,7 @@ using DSkin.Forms;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Controls;
+using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
@@ -44,7 +45,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             try
             {
                 // 根据taskId获取任务
-                var task = WebApi.GetTaskById(_taskId);
+                var task = WebApi.GetTaskById(TaskId);
 
                 // 判断接口成功
                 if (task["success"].Value<bool>())
@@ -101,7 +102,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                                 this.dui_lblStatus.Text = List_SearchCondition.Count.ToString();
                                 // ShowAdvanceCondition is marshalled onto the form's UI thread.
                                 // Invoke needs the form's window handle to exist already.
-                                Invoke(new Action(delegate { ShowAdvanceCondition(); }));
+                                Invoke(new Action(delegate { ShowConditionButton(); }));
                             }
                         }
                     }

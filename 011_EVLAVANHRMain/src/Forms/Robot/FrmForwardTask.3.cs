@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using EVLAVAN.HR._2haoZP.Common;
+using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Controls.DirectUI;
@@ -375,11 +376,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 if (otherFilter != null)
                 {
                     //5.职位人才分类 task_other_filter中type=1
-                    if (ddl_de_job_title.DropDownItem != null)
+                    if (ddl_de_job_title.SelectObj != null)
                     {
                         // DropDownItem is expected to be a KeyValuePair of int and string; its key
                         // is sent as the type 1 condition.
-                        KeyValuePair<int, string> talentTypePair = (KeyValuePair<int, string>)ddl_de_job_title.DropDownItem;
+                        KeyValuePair<int, string> talentTypePair = (KeyValuePair<int, string>)ddl_de_job_title.SelectObj;
                         EVLAVAN.HR.Main.Model.Robot.Task_other_filter task_other_filter = new Task_other_filter();
                         task_other_filter.type = 1;
                         task_other_filter.condition = talentTypePair.Key.ToString();
@@ -445,11 +446,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         // dropdown. Rows with no selected value are skipped.
                         DSkinBaseControl mymail = (DSkinBaseControl)ctrl.Controls[0];
                         SmDuiDropDownList ddl_Selemail = (SmDuiDropDownList)mymail.DUIControls[0];
-                        if (ddl_Selemail.ValueField != null)
+                        if (ddl_Selemail.SelectObj != null)
                         {
                             EVLAVAN.HR.Main.Model.Robot.Task_to_email task_other_filter = new Task_to_email();
                             task_other_filter.type = 3;
-                            task_other_filter.condition = (ddl_Selemail.ValueField as CollaboratorModel).mail;
+                            task_other_filter.condition = (ddl_Selemail.SelectObj as CollaboratorModel).mail;
                             // When no site piece was collected, each receiver gets "721" as its
                             // use_site.
                             task_other_filter.use_site = (site == "") ? "721" : site;
@@ -483,7 +484,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         RadMessageBox.Show("请补全邮箱地址", "提示", RadMessageIcon.Info, MessageBoxButtons.OK);
                         return;
                     }
-                    if (!Text_Mailaddress(txtHandleName.Text.Trim()))
+                    if (!Config.IsEmail(txtHandleName.Text.Trim()))
                     {
                         RadMessageBox.Show("邮箱地址错误", "提示", RadMessageIcon.Info, MessageBoxButtons.OK);
                         return;
@@ -523,7 +524,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     transTmpSetting = new TransSetting()
                     {
                         io_name = task_name,
-                        start_time = tmpStime,
+                        start_time = send_time,
                         time_pattern = repeat_type,
                         holiday_not_send = is_exclude_holiday,
                         mail_title = tmpMailTitle,
@@ -552,7 +553,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     {
                         io_id = transSetting.io_id,
                         io_name = transSetting.io_name,
-                        start_time = tmpStime,
+                        start_time = send_time,
                         time_pattern = repeat_type,
                         holiday_not_send = is_exclude_holiday,
                         mail_title = tmpMailTitle,

@@ -269,8 +269,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 if (fmb.ShowDialog(this) == DialogResult.OK)
                 {
                     // The last argument, 3, is passed as-is to SaveTask together with the current
-                    // _taskId.
-                    JObject jb = WebApi.SaveTask(_taskId, dSk_txtTaskName.Text, rule, repeat_rule, rule_type, 3);
+                    // TaskId.
+                    JObject jb = WebApi.SaveTask(TaskId, dSk_txtTaskName.Text, rule, repeat_rule, rule_type, 3);
                     if (jb["isSuccess"].Value<bool>())
                     {
                         ShowSuccess("任务保存成功", false);

@@ -1678,5 +1678,26 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         private DuiLabel dui_AddReceiver;
         private EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList dddl_ReceiverList;
         private DSkin.Controls.DSkinBaseControl dSkinBaseControl1;
+        // Controls read by TaskSave and TxtMsgBind (FrmForwardTask.3.cs) that InitializeComponent does not create.
+        private DSkin.Controls.DSkinPanel dSk_PanelTime = new DSkin.Controls.DSkinPanel();
+        private DSkin.Controls.DSkinTextBox DSk_txtBoxHour = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinTextBox DSk_txtBoxMin = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinCheckBox dSk_CheckboxExpired = new DSkin.Controls.DSkinCheckBox();
+        private DSkin.Controls.DSkinTextBox DSk_txtExpired = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinCheckBox dSk_CheckUploadClient = new DSkin.Controls.DSkinCheckBox();
+        private DSkin.Controls.DSkinRadioButton dSk_rbListAll = new DSkin.Controls.DSkinRadioButton();
+        private System.Windows.Forms.CheckedListBox checkedListBox1 = new System.Windows.Forms.CheckedListBox();
+        private DSkin.Controls.DSkinCheckBox dSk_checkself = new DSkin.Controls.DSkinCheckBox();
+        private DSkin.Controls.DSkinCheckBox dSk_ckHandle = new DSkin.Controls.DSkinCheckBox();
+        private DSkin.Controls.DSkinTextBox txtDiyName = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinTextBox txtHandleName = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinTextBox txtHandlePassword = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinComboBox dSk_Diy_Choose = new DSkin.Controls.DSkinComboBox();
+        private DSkin.Controls.DSkinTextBox dSk_box_Txt = new DSkin.Controls.DSkinTextBox();
+        private DSkin.Controls.DSkinCheckBox dSk_ckDiySSL = new DSkin.Controls.DSkinCheckBox();
+        private DSkin.Controls.DSkinTextBox txtMsg = new DSkin.Controls.DSkinTextBox();
+        private bool isOK;
+        private InputText inputText1 = new InputText();
+        private InputText inputText2 = new InputText();
     }
 }

@@ -13,6 +13,7 @@ using EVLAVAN.HR.Controls;
 using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Model.Robot;
 using EVLAVAN.HR.Main.usContrl;
@@ -65,7 +66,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
             this.ddl_SendEmail.ClickButton += ucSendEmailDropDown_InterviewerClick;
             //绑定选择前的事件
-            ddl_SendEmail.SelectBefore += ucIndustryDropDown1_DSk_lbltxt_TextChanged;
+            ddl_SendEmail.SelectBefore += ddl_SendEmail_SelectBefore;
 
             // These folders are marked as not selectable in the folder picker.
             this.ucConditionFolderDropUp1.CanntSelect.AddRange(new EnumFolderId[] { EnumFolderId.我的下载暂存文件夹, EnumFolderId.默认文件夹 });
@@ -133,7 +134,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 // which are set further down.
                 transSetting.company_name = getInfo.company_name;
                 //邮箱
-                List<BUserEmail> mUserEmailList = BUserEmail.GetInstance().Query();
+                List<MUserEmail> mUserEmailList = BUserEmail.GetInstance().Query();
                 //签名
                 Invoke(new Action(() =>
                 {
@@ -143,20 +144,20 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     // The list is cleared before filling so the sender list holds only the
                     // mailboxes returned by this query. Each entry carries the scene's subject and
                     // body template.
-                    ddl_SendEmail.List_DataSource.Clear();
+                    List<BindCBModel> sendEmails = new List<BindCBModel>();
                     foreach (var item in mUserEmailList)
                     {
-                        ddl_SendEmail.List_DataSource.Add(new BindCBModel
+                        sendEmails.Add(new BindCBModel
                         {
-                            Id = item.BUserEmailId,
-                            platform = item.MailOwner + "<" + item.Email + ">",
-                            Email = item.Email,
-                            Name = item.SenderName,
+                            Id = item.id.ToString(),
+                            platform = item.DisplayName + "<" + item.MailAddress + ">",
+                            Email = item.MailAddress,
+                            Name = item.DisplayName,
                             Content = res.cont_tmp,
                             Subject = res.title_tmp
                         });
                     }
-                    ddl_SendEmail.DataBind();
+                    ddl_SendEmail.DataBind(sendEmails);
 
                     // The upper bound of the spinner comes from the forwarding scene, so the
                     // allowed count follows the company's settings rather than a value fixed here.

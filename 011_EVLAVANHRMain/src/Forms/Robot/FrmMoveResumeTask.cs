@@ -134,7 +134,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     this.Text = isCopy ? "招聘管理系统-新增定时入库任务" : "招聘管理系统-编辑定时入库任务";
                     pnl_loading.Visible = true;
                     pnl_main.Visible = false;
-                    GetTask(_taskId);
+                    Task.Factory.StartNew(new TaskLoader { form = this, id = _taskId }.LoadTask);
                 }
                 else
                 {
@@ -145,7 +145,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     lb_add_direct_Click(null, EventArgs.Empty);
                     Task.Factory.StartNew(() =>
                     {
-                        InitDeJobTitle();
+                        LoadDefaultTask();
                     });
                 }
                 this.ddl_de_job_title.SelectChange += ddl_de_job_title_SelectChange;
@@ -229,8 +229,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             bcList.Add(new BindCBModel() { Id = "5", Name = "5" });
             this.Invoke(new MethodInvoker(delegate()
             {
-                EVLAVAN.HR.Main.Common.Robot.RobotManager.GetInstance().bindComboBox(cb_time, bcList, false, false);
-                cb_time.SetSelectById(id<=0?5:id);
+                ControlManage.AddComboBoxItems(cb_time, bcList, (id <= 0 ? 5 : id).ToString());
             }));
         }
 
@@ -240,80 +239,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             list_De_job_title = SetConditionManage.GetInstance().GetDeJobTitle();
             this.BeginInvoke(new MethodInvoker(delegate()
             {
-                ddl_de_job_title.SetDataSource(list_De_job_title, typeof(ConditionItem).GetProperty("name"));
-                ddl_de_job_title.SetSelectedByValue("name", "");
+                BindDeJobTitle();
             }));
-        }
-
-        /// <summary>
-        /// 加载任务不为空,查询任务的详细信息
-        /// </summary>
-        private void GetTask(int id)
-        {
-            Task.Factory.StartNew(delegate()
-            {
-                RobotResponse res = ResumeRobotManage.GetInstance().GetTaskById(id);
-                List<SearchCondition> List_SearchCondition = res.Task.from_where2;
-                List<OtherFilter> otf = GetOtherFilter(id);
-                this.BeginInvoke(new MethodInvoker(delegate()
-                {
-                    InitTime(res.Task.value);
-                    EditableList<SelectLocalFolderCondition> temp_filters = ResumeRobotManage.GetInstance().ConvertDataSourceToModelList(List_SearchCondition);
-                    cb_fromFolder.InitCtrlData(res.Task.from_where1[0], EVLAVAN.HR._2haoZP.Common.PlatformType.LaGou, temp_filters);
-                    SetResumeRecevieFolder(res.Task.to_where1);
-                    this.ddl_de_job_title.SetSelectedByValue("name", "");
-                    if (temp_filters.Count > 0)
-                    {
-                        temp_filters.ForEach(s =>
-                        {
-                            if (s.conditionName == "期望职能")
-                            {
-                                s.conditionList.ForEach(d =>
-                                {
-                                    this.ddl_de_job_title.SetSelectedByValue("name", d.name);
-                                });
-                            }
-                        });
-                    }
-                    List_SearchCondition = res.Task.from_where2;
-                    if (res.Task.task_time>0)
-                    {
-                        dt_ExcuteTime.initHourMinites(true, res.Task.task_time);
-                    }
-                    else
-                    {
-                        dt_ExcuteTime.initHourMinites(false);
-                    }
-                    
-                    txt_task_name.Text = res.Task.task_name;
-                    switch (res.Task.type)
-                    {
-                        case (int)EnumTaskCycle.OnlyOneTime:   // 仅执行一次
-                            rdb_OnlyOneTime.Checked = true;
-                            break;
-                        case (int)EnumTaskCycle.EveryDay:   // 每天一次
-                            rdb_EveryDay.Checked = true;
-                            break;
-                        case (int)EnumTaskCycle.Everyweek:   // 每周一次
-                            rdb_Everyweek.Checked = true;
-                            break;
-                        case (int)EnumTaskCycle.Custom:   // 自定义
-                            rdb_Custom.Checked = true;
-                            cb_time.SetSelectById(res.Task.value);
-                            break;
-                    }
-                    ckb_holiday.Checked = res.Task.is_exclude_holiday == 1 ? true : false;
-                    MoveResumeManage.GetInstance().ControlClearFocus();
-                    ((Control)cb_fromFolder.DuiInnerControl).Focus();
-                    ((Control)ddl_de_job_title.DuiInnerControl).Focus();
-                    otherFilter = otf[0];
-                    DisControl(this.otherFilter.otherCheckCount);
-                    pnl_loading.Visible = false;
-                    pnl_main.Visible = true;
-                    pnl_loading.SendToBack();
-                    pnl_main.BringToFront();
-                }));
-            });
         }
 
         /// <summary>
@@ -551,7 +478,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
                 string task_name = txt_task_name.Text.Trim();
                 List<int> from_where1 = new List<int>() { cb_fromFolder.SelectFolder.folder.id };
-                List<SearchCondition> from_where2 = SetConditionManage.GetInstance().GetSelectCondition(List_SearchCondition, cb_fromFolder.SelectFolder.folder.id);
+                Dictionary<string, string> from_where2 = SetConditionManage.GetInstance().GetSelectCondition(List_SearchCondition, cb_fromFolder.SelectFolder.folder.id);
                 List<int> to_where1 = GetToFolderIdList();
                 
                 int task_time = EVLAVAN.HR.Common.ConvertObjectData.ToUnixTimeInt(DateTime.Parse(dt_ExcuteTime.SelectDateTime.ToString("yyyy-MM-dd HH:mm:ss")));
@@ -578,7 +505,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     ControlManage.SetCtrlIsEnable(btn_ok, false, "保存中...");
                     Task.Factory.StartNew(() =>
                     {
-                        MoveResumeManage.GetInstance().SaveTaskData(task_name, from_where1, from_where2, to_where1, task_time, type, value, is_exclude_holiday, otherFilter);
+                        new TaskSaver { form = this, task_name = task_name, from_where1 = from_where1, from_where2 = from_where2, to_where1 = to_where1, task_time = task_time, type = type, value = value, is_exclude_holiday = is_exclude_holiday }.SaveTask();
                     });
                 }
                 box.Dispose();

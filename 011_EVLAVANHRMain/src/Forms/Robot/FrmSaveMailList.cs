@@ -325,7 +325,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 Task task = new Task(() =>
                 {
-                    JObject jobj = WebApi.DelTask(task_id: task_id.ToString(), taskType: 1);
+                    JObject jobj = WebApi.DelTask(task_id.ToString(), 1);
                     if (jobj["success"].Value<bool>())
                     {
                         ShowSuccess("删除成功");
@@ -375,7 +375,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             try
             {
                 List<TaskModel> taskList = new List<TaskModel>();
-                JObject jobj = WebApi.GetTaskList(pageIndex: this.CurrentPage, taskType: 1, task_name: txt_search.Text.Trim(), pageSize: this._pageSize);
+                JObject jobj = WebApi.GetTaskList(this.CurrentPage, 1, txt_search.Text.Trim(), this._pageSize);
 
                 if (jobj["success"].Value<bool>())
                 {

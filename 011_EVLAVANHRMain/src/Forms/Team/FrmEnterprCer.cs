@@ -173,7 +173,7 @@ namespace EVLAVAN.HR.Main.Forms.Team
         private SmUploadPicturCard CreateUpload()
         {
             SmUploadPicturCard upload = new SmUploadPicturCard();
-            upload.UploadStyle = UploadStyle.litter;
+            upload.UploadStyle = UploadStyle.Style1;
             upload.Margin = new Padding(5, 5, 10, 5);
             upload.Name = "Upload";
 

@@ -153,7 +153,7 @@ namespace EVLAVAN.HR.Main.Forms.ThirdAccount
             this.btn_OK.BaseColor = Color.Transparent;
             this.btn_OK.ButtonBorderColor = Color.FromArgb(229, 229, 229);
             this.btn_OK.ButtonBorderWidth = 1;
-            ((DSkinBaseControl)this.btn_OK).Cursor = Cursors.Hand;
+            this.btn_OK.Cursor = Cursors.Hand;
             this.btn_OK.DialogResult = DialogResult.None;
             this.btn_OK.Font = new Font("", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.btn_OK.ForeColor = Color.White;
@@ -170,7 +170,7 @@ namespace EVLAVAN.HR.Main.Forms.ThirdAccount
             this.btn_OK.Size = new Size(60, 26);
             this.btn_OK.TabIndex = 1;
             this.btn_OK.Text = "";
-            ((DSkinLabel)this.btn_OK).TextAlign = ContentAlignment.MiddleCenter;
+            this.btn_OK.TextAlign = ContentAlignment.MiddleCenter;
             this.btn_OK.TextPadding = 0;
             this.btn_OK.Click += new EventHandler(this.btn_OK_Click);
             // 
@@ -181,7 +181,7 @@ namespace EVLAVAN.HR.Main.Forms.ThirdAccount
             this.btn_cancle.BaseColor = Color.Transparent;
             this.btn_cancle.ButtonBorderColor = Color.FromArgb(229, 229, 229);
             this.btn_cancle.ButtonBorderWidth = 1;
-            ((DSkinBaseControl)this.btn_cancle).Cursor = Cursors.Hand;
+            this.btn_cancle.Cursor = Cursors.Hand;
             this.btn_cancle.DialogResult = DialogResult.None;
             this.btn_cancle.Font = new Font("", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
             this.btn_cancle.ForeColor = Color.FromArgb(139, 153, 170);
@@ -198,7 +198,7 @@ namespace EVLAVAN.HR.Main.Forms.ThirdAccount
             this.btn_cancle.Size = new Size(80, 26);
             this.btn_cancle.TabIndex = 2;
             this.btn_cancle.Text = "";
-            ((DSkinLabel)this.btn_cancle).TextAlign = ContentAlignment.MiddleCenter;
+            this.btn_cancle.TextAlign = ContentAlignment.MiddleCenter;
             this.btn_cancle.TextPadding = 0;
             this.btn_cancle.Click += new EventHandler(this.btn_cancle_Click);
             this.btn_cancle.MouseEnter += new EventHandler(this.btn_cancle_MouseEnter);

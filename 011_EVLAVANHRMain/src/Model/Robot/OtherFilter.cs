@@ -15,6 +15,31 @@ namespace EVLAVAN.HR.Main.Model.Robot
         public string tags_name { get; set; }
 
         /// <summary>
+        /// 人才类型（编号 → 名称）
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, string> talentTypeList { get; set; } = new System.Collections.Generic.Dictionary<int, string>();
+
+        /// <summary>
+        /// 简历标签
+        /// </summary>
+        public System.Collections.Generic.List<resume_label_SettingModel> resumeTagSettingList { get; set; } = new System.Collections.Generic.List<resume_label_SettingModel>();
+
+        /// <summary>
+        /// 测评分数等级
+        /// </summary>
+        public string testScoreLevel { get; set; }
+
+        /// <summary>
+        /// 打招呼
+        /// </summary>
+        public string sayHi { get; set; }
+
+        /// <summary>
+        /// 已选的其他条件数
+        /// </summary>
+        public int otherCheckCount { get; set; }
+
+        /// <summary>
         /// isread starts at -1, so an unset read filter is not 0. out_reason and remark start empty
         /// rather than null.
         /// </summary>

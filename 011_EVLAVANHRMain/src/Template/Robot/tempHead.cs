@@ -36,7 +36,7 @@ namespace EVLAVAN.HR.Main.Template.Robot
             {
                 // GetImage returns the image directly, so loading the cell waits for it. With no
                 // HeadUrl or no image, the default head picture stays.
-                using (Common.HPSocket.HPHttpClient http = new Common.HPSocket.HPHttpClient(headUrl))
+                using (EVLAVAN.HR.Common.HPSocket.HPHttpClient http = new EVLAVAN.HR.Common.HPSocket.HPHttpClient(headUrl))
                 {
                     using (Image img = http.GetImage())
                     {
@@ -44,7 +44,7 @@ namespace EVLAVAN.HR.Main.Template.Robot
                         {
                             // img is disposed when this block ends. The control keeps only what
                             // WaySOne returns.
-                            dui_pie.BackgroundImage = Common.ImageHelper.WaySOne(img);
+                            dui_pie.BackgroundImage = EVLAVAN.HR.Common.ImageHelper.WaySOne(img);
                         }
                     }
                 }

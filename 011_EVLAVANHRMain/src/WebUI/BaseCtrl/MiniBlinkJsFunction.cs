@@ -432,7 +432,7 @@ namespace EVLAVAN.HR.Main.WebUI.BaseCtrl
                 JObject jobject = JObject.Parse(jsonSb.ToString());
                 // The shown code fills data from the static UserPermission, not from the
                 // permissions local.
-                jobject["data"] = AuthorityManage.UserPermission;
+                jobject["data"] = (JToken)AuthorityManage.UserPermission;
 
                 return jobject.ToString();
             }

@@ -494,7 +494,7 @@ namespace EVLAVAN.HR.Main.WebUI.Email
                         }
                         List<MUserEmail> list_M = BUserEmail.GetInstance().Query();
                         List<int> list_email_id = list_M.Select(k => k.id).ToList();
-                        _list = _EmailBLL.QueryEmailDataAll(UserToken.UserId, UserToken.TeamId, list_email_id, 1, keyValuePairs, ref total);
+                        _list = _EmailBLL.QueryEmailDataAll(UserToken.UserId, UserToken.TeamId, list_email_id, 1, keyValuePairs, out total);
                         _list.ForEach(k =>
                         {
                             MUserEmail _MUserEmail = list_M.Find(kk => kk.id == k.email_id);
@@ -526,7 +526,7 @@ namespace EVLAVAN.HR.Main.WebUI.Email
                                     break;
                             }
                         }
-                        _list = _EmailBLL.QueryEmailData(UserToken.UserId, UserToken.TeamId, email_id, (int)location, keyValuePairs, ref total);
+                        _list = _EmailBLL.QueryEmailData(UserToken.UserId, UserToken.TeamId, email_id, (int)location, keyValuePairs, out total);
                     }
                     #endregion
                     // The retry resets to page 1, not to current - 1. For example, deleting the

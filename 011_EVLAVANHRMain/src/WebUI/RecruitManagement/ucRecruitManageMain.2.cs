@@ -71,7 +71,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                         // blocks until the dialog closes, so isOK is set before it is read below.
                         Invoke(new MethodInvoker(() =>
                         {
-                            DialogConfirmForm d = new DialogConfirmForm(msg, "重新分配", "不分配", string.Empty, "增值流程提示", true);
+                            FrmMessageBox d = new FrmMessageBox(msg, MessageBoxButtons.OKCancel, "增值流程提示", "不分配", "重新分配", MessageBoxIcon.Question);
                             if (d.ShowDialog(this) == DialogResult.OK)
                                 isOK = true;
                             d.Dispose();
@@ -246,11 +246,11 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     int n_rid = 0;
                     if (int.TryParse(rid, out n_rid))
                     {
-                        // When no hcm handler is attached, nothing is evaluated. The result stays
+                        // When no EvaluationClick handler is attached, nothing is evaluated. The result stays
                         // false, and the badge count is left unchanged.
-                        if (hcm != null)
+                        if (EvaluationClick != null)
                         {
-                            hcm(n_rid);
+                            EvaluationClick(n_rid);
                             result.msg = "成功";
                             result.result = true;
 
@@ -424,7 +424,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // entry, which fails TryParse, so rids_list ends up empty.
                 string rids = jsonData["rids"] == null ? "" : jsonData["rids"].ToString();
 
-                if (hcl != null)
+                if (OpenResumes != null)
                 {
                     List<int> rids_list = new List<int>();
                     int n_rid = 0;
@@ -453,7 +453,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     args.rids = rids_list;
                     args.rid = n_rid;
                     args.mode = 1;
-                    hcl(this, args);
+                    OpenResumes(this, args);
                 }
             }
             catch (Exception ex)
@@ -485,7 +485,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // accepts any integer whether or not it matches a named member.
                 int tab = jsonData["tab"].Value<int>();
 
-                if (hcl != null)
+                if (OpenResumes != null)
                 {
                     List<int> rids_list = new List<int>();
                     int n_rid = 0;
@@ -511,7 +511,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     args.rid = n_rid;
                     args.mode = 1;
                     args.SelectTab = (EnumResumeSelectTab)tab;
-                    hcl(this, args);
+                    OpenResumes(this, args);
                 }
             }
             catch (Exception ex)
@@ -678,17 +678,17 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 {
                     // The delete runs on a separate task. This method returns its JSON before the
                     // delete finishes, and the returned result stays false on this path. The
-                    // "deleted" message and the personnel sync (type 3) happen only when
-                    // SetDeleteState reports success.
+                    // "deleted" message and the server delete happen only when
+                    // the local delete reports success.
                     Task t = new Task(new Action(() =>
                     {
                         ResumeBLL resumeBLL = new ResumeBLL();
-                        // Passes 2 with the reason "立即删除" for the given team.
-                        bool flag = resumeBLL.SetDeleteState(Convert.ToInt32(rid), 2, "立即删除", UserToken.TeamId, string.Empty);
+                        // Deletes the resume from the local store of the given team.
+                        bool flag = resumeBLL.DeleteResumes(rid, UserToken.TeamId);
                         if (flag)
                         {
-                            this.ShowMsg("简历已删除");
-                            SyncPersonnel(rid, 3);
+                            this.ShowSuccess("简历已删除");
+                            WebApi.DeleteResumes(rid);
                         }
                     }));
                     t.Start();
@@ -734,15 +734,15 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 {
                     //打开编辑页面
                     int nRid = 0;
-                    // When the rid does not parse or no hcn handler is attached, nothing is opened
+                    // When the rid does not parse or no EditClick handler is attached, nothing is opened
                     // and the result stays false with no message.
                     if (int.TryParse(rid, out nRid))
                     {
-                        if (hcn != null)
+                        if (EditClick != null)
                         {
                             // The edit request is posted with BeginInvoke, so the handler runs on
                             // the UI thread after this callback returns.
-                            BeginInvoke(new Action(() => hcn(this, new ResumeEditEventArgs() { nResumeRid = nRid })));
+                            BeginInvoke(new Action(() => EditClick(this, new ResumeEditEventArgs() { nResumeRid = nRid })));
                         }
                     }
                 }

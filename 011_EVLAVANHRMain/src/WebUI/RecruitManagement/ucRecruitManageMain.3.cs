@@ -116,7 +116,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         {
             try
             {
-                if (hco != null)
+                if (ResumeTab != null)
                 {
                     BeginInvoke(new MethodInvoker(delegate
                     {

@@ -32,7 +32,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             // escape this method's catch.
             if (json.Trim() == string.Empty)
             {
-                result.msg = HtmlBindDataHelper.ErrorJsonString;
+                result.msg = Constant.ErrorParams;
                 return result.ToJsonString();
             }
 
@@ -64,7 +64,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     // Re-queries the full list after the dialog closes so the default check sees
                     // any account the dialog changed.
                     List<MUserEmail> userList = BUserEmail.GetInstance().Query();
-                    var user = userList.Where(x => x.Id == int.Parse(id)).FirstOrDefault();
+                    var user = userList.Where(x => x.id == int.Parse(id)).FirstOrDefault();
                     // This can be the same account as the one being activated, if it is already
                     // the default.
                     var anotherDefault = userList.Where(x => x.IsDefault).FirstOrDefault();
@@ -403,7 +403,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
             if (json.Trim() == string.Empty)
             {
-                result.msg = HtmlBindDataHelper.ErrorJsonString;
+                result.msg = Constant.ErrorParams;
                 return result.ToJsonString();
             }
             try
@@ -445,7 +445,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
             if (json.Trim() == string.Empty)
             {
-                result.msg = HtmlBindDataHelper.ErrorJsonString;
+                result.msg = Constant.ErrorParams;
                 return result.ToJsonString();
             }
             try
@@ -483,7 +483,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
             if (json.Trim() == string.Empty)
             {
-                result.msg = HtmlBindDataHelper.ErrorJsonString;
+                result.msg = Constant.ErrorParams;
                 return result.ToJsonString();
             }
             try

@@ -136,7 +136,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             {
 
                 // Deserialized into the model that pre-fills the edit dialog.
-                CollaboratorModel ma = json.JSONStringToT<CollaboratorModel>();
+                CollaboratorModel ma = Config.JSONStringToT<CollaboratorModel>(json);
                 AddOrEditCollaboraForm frm = new AddOrEditCollaboraForm(ma);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
@@ -240,8 +240,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // when forwarding proceeds normally.
                 this.BeginInvoke((Action)(() =>
                  {
-                     ShareResumeForm frm = new ShareResumeForm();
-                     frm.SetFormValue(Convert.ToInt32(para[0]), para[1].ToString(), Convert.ToInt32(para[2]), Convert.ToInt32(para[3]), para[4].ToString());
+                     ForwardResumeForm1 frm = new ForwardResumeForm1(new ShareResumeModel { id = Convert.ToInt32(para[0]), obj_id = para[1].ToString(), type = Convert.ToInt32(para[2]), count = Convert.ToInt32(para[3]), share_name = para[4].ToString() });
                      frm.ShowDialog();
                      frm.Dispose();
                  }));
@@ -283,9 +282,9 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 foreach (var item in arrIds)
                 {
                     int folderid = 0;//文件夹类型对象
-                    // Each split item is parsed with Tryint, so whitespace or non-numeric items
-                    // are looked up as whatever Tryint yields for them.
-                    EVLAVAN.HR.Model.Zp_share_resume model = StaticData.list_ShareResume.Find(s => s.id == item.Tryint());
+                    // Each split item is parsed with ToInt, so whitespace or non-numeric items
+                    // are looked up as 0.
+                    EVLAVAN.HR.Model.Zp_share_resume model = StaticData.list_ShareResume.Find(s => s.id == item.ToInt());
                     // Only records of type 1 whose obj_id parses as an integer are treated as
                     // folders to be re-projected after the cancel.
                     if (model != null && model.type == 1 && int.TryParse(model.obj_id, out folderid))
@@ -297,7 +296,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // Only the whole ids string is parsed here, so with several comma-separated ids
                 // only a single-id input matches any cached record; the per-id loop above only
                 // collects folder ids.
-                StaticData.list_ShareResume.RemoveAll(s => s.id == ids.Tryint());
+                StaticData.list_ShareResume.RemoveAll(s => s.id == ids.ToInt());
 
                 result.msg = "成功取消转发";
                 result.result = true;
@@ -305,17 +304,17 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 IntelligentRefresh();
 
                 //处理退回的文件夹
-                if (this.hcp != null && list_folderid.Count > 0)
+                if (this.CancelForwarded != null && list_folderid.Count > 0)
                 {
-                    // Queued onto the UI thread so the tree rebuild runs after this call has
+                    // Queued onto the UI thread so the folder tree changes after this call has
                     // returned its result to the page.
                     this.BeginInvoke((Action)(() =>
                     {
-                        this._FolderTreeManager.ReProject();
-                        // Folder type 2 is set after ReProject, then hco is raised with a null job
-                        // and -1 to switch views.
-                        _FolderTreeManager.SetFolderType(2);
-                        hco(null, -1);
+                        // Each returned folder is handed to the host, which clears its shared mark.
+                        foreach (int folderid in list_folderid)
+                        {
+                            CancelForwarded(folderid, EventArgs.Empty);
+                        }
                     }));
                 }
 
@@ -345,9 +344,9 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             try
             {
                 FrmPostEdit frm = new FrmPostEdit();
-                // Unbinding requested inside the job dialog is forwarded to the hct handler; hct
+                // Unbinding requested inside the job dialog is forwarded to the UnbindClick handler; UnbindClick
                 // must be set before this runs or the subscription throws into the catch.
-                frm.UnbindClick += hct.Invoke;
+                frm.UnbindClick += UnbindClick.Invoke;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     result.msg = "新增职位成功";
@@ -385,9 +384,9 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             {
                 // The parsed job object is not passed to the dialog, so the edit form opens the
                 // same way as for a new job.
-                PositionManage ma = json.JSONStringToT<PositionManage>();
+                PositionManage ma = Config.JSONStringToT<PositionManage>(json);
                 FrmPostEdit frm = new FrmPostEdit();
-                frm.UnbindClick += hct.Invoke;
+                frm.UnbindClick += UnbindClick.Invoke;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     result.msg = "职位编辑成功";
@@ -582,13 +581,13 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 JObject joParam = JObject.Parse(json);
                 // The same JSON is deserialized into a JobTitle; the JObject parse above only
                 // makes malformed input fail early.
-                var job_title = json.JSONStringToT<JobTitle>();
+                var job_title = Config.JSONStringToT<JobTitle>(json);
 
-                // The view switch happens only when a host has attached the hcv handler; otherwise
+                // The view switch happens only when a host has attached the VeiwUnread handler; otherwise
                 // the call does nothing.
-                if (this.hcv != null)
+                if (this.VeiwUnread != null)
                 {
-                    this.hcv(null, job_title);
+                    this.VeiwUnread(null, job_title);
                 }
             }
             catch (Exception ex)
@@ -636,13 +635,13 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 }
                 else if (obj["type"].ToString() == "2")//切换到找人才界面并且搜索给定关键字,和以下职位有关
                 {
-                    if (this.hco != null)
+                    if (this.ResumeTab != null)
                     {
                         // Deferred to the UI thread so the view switch happens after the page call
                         // returns.
                         this.BeginInvoke((Action)(() =>
                         {
-                            this.hco(job, 2);
+                            this.ResumeTab(job.id, EventArgs.Empty);
                         }));
                     }
                 }

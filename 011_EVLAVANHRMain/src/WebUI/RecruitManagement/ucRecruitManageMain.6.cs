@@ -50,30 +50,12 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // gets no result and no error back from the edit.
                 BeginInvoke(new Action(() =>
                 {
-                    // When the database sync wait reports false, only a warning is shown and the
-                    // edit page is never opened.
-                    if (ClientApi.Api.DbSyncWait())
+                    // Empty or null json does nothing at all: no warning is shown and no
+                    // editor is opened.
+                    if (!string.IsNullOrEmpty(json))
                     {
-                        if (!string.IsNullOrEmpty(json))
-                        {
-                            // A missing "number" key throws here; an empty or null number keeps
-                            // posNumber at -1, and a non-numeric value makes int.Parse throw.
-                            string numberStr = JObject.Parse(json)["number"].Value<string>();
-                            int posNumber = -1;
-                            if (!string.IsNullOrEmpty(numberStr))
-                            {
-                                posNumber = int.Parse(numberStr);
-                            }
-                            // Empty or null json does nothing at all: no warning is shown and no
-                            // page is opened.
-                            EVLAVAN.HR.Main.Common.MenuManage.GetInstance().GotoRecruitManage_EditPos(0, posNumber, -1);
-                        }
+                        rcClient_ui_mng_EditJob(json);
                     }
-                    else
-                    {
-                        ShowWarn("数据库修补中，请稍候并重启软件...");
-                    }
-                    
                 }));
 
             }
@@ -98,38 +80,14 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             try
             {
                     FrmPostEdit frmPostEdit = new FrmPostEdit();
-                    frmPostEdit.UnbindClick += new FrmPostEdit.UnbindClickEventHandler(this.hct.Invoke);
+                    frmPostEdit.UnbindClick += new FrmPostEdit.UnbindClickEventHandler(this.UnbindClick.Invoke);
                     frmPostEdit.isShowDialog = false;
-                    // Each reload wraps the single position the form sends into a one-item list,
-                    // so the page always receives a JSON array of one.
-                    frmPostEdit.ReloadData += (s, e) =>
-                    {
-                        List<Zp_position> lstPos = new List<Zp_position>();
-                        Zp_position pos = (Zp_position)s;
-                        lstPos.Add(pos);
-                        string jsonStr = lstPos.ToJsonString();
+                    // A saved position makes the page load its data again.
+                    frmPostEdit.ReloadData += ReloadData;
 
-                        // When no hcq handler is attached, the reloaded position is silently
-                        // dropped.
-                        if (null != hcq)
-                        {
-                            Debug.Log("优化jd Post:" + jsonStr);
-                            hcq(jsonStr);
-                        }
-                    };
-
-                    // Filling the form waits for Shown, so the position is written into controls
-                    // that already exist, and only when JDDataParser_Position holds a parsed
-                    // position.
-                    frmPostEdit.Shown += (s, e) =>
-                    {
-                        EVLAVAN.HR.Main.Forms.RecruitManagement.JDEditEngine engine = new EVLAVAN.HR.Main.Forms.RecruitManagement.JDEditEngine();
-                        if (JDDataParser_Position.Instance.JObj_Position != null)
-                        {
-                            //显示新页面的职位数据
-                            engine.Show_Position((FrmPostEdit)s);
-                        } 
-                    };
+                    // Filling the form waits for Shown, so the chosen job description is written
+                    // into controls that already exist.
+                    frmPostEdit.Shown += SelectJobDescription;
 
                     if (frmPostEdit.ShowDialog(this) == DialogResult.OK)
                     {
@@ -155,7 +113,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         private void SetExtendJob(object sender, NormalEventArgs e)
         {
             FrmExtendJob frm = new FrmExtendJob();
-            frm.UnbindClick += new FrmExtendJob.UnbindClickEventHandler(this.hct.Invoke);
+            frm.UnbindClick += new FrmExtendJob.UnbindClickEventHandler(this.UnbindClick.Invoke);
             // Both job-board login results are handed to the form before it opens, so it starts
             // with the current account state.
             frm.ThridAccountBind(EnumAccountType.qcwy, SingleResume.GetInstance()._mainForm.qcwyLoginResult);
@@ -264,7 +222,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     {
                         QcwyLoginForm qcwyForm = new QcwyLoginForm(null);
                         qcwyForm.SelectFolder = selectForlder;
-                        qcwyForm.BindClick += new QcwyLoginForm.BindClickEventHandler(this.hcq.Invoke);
+                        qcwyForm.BindClick += new QcwyLoginForm.BindClickEventHandler(this.BindClick.Invoke);
                         if (qcwyForm.ShowDialog(this) == DialogResult.OK)
                         {
                             RelatedForm forlder = new RelatedForm();
@@ -288,7 +246,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     {
                         ZlLoginForm zlForm = new ZlLoginForm(null);
                         zlForm.SelectFolder = selectForlder;
-                        zlForm.BindClick += new ZlLoginForm.BindClickEventHandler(this.hcq.Invoke);
+                        zlForm.BindClick += new ZlLoginForm.BindClickEventHandler(this.BindClick.Invoke);
                         if (zlForm.ShowDialog(this) == DialogResult.OK)
                         {
                             RelatedForm forlder = new RelatedForm();
@@ -310,7 +268,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     {
                         WbtcForm wbtcForm = new WbtcForm(null);
                         wbtcForm.SelectFolder = selectForlder;
-                        wbtcForm.BindClick += new WbtcForm.BindClickEventHandler(this.hcq.Invoke);
+                        wbtcForm.BindClick += new WbtcForm.BindClickEventHandler(this.BindClick.Invoke);
                         if (wbtcForm.ShowDialog(this) == DialogResult.OK)
                         {
                             RelatedForm forlder = new RelatedForm();
@@ -332,7 +290,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     {
                         LpwForm lpForm = new LpwForm(null);
                         lpForm.SelectFolder = selectForlder;
-                        lpForm.BindClick += new LpwForm.BindClickEventHandler(this.hcq.Invoke);
+                        lpForm.BindClick += new LpwForm.BindClickEventHandler(this.BindClick.Invoke);
                         if (lpForm.ShowDialog(this) == DialogResult.OK)
                         {
                             RelatedForm forlder = new RelatedForm();
@@ -359,7 +317,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     // The type is passed straight to RelieveForm and is not checked against the
                     // known account types.
                     RelieveForm relieveForm = new RelieveForm(type, null);
-                    relieveForm.UnbindClick += new RelieveForm.UnbindClickEventHandler(this.hct.Invoke);
+                    relieveForm.UnbindClick += new RelieveForm.UnbindClickEventHandler(this.UnbindClick.Invoke);
                     if(relieveForm.ShowDialog(this) == DialogResult.OK)
                     {
                         ChanneRefresh();
@@ -430,7 +388,9 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
 
                     var forlder = (FolderTreeNode_new)s;
-                    BindAccountSuccess(forlder.deliverFolderId, forlder.downloadFolderId, forlder.serverFolderId, type);
+                    // The chosen folder also takes the delivered and downloaded resumes.
+                    int serverFolderId = BLocalFolder.GetInstance().GetServerId(forlder.folderId);
+                    BindAccountSuccess(serverFolderId, serverFolderId, serverFolderId, type);
                     result.result = true;
 
                 };
@@ -476,7 +436,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             #region Mark 当前改变文件夹账号
             // The cached account list is changed in memory so that later reads see the new folder
             // without reloading from the database.
-            Zp_account accountInfo = StaticData.list_Account.Where(r => r.account_type == type && r.enterprise_id == UserToken.TeamId).FirstOrDefault();
+            Zp_account accountInfo = StaticData.list_Account.Where(r => r.type == type && r.gid == UserToken.TeamId).FirstOrDefault();
             if(accountInfo != null)
             {
                 accountInfo.folder_id = serverFolderId;
@@ -512,12 +472,12 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             {
                 JObject jsonObj = JObject.Parse(json);
                 int type = jsonObj["type"].Value<int>();
-                // With no hcw handler attached, false is returned and the account is never
+                // With no CheckAccountIsException handler attached, false is returned and the account is never
                 // checked.
-                if (hcw != null)
+                if (CheckAccountIsException != null)
                 {
                     CheckAccountIsExceptionEventArgs args = new CheckAccountIsExceptionEventArgs((EnumAccountType)type);
-                    hcw(json, args);
+                    CheckAccountIsException(json, args);
                     // data is a pair in the order (account state, type).
                     result.data = new TwoTuple<int, int>((int)args.AccountState, type);
                     result.result = true;
@@ -551,12 +511,12 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             {
                 JObject jsonObj = JObject.Parse(json);
                 int type = jsonObj["type"].Value<int>();
-                // With no hcx handler attached, false is returned and no rebind is attempted.
-                if (hcx != null)
+                // With no RebindAccount handler attached, false is returned and no rebind is attempted.
+                if (RebindAccount != null)
                 {
                     ReBindAccountEventArgs args = new ReBindAccountEventArgs((EnumAccountType)type);
                     // The handler reports success through args.blResult.
-                    hcx(type, args);
+                    RebindAccount(type, args);
                     if (args.blResult)
                     {
                         result.result = true;
@@ -607,11 +567,11 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         [JSFunctin(3162115)]
         public void rcClient_ui_mng_UpgradeTeam()
         {
-            if (null != hcr)
+            if (null != UpgradeTeamClick)
             {
-                // Both arguments are null, so the hcr handler must not rely on its sender or its
+                // Both arguments are null, so the UpgradeTeamClick handler must not rely on its sender or its
                 // event args.
-                hcr(null,null);
+                UpgradeTeamClick(null,null);
 
                 // The refresh only runs when a handler exists, and it runs right after the handler
                 // returns.
@@ -660,12 +620,12 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         {
             try
             {
-                if (hcu != null)
+                if (ReLogin != null)
                 {
-                    // Invoke is used so hcu runs synchronously on the UI thread, even when the
+                    // Invoke is used so ReLogin runs synchronously on the UI thread, even when the
                     // page calls in from another thread.
                     Invoke(new MethodInvoker(() => {
-                        hcu();
+                        ReLogin("退出团队成功", (int)WebApiReturnResultCode.OutTeam, null);
                     }));
                 }
             }
@@ -691,103 +651,14 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
             try
             {
-                // All the work runs on a background task, so errors inside it are caught by the
-                // inner handler and never reach this outer catch.
-                Task task = new Task(() =>
+                JObject jsonObj = JObject.Parse(json);
+                int teamId = jsonObj["teamId"].Value<int>();
+                // The host switches to the chosen team; like its team menu, it reads the team id
+                // from the sender's Tag.
+                if (ChangeTeam != null)
                 {
-                    try
-                    {
-                        JObject jsonObj = JObject.Parse(json);
-                        // teamId is read from the json but not used below; the query and reload
-                        // work from UserToken.TeamId.
-                        int teamId = jsonObj["teamId"].Value<int>();
-
-                        int page_index = 1;
-                        if (!StaticData.ListSqlDictionary.ContainsKey(EnumSource.other))
-                        {
-                            StaticData.ListSqlDictionary[EnumSource.other] = new List<LeftStateItem>();
-                        }
-
-                        // Counts and paging are only rebuilt when the cache for the "other" source
-                        // is empty; otherwise the steps go straight to the reload.
-                        if(StaticData.ListSqlDictionary[EnumSource.other].Count == 0)
-                        {
-
-                            int page_size = VariableHelper.PageSize;
-                            int total_counnt;
-
-                            Data_getPositionList(EnumSource.other, page_index, page_size, out total_counnt);
-
-                            // Returning here when there are no positions also skips the reload and
-                            // the channel switch below.
-                            if (total_counnt <= 0)
-                            {
-                                return;
-                            }
-
-                            // Ceiling division: 45 positions with a page size of 20 gives 3 pages.
-                            int total_page = total_counnt % page_size == 0 ? total_counnt / page_size : total_counnt / page_size + 1;
-
-
-                            string strSql = String.Format("select * from zp_position where position_state <> -11 and source = {0} and enterprise_id = {1} order by position_id desc", (int)EnumSource.other, UserToken.TeamId);
-                            List<Zp_position> poss = _jobInfoLpwBLL.GetListBySql(strSql).ToList();
-                            // maxPosID prefers the newest position that is published or in a later
-                            // state, and otherwise falls back to the newest position of any state;
-                            // the query is ordered newest first.
-                            List<Zp_position> vaild_poss = poss.Where(r => r.position_state >= (int)EnumPosState.发布中).ToList();
-                            if (vaild_poss.Count > 0)
-                            {
-                                Zp_position pos = vaild_poss.First();
-                                _sourceDictionary[(int)EnumSource.other].maxPosID = pos.position_id;
-                            }
-                            else if (poss.Count > 0)
-                            {
-                                Zp_position pos = poss.First();
-                                _sourceDictionary[(int)EnumSource.other].maxPosID = pos.position_id;
-                            }
-                            // total_page cannot be 0 here because total_counnt is above zero, so
-                            // this branch never runs.
-                            if (total_page == 0)
-                            {
-                                _sourceDictionary[(int)EnumSource.other].pageCount = 1;
-                            }
-                            else
-                            {
-                                _sourceDictionary[(int)EnumSource.other].pageCount = total_page;
-                            }
-
-
-                        }
-                        // These steps run in order: the data is loaded first, then the cache is
-                        // cleared, and the channel is switched last.
-                        setBaoliao();
-
-                        FirstLoadData();
-
-                        ClearSqlDictionary();
-
-                        Change_Channel_By_TeamId(EnumSource.other);
-                        LastSearchedSource = EnumSource.other;
-
-
-                        // The "other" source is added to the saved sources only once, so the
-                        // config is written only on the first switch.
-                        if (!_sqlSources.Contains((int)EnumSource.other))
-                        {
-                            _sqlSources.Add((int)EnumSource.other);
-                            ParserConfig_Save();
-                        }
-
-
-                    }
-                    catch (Exception ex)
-                    {
-                        // ShowWarn is called from the background task thread; the exception is not
-                        // logged.
-                        base.ShowWarn(Constant.SystemException);
-                    }
-                });
-                task.Start();
+                    BeginInvoke(new MethodInvoker(() => ChangeTeam(new ToolStripMenuItem { Tag = teamId }, EventArgs.Empty)));
+                }
             }
             catch (Exception e)
             {
@@ -810,7 +681,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // refreshed and its errors are not caught here.
                 Task task = new Task(() =>
                 {
-                    LoadRefreshData();
+                    LoadTeamInfo();
 
                 });
                 task.Start();

@@ -201,25 +201,14 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     return returnData.ToJsonString();
                 }
 
-                // The sync is queued with BeginInvoke, so this method returns its result to the
-                // page before the sync starts and before any network warning appears.
+                // The dialog is queued with BeginInvoke, so this method returns its result to the
+                // page before the backup starts.
                 MethodInvoker methodInvoker = delegate
                 {
-                    EVLAVAN.HR.Main.Threads.BackupsResumes backupsResume = EVLAVAN.HR.Main.Threads.BackupsResumes.GetInstance();
-                    // The delegate runs later on the UI thread, so the state is read again here; a
-                    // sync starts only when a backup is needed or the record's status is 2, and
-                    // otherwise the call still reports success.
-                    if (backupsResume.NeedBackup || backupsResume.Recode.status == 2)
-                    {
-                        bool b0 = backupsResume.StartSync();
-                        if (!b0)
-                        {
-                            ShowWarn("请检查网络或稍后再试！");
-                        }
-                    }
+                    // The backup dialog switches the worker to manual mode and resumes it.
+                    ShowBackupResumes();
                 };
-                // The result is true once the sync is queued; it does not reflect whether
-                // StartSync later succeeds.
+                // The result is true once the backup dialog is queued.
                 this.BeginInvoke(methodInvoker);
 
                 returnData.result = true;
@@ -556,7 +545,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ucLocalUpload_ShowLocalResumeFormEvent()
         {
-            hco.Invoke(null, null);
+            ResumeTab.Invoke(null, null);
         }
 
         /// <summary>
@@ -627,7 +616,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SwitchResumeTab()
         {
-            hco.Invoke(1, null);
+            ResumeTab.Invoke(1, null);
         }
     }
 }

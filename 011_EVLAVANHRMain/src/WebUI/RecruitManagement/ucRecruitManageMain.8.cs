@@ -61,7 +61,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         // 重新登录
         private void ReLoginSucceeded()
         {
-            hcu("重新登录成功", 98, null);
+            ReLogin("重新登录成功", 98, null);
         }
 
         // 加载团队信息

@@ -56,6 +56,15 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             }
         }
 
+        public delegate void OpenResumesEventHandler(object sender, OpenResumesEventArgs e);
+        public delegate void EvaluationHandler(int id);
+        public delegate void ResumeTabEventHandler(object sender, EventArgs e);
+        public delegate void CancelForwardedEventHandler(object sender, EventArgs e);
+        public delegate void BindClickEventHandler(EVLAVAN.HR.Common.Enums.EnumAccountType accountType, int bindState);
+        public delegate void UnbindClickEventHandler(EVLAVAN.HR.Common.Enums.EnumAccountType accountType, int bindState);
+        public delegate void ReLoginEventHandler(string msg, int type, JObject data);
+        public delegate void VeiwUnreadEventHandler(object sender, JobTitle job);
+
         /// <summary>
         /// 点击简历
         /// </summary>
@@ -313,11 +322,11 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
             // result is never set to true on the success path, so the page receives result=false
             // even when the request was accepted.
             result.result = false;
-            // An empty or whitespace-only request returns result=false with the JsonNull message.
+            // An empty or whitespace-only request returns result=false with the ErrorParams message.
             // A null json would throw here before the try block.
             if (json.Trim() == string.Empty)
             {
-                result.msg = StaticFieldModel.JsonNull;
+                result.msg = Constant.ErrorParams;
                 return result.ToJsonString();
             }
             try
@@ -344,9 +353,10 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // does not reflect what the handler did.
                 this.BeginInvoke(new Action(() =>
                 {
-                    if (OpenResumes != null)
+                    // The host searches the resume library by the job id it gets as sender.
+                    if (ResumeTab != null)
                     {
-                        OpenResumes(rid, jobTitle);
+                        ResumeTab(jobTitle.id, EventArgs.Empty);
                     }
                 }));
             }

@@ -358,7 +358,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
         public void SetFolder(FolderTreeNode_new ftnode)
         {
             // Folder id 710 is treated as no selection, the same as SetFolder(-1).
-            if (ftnode!=null && ftnode.folderId == 710)ftnode = null;
+            if (ftnode!=null && ftnode.folderId == "710")ftnode = null;
             cb_Path.SelectFolder = ftnode;
         }
 

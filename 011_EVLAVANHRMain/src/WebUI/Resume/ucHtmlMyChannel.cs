@@ -215,7 +215,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
                 // goes to the bind path, which checks permission and picks a folder first.
                 if (userChannel.account_status == 1)
                 {
-                    var frmRelieve = new RelieveForm((int)userChannel.AccountType);
+                    var frmRelieve = new RelieveForm((int)userChannel.AccountType, null);
                     // BindClick is dereferenced here with no null check, so a handler must be
                     // attached to BindClick before the page calls this. If none is attached, the
                     // exception is caught and logged, and false is returned.
@@ -313,7 +313,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
                             }
                         case EnumAccountType.五八同城:
                             {
-                                var frmWbtc = new WbtcForm();
+                                var frmWbtc = new WbtcForm(null);
                                 frmWbtc.SelectFolder = selectFolder;
                                 frmWbtc.BindClick += BindClick.Invoke;
                                 if (frmWbtc.ShowDialog(this.FindForm()) == DialogResult.OK)
@@ -394,7 +394,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
                     // the server.
                     if (selectChannel.ChannelType == 1 && selectChannel.account_status == 1)
                     {
-                        var frmRelieve = new RelieveForm((int)selectChannel.AccountType);
+                        var frmRelieve = new RelieveForm((int)selectChannel.AccountType, null);
                         frmRelieve.UnbindClick += BindClick.Invoke;
                         if (frmRelieve.ShowDialog(this) != DialogResult.OK)
                         {

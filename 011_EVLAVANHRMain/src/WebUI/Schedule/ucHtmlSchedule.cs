@@ -90,10 +90,10 @@ namespace EVLAVAN.HR.Main.WebUI.Schedule
                 // "id" is required: if it is missing, the indexer returns null and ToString
                 // throws, which the catch turns into a warning and a false result.
                 string id = jo["id"].ToString();
-                List<Resume> plist = new List<Resume>();
+                List<EVLAVAN.HR.Model.Resume> plist = new List<EVLAVAN.HR.Model.Resume>();
                 if (jo["data"] != null)
                 {
-                    plist = jo["data"].ToObject(typeof(List<Resume>)) as List<Resume>;
+                    plist = jo["data"].ToObject(typeof(List<EVLAVAN.HR.Model.Resume>)) as List<EVLAVAN.HR.Model.Resume>;
                 }
                 // Only 2 selects edit; any other value, or a missing key, is treated as add.
                 int opType = jo["opType"] == null ? 0 : jo["opType"].Value<int>();//0为添加，2为修改
@@ -165,7 +165,7 @@ namespace EVLAVAN.HR.Main.WebUI.Schedule
                     return;
                 }
                 SingleResume sr = SingleResume.GetInstance();
-                sr.Bind(_rid,ltmp);
+                sr.Bind(_rid, ltmp, null);
             }
             catch (Exception ex)
             {

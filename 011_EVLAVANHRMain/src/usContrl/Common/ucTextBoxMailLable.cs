@@ -917,7 +917,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// <param name="model">标签Model</param>
         /// <param name="text">文本框内文本</param>
         /// <param name="isSetFocus">是否设置文本框焦点</param>
-        public void InsertLable(CollaboratorModel model, string text, bool isSetFocus = true)
+        public void InsertLable(CollaboratorModel model, string text = "", bool isSetFocus = true)
         {
             text = !string.IsNullOrEmpty(text) ? text.Trim() : "";
             DSkinBaseControl baseC = pnl_main.Controls[_focusIndex] as DSkinBaseControl; //当前点击的文本框控件找到文本框

@@ -517,7 +517,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			this.ucEmailLeft_My = new EVLAVAN.HR.Main.usContrl.Email.ucEmailLeft();
 			this.pnl_top = new DSkin.Controls.DSkinPanel();
 			this.ucEmailTop_my = new EVLAVAN.HR.Main.usContrl.Email.ucEmailTop();
-			this.ucShiYong1 = new EVLAVAN.HR.Main.usContrl.Email.ucShiYong();
+			this.ucShiYong1 = new EVLAVAN.HR.Main.usContrl.ucShiYong();
 			this.dSkinPanel1.SuspendLayout();
 			this.pnl_main.SuspendLayout();
 			this.pnl_content.SuspendLayout();
@@ -664,7 +664,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			this.ucShiYong1.Size = new System.Drawing.Size(812, 618);
 			this.ucShiYong1.TabIndex = 1;
 			this.ucShiYong1.Visible = false;
-			this.ucShiYong1.ClosePromt += new EVLAVAN.HR.Main.usContrl.Email.ucShiYong.ClosePromtEventHandler(ucShiYong1_ClosePromt);
+			this.ucShiYong1.ClosePromt += new EVLAVAN.HR.Main.usContrl.ucShiYong.ClosePromtEventHandler(ucShiYong1_ClosePromt);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			base.Controls.Add(this.ucShiYong1);

@@ -272,12 +272,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 FolderTreeNode_new itemNode = dNode.Tag as FolderTreeNode_new;
 
                                 // Files are accepted only on local folders; the paths and the
-                                // folder id are passed to the gbz callback.
+                                // folder id are passed to the AddResumesOfPath callback.
                                 if (itemNode.isFolder && itemNode.type == (int)EnumFolderType.FolderLocal)
                                 {
-                                    if (this.gbz != null)
+                                    if (this.AddResumesOfPath != null)
                                     {
-                                        this.gbz.Invoke(objFile, itemNode.folderId);
+                                        this.AddResumesOfPath.Invoke(objFile, itemNode.folderId);
                                     }
                                 }
                             }
@@ -489,11 +489,11 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                         dNode.Item.BackgroundRender.BorderPen = null;
                         dNode.Item.BackgroundRender.BorderColor = Color.Transparent;
 
-                        if (this.gca != null)
+                        if (this.DragResumesed != null)
                         {
-                            // Resume drops on local folders go to the gca callback with the folder
+                            // Resume drops on local folders go to the DragResumesed callback with the folder
                             // and the raw event.
-                            this.gca.Invoke(itemNode, e);
+                            this.DragResumesed.Invoke(itemNode, e);
                         }
                     }
                 }
@@ -688,7 +688,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             {
 
                 // Custom feedback: a folder move shows its own image offset by (10, 15); a resume
-                // drag hands the feedback to the gcb callback.
+                // drag hands the feedback to the DragResumesGiveFeedback callback.
                 e.UseDefaultCursors = false;
                 if (IsMoving == true)
                 {
@@ -698,9 +698,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 }
                 else if (IsResumesDraging == true)
                 {
-                    if (this.gcb != null)
+                    if (this.DragResumesGiveFeedback != null)
                     {
-                        this.gcb.Invoke(sender, e);
+                        this.DragResumesGiveFeedback.Invoke(sender, e);
                     }
                 }
             }

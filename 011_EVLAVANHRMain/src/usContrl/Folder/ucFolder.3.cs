@@ -31,7 +31,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 {
                     #region 差值防止快速点击创建多个
 
-                    // The click handler and the selection-change handler can both raise gcc for
+                    // The click handler and the selection-change handler can both raise FolderSelectChange for
                     // the same click; comparing with _selectChangeTime suppresses the second event
                     // when the selection changed within the last second, so one click does not
                     // open the same folder twice.
@@ -44,9 +44,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     TimeSpan t3 = t1.Subtract(t2).Duration();
                     if (t3.TotalMilliseconds > 1000)
                     {
-                        if (gcc != null)
+                        if (FolderSelectChange != null)
                         {
-                            gcc(sender, new FolderSelectChangeEventArgs(_selectFolder, e.Item));
+                            FolderSelectChange(sender, new FolderSelectChangeEventArgs(_selectFolder, e.Item));
                         }
                     }
                     #endregion
@@ -54,7 +54,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 else
                 {
                     // Nodes that cannot be selected act only as group headers: a left click
-                    // toggles them open or closed and never raises gcc.
+                    // toggles them open or closed and never raises FolderSelectChange.
                     if (e.Item.NodesOpened)
                     {
                         e.Item.Close();
@@ -131,7 +131,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 dMenu_LeftAddFolder.Items[查看转发链接.Name].Visible = false;
 
                                 //精确设置
-                                dMenu_LeftAddFolder.Items[转发.Name].Visible = ControlManage.IsEnableProcessStatus((int)StatusColumnField.CanForWard);
+                                dMenu_LeftAddFolder.Items[转发.Name].Visible = ControlManage.IsEnableProcessStatus((int)TalraliaEnumHelper.ProcessStatus.发起投递);
                                 // A pid of -1 marks a top-level personal folder, which has no
                                 // parent level to move up to.
                                 if (folder.pid == (-1).ToString())//一级节点
@@ -174,7 +174,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                                 // Forward visibility is set again after the account_type block, so
                                 // the process-status switch alone decides it.
-                                dMenu_LeftAddFolder.Items[转发.Name].Visible = ControlManage.IsEnableProcessStatus((int)StatusColumnField.CanForWard);
+                                dMenu_LeftAddFolder.Items[转发.Name].Visible = ControlManage.IsEnableProcessStatus((int)TalraliaEnumHelper.ProcessStatus.发起投递);
                                 #endregion
 
                                 // The cursor position is turned into control coordinates and moved
@@ -380,13 +380,13 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     SetSelectFolder(null);
                     return;
                 }
-                if (gcc != null)
+                if (FolderSelectChange != null)
                 {
-                    // The time is stored before raising gcc, so the click handler can skip the
+                    // The time is stored before raising FolderSelectChange, so the click handler can skip the
                     // duplicate event from the same click.
                     _selectChangeTime = DateTime.Now;//记录选择时间
 
-                    gcc(sender, new FolderSelectChangeEventArgs(folderNew, tv_Chanel.SelectedNode));
+                    FolderSelectChange(sender, new FolderSelectChangeEventArgs(folderNew, tv_Chanel.SelectedNode));
                 }
             }
             catch (Exception ex)
@@ -828,12 +828,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                                     SetSelectFolder(null);
 
-                                    if (gcc != null)
+                                    if (FolderSelectChange != null)
                                     {
                                         // The time is stored so a click that follows within one
                                         // second does not raise the event again.
                                         _selectChangeTime = DateTime.Now;//记录选择时间
-                                        gcc(this, new FolderSelectChangeEventArgs(folder2, tFolder));
+                                        FolderSelectChange(this, new FolderSelectChangeEventArgs(folder2, tFolder));
                                     }
                                 }
                             }));

@@ -83,7 +83,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 {
                     if (folder.type == (int)FolderType.Resume)
                     {
-                        ForwardResumeForm1 forward = new ForwardResumeForm1();
+                        Forms.Resume.ForwardResumeForm1 forward = new Forms.Resume.ForwardResumeForm1();
                         forward.Share = new ShareResumeModel { obj_id = folder.folder.serverID.ToString(), type = 1, count = 1, share_name = folder.name };
                         JObject jObject = WebApi.GetShare(1, folder.folder.serverID.ToString());
                         // An id of "0" or a missing id counts as no existing share, so the dialog
@@ -103,7 +103,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                         // share dialog closes with OK.
                         if (forward.DialogResult == System.Windows.Forms.DialogResult.OK)
                         {
-                            ForwardResumeSuccess success = new ForwardResumeSuccess();
+                            Forms.Resume.ForwardResumeSuccess success = new Forms.Resume.ForwardResumeSuccess();
                             if (success.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                             {
                                 // Uses the id from forward.Share, which may have been replaced by

@@ -1057,9 +1057,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 var newSelect = (((KeyValuePair<MUserChannel, EnumJobStatus>)s).Key);
             };
             //委托保存 - 调用添加简历到指定简历夹
-            ucAdd.BindClick += gcd.Invoke;
+            ucAdd.BindClick += BindClick.Invoke;
             //委托管理 - 调用渠道账号管理
-            ucAdd.ManageChannelAccount += gcf.Invoke;
+            ucAdd.ManageChannelAccount += ManageChannelAccountClick.Invoke;
 
             ShowPopup(ucAdd, btn);
 

@@ -79,7 +79,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 {
                     using (EVLAVAN.HR.Main.User.RelieveForm window = new RelieveForm((int)selectChannel.AccountType, null))
                     {
-                        window.UnbindClick += new RelieveForm.UnbindClickEventHandler(gcd);
+                        window.UnbindClick += new RelieveForm.UnbindClickEventHandler(BindClick);
                         if (window.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                         {
                             // Clears the status on the in-memory channel to match the unbind just

@@ -58,7 +58,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 }
                 int resumeCount = 0;
                 //判断该目录下有无简历
-                JObject json = WebApi.IsResumes(folderId);
+                JObject json = WebApi.IsResumes(folderId.ToInt());
 
                 // The server reply is checked first; when the check itself fails, its message is
                 // shown and nothing is deleted.
@@ -110,7 +110,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     return;
                 }
 
-                JObject objJson = WebApi.DeleteShareDir(folderId);
+                JObject objJson = WebApi.DeleteShareDir(folderId.ToInt());
 
                 // The server reply is handed to the overload, which updates local folders and the
                 // selection as SharedFolder's children.

@@ -364,7 +364,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
         private void ucHtmlShortcut_CandidateClick(object sender, EventArgs e)
         {
             RecruitManageCondition condition = new RecruitManageCondition();
-            condition.id = 1176;//全部人才
+            condition.id = "1176";//全部人才
             MenuManage.GetInstance().GotoRecruitManage_OpenStatus(condition);
         }
 
@@ -429,7 +429,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
 
                 // This asks for page 1 with a page size of 10000, so one call returns the whole
                 // day.
-                JObject job = WebApi.GetStatusResume(80004, 1, 10000, parames);
+                JObject job = WebApi.GetStatusResume("80004", 1, 10000, parames);
                 if (job["valid"] != null && job["valid"].Value<bool>() && job["value"]["list"] != null)
                 {
                     resumeList = Config.JSONStringToList<StatusResume>(job["value"]["list"].ToString());
@@ -470,7 +470,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
                    UserToken.ServerTimeNow.ToString("yyyy-MM-dd"),
                    UserToken.ServerTimeNow.ToString("yyyy-MM-dd")
                 },
-                id = 300284
+                id = "300284"
             };
             MenuManage.GetInstance().GotoRecruitManage_OpenStatus(condition);
         }
@@ -491,7 +491,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
                    UserToken.ServerTimeNow.ToString("yyyy-MM-dd"),
                    UserToken.ServerTimeNow.ToString("yyyy-MM-dd")
                 },
-                id = 80004
+                id = "80004"
             };
             MenuManage.GetInstance().GotoRecruitManage_OpenStatus(condition);
         }

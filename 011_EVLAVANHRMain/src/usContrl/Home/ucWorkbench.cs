@@ -68,6 +68,15 @@ namespace EVLAVAN.HR.Main.usContrl.Home
             f.Dispose();
         }
 
+        /// <summary>
+        /// 切到“应用”页签并打开应用页面 url
+        /// </summary>
+        public void ShowUcHtmlAppList(string url)
+        {
+            tabBar_home.SetSelect(this.tabItem_apply);
+            this.ucHtmlAppList_my.GotoUrl = url;
+        }
+
         public void SetSelectEmail()
         {
             tabBar_home.SetSelect(this.tabItem_mail);

@@ -192,9 +192,9 @@ namespace EVLAVAN.HR.Main.usContrl.PhoneInvitation
 			btn_sms.ButtonBorderWidth = 1;
 			((Control)btn_sms).Cursor = Cursors.Hand;
 			btn_sms.DialogResult = DialogResult.None;
-			((DSkin.Controls.DSkinBaseControl)btn_sms).DUIControls.Add(lb_num);
-			((DSkin.Controls.DSkinBaseControl)btn_sms).DUIControls.Add(lb_num_unit);
-			((DSkin.Controls.DSkinBaseControl)btn_sms).DUIControls.Add(lb_price);
+			btn_sms.DUIControls.Add(lb_num);
+			btn_sms.DUIControls.Add(lb_num_unit);
+			btn_sms.DUIControls.Add(lb_price);
 			((DSkin.Controls.DSkinButton)btn_sms).HoverColor = Color.Empty;
 			((DSkin.Controls.DSkinButton)btn_sms).HoverImage = null;
 			btn_sms.Image = Resources.pic_phone_recharge_nor;
@@ -208,7 +208,7 @@ namespace EVLAVAN.HR.Main.usContrl.PhoneInvitation
 			((DSkin.Controls.DSkinButton)btn_sms).ShowButtonBorder = true;
 			((Control)btn_sms).Size = new Size(150, 80);
 			((Control)btn_sms).TabIndex = 0;
-			((DSkin.Controls.DSkinLabel)btn_sms).TextAlign = ContentAlignment.MiddleCenter;
+			btn_sms.TextAlign = ContentAlignment.MiddleCenter;
 			((DSkin.Controls.DSkinButton)btn_sms).TextPadding = 0;
 			((Control)btn_sms).Click += new EventHandler(btn_sms_Click);
 			((Control)btn_sms).MouseEnter += new EventHandler(btn_sms_MouseEnter);

@@ -21,6 +21,10 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         public int type { get; set; }
         public int count { get; set; }
         public bool select { get; set; }
+        /// <summary>工具栏位置（TalraliaEnumHelper.RecruitManageStatusLeftOrRight）</summary>
+        public int leftOrRight { get; set; }
+        /// <summary>是否默认显示（TalraliaEnumHelper.RecruitManageStatusIsDefaultShow）</summary>
+        public int isDefaultShow { get; set; }
 
     }
 

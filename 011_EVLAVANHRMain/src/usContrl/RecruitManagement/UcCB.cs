@@ -1,4 +1,5 @@
 using DSkin.Controls;
+using DSkin.DirectUI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -119,7 +119,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             DuiLabel dui_nickname = new DuiLabel();
             dui_nickname.Size = new Size(100, 18);
             dui_nickname.ForeColor = ColorTranslator.FromHtml("#2D2E35");
-            dui_nickname.Font = new System.Drawing.Font(SkinCommon.DefaultFont, 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dui_nickname.Font = new System.Drawing.Font(DSkin.Common.DSkinContext.DefaultFont, 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             // The x of 34 leaves a 4 px gap after the avatar (10 + 20). The y of (42 - 18) / 2 =
             // 12 centres the label.
             dui_nickname.Location = new Point(34, (dui_base.Height - dui_nickname.Height) / 2);

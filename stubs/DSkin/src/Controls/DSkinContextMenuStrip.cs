@@ -38,11 +38,23 @@ namespace DSkin.Controls
         /// <summary>Applies the colours again.</summary>
         public void Reload() => Renderer = new MenuRenderer(this);
 
-        class MenuRenderer : ToolStripRenderer
+        class MenuRenderer : ProfessionalToolStripRendererEx
         {
             readonly DSkinContextMenuStrip m;
 
-            internal MenuRenderer(DSkinContextMenuStrip menu) { m = menu; }
+            internal MenuRenderer(DSkinContextMenuStrip menu) { m = menu; ColorTable = new MenuColors(menu); }
+
+            /// <summary>The strip's own colours, read when drawn.</summary>
+            class MenuColors : ToolStripColorTable
+            {
+                readonly DSkinContextMenuStrip m;
+                internal MenuColors(DSkinContextMenuStrip menu) { m = menu; }
+                public override bool SkinAllColor { get => m.SkinAllColor; set => m.SkinAllColor = value; }
+                public override Color Fore { get => m.Fore; set => m.Fore = value; }
+                public override Color HoverFore { get => m.HoverFore; set => m.HoverFore = value; }
+                public override Color BaseFore { get => m.Fore; set => m.Fore = value; }
+                public override Color BaseHoverFore { get => m.HoverFore; set => m.HoverFore = value; }
+            }
 
             protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
             {

@@ -15,6 +15,13 @@ namespace DSkin.Controls
 {
     public class DSkinGridList : DuiBaseControl, ISupportInitialize
     {
+        /// <summary>The control's own MouseEnter (the grid is a control, so its handlers take EventArgs).</summary>
+        public new event EventHandler MouseEnter
+        {
+            add => ((System.Windows.Forms.Control)this).MouseEnter += value;
+            remove => ((System.Windows.Forms.Control)this).MouseEnter -= value;
+        }
+
         readonly DuiBaseControl header = new DuiBaseControl();
         readonly DuiListBox body = new DuiListBox { SelectionMode = SelectionModes.One };
         int columnHeight = 30;

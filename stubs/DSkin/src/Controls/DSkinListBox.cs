@@ -12,6 +12,12 @@ namespace DSkin.Controls
         object dataSource;
 
         public DSkinListBox() { BackColor = System.Drawing.Color.White; }
+        /// <summary>The control's own MouseEnter (the list is a control, so its handlers take EventArgs).</summary>
+        public new event EventHandler MouseEnter
+        {
+            add => ((System.Windows.Forms.Control)this).MouseEnter += value;
+            remove => ((System.Windows.Forms.Control)this).MouseEnter -= value;
+        }
 
         internal override bool IsElement => false;
         public DuiBackgroundRender DuiBackgroundRender => BackgroundRender;

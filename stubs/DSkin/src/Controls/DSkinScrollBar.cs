@@ -9,6 +9,8 @@ namespace DSkin.Controls
         internal override bool IsElement => false;
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>The scroll position in whole pixels, as the callers read and set it.</summary>
+        public new int Value { get => (int)base.Value; set => base.Value = value; }
     }
 
     /// <summary>Images DSkin's scroll bars may be drawn with; kept here, the bars draw with colours.</summary>

@@ -13,6 +13,12 @@ namespace DSkin.Controls
 {
     public class DSkinTreeView : DuiListBox
     {
+        /// <summary>The control's own MouseEnter (the list is a control, so its handlers take EventArgs).</summary>
+        public new event EventHandler MouseEnter
+        {
+            add => ((System.Windows.Forms.Control)this).MouseEnter += value;
+            remove => ((System.Windows.Forms.Control)this).MouseEnter -= value;
+        }
         public DSkinTreeView()
         {
             Nodes = new DSkin.Common.Collection<DSkinTreeViewNode>();

@@ -27,6 +27,12 @@ namespace DSkin.DirectUI
             TabStop = false;
         }
 
+        /// <summary>Templates call this before InitializeComponent: double-buffered, transparent painting.</summary>
+        protected void SetStyleNew()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+        }
+
         protected override Padding DefaultMargin => Padding.Empty;
 
         /// <summary>The Dui children.</summary>

@@ -9,6 +9,9 @@ namespace DSkin.DirectUI
 
         internal DuiControlCollection(Control owner) { this.owner = owner; }
 
+        /// <summary>The element with this Name, or null.</summary>
+        public DuiBaseControl this[string name] => Find(c => c.Name == name);
+
         protected override void InsertItem(int index, DuiBaseControl item)
         {
             if (item == null || Contains(item)) return;

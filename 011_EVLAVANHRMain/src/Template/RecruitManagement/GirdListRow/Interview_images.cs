@@ -138,7 +138,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                 {
                     if (base.IsMouseEnter)
                     {
-                        popup.Show(this);
+                        popup.Show(this, false);
                     }
                 })
                     ;

@@ -13,7 +13,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
     /// Cell that shows an interview's status text, with a drop-down image docked to the right
     /// inside the label.
     /// </summary>
-    public class Interview_status : DSkinGridListCellTemplate
+    public class Interview_status : DSkinGirdListCellTemplate
     {
         private System.ComponentModel.IContainer components;
         private DuiPictureBox dui_pb_file;

@@ -103,7 +103,7 @@ namespace EVLAVAN.HR._2haoZP.Common
                     // Throttling only applies to names in ApiWhiteList. A call counts as frequent
                     // when an entry with the same name is already cached. Only the first call adds
                     // an entry, so the cached time is when that first call was made.
-                    isFrequently = list_WebApi.Exists(w => w.apiName == apiName);
+                    isFrequently = list_WebApi.Exists(w => w.Name == apiName);
                     if (!isFrequently)
                     {
                         WebApiModel model = new WebApiModel(apiName);
@@ -115,7 +115,7 @@ namespace EVLAVAN.HR._2haoZP.Common
                         // Pruning only runs once the cache holds more than 20 entries. Until then
                         // an entry stays no matter its age, so a repeated whitelisted name keeps
                         // being reported as frequent.
-                        list_WebApi.RemoveAll(w => w.time <= DateTime.Now.AddSeconds(-30));
+                        list_WebApi.RemoveAll(w => w.SendTime <= DateTime.Now.AddSeconds(-30));
                     }
                 }
                 return isFrequently;

@@ -1,0 +1,10 @@
+namespace EVLAVAN.HR.Controls
+{
+    /// <summary>
+    /// 按钮图标位置（SmButton.IconLocationType 的值）：0顶部居中，1垂直居中（图标在文字左侧）
+    /// </summary>
+    public static class IconPlace
+    {
+        public const int Left = 1;
+    }
+}
