@@ -35,6 +35,11 @@ namespace EVLAVAN.HR.Common
         private static string _iosVer = "8";
 
         /// <summary>
+        /// 日期无效时显示的默认文本
+        /// </summary>
+        public static string defaultDate = string.Empty;
+
+        /// <summary>
         /// 与采集进程通讯时签名用的密钥（发出请求用）
         /// </summary>
         public const string AppKey = "SN_KEY_PLACEHOLDER";
@@ -69,10 +74,6 @@ namespace EVLAVAN.HR.Common
         /// </summary>
         public static readonly string WarmShow_MsgContent = System.Configuration.ConfigurationManager.AppSettings["WarmShow_MsgContent"];
 
-        /// <summary>
-        /// 客服QQ（配置项 CusService_QQ）
-        /// </summary>
-        public static readonly string CusService_QQ = System.Configuration.ConfigurationManager.AppSettings["CusService_QQ"];
 
         /// <summary>
         /// 系统平台

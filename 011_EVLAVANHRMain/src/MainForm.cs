@@ -47,8 +47,8 @@ namespace EVLAVAN.HR.Main
         private EVLAVAN.HR.Main.Model.FolderTreeNode_new selectFolderInfo;
 
         //渠道账号登录结果与账号信息
-        private int qcwyLoginResult = -1;
-        private int zlzpLoginResult = -1;
+        internal int qcwyLoginResult = -1;
+        internal int zlzpLoginResult = -1;
         private int wbtcLoginResult = -1;
         private int lpwLoginResult = -1;
         public static EVLAVAN.HR.Model.UserInfo qcwyUserInfo;

@@ -17,8 +17,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
             {
                 components.Dispose();
             }
-            Common.PersonExcelImport.GetInstance().frmExcelSelect = null;
-            Common.PersonExcelImport.GetInstance().pnl_Mask = null;
+            Common.ResumeExcelImport.GetInstance().pnl_Mask = null;
             base.Dispose(disposing);
         }
 

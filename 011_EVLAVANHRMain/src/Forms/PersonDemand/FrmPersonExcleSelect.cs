@@ -24,10 +24,9 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
         public FrmPersonExcleSelect()
         {
             InitializeComponent();
-            // The import singleton holds this form and its mask panel while the dialog is open;
-            // Dispose clears both references so the singleton never points at a disposed form.
-            Common.PersonExcelImport.GetInstance().frmExcelSelect = this;
-            Common.PersonExcelImport.GetInstance().pnl_Mask = this.pnl_Mask;
+            // The import singleton holds this form's mask panel while the dialog is open;
+            // Dispose clears the reference so the singleton never points at a disposed form.
+            Common.ResumeExcelImport.GetInstance().pnl_Mask = this.pnl_Mask;
         }
 
         private void btn_loaddemo_Click(object sender, EventArgs e)
@@ -98,13 +97,13 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                         FrmMessageBox frmMessageBox = new FrmMessageBox("数据文件被占用！请关闭该文件后重试", MessageBoxButtons.OK, "提示信息", "确定", "", MessageBoxIcon.Warning);
                         frmMessageBox.ShowDialog(this);
                         // Every failure path hides the mask panel so the form stays usable.
-                        PersonExcelImport.GetInstance().ShowPnlMask(false);
+                        pnl_Mask.Visible = false;
                         frmMessageBox.Dispose();
                         return;
                     }
                     String fileName = Path.Combine(Path.Combine(testPath.FullName, "ExcelTemp"), _filepath);
                     this.excel_path = fileName;
-                    PersonExcelImport.GetInstance().CreatUcExcelLoading();
+                    ResumeExcelImport.GetInstance().OpenExcelLoading();
                     TimeoutObject.Reset();
                     // A base SynchronizationContext posts the callback to a thread-pool thread, so
                     // ThreadSelectExcel runs off the UI thread; that is why SetMsg and
@@ -141,7 +140,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
             if (msg != String.Empty)
             {
                 SetMsg(msg);
-                PersonExcelImport.GetInstance().ShowExcleLoading(false);
+                ResumeExcelImport.GetInstance().DisposeExcelLoading();
             }
             else
                 GetExcelData();
@@ -156,7 +155,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
             }
             else
             {
-                PersonExcelImport.GetInstance().ShowExcleLoading(false);
+                ResumeExcelImport.GetInstance().DisposeExcelLoading();
                 // These reader messages mean the file's format cannot be read, so the user gets a
                 // format hint instead of the raw exception text.
                 if (msg.Contains("XLSX format is not supported") || msg.Contains("Unsupported BIFF"))
@@ -164,14 +163,14 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                     msg = "Excel格式错误，请导出2003以上格式。";
                     FrmMessageBox frmMessageBox = new FrmMessageBox(msg, MessageBoxButtons.OK, "提示信息", "确定", "", MessageBoxIcon.Warning);
                     frmMessageBox.ShowDialog(this);
-                    PersonExcelImport.GetInstance().ShowPnlMask(false);
+                    pnl_Mask.Visible = false;
                     frmMessageBox.Dispose();
                 }
                 else
                 {
                     FrmMessageBox frmMessageBox = new FrmMessageBox(msg, MessageBoxButtons.OK, "提示信息", "确定", "", MessageBoxIcon.Warning);
                     frmMessageBox.ShowDialog(this);
-                    PersonExcelImport.GetInstance().ShowPnlMask(false);
+                    pnl_Mask.Visible = false;
                     frmMessageBox.Dispose();
 
                 }
@@ -188,14 +187,14 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
             else
             {
                 String fileName = this.excel_path;
-                PersonExcelImport.GetInstance().ShowExcleLoading(false);
+                ResumeExcelImport.GetInstance().DisposeExcelLoading();
                 // A null list means the read never filled it; both null and zero sheets are
                 // treated as an empty workbook.
                 if (this.list_Sheet == null || this.list_Sheet.Count == 0)
                 {
                     FrmMessageBox frmMessageBox = new FrmMessageBox("请检查Excel是否为空表", MessageBoxButtons.OK, "提示信息", "确定", "", MessageBoxIcon.Warning);
                     frmMessageBox.ShowDialog(this);
-                    PersonExcelImport.GetInstance().ShowPnlMask(false);
+                    pnl_Mask.Visible = false;
                     frmMessageBox.Dispose();
                 }
                 else
@@ -210,14 +209,14 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                             this._isImported = true;
                             // The temp copy path is passed twice, as fileName and excel_path; the
                             // original file name goes along only for display.
-                            Common.PersonExcelImport.GetInstance().GetExcelColoumnMacthing(fileName, frmSelectExcelSheet.SelectTable, excel_path, this.excel_source_name);
+                            Common.ResumeExcelImport.GetInstance().GetExcelColoumnMacthing(fileName, frmSelectExcelSheet.SelectTable, excel_path, this.excel_source_name);
                         }
                         frmSelectExcelSheet.Dispose();
                     }
                     else
                     {
                         this._isImported = true;
-                        Common.PersonExcelImport.GetInstance().GetExcelColoumnMacthing(fileName, list_Sheet[0], excel_path, this.excel_source_name);
+                        Common.ResumeExcelImport.GetInstance().GetExcelColoumnMacthing(fileName, list_Sheet[0], excel_path, this.excel_source_name);
                     }
                 }
             }

@@ -563,148 +563,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 SetBtn("正在发送简历...", false);
                 // Sending runs on a background task so the form stays responsive. The button is
                 // disabled first, so it cannot be clicked again while the batch is in progress.
-                Task t = new Task(delegate()
-                {
-                    try
-                    {
-                        XMBLL xmBLL = new XMBLL();
-                        var weChatModelBLL = new WeChatModelBLL(); 
-                        var inviteInterview = new ResumeInviteInterviewModel();
-                        // Candidates are processed one after another on the same task. An
-                        // exception thrown outside the inner try stops the rest of the batch and
-                        // shows the failure text on the button.
-                        sendCan.ForEach(delegate(InterviewInfoModel o)
-                        {
-                            #region 封装数据
-                            var xmInfo = xmBLL.GetModelByCustomerId(o.customer_id);
-
-                            // The job data is filled in from the customer record before
-                            // Config.SetInterviewInfoModel builds the message fields from it.
-                            SetJobModel(o, xmInfo); 
-
-                            Config.SetInterviewInfoModel(o, _title);
-                            if (_isEmail == 1)
-                            {
-                                ResumeSendEmail emailSend = new ResumeSendEmail();
-                                emailSend.emailTitle = _title;
-                                emailSend.emailTemplate = _tpl;
-                                emailSend.zpYongHu = CommonConfig.ZpUser;
-                                emailSend.to = o.email;
-                                emailSend.zpAccountType = _collaborator;
-                                emailSend.company_name = 
-                                      ucCustomCompanyTemplate_my.comboBoxCompany.Text;
-                                emailSend.outbox_id = _outbox_id;
-                                emailSend.EnumZpProcessState = EVLAVAN.HR.Common.Enums.EnumZpProcessState.Created;
-                                emailSend.outStr = o.code;
-                                emailSend.zpProcessType =
-                                    (int)EVLAVAN.HR.Common.Enums.EnumZpProcessType.InterviewInvitation;
-                                emailSend.interviewInfoModel = o;
-                                int emsg;
-                                bool b = false;
-
-                                #region 添加简历日志流程
-                                emailSend.resumeProcessRecord = new ResumeProcessRecord();
-                                // The first ResumeProcessRecord is replaced at once by the one
-                                // built from this candidate.
-                                emailSend.resumeProcessRecord = SetResumeProcessRecord(o);
-
-                                #endregion
-                                if (emailSend.SendEmail(out emsg,_tpl))
-                                {
-                                    b = true;
-                                    SetSuccessProgram();
-                                }
-                                else
-                                {
-                                    SetFailProgram();
-                                }
-                                // SetComposing and SetEmailType run after every email, whether it
-                                // succeeded or failed.
-                                SetEmailType(o.old_family_name);
-                                SetComposing(0);
-                                #region 向简历合同发送记录表记录数据
-                                #region 数据封装
-                                ResumeContractModel model = new ResumeContractModel();
-                                model.customer_id = o.customer_id;
-                                model.customer_main_id = 0;
-                                model.sended_dateline = Config.GetDateTimeMilis(DateTime.Now);
-                                model.name = o.name;
-                                model.resume_from = o.from;
-                                model.resume_type = 1;
-                                model.email = o.email;
-                                model.joietype = 1;
-                                model.sendType = 1;
-                                model.repoBatchotal = o.repoBatchotal;
-                                model.job_title = o.job_title;
-                                // 1 means the email was sent and 2 means it failed. The contract
-                                // record is written in both cases.
-                                model.Send_Result = b ? 1 : 2;
-                                model.CompanyName = ss;
-                                model.Send_Interview_Time = o.datelineM;
-                                // getCompanyZc writes to _tpl through its out parameter. _tpl is
-                                // the template captured by this task and is passed to SendEmail
-                                // for the next candidate, so its value can change between
-                                // candidates.
-                                model.AccType = new ZpContract().getCompanyZc(out _tpl, o.user_id);
-                                #endregion
-                                try
-                                {
-                                    XMBLL xmbll = new XMBLL();
-                                    JobTitleBLL jobBll = new JobTitleBLL();
-                                    CustomerInfoBLL customerInfo = new CustomerInfoBLL();
-                                    CustomerInfoModel customerModel = new CustomerInfoModel();
-                                    XMModel model_XM = new XMModel();
-                                    // With customer_id 0 there is no customer lookup, and XM_ID
-                                    // stays at the model's default.
-                                    if (o.customer_id != 0)
-                                    {
-                                        customerModel = customerInfo.GetCustomerInfoById(returnValue(o.customer_id));
-                                        if (customerModel != null)
-                                            model_XM = xmbll.GetXMModel(returnValue(customerModel.XM_ID));
-                                        if (model_XM != null)
-                                            model.XM_ID = returnValue(model_XM.customer_id);
-                                    }
-
-                                    ResumeContractDAL rcd = new ResumeContractDAL();
-                                    rcd.Add(model);
-                                }
-                                catch (Exception ex)
-                                {
-                                    WebApi.Log("招聘流程邀约面试当个简历时，记录简历合同发送记录！：" + ex.Message);
-                                }
-                                #endregion
-                            }
-                            if (_isSms == 1)
-                            {
-                                AliyunConfig aliyun = new AliyunConfig();
-                                // The SMS call also writes _tpl through its out parameter. That is
-                                // the same captured variable the email branch uses.
-                                if (aliyun.SendSms2haoZp(o.collaborator, out _tpl))
-                                {
-                                    SetSuccessProgram();
-                                }    
-                                else
-                                {
-                                    SetFailProgram();
-                                }
-                            }
-
-                            #endregion
-                        });
-                        // The SMS count is updated once after the whole loop, not once per
-                        // message. It runs even when only email was chosen.
-                        ucCustomCompanyTemplate_my.bll.AddSmsCount();
-
-                        // This text is shown after the loop even if some messages failed. Those
-                        // are counted only through SetFailProgram.
-                        SetBtn("简历发送成功！", false);
-                    }
-                    catch (Exception ex)
-                    { 
-                        WebApi.Log("招聘流程：邀约面试-发送按钮：" + ex.ToString());
-                        SetBtn("简历发送失败！", false); 
-                    }
-                });
+                // The send runs off the UI thread through InterviewRequest (FrmInterview.7.cs).
+                InterviewRequest request = new InterviewRequest { _emailCompany = emailCompany, collaborator = _collaborator, tpl = _tpl, title = _title, send_email = _isEmail, send_sms = _isSms, company_id = _companyId, outbox_id = _outbox_id, jsonData = sbStr, resumeSendEmail = resumeSendEmail, form = this };
+                Task t = new Task(request.Send);
                 t.Start();
                  
             }
@@ -740,7 +601,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void baseCtrl_invterview_MouseEnter(object sender, EventArgs e)
         {
-            baseCtrl_invterview.DuiBackgroundRender.BorderColor = ColorTranslator.FromHtml(CommonConfig.Color_4cbeff);
+            baseCtrl_invterview.DuiBackgroundRender.BorderColor = ColorTranslator.FromHtml("#4cbeff");
         }
         #endregion
 
@@ -754,7 +615,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             DuiCheckBox duiCk = (DuiCheckBox)sender;
             if (duiCk != null)
             {
-                duiCk.ForeColor = ColorTranslator.FromHtml(CommonConfig.Color_4cbeff);
+                duiCk.ForeColor = ColorTranslator.FromHtml("#4cbeff");
             }
         }
         #endregion
@@ -773,7 +634,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // unchecked box goes back to grey.
                 if (duiCk.Checked == false)
                 {
-                    duiCk.ForeColor = ColorTranslator.FromHtml(CommonConfig.Color_5a5a5a);
+                    duiCk.ForeColor = ColorTranslator.FromHtml("#5a5a5a");
                 }
             }
         }
@@ -916,7 +777,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     // 372. The lines after it then place the separator, the deduction and the unit
                     // right after the count label. The -3 and -6 offsets close the gaps between
                     // them.
-                    if (ZpSoftInfo.ZpUser.Length >11)
+                    if (EVLAVAN.HR.Common.Modl.UserToken.UserName != null && EVLAVAN.HR.Common.Modl.UserToken.UserName.Length >11)
                     {
                         dui_cb_tiaoshu.Left = 372;
                         dui_cb_jg.Left = 372 + dui_cb_tiaoshu.Width-3;

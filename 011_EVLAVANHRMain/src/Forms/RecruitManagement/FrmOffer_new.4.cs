@@ -269,7 +269,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     return;
                 }
                 //公司模版
-                EmailCompanyModel emailCompany = ucCustomCompanyTemplate_my.GetEmailCompany();
+                EmailCompany emailCompany = ucCustomCompanyTemplate_my.GetEmailCompany();
                 // Company information is required only for SMS; for email alone a null company
                 // leaves company_id at 0 and cop_name empty.
                 if (cb_SMS.Checked)//短信
@@ -444,84 +444,17 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // The button stays disabled until other code resets it, which stops a second click
                 // from queuing a duplicate plan.
                 SetBtn("正在发送...", false);
-                Task taskSend = new Task(() =>
-                {
-                    try
-                    {
-
-                        // The list was serialized on the UI thread before this task starts, so
-                        // edits to list_Source made while the send runs do not reach the plan
-                        // built here.
-                        List<object> emails = js.Deserialize<List<object>>(jsonData.ToString());
-                        //生成计划，调用Api
-                        List<string> rids = new List<string>(emails.Count);
-                        foreach (var item in emails)
-                        {
-                            rids.Add(((InterviewInfoModel)item).id.ToString());
-                        }
-                        NetStatus status1 = NetHelper.CheckStatus();
-                        if (status1 == NetStatus.OffLine)
-                        {
-                            NotConnect(status1.ToString());
-                            return;
-                        }
-                        //检查积分价格
-                        ExchangeGoodsResult exchangeValid = WebApi.GetExchangeGoodsResult(WebApi.EIM, rids.Count);
-                        // The points check runs before any plan is saved, so a refused exchange
-                        // ends the send without queuing anything.
-                        if (exchangeValid == null || exchangeValid.status == 0)
-                        {
-                            IsShowMessage(exchangeValid.message, false, send_email, Callback);
-                            return;
-                        }
-
-                        // These checkboxes are read on the pool thread after the confirmation
-                        // dialog; send_email and send_sms were fixed earlier, but the template
-                        // choice below follows whatever the boxes hold when the task reaches this
-                        // line.
-                        if (cb_email.Checked && cb_SMS.Checked)
-                        {
-
-                            // With both channels on, the email title and body are passed twice
-                            // along with the SMS template; the email-only call passes null for the
-                            // SMS template and the SMS-only call passes empty email text.
-                            sendbatchid = _51ResumeApi.MsgOutboxPlanSaveAll(
-                                emails, "面试邀请", title, tpl, send_email, send_sms,
-                                title, tpl, res_sms_tpl, cop_name, collaborator, outbox_id);
-
-                        }
-                        else if (cb_email.Checked)//邮件群发
-                        {
-                            sendbatchid = _51ResumeApi.MsgOutboxPlanSaveAll(
-                               emails, "面试邀请", title, tpl, send_email, send_sms,
-                               title, tpl, null, cop_name, collaborator, outbox_id);
-                        }
-                        else//短信群发
-                        {
-                            sendbatchid = _51ResumeApi.MsgOutboxPlanSaveAll(
-                               emails, "面试邀请", string.Empty, string.Empty, send_email, send_sms,
-                               string.Empty, string.Empty, res_sms_tpl, cop_name, collaborator, outbox_id);
-                        }
-
-
-
-                        // An empty batch id means no plan was created, so SendEmail is reached
-                        // only when the server returned a batch id.
-                        if (string.IsNullOrEmpty(sendbatchid))
-                        {
-                            ThreadExceptionInfo(ext_chat_server, "计划生成过程发生错误，请重试");
-                            return;
-                        }
-
-                        SendEmail();
-                    }
-                    catch (Exception ex)
-                    {
-                        WebApi.Log("FrmSendInvitation btn_send_Click!exences:" + ex.ToString());
-                        ThreadExceptionInfo(ext_chat_server);
-                        return;
-                    }
-                });
+                // SendInterviewList (FrmOffer_new.7.cs) sends from these fields off the UI thread.
+                this._emailCompany = emailCompany;
+                this.jsonData = jsonData;
+                this.collaborator = collaborator;
+                this.tpl = tpl;
+                this.outbox_id = outbox_id;
+                this.title = title;
+                this.send_email = send_email;
+                this.send_sms = send_sms;
+                this.company_id = company_id;
+                Task taskSend = new Task(SendInterviewList);
                 taskSend.Start();
             }
             catch (Exception ex)

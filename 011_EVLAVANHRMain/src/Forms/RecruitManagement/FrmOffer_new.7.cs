@@ -24,6 +24,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private delegate void DGShowQrCode(string qrCode);
 
         private delegate void DGSetSmsAmount(int total);
+
+        // The offer being sent: set by btn_send_Click (FrmOffer_new.4.cs), read by SendInterviewList.
+        private EVLAVAN.HR.Main.Model.EmailCompany _emailCompany;
+        private System.Text.StringBuilder jsonData;
+        private string collaborator, tpl, outbox_id, title;
+        private int send_email, send_sms, company_id;
         /// <summary>
         /// 发送offer
         /// </summary>

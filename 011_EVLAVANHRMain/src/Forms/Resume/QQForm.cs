@@ -205,7 +205,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         if (msg == this.SocketConectFailMsg)
                         {
                             msg = Config.WarmShow_MsgContent + "\n\n如无法解决，建议您：1.联系客服QQ：" +
-                                  Config.CusService_QQ + "\n		 2.检查您的网络、防火墙是否正常。";
+                                  EVLAVAN.HR.Common.Modl.UserToken.customerServiceQQ + "\n		 2.检查您的网络、防火墙是否正常。";
                         }
                         FrmMessageBox box = new FrmMessageBox(msg, MessageBoxButtons.OK, Resources.messageBox_exception,
                             "（联系客服QQ：000000000）", "联系客服", MessageBoxIcon.Warning);

@@ -1699,5 +1699,6 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         private bool isOK;
         private InputText inputText1 = new InputText();
         private InputText inputText2 = new InputText();
+        private System.Windows.Forms.NumericUpDown spinerNum = new System.Windows.Forms.NumericUpDown();
     }
 }

@@ -161,7 +161,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
                     // The upper bound of the spinner comes from the forwarding scene, so the
                     // allowed count follows the company's settings rather than a value fixed here.
-                    spinerNum.MaxValue = res.max_num;
+                    spinerNum.Maximum = res.max_num;
 
                     //把转发的内容放到输入框里
                     dSk_txtEmailContent.Text = res.cont_tmp;
