@@ -28,6 +28,10 @@ namespace EVLAVAN.HR.Model
         /// <summary>
         /// 部门账号（按部门筛选）
         /// </summary>
-        DEP
+        DEP,
+        /// <summary>
+        /// 自己的账户（文件夹的 account_type 为 0）
+        /// </summary>
+        TYPE0 = 0
     }
 }

@@ -286,6 +286,16 @@ namespace EVLAVAN.HR.Model
             }
         }
 
+        /// <summary>
+        /// 目录层级（服务器文件夹数据的 dir_level）
+        /// </summary>
+        public int dir_level { get; set; }
+
+        /// <summary>
+        /// 同步标志（EnumFolderSyncType）
+        /// </summary>
+        public int isSync { get; set; }
+
         public string folder_name
         {
             get { return _folderName; }

@@ -147,6 +147,18 @@ namespace EVLAVAN.HR.Model
 			set{ _tags=value;}
 			get{return _tags;}
 		}
+		/// <summary>
+		/// tags 中的标签数组（每项含 UserName、TagId）；tags 不是 JSON 数组时为 null
+		/// </summary>
+		public Newtonsoft.Json.Linq.JArray cTags
+		{
+			get
+			{
+				if (string.IsNullOrEmpty(_tags) || !_tags.TrimStart().StartsWith("[")) return null;
+				try { return Newtonsoft.Json.Linq.JArray.Parse(_tags); }
+				catch (Newtonsoft.Json.JsonException) { return null; }
+			}
+		}
 		public int is_read
 		{
 			set{ _is_read=value;}

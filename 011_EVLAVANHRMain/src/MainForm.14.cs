@@ -38,6 +38,16 @@ namespace EVLAVAN.HR.Main
             ResumeCount count = _2haoZP.Common.WebApi.GetMyResumeFoldersCount();//人才文件夹总数
             if (this.IsHandleCreated)
             {
+                SetBackstageCount(count);
+            }
+        }
+
+        /// <summary>
+        /// 各个文件夹人才数显示在左侧系统菜单
+        /// </summary>
+        private void SetBackstageCount(ResumeCount count)
+        {
+            {
                 // Each system folder menu entry is looked up by the numeric id of its FolderId,
                 // turned into a string, and its count is overwritten.
                 FolderManage.GetInstance().FindSystemMenu(((int)FolderId.folderou_Id).ToString()).count = count.allCount;
@@ -564,7 +574,7 @@ namespace EVLAVAN.HR.Main
         {
             // The message is logged on the calling thread. Invoke then blocks that thread until
             // the UI work below has finished.
-            rtf_Log.AddLog(e.msg);
+            WebApi.Log(e.msg);
             this.Invoke(new MethodInvoker(delegate
             {
                 try

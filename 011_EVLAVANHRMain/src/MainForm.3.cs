@@ -200,7 +200,7 @@ namespace EVLAVAN.HR.Main
                 SetHomeMainResumeCount(count);
                 BeginInvoke(new Action(() =>
                 {
-                    ucRightSide.SetResumeCount(count, FolderManage.GetInstance().SelectUid);
+                    SetBackstageCount(count);
                     // totalCount is set inside the queued delegate. Code reading it right after
                     // GetCount returns may still see the old value.
                     totalCount = count;

@@ -421,12 +421,12 @@ namespace EVLAVAN.HR.Main
             // off the UI thread; only the row selection is marshalled.
             Task task = new Task(() =>
             {
-                var datagrid = (ResumesBrowser)sender;
-                if (datagrid.CurrentUC.currentListBox.Items.Count > 0)
+                var datagrid = (EVLAVAN.HR.Main.usContrl.ucResumesList)sender;
+                if (datagrid.listBox_Resumes.Items.Count > 0)
                 {
                     Invoke(new Action(() =>
                     {
-                        var rows = datagrid.CurrentUC.currentListBox.GridView.Rows;
+                        var rows = datagrid.listBox_Resumes.Items;
                         if (rows.Count > 0)
                         {
                             // The first row is selected after each bind so the detail panel shows

@@ -196,8 +196,8 @@ namespace EVLAVAN.HR.Main
                         case 49:
                             JS支持.HideMiniBlinkForm(true);
                             // Every pass through here adds the handler again, so repeated clicks
-                            // leave several MainForm_MouseClick subscriptions.
-                            this.MouseClick += MainForm_MouseClick;
+                            // leave several nico_Main_MouseClick subscriptions.
+                            this.MouseClick += nico_Main_MouseClick;
                             break;
                         default:
                             // Error codes -1001 to -1003 select a fallback marker that is used
@@ -232,7 +232,7 @@ namespace EVLAVAN.HR.Main
                 };
                 frmRobot.OpenMainForm += (object sender, EventArgs e) =>
                 {
-                    this.MouseClick += MainForm_MouseClick;
+                    this.MouseClick += nico_Main_MouseClick;
                 };
             }
             // The model is assigned on every call, including for an existing window, so the
@@ -431,9 +431,7 @@ namespace EVLAVAN.HR.Main
             // wait for the form to open.
             this.BeginInvoke(new MethodInvoker(() =>
             {
-                EVLAVAN.HR.Main.Forms.Login.frmAccountBind frmAB = new EVLAVAN.HR.Main.Forms.Login.frmAccountBind(0, (int)accountType, null, isBinded);
-                frmAB.StartPosition = FormStartPosition.CenterParent;
-                frmAB.Show(this);
+                ucHomeMain_My_RelevanceClick(accountType, 0);
             }));
         }
 

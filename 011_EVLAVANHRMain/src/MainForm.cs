@@ -78,6 +78,10 @@ namespace EVLAVAN.HR.Main
         private EVLAVAN.HR.Main.usContrl.ucBottomTool ucBottomTool_My = EVLAVAN.HR.Main.usContrl.ucBottomTool.GetInstance();
         private DSkin.DirectUI.DuiLabel lbtip = new DSkin.DirectUI.DuiLabel();
         private EVLAVAN.HR.Main.usContrl.Team.ucTeamExpire ucTeamExpire_My;
+        //简历列表上方的导航与搜索栏（本界面布局中没有放置，删除简历时只隐藏）
+        private System.Windows.Forms.Control ucTopNav_My = new System.Windows.Forms.Control();
+        private System.Windows.Forms.Control ucSearchOne1 = new System.Windows.Forms.Control();
+        private System.Windows.Forms.Control ucSearchTop1 = new System.Windows.Forms.Control();
         #endregion
 
         private static bool ShowWindow(IntPtr hWnd, int nCmdShow)

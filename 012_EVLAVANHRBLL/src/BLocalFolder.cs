@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using EVLAVAN.HR.Common;
 using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Model;
 
@@ -145,6 +146,36 @@ namespace EVLAVAN.HR.BLL
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 修改父文件夹和排序号，time 记为文件夹的修改时间
+        /// </summary>
+        public bool updateFolderParentAndSort(string folderID, string folderParentId, int sort, DateTime time)
+        {
+            MLocalFolder parent = QueryById(folderParentId);
+            if (!UpdateLocalFolderSort(folderID, sort, folderParentId, parent == null ? -1 : parent.serverID))
+            {
+                return false;
+            }
+            // QueryById hands back the stored folder itself, so the time is set on it directly.
+            QueryById(folderID).last_time = time.ToUnixTimeInt();
+            return true;
+        }
+
+        /// <summary>
+        /// 更新同步标志（EnumFolderSyncType），time 记为文件夹的修改时间
+        /// </summary>
+        public bool UpdateFolderIsSync(string folderID, int isSync, DateTime time)
+        {
+            MLocalFolder m = QueryById(folderID);
+            if (m == null)
+            {
+                return false;
+            }
+            m.isSync = isSync;
+            m.last_time = time.ToUnixTimeInt();
+            return true;
         }
 
         /// <summary>

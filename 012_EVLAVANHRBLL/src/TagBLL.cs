@@ -77,6 +77,18 @@ namespace EVLAVAN.HR.BLL
         }
 
         /// <summary>
+        /// 由标签ID列表取得当前公司的标签名，逗号分隔
+        /// </summary>
+        /// <param name="tagIds">标签ID</param>
+        /// <returns>标签名</returns>
+        public string GetTag(List<Newtonsoft.Json.Linq.JToken> tagIds)
+        {
+            if (tagIds == null || tagIds.Count == 0) return string.Empty;
+            List<Tag> tags = tagDAL.GetTagList(EVLAVAN.HR.Common.Modl.UserToken.TeamId, string.Join(",", tagIds));
+            return string.Join(",", tags.ConvertAll(t => t.tag_name));
+        }
+
+        /// <summary>
         /// 获得标签列表,按sort降序排序
         /// </summary>
         /// <param name="gid">单位ID</param>

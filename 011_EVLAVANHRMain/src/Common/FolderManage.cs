@@ -1803,5 +1803,182 @@ namespace EVLAVAN.HR.Main.Common
         }
         #endregion
         #endregion
+
+        #region 文件夹移动、排序、删除
+        /// <summary>
+        /// 个人文件夹与相邻文件夹交换位置（direction：1 上移，2 下移），服务器成功后更新本地排序号
+        /// </summary>
+        internal bool UpOrDown_MoveFolder(FolderTreeNode_new folder, FolderTreeNode_new folderTo, int direction, out string errMsg)
+        {
+            errMsg = string.Empty;
+            JObject obj = WebApi.SortPersonalFolder(folder.folder.id, folderTo.folder.sort, folderTo.folder.id, folder.folder.sort);
+            if (!WebApi.CheckErrorForResult(obj))
+            {
+                errMsg = obj == null || obj["errorMsg"] == null ? "操作失败" : obj["errorMsg"].ToString();
+                return false;
+            }
+            int temSort = folder.folder.sort;
+            folder.folder.sort = folderTo.folder.sort;
+            folderTo.folder.sort = temSort;
+            bLocalFolder.UpdateLocalFolder(folder.folder);
+            bLocalFolder.UpdateLocalFolder(folderTo.folder);
+            return true;
+        }
+
+        /// <summary>
+        /// 个人文件夹升一级：成为父文件夹 folderP 的同级，排在最后
+        /// </summary>
+        internal bool UpLevel_MoveFolder(FolderTreeNode_new folder, FolderTreeNode_new folderP, out string errMsg)
+        {
+            errMsg = string.Empty;
+            int sort = bLocalFolder.GetMaxSort(folderP.folder.folderParentId, folderP.folder.type);
+            JObject obj = WebApi.MovePersonalFolder(folder.folder.id, folderP.folder.pid, sort);
+            if (!WebApi.CheckErrorForResult(obj))
+            {
+                errMsg = obj == null || obj["errorMsg"] == null ? "操作失败" : obj["errorMsg"].ToString();
+                return false;
+            }
+            folder.folder.folderParentId = folderP.folder.folderParentId;
+            folder.folder.pid = folderP.folder.pid;
+            folder.folder.sort = sort;
+            folder.pid = folderP.pid;
+            bLocalFolder.UpdateLocalFolder(folder.folder);
+            return true;
+        }
+
+        /// <summary>
+        /// 文件夹操作（删除栏目：删除服务器和本地的文件夹）
+        /// </summary>
+        internal bool OptionFolder(MLocalFolder folder, OptionFolder option, out string errMsg)
+        {
+            errMsg = string.Empty;
+            JObject obj = WebApi.DeleteFile(folder.id);
+            if (!WebApi.CheckErrorForResult(obj))
+            {
+                errMsg = obj == null || obj["errorMsg"] == null ? "删除失败" : obj["errorMsg"].ToString();
+                return false;
+            }
+            bLocalFolder.DeleteLocalFolders(new List<MLocalFolder> { folder });
+            return true;
+        }
+
+        /// <summary>
+        /// 同一父节点下，把 fromFolderId 的节点放到 toFolderId 的位置
+        /// </summary>
+        public void SortFolderWithParent(string fromFolderId, string toFolderId)
+        {
+            FolderTreeNode_new from = FindFolderTreeNode(fromFolderId);
+            FolderTreeNode_new to = FindFolderTreeNode(toFolderId);
+            if (from == null || to == null || from.ParentNode == null || from.ParentNode != to.ParentNode)
+            {
+                return;
+            }
+            var nodes = from.ParentNode.Nodes;
+            int index = nodes.IndexOf(to);
+            nodes.Remove(from);
+            nodes.Insert(index, from);
+        }
+
+        /// <summary>
+        /// 把节点移到目标节点下
+        /// </summary>
+        public void MoveNode(DSkinTreeViewNode fromNode, DSkinTreeViewNode toNode)
+        {
+            if (toNode == null || fromNode == toNode)
+            {
+                return;
+            }
+            if (fromNode.ParentNode != null)
+            {
+                fromNode.ParentNode.Nodes.Remove(fromNode);
+            }
+            else if (fromNode.TreeView != null)
+            {
+                fromNode.TreeView.Nodes.Remove(fromNode);
+            }
+            toNode.Nodes.Add(fromNode);
+        }
+
+        /// <summary>
+        /// 用服务器返回的文件夹数据（id、name）更新缓存和树里的名称；isUpdate 为 true 时只改已有的文件夹
+        /// </summary>
+        public void AddAndUpdateFolder(List<Dictionary<string, string>> data, bool isUpdate)
+        {
+            if (data == null)
+            {
+                return;
+            }
+            foreach (var row in data)
+            {
+                string id, name;
+                if (!row.TryGetValue("id", out id) || !row.TryGetValue("name", out name))
+                {
+                    continue;
+                }
+                int serverId;
+                MLocalFolder folder = bLocalFolder.QueryById(id) ?? (int.TryParse(id, out serverId) ? bLocalFolder.QueryById(serverId) : null);
+                if (folder == null)
+                {
+                    continue;
+                }
+                folder.folderName = name;
+                bLocalFolder.UpdateLocalFolder(folder);
+                FolderTreeNode_new node = FindFolderTreeNode(folder.folderID);
+                if (node != null)
+                {
+                    node.name = name;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 文件夹的所有子孙文件夹（按客户端 id 查找）
+        /// </summary>
+        public List<MLocalFolder> GetChildFolders(string folderId)
+        {
+            var list = new List<MLocalFolder>();
+            foreach (var item in bLocalFolder.Query().FindAll(k => k.folderParentId == folderId))
+            {
+                list.Add(item);
+                list.AddRange(GetChildFolders(item.folderID));
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 从各个树里删除这些文件夹
+        /// </summary>
+        public void DeleteFolder(List<MLocalFolder> list)
+        {
+            foreach (var item in list)
+            {
+                DeleteFolder(item.folderID);
+            }
+        }
+
+        /// <summary>
+        /// 新建的文件夹存入本地并加入各个树
+        /// </summary>
+        public void AddFolderNode(FolderTreeNode_new node)
+        {
+            if (node.folder == null)
+            {
+                return;
+            }
+            bLocalFolder.AddFolder(node.folder);
+            InsertFolderList(new List<MLocalFolder> { node.folder }, node.pid);
+        }
+
+        /// <summary>
+        /// 选中节点（如同鼠标点击）
+        /// </summary>
+        public void tv_Chanel_NodeMouseClick(DSkinTreeViewNode node, DSkinTreeViewNodeMouseClickEventArgs e)
+        {
+            if (node != null && node.CanSelect && node.TreeView != null)
+            {
+                node.TreeView.SelectedNode = node;
+            }
+        }
+        #endregion
     }
 }

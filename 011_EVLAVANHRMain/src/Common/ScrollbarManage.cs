@@ -145,5 +145,16 @@ namespace EVLAVAN.HR.Main.Common
                 }
             }
         }
+
+        /// <summary>
+        /// 滚动条隐藏时（内容已能全部显示）把滚动位置退回顶部
+        /// </summary>
+        public static void RemoveScroll(DSkinTreeView tv)
+        {
+            if (!tv.InnerScrollBar.Visible)
+            {
+                tv.InnerListBox.Value = 0;
+            }
+        }
     }
 }

@@ -86,6 +86,11 @@ namespace EVLAVAN.HR.Main.usContrl
         private string rid;
         private int x = 60;
         private int y = 40;
+        /// <summary>
+        /// 简历卡片的布局位置
+        /// </summary>
+        private int _x = 60;
+        private int _y = 330;
         private DuiPictureBox pb = null;
         #endregion
 
@@ -121,6 +126,16 @@ namespace EVLAVAN.HR.Main.usContrl
         private DSkinPanel pnl_dynamic;
         private SmButton btn_SetRemind;
         private DSkinFlowLayoutPanel dSkinFlowLayoutPanel1;
+        private DuiLabel lb_smname = new DuiLabel();
+        private DuiLabel lb_jobname = new DuiLabel();
+        private DuiLabel lb_personguid = new DuiLabel();
+        private DSkinBaseControl baseCtrol_resumes = new DSkinBaseControl();
+        private DSkinPanel pnl_operate = new DSkinPanel();
+        private DSkinPanel pnl_tel = new DSkinPanel();
+        private DSkinPanel pnl_email = new DSkinPanel();
+        private DSkinPanel pnl_smtel = new DSkinPanel();
+        private DSkinLabel dSkinLabel2 = new DSkinLabel();
+        private DSkinPictureBox pic_face = new DSkinPictureBox();
         #endregion
 
         /// <summary>
@@ -212,7 +227,7 @@ namespace EVLAVAN.HR.Main.usContrl
                             if (id != null)
                             {
                                 //查询简历
-                                Resume resume = resumeBLL.GetResume(Convert.ToInt32(id));
+                                Resume resume = resumeBLL.GetResume(Convert.ToInt32(id), EVLAVAN.HR.Common.Modl.UserToken.TeamId);
                                 if (resume == null)
                                 {
                                     // A résumé that cannot be found is skipped without advancing
@@ -300,6 +315,21 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             // 异步执行
             Task.Factory.StartNew(bindRecruitManageStatusAction);
+        }
+
+        /// <summary>
+        /// 把招聘进程状态绑定到右键菜单
+        /// </summary>
+        private void bindRecruitManageStatusAction()
+        {
+            try
+            {
+                this.ucContextMenuStrip_My.BindRecruitManageStatus(EVLAVAN.HR.Main.Threads.StaticData.List_RecruitManageStatus);
+            }
+            catch (Exception ex)
+            {
+                WebApi.Log("【ucMultiResume】BindRecruitManageStatus 异常 ：" + ex.ToString());
+            }
         }
         #endregion
 

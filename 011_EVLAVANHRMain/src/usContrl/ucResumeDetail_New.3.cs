@@ -602,7 +602,8 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 method = () =>
                 {
-                    ucResumeInfo_my.GetProcedureInfo(status, jobTitle);
+                    ucResumeInfo_my.Status = status;
+                    ucResumeInfo_my.JobTitle = jobTitle;
                 };
                 this.Invoke(method);
             }

@@ -43,7 +43,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 this.ucEvaluationRecords1.DeleteClick += (commentId) =>
                 {
                     LoadOrilFile();
-                    ucResumeInfo_my.UpdateComment();
+                    ucResumeInfo_my.GetPinjiaInfo();
                 };
                 scrbar_Local.ShowArrow = false;
                 scrbar_Local.BackColor = Color.Transparent;
@@ -198,6 +198,16 @@ namespace EVLAVAN.HR.Main.usContrl
                 ucResumeInfo_my.tPositionDropDown.Close();
             }
         }
+        /// <summary>
+        /// 绑定指定模式下的简历
+        /// </summary>
+        public void BindData(int rid, EVLAVAN.HR.Common.Enums.EnumMode mode)
+        {
+            this.Mode = mode;
+            this.Rid = rid;
+            BindData();
+        }
+
         /// <summary>
         /// 绑定数据
         /// </summary>

@@ -27,6 +27,11 @@ namespace EVLAVAN.HR.Main.usContrl
     public partial class ucResumeDetail_new : MiniBlinkJsFunction
     {
         /// <summary>
+        /// 候选人状态取得后的回调（参数为状态）
+        /// </summary>
+        public Action<int> fvc;
+
+        /// <summary>
         /// 从后台获取简历信息。
         /// </summary>
         /// <param name="obj">简历Id、是否已有简历文件</param>

@@ -709,7 +709,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             // Only the newly added report is marked default. The new report is then selected in
             // the list.
-            ar.ForEach(r => r.IsDefault = false);
+            ar.ForEach(ClearDefaultReport);
             ar.Add(report);
             ddl_RecommReport.DataBind(ar);
             ddl_RecommReport.SetSelectItem(report, true);

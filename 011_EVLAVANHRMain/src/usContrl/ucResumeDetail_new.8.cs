@@ -158,7 +158,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 List<RecommReport> report = job["data"]["recomm_reports"].ToObject(typeof(List<RecommReport>)) as List<RecommReport>;
                 ddl_RecommReport.DataSource = report;
                 // The report with is_default equal to 1 is selected first.
-                ddl_RecommReport.SetSelectItemByField(RecommReport.KeyField.is_default, 1, true);
+                ddl_RecommReport.SetSelectItemByField<RecommReport>(RecommReport.KeyField.is_default, 1, true);
             }
             // Tab visibility changed above, so the tab bar is laid out again to close or open the
             // gap.

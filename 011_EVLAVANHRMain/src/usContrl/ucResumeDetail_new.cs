@@ -278,6 +278,27 @@ namespace EVLAVAN.HR.Main.usContrl
         public event EventHandler UpdateSchedule;
         #endregion
 
+        /// <summary>
+        /// 缓存面板的状态是否有变动
+        /// </summary>
+        internal bool _isStateChange;
+
+        /// <summary>
+        /// 已缓存的简历面板数
+        /// </summary>
+        public int ResumeCount { get; set; }
+
+        /// <summary>
+        /// 把简历信息控件的权限/锁定提示转给宿主
+        /// </summary>
+        private void ucResumeDetail_new_AuthorityLockShowInfo(EnumAuthorityType authorityType, string msg, int rid)
+        {
+            if (AuthorityLockShowInfo != null)
+            {
+                AuthorityLockShowInfo(authorityType, msg, rid);
+            }
+        }
+
 
 
         private BLL.ResumeBLL resumeBLL = new ResumeBLL();
@@ -537,7 +558,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 // ucResumeInfo_my
                 // 
                 itemModules.ucResumeInfo_my.IsEditRecume = this.IsEditRecume;
-                itemModules.ucResumeInfo_my.AuthorityLockShowInfo += new usContrl.Resume.ucResumeInfo_new.AuthorityLockShowInfoEventHandler(ucResumeDetail_new_AuthorityLockShowInfo);
+                itemModules.ucResumeInfo_my.AuthorityLockShowInfo += new ucResumeInfo_new.AuthorityLockShowInfoEventHandler(ucResumeDetail_new_AuthorityLockShowInfo);
                 itemModules.ucResumeInfo_my.Mode = mode;
                 // 
                 // ucResumeDetailTop_my
@@ -790,6 +811,7 @@ namespace EVLAVAN.HR.Main.usContrl
         internal EVLAVAN.HR.Controls.SmButton btn_fullscreen;
         private DSkin.Controls.DSkinTabItem tabItem_Report;
         private DSkin.Controls.DSkinTabItem tabItem_interview;
+        private DSkin.Controls.DSkinTabItem tabItem_et = new DSkin.Controls.DSkinTabItem();
         private DSkin.Controls.DSkinTabPage tabPage_report;
         private DSkin.Controls.DSkinPanel dSkinPanel1;
         private DSkin.Controls.DSkinBaseControl dSkinBaseControl1;

@@ -128,12 +128,88 @@ namespace EVLAVAN.HR.Main.usContrl
         public int commentAllNum = 0;
         CommonOpt commonOpt = new CommonOpt();
 
+        /// <summary>
+        /// 是否有简历权限
+        /// </summary>
+        public bool IsPermission { get; set; }
+
+        /// <summary>
+        /// 是否急件操作成功后重新加载简历对象
+        /// </summary>
+        public int IsEditRecume { get; set; }
+
+        /// <summary>
+        /// 模式,1:正常模式，2：回收站模式
+        /// </summary>
+        public EVLAVAN.HR.Common.Enums.EnumMode Mode { get; set; }
+
+        /// <summary>
+        /// 简历来源（加密）
+        /// </summary>
+        public string Source { get; set; }
+
+        /// <summary>
+        /// 简历文件路径
+        /// </summary>
+        public string SourceFile { get; set; }
+
+        /// <summary>
+        /// 简历更新时间
+        /// </summary>
+        public string updateDate { get; set; }
+
+        /// <summary>
+        /// 简历来源
+        /// </summary>
+        public int sourse { get; set; }
+
+        /// <summary>
+        /// 显示阅读锁定信息
+        /// </summary>
+        public void ShowReadLockInfo(string lockMessage)
+        {
+            AuthorityLockShowInfo?.Invoke(EVLAVAN.HR.Common.Enums.EnumAuthorityType.AuthorityLock, lockMessage, Rid);
+        }
+
+        /// <summary>
+        /// 显示编辑锁定信息
+        /// </summary>
+        public void ShowEditLockInfo(string lockMessage)
+        {
+            AuthorityLockShowInfo?.Invoke(EVLAVAN.HR.Common.Enums.EnumAuthorityType.AuthorityLock, lockMessage, Rid);
+        }
+
+        /// <summary>
+        /// 显示删除锁定信息
+        /// </summary>
+        public void ShowDeleteLockInfo(string lockMessage)
+        {
+            AuthorityLockShowInfo?.Invoke(EVLAVAN.HR.Common.Enums.EnumAuthorityType.AuthorityDel, lockMessage, Rid);
+        }
+
+        /// <summary>
+        /// 是否已加载完成
+        /// </summary>
+        public bool LoadComleted { get; set; }
+
+        /// <summary>
+        /// 重新加载时是否加载富文本编辑器
+        /// </summary>
+        public bool isLoadRichEditor { get; set; }
+
         #region 自定义事件
 
         public delegate void MoreOptClickEventHandler();
         public delegate void MorePinjiaClickEventHandler();
         public delegate void SetJobNameStatusClickHandler(int id, int status);
         public delegate void SetStatusClickHandler(int id, int status);
+        public delegate void AuthorityLockShowInfoEventHandler(EVLAVAN.HR.Common.Enums.EnumAuthorityType authorityType, string msg, int rid);
+
+        /// <summary>
+        /// 受权限或锁定限制控制
+        /// </summary>
+        [Description("受权限或锁定限制控制")]
+        public event AuthorityLockShowInfoEventHandler AuthorityLockShowInfo;
 
         /// <summary>
         /// 点击更多操作

@@ -603,7 +603,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // always replaces it with the folder picked in the dialog, or returns.
             int folder_id = 0;
 
-            FolderTreeNode folder = null;
+            MLocalFolder folder = null;
 
             ResumeBLL resumeBLL = new ResumeBLL();
 

@@ -35,6 +35,7 @@ namespace Server
                 ["api/customer/indexdata"] = (f, s) => new JObject { ["status"] = true, ["list"] = Config()["index"] ?? new JObject() },
             };
             DataCalls();
+            RecruitCalls();
         }
 
         /// <summary>An HTTP POST to apiDomainName + path (path in lower case).</summary>

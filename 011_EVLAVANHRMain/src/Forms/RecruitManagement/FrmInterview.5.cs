@@ -282,7 +282,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			}
 			RecruitManageCondition _recruitManageCondition = new RecruitManageCondition()
 			{
-				id = 0L
+				id = "0"
 			};
 			MenuManage.GetInstance().GotoRecruitManage_OpenStatus(_recruitManageCondition);
 		}

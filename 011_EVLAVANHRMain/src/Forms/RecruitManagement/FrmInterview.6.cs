@@ -237,9 +237,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         public BindingList<InterviewInfoModel> GetInterviewInfoModel(DataTable tbl)
         {
             BindingList<InterviewInfoModel> list_InterviewInfo = new BindingList<InterviewInfoModel>();
-            foreach (DataRow row in tbl.Rows)
+            foreach (InterviewInfoModel item in SysHelper.ConvertTo<InterviewInfoModel>(tbl))
             {
-                var item = DataTableToModel<InterviewInfoModel>(row);
                 // "-" is the placeholder for a missing time. It is cleared so the grid shows a
                 // blank cell.
                 if (item.times == "-")

@@ -138,6 +138,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private DSkin.DirectUI.DuiLabel dui_cb_kouchu;
         // Separator placed by SetSmsLocation (FrmInterview.4.cs); InitializeComponent does not create it.
         private DSkin.DirectUI.DuiLabel dui_cb_jg = new DSkin.DirectUI.DuiLabel();
+        // Holds the collaborator buttons renamed by SetCollaborator (FrmInterview.6.cs); InitializeComponent does not create it.
+        private DSkin.Controls.DSkinBaseControl panelControl_my = new DSkin.Controls.DSkinBaseControl();
         private DSkin.DirectUI.DuiLabel dui_cb_recharge;
         private DSkin.DirectUI.DuiLabel dui_cb_kuohao_right;
         private DSkin.DirectUI.DuiLabel dui_cb_kouchu_unit;
@@ -230,11 +232,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             btnEcertification.Click += (object sender, EventArgs e) =>
             {
                 // This walks up the parent chain from the button. The certification dialog opens
-                // only when the panel sits inside an FrmMian. Otherwise the click does nothing.
+                // only when the panel sits inside the MainForm. Otherwise the click does nothing.
                 Control control = sender as Control;
                 while (control != null)
                 {
-                    if (control is FrmMian)
+                    if (control is MainForm)
                     {
                         FrmEcertification frmEcertification = new FrmEcertification("1");
                         frmEcertification.StartPosition = FormStartPosition.CenterScreen;
@@ -429,7 +431,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         ucCustomEmailTemplate_my_ReplyClick(null, "");
                 };
                 ucEditInfo_my.SureClick += ucEditInfo_my_SureClick;
-                ucEditInfo_my.CancelClick += (object sender1, EventArgs e1) => { this.ClosePopup(); };
+                ucEditInfo_my.CancelClick += (object sender1, EnumTextType e1) => { this.ClosePopup(); };
 
                 this.noData.Visible = true;
                 this.noData.BringToFront();

@@ -94,14 +94,13 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				// from worker threads.
 				MethodInvoker method = delegate ()
 				{
-					ShowPenalParam = true;
 					if (enumSteps == EnumSteps.FirstStep)
 					{
-						FirStetp.Visible = true;
+						pnl_content_1.Visible = true;
 					}
 					else
 					{
-						FirStetp.Visible = false;
+						pnl_content_1.Visible = false;
 					}
 					if (enumSteps == EnumSteps.SecondStep)
 					{
@@ -109,13 +108,13 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 						// two and is never shown again here.
 						if ("true".Equals(SystemConfig.FromDingtalk))
 						{
-							btnBack.Visible = false;
+							btn_previous.Visible = false;
 						}
-						SecStetp.Visible = true;
+						pnl_content_2.Visible = true;
 					}
 					else
 					{
-						SecStetp.Visible = false;
+						pnl_content_2.Visible = false;
 					}
 				};
 				base.Invoke(method);
@@ -272,7 +271,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 							// Rows are added only while step two is visible. If the step is not
 							// shown yet, nothing is bound and the fetched data is only kept in the
 							// fields.
-							if (this.SecStetp.Visible && list_InterviewInfo != null && list_InterviewInfo.Count > 0)
+							if (this.pnl_content_2.Visible && list_InterviewInfo != null && list_InterviewInfo.Count > 0)
 							{
 								foreach (InterviewInfoModel item in list_InterviewInfo)
 								{

@@ -122,7 +122,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                             _share.type = ids.Count == 1 ? 2 : 3;
                             this.BeginInvoke(new MethodInvoker(() =>
                             {
-                                ShowInfo(JobOpEmailResult.GetValue("FORGADD_SUCCESSPART", new string[2] { (_share.count).ToString(), unExistCt.ToString() }), true, true);
+                                ShowTips(JobOpEmailResult.GetValue("FORGADD_SUCCESSPART", new string[2] { (_share.count).ToString(), unExistCt.ToString() }), true);
                             }));
                         }
 
@@ -491,7 +491,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     // not updated.
                     if (msg.Length > 500)
                     {
-                        ShowInfo(ModuleLab.GetValue("ResumeRFSetMSGERR", ModuleLab.CommonInfo), true);
+                        ShowTips(ModuleLab.GetValue("ResumeRFSetMSGERR", ModuleLab.CommonInfo), true);
                         return;
                     }
                     if (msg.Length == 0)

@@ -92,10 +92,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 frcache = await Task<ForwardResumeCache>.Run(() =>
                 {
                     //最近的
-                    TempData tData = cacheBLL.Query(EVLAVAN.HR.Common.Modl.UserToken.UserId, "lastTaskData");
-                    if (tData != null && !string.IsNullOrEmpty(tData.codeValue))
+                    string tData = cacheBLL.GetUserTempData(EVLAVAN.HR.Common.Modl.UserToken.UserId, "lastTaskData");
+                    if (!string.IsNullOrEmpty(tData))
                     {
-                        return EVLAVAN.HR.Common.Config.JSONStringToT<ForwardResumeCache>(tData.codeValue);
+                        return EVLAVAN.HR.Common.Config.JSONStringToT<ForwardResumeCache>(tData);
                     }
                     return null;
                 });
@@ -171,7 +171,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             }
             catch (Exception e)
             {
-                Log.WriteLog(e.ToString());
+                WebApi.Log(e.ToString());
             }
         }
 

@@ -484,8 +484,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         // The cached sender is parsed as a mailbox address, so a display-name form
                         // still selects the matching outbox by its bare address. An unparsable
                         // value throws before any field is filled.
-                        MailboxAddress address = MailboxAddress.Parse(frcache.formEmail);
-                        this.ddl_SendEmail.SetSelectItemByField<MUserOutbox>("email", address.EmailAddress, true);
+                        System.Net.Mail.MailAddress address = new System.Net.Mail.MailAddress(frcache.formEmail);
+                        this.ddl_SendEmail.SetSelectItemByField<MUserOutbox>("email", address.Address, true);
                         if (!string.IsNullOrEmpty(frcache.toEmail))
                         {
                             txt_EmailAddress.SetValue(frcache.toEmail);

@@ -47,6 +47,14 @@ namespace EVLAVAN.HR.Main.Model.RecommendedReport
     /// </summary>
     public class RecommReport
     {
+        /// <summary>
+        /// 按字段选择时用的字段名
+        /// </summary>
+        public static class KeyField
+        {
+            public const string is_default = "is_default";
+        }
+
         public int id { get; set; }
         public int rid { get; set; }
         public string name { get; set; }

@@ -120,6 +120,21 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             }
         }
 
+        /// <summary>
+        /// 提示文字颜色
+        /// </summary>
+        public Color MsgColor
+        {
+            get
+            {
+                return this.lb_msg.ForeColor;
+            }
+            set
+            {
+                this.lb_msg.ForeColor = value;
+            }
+        }
+
         public Image PiImg
         {
             get

@@ -15,5 +15,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
         public string DeleteFailure { get; set; } = "删除失败";
         public string SharedDirectoryContainsWillDelet { get; set; } = "确认要删除这个共享目录吗?此共享目录存在简历信息，删除操作不可恢复！";
         public string ThereIsAnExternalSharedDirectoryUnabledelete { get; set; } = "存在外部共享目录，无法删除";
+        public string ConnectionFailure { get; set; } = "网络连接失败，请稍后再试";
     }
 }

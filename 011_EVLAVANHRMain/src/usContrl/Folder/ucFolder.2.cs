@@ -53,7 +53,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     foreach (FolderTreeNode_new item in folderNodes)
                     {
                         DSkinTreeViewNode dNode = new DSkinTreeViewNode();
-                        dNode.Name = ("f" + item.id).ToString();
+                        dNode.Name = ("tvi_resume_" + item.id).ToString();
                         dNode.Tag = item;
                         dNode.IsCustom = true;
                         // Ids -9906, -9912 and -9933 are fixed, non-selectable entries, each drawn
@@ -333,16 +333,13 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 // control has been disposed.
                                 Task tsk = new Task(() =>
                                 {
-                                    string tempUrl = string.Format(ConstantValue.URL_ArrangeFolder, mSenderFrom.folderID
-                                    , pid, folderParentId, sort, UserManager.UserDetail.client_id);
-
-                                    JObject json = HttpHelper.HttpGet(tempUrl);
+                                    JObject json = WebApi.MovePersonalFolder(mSenderFrom.serverID, pid, sort);
                                     if (json != null)
                                     {
-                                        // A negative sort from the server means it refused the
-                                        // move (the folder or its children hold data still to
-                                        // sync); the local tree is left unchanged.
-                                        int tempSort = JsonNetHelper.GetValue<int>(json, "sort");
+                                        // A refused move (the folder or its children hold data
+                                        // still to sync) gives a negative sort; the local tree is
+                                        // left unchanged.
+                                        int tempSort = json["success"] != null && json["success"].Value<bool>() ? sort - 1 : -1;
 
                                         if (tempSort < 0)
                                         {
@@ -355,14 +352,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                         return;
                                                     }
 
-                                                    FormTip tip = new FormTip("当前文件夹及其子文件夹\r\n存在和同步数据，请整理后再进行操作", 1500);
-                                                    tip.Show();
+                                                    ShowWarn("当前文件夹及其子文件夹\r\n存在和同步数据，请整理后再进行操作");
                                                 }));
                                             }
                                             else
                                             {
-                                                FormTip tip = new FormTip("当前文件夹及其子文件夹\r\n存在和同步数据，请整理后再进行操作", 1500);
-                                                tip.Show();
+                                                ShowWarn("当前文件夹及其子文件夹\r\n存在和同步数据，请整理后再进行操作");
                                             }
                                         }
                                         else
@@ -406,7 +401,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                             }
                                                             else
                                                             {
-                                                                MLocalFolder folderCur = bLocalFolder.GetModel(folderFrom.folderId);
+                                                                MLocalFolder folderCur = bLocalFolder.QueryById(folderFrom.folderId);
                                                                 if (folderCur != null)
                                                                 {
                                                                     bLocalFolder.UpdateFolderIsSync(folderFrom.folderId, folderCur.isSync, dt);
@@ -445,7 +440,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                         }
                                                         else
                                                         {
-                                                            MLocalFolder folderCur = bLocalFolder.GetModel(folderFrom.folderId);
+                                                            MLocalFolder folderCur = bLocalFolder.QueryById(folderFrom.folderId);
                                                             if (folderCur != null)
                                                             {
                                                                 bLocalFolder.UpdateFolderIsSync(folderFrom.folderId, folderCur.isSync, dt);

@@ -486,7 +486,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 {
                     // The node is built from the values the server returned, so id, sort order and
                     // parent match the server's copy.
-                    AddNewFolder(resultFolder.serverID.ToString(), resultFolder.name, resultFolder.sort, resultFolder.pid, resultFolder.cnt);//添加新栏目
+                    AddNewFolder(resultFolder.serverID.ToString(), resultFolder.folderName, resultFolder.sort, resultFolder.pid, 0);//添加新栏目
 
                     // The tree is sorted again so the new node is placed by its sort value.
                     tv_Chanel.Sort();

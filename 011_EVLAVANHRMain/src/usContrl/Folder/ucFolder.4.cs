@@ -16,6 +16,7 @@ using EVLAVAN.HR._2haoZP.Common;
 using Newtonsoft.Json.Linq;
 using EVLAVAN.HR.Upload;
 using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Common.Enums;
 
 namespace EVLAVAN.HR.Main.usContrl.Folder
 {
@@ -291,17 +292,13 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     {
                         // The Load handler sets up the dialog for a whole-folder move with no
                         // single resumes selected.
-                        fMoveResume.Folderfiles = fMoveResume.SelectFolder;
-                        fMoveResume.Folderfiles.files_count = fMoveResume.SelectFolder.folder.files_count;
-                        fMoveResume.SelectCount = 0;
-                        fMoveResume.ActionType = Forms.Resume.EnumMoveActionType.MoveFolder;
+                        fMoveResume.SelectResumtCount = 0;
                     };
                     fMoveResume.OkButtonClick += (o, a) =>
                     {
-                        fMoveResume.Folderfiles = fMoveResume.SelectFolder;
                         // The move runs from the OK button handler, using the selected folder's
                         // own id and its pid.
-                        FolderManage.GetInstance().MoveFolder(fMoveResume.Folderfiles.id, fMoveResume.Folderfiles.pid.ToString());
+                        FolderManage.GetInstance().MoveFolder(fMoveResume.SelectFolder.id, fMoveResume.SelectFolder.pid.ToString());
                     };
                     fMoveResume.ShowDialog(this);
                     fMoveResume.Dispose();
@@ -429,7 +426,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
         {
             string msg = string.Empty;
             // msg is filled only when creation fails, and is then shown as the warning.
-            FolderTreeNode_new newFolder = FolderManage.GetInstance().CreateShareFolder(folderParent, folderName, out msg);
+            MLocalFolder newFolder = FolderManage.GetInstance().CreateShareFolder(folderParent, folderName, out msg);
             if (newFolder != null)
             {
                 this.BeginInvoke(new MethodInvoker(() =>
@@ -560,12 +557,10 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             Task t = new Task(() =>
                             {
                                 // The move runs on a worker task, and afterwards the tree is
-                                // rebound around the neighbour's server id and type.
+                                // rebound on the UI thread.
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
-                                BindTreeList fff = new BindTreeList();
-
-                                fff.BindListTree(this.tv_Chanel, folderTo.folder.serverID, folderTo.folder.type);
+                                this.Invoke(new MethodInvoker(BindFolderTree));
                                 int j = this.tv_Chanel.Nodes.Count;
 
                                 // Every root node is searched again so the previous selection is
@@ -624,9 +619,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 // Same steps as moving up, with the next sibling as the neighbour.
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
-                                BindTreeList fff = new BindTreeList();
-
-                                fff.BindListTree(this.tv_Chanel, folderTo.folder.serverID, folderTo.folder.type);
+                                this.Invoke(new MethodInvoker(BindFolderTree));
                                 int j = this.tv_Chanel.Nodes.Count;
 
                                 for (int i = 0; i < j; i++)

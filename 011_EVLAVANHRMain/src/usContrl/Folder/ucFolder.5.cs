@@ -121,31 +121,8 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             try
                             {
                                 #region 执行删除逻辑
-                                //参数
-                                var paramObj = new JObject();
-                                // The server id and the client-side folder id are both sent.
-                                paramObj.Add("folder_id", folderNew.id);
-                                paramObj.Add("folder_client_id", folderNew.folderId);
-
-                                //手动指定目前为刷新目录
-                                EnumSourcePage enumSourcePage = EnumSourcePage.Folder;
-
-                                //请求
-                                var req = new RequestBody()
-                                {
-                                    code = "folder.delete",
-                                    version = "1.0",
-                                    source = EnumSource.Desktop,
-                                    sourcePage = enumSourcePage == EnumSourcePage.None ? "" : enumSourcePage.ToString(),
-                                    model = paramObj,
-                                    appType = DBConfig.getAppType(),
-                                };
-
-                                //主表
-                                var response = WebApi.Send(Config.Folder, req.ToJson());
-
-                                //解析报文
-                                var job = JObject.Parse(response);
+                                //请求：删除共享子目录
+                                var job = WebApi.DeleteShareDir(folderNew.folder.id);
 
                                 //检查用户普通错误
                                 if (WebApi.CheckErrorForResult(job))
@@ -164,9 +141,8 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                             // selection, and the next selection is applied last.
                                             this.DeleteFolder(folderNew.folderId);
                                             this.ClearMyFolder();
-                                            SelectFolderHd.FolderSelect(DBConfig.GetFolderSelect(true), true);
-                                            //选中下一个目录
-                                            SetSelectFolder(FolderManage.GetInstance().GetSelectFolder());
+                                            //选中上级目录
+                                            SetSelectFolder(parentNode == null ? null : parentNode.Tag as FolderTreeNode_new);
                                             ShowSuccess("删除成功");
                                         }
                                         catch (Exception ex)
@@ -263,7 +239,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     // local data is touched.
                     if (list_FolderId.Count == 0 && OnlyShareChildrenIdList.Count == 0)
                     {
-                        ShowWarn(PubConstant.ConstConnectionFailure);
+                        ShowWarn(SysLanguageModel.默认语系.ConnectionFailure);
                         return;
                     }
                     #endregion
@@ -342,7 +318,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                             RefreshCountHd.UpdateCountFolder(true);
                                             this.DeleteFolder(job["data"]["data"]["push_id"].Value<string>());
                                             this.ClearMyFolder();
-                                            SelectFolderHd.FolderSelect(DBConfig.GetFolderSelect(true), true);
 
                                             foreach (var folderInfo in FolderManage.GetInstance().GetChildFolders(job["data"]["data"]["push_id"].Value<string>()))
                                             {
@@ -350,7 +325,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                 // other child of the pushed folder is dropped from
                                                 // the tree.
                                                 if (
-                                                    folderInfo.folderType != (int)EnumFolderType.Trash)
+                                                    folderInfo.type != (int)EnumFolderType.Trash)
                                                 {
                                                     FolderManage.GetInstance().DeleteFolder(folderInfo.folderID);
                                                 }
@@ -794,21 +769,19 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                     // A target that is not in the local store ends the refresh without re-sorting
                     // or notifying.
-                    var dbDataRow = bLocalFolder.QueryChanelById(toFolderId);
+                    var dbDataRow = bLocalFolder.QueryById(toFolderId);
                     if (dbDataRow == null)
                     {
                         return;
                     }
-                    // The cast needs parentserverId to hold an int; a DBNull or another type
-                    // throws.
-                    int pFolderId = (int)dbDataRow["parentserverId"];
+                    int pFolderId = dbDataRow.parentserverId;
                     this.FolderOrderBySort(pFolderId.ToString());
 
                     // Subscribers are told about the current selection, which may be null.
-                    if (manageOperatingTeam != null)
+                    if (NodesItemChange != null)
                     {
                         var dsNode = tv_Chanel.SelectedNode;
-                        this.manageOperatingTeam(dsNode, EventArgs.Empty);
+                        this.NodesItemChange(dsNode, EventArgs.Empty);
                     }
 
                 });
@@ -874,7 +847,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     }
                     else
                     {
-                        if (gcd != null)
+                        if (FolderSelectChange != null)
                         {
                             //绑定事件   <<检索结果>>
                             FolderTreeNode_new selectFolder = new FolderTreeNode_new();
@@ -889,11 +862,11 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                     {
                                         selNode = tempLeftTreeNode.Node.Tag as FolderTreeNode_new;
                                     }
-                                    // If the first control is not a node template, gcd receives an
+                                    // If the first control is not a node template, the event receives an
                                     // empty FolderTreeNode_new.
                                     selectFolder = selNode as FolderTreeNode_new;
                                 }
-                                gcd(selectFolder);
+                                FolderSelectChange(this, new FolderSelectChangeEventArgs(selectFolder, dsNode));
                             }
                         }
                     }

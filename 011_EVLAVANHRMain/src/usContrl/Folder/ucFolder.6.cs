@@ -16,6 +16,7 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Template;
 using EVLAVAN.HR.Main.User;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
+using EVLAVAN.HR._2haoZP.Common;
 namespace EVLAVAN.HR.Main.usContrl.Folder
 {
     public partial class ucFolder : BaseUserContrl
@@ -49,7 +50,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             toIndex = fromIndex + nAdd;
             toBtn = list_Channel.Items[toIndex] as DuiButton;
             toChannel = toBtn.Tag as MUserChannel;
-            // Only the two channels are passed to the BLL to swap their order, and this runs off
+            // Only the two channels are sent to the server to swap their order, and this runs off
             // the UI thread. The list items are not rearranged here.
             task = new Task
             (() =>
@@ -57,7 +58,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 MBll.Excute
                 (() =>
                 {
-                    this.gUserChannelBll.ExChannelIndex(HiAccount, Token, selectChannel, toChannel);
+                    WebApi.MoveChannel(selectChannel.id, selectChannel.sort, toChannel.id, toChannel.sort);
                 }, true);
             });
             task.Start();
@@ -94,14 +95,14 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     }
                 }
                 // The delete runs on a background task after all dialogs are closed, so the UI
-                // does not wait for the BLL call.
+                // does not wait for the server call.
                 task = new Task
                 (() =>
                 {
                     MBll.Excute
                     (() =>
                     {
-                        this.gUserChannelBll.DelChannel(HiAccount, Token, selectChannel);
+                        if (WebApi.CheckErrorForResult(WebApi.DeleteChannel(selectChannel.id))) { FolderManage.GetInstance().DeleteChannel(selectChannel.id); }
                     }, true);
                 });
                 task.Start();

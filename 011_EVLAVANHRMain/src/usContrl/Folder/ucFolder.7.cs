@@ -159,9 +159,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     }
 
                     tempFolderTreeNode_new temp = E.Data as tempFolderTreeNode_new;
-                    if (this.CurrentOprateEvent != null)
+                    if (this.ShowNotRelieveFormClick != null)
                     {
-                        this.CurrentOprateEvent(sender, this.tv_Chanel, temp);
+                        this.ShowNotRelieveFormClick(sender, this.tv_Chanel, temp);
                     }
 
                     E.Result = false;

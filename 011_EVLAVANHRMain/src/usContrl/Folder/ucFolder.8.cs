@@ -33,13 +33,13 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             {
                 // The progress window is shown before the request starts. Every branch below
                 // either closes it or fills it with the count.
-                FrmExport frmExport = new FrmExport();
+                FrmExport frmExport = new FrmExport(string.Empty);
                 // msg is captured by both anonymous delegates and overwritten in each branch. The
                 // later assignments replace this text.
                 string msg = "正在导出简历：{0}，请勿关闭应用软件以免影响导出任务。";
-                msg = string.Format(msg, folder.folder.name);
+                msg = string.Format(msg, folder.folder.folderName);
                 frmExport.SetMessage(msg);
-                frmExport.SetTitle("简历导出");
+                frmExport.Text = "简历导出";
                 frmExport.Show();
                 // This is the upper limit on résumés per export. 50000 is still allowed, and 50001
                 // is refused.
@@ -117,7 +117,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             /// <summary>
             /// Asks the server for the résumé count of the folder, then refuses the export when the
             /// count is 0 or above 50000. Otherwise the progress window shows the count and the
-            /// target path from folder.folder.path.
+            /// folder's path in the tree.
             /// </summary>
             public void ExportResume(FolderTreeNode_new folder)
             {
@@ -125,16 +125,16 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 // cast throws InvalidCastException if such a node is not a JobFolderTreeNode.
                 if (folder.folder.serverID == -1 || folder.folder.serverID == -4)
                 {
-                    ExportResumeJob_Temp((JobFolderTreeNode)folder, folder.folder.path);
+                    ExportResumeJob_Temp((JobFolderTreeNode)folder, FolderManage.GetInstance().GetFolderPath(folder, out _));
                     return;
                 }
 
-                string path = folder.folder.path;
-                FrmExport frmExport = new FrmExport();
+                string path = FolderManage.GetInstance().GetFolderPath(folder, out _);
+                FrmExport frmExport = new FrmExport(string.Empty);
                 string msg = "正在导出简历{0}，请勿关闭应用软件以免影响导出任务。";
-                msg = string.Format(msg, folder.folder.name);
+                msg = string.Format(msg, folder.folder.folderName);
                 frmExport.SetMessage(msg);
-                frmExport.SetTitle("简历导出");
+                frmExport.Text = "简历导出";
                 frmExport.Show();
                 int maxCount = 50000;
                 new Thread(new ThreadStart(delegate

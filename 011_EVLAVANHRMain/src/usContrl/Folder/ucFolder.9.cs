@@ -51,7 +51,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             //共享目录
             if (folderId.Length == (int)EnumFolderLenth.Common)
             {
-                if (!AuthorityManage.GetInstance().IsPermission(EnumAuthority.ShareFolderManager))
+                if (!AuthorityManage.GetInstance().IsPermission(EnumAuthority.DelSharedDir))
                 {
                     ShowWarn(AuthorityManage.NoAuthorityMsg);
                     return;

@@ -307,16 +307,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 // This is set first so later code can tell the control has loaded; BindData posts
                 // through BeginInvoke and needs the handle that exists by now.
                 _isLoaded = true;
-                this.tv_Chanel.AcceptTask += (s, ex) =>
-                {
-                    BaseTask bt = ex.Task as BaseTask;
-                    // Tasks are matched by type name, so renaming FolderOperateTask silently stops
-                    // these clicks from being handled.
-                    if (bt != null && bt.GetType().Name == "FolderOperateTask")//文件夹操作.适用：当鼠标点击文件夹的操作按钮之类时.
-                    {
-                        DoTaskAcceptTask(bt);
-                    }
-                };
+                // The node templates send their tasks (menu, rename, create, channel ...) by name;
+                // ucFolder_AcceptTask handles them.
+                this.tv_Chanel.AcceptTask += ucFolder_AcceptTask;
 
                 // BindData was requested before the control loaded, so it runs now. The scroll
                 // positions are reset to the top and left after the bind is posted.
@@ -365,137 +358,17 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
         /// </summary>
         public void BindData()
         {
-            // The whole rebuild is posted to the UI thread with BeginInvoke, so the call returns
-            // before any node is added. It requires a created window handle; callers before load
-            // set _isBindedButNoLoad and let the Load handler call it instead. Nodes are only
-            // added, never cleared here, so calling it twice appends the folders a second time.
-            this.BeginInvoke(new MethodInvoker(() =>
+            // The tree is built by BindFolderTree from FolderManage's menu on the UI thread. Before
+            // the control has a handle it only records the request, and the Load handler binds.
+            if (InvokeRequired)
             {
-                // BeginUpdate and EndUpdate must stay paired. If anything between them throws
-                // inside the posted delegate, EndUpdate is skipped and the tree stays frozen.
-                this.tv_Chanel.BeginUpdate();
-                //获取需要显示的文件夹
-                List<FolderTreeNode_new> allChannelList = new List<FolderTreeNode_new>();
-                //==当ShowItem中包含具体类型的文件夹时，则只取该分类下的，不包含子分类文件夹.==
-                if (this.ShowItem.Contains(EnumFolderCategory.我的文件夹))
-                {
-                    // Only folders not flagged IsDelete are shown. In this branch, when ShowItem
-                    // contains 我的文件夹, no system folders are added.
-                    List<FolderTreeNode_new> allMyChannalList = ChannelUtils.GetInstance().GetMySystemChanelByUserId(BasePage.currentUser.Id).Where(t => !t.IsDelete).ToList();
-                    this.tv_Chanel.Nodes.AddRange(allMyChannalList.Select(t => (DSkinTreeViewNode)t).ToArray());
-                    allChannelList.AddRange(allMyChannalList);
-                }
-                else if (ShowItem.Exists(a => a == EnumFolderCategory.系统文件夹_ALL || a == EnumFolderCategory.系统文件夹_TEMP || a == EnumFolderCategory.系统文件夹_RESUME))
-                {
-                    // Only one system folder is shown even if ShowItem lists several. The first
-                    // match wins in the order ALL, TEMP, RESUME, so listing TEMP and RESUME
-                    // together shows only TEMP.
-                    FolderTreeNode_new fol = new FolderTreeNode_new();
-                    if (ShowItem.Exists(a => a == EnumFolderCategory.系统文件夹_ALL))
-                    {
-                        fol = FolderTreeNode_new.AllResumeFolder;
-                    }
-                    else if (ShowItem.Exists(a => a == EnumFolderCategory.系统文件夹_TEMP))
-                    {
-                        fol = FolderTreeNode_new.TempResumeFolder;
-                    }
-                    else if (ShowItem.Exists(a => a == EnumFolderCategory.系统文件夹_RESUME))
-                    {
-                        fol = FolderTreeNode_new.ResumeBinFolder;
-                    }
-                    this.tv_Chanel.Nodes.Add(fol);
-                    allChannelList.Add(fol);
-                }
-                else
-                {
-
-                    //显示所有.
-                    //所有简历，临时简历，我的桌面，回收站,post职位数据,
-                    FolderTreeNode_new allFolder = ChannelUtils.GetInstance().GetSysAllResumesFolder();
-                    // Adding order sets display order: all, temporary, the user's folders, then
-                    // the recycle bin last.
-                    this.tv_Chanel.Nodes.Add(allFolder);
-                    allChannelList.Add(allFolder);
-                    FolderTreeNode_new tempFolder = ChannelUtils.GetInstance().GetSysTempResumesFolder();
-                    this.tv_Chanel.Nodes.Add(tempFolder);
-                    allChannelList.Add(tempFolder);
-                    List<FolderTreeNode_new> allMyChannalList = ChannelUtils.GetInstance().GetMySystemChanelByUserId(BasePage.currentUser.Id).Where(t => !t.IsDelete).ToList();
-                    this.tv_Chanel.Nodes.AddRange(allMyChannalList.Select(t => (DSkinTreeViewNode)t).ToArray());
-                    allChannelList.AddRange(allMyChannalList);
-                    FolderTreeNode_new binFolder = ChannelUtils.GetInstance().GetSysBinResumesFolder();
-                    this.tv_Chanel.Nodes.Add(binFolder);
-                    allChannelList.Add(binFolder);
-
-                    //加载其他分公司的文件夹.
-                    if (singleConfig.Contain.ContainsKey(ConfigStrings.OtherCompanyFolderKey()) && singleConfig.Contain[ConfigStrings.OtherCompanyFolderKey()] == ConfigStrings.OtherCompanyFolderEnabled())
-                    {
-                        var othercompanylist = ChannelUtils.GetInstance().GetOtherCompanySystemChanelByUserId(BasePage.currentUser.Id).ToList();
-                        foreach (var item in othercompanylist)
-                        {
-                            // Each branch folder is appended under every top-level node whose
-                            // subtree FindNodeByGuid matches. If several roots match, the same
-                            // item is inserted more than once; if none match, it is not shown but
-                            // is still added to allChannelList below.
-                            for (int i = 0; i < tv_Chanel.Nodes.Count; i++)
-                            {
-                                var r = FindNodeByGuid(tv_Chanel.Nodes[i], item);
-                                if (r != null)
-                                {
-                                    tv_Chanel.Nodes[i].Nodes.Insert(tv_Chanel.Nodes[i].Nodes.Count, item);
-                                }
-                            }
-                        }
-                        // These are added to allChannelList so the position lookup below also
-                        // covers branch folders.
-                        allChannelList.AddRange(othercompanylist);
-                    }
-                }
-                //对当前操作员可用的渠道账号找到样板职务信息保存到文件夹信息中,用于后面筛选简历
-                //==主要用于客服列颜色表示==
-                PositionService pos = new PositionService();
-                List<Zp_admin_position> list = pos.GetPositionListByAdminId(BasePage.currentUser.Id);
-                // The fallback chain for EmploymentPositionId runs in this order. First it uses
-                // the user's position whose obj_id equals the folder's ChannelAccountId. Otherwise
-                // it uses the first position in the same company as that account, trying
-                // GetResumeAccountModelByAccountId normally and then with false. A folder with
-                // ChannelAccountId 0, or with no match, keeps its existing value.
-                allChannelList.ForEach(a =>
-                {
-                    if (a.ChannelAccountId != 0)
-                    {
-                        Zp_admin_position maxLevelPostion = list.FirstOrDefault(t => t.obj_id == a.ChannelAccountId);
-                        if (maxLevelPostion != null)
-                        {
-                            a.EmploymentPositionId = maxLevelPostion.position_id;
-                        }
-                        else
-                        {
-                            MResumeAccounts ac = ChannelUtils.GetInstance().GetResumeAccountModelByAccountId(a.ChannelAccountId);
-                            if (ac != null)
-                            {
-                                Zp_admin_position maxIdPostion = list.FirstOrDefault(t => t.com_id == ac.CompanyId);
-                                if (maxIdPostion != null)
-                                {
-                                    a.EmploymentPositionId = maxIdPostion.position_id;
-                                }
-                            }
-                            else
-                            {
-                                ac = ChannelUtils.GetInstance().GetResumeAccountModelByAccountId(a.ChannelAccountId, false);
-                                if (ac != null)
-                                {
-                                    Zp_admin_position maxIdPostion = list.FirstOrDefault(t => t.com_id == ac.CompanyId);
-                                    if (maxIdPostion != null)
-                                    {
-                                        a.EmploymentPositionId = maxIdPostion.position_id;
-                                    }
-                                }
-                            }
-                        }
-                    }
-                });
-                this.tv_Chanel.EndUpdate();
-            }));
+                if (IsDisposed) { return; }
+                this.BeginInvoke(new MethodInvoker(BindFolderTree));
+            }
+            else
+            {
+                BindFolderTree();
+            }
         }
 
         #endregion

@@ -98,7 +98,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                         // user picks the member already shown.
                         this.ClosePopup();
                     };
-                    this.ShowPopup(ucSelectTemplDropDownList_My, this.E.Source);
+                    this.ShowPopup(ucSelectTemplDropDownList_My, sender as DSkin.DirectUI.DuiBaseControl);
                 }));
             }
         }
@@ -120,10 +120,10 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 frmRename.TopMost = true;
             // Only the folder's admin can edit the name. For anyone else the dialog opens
             // read-only, and the result is ignored below.
-            frmRename.TxtEdit.ReadOnly = folder.folder.adminUID == UserToken.UserId ? false : true;
+            frmRename.TxtEdit.ReadOnly = folder.folder.uid == UserToken.UserId ? false : true;
             if (frmRename.ShowDialog() == DialogResult.OK)
             {
-                if (folder.folder.adminUID == UserToken.UserId)
+                if (folder.folder.uid == UserToken.UserId)
                 {
                     // The text is read on the UI thread, before the worker task starts, and then
                     // captured for use inside it.
@@ -207,7 +207,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             catch (Exception ex)
             {
                 ShowError("拖拽无效！");
-                BLLF.HrDal.Log(string.Format(DALBusiness.WebApiModel.WebApi.ApiName + "/移动个人文件夹/MoveDataUi_UpFolderClick：{0}~", ex.ToString()));
+                WebApi.Log(string.Format("/移动个人文件夹/MoveDataUi_UpFolderClick：{0}~", ex.ToString()));
             }
         }
         public void MoveDataUi(string idFrom, string idTo, FormChangeOrderType type = FormChangeOrderType.SameGrade)
@@ -400,7 +400,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             //当前文件夹
             var folder = (sender as btnModel).value as FolderTreeNode_new;
             //获取父级文件夹
-            if (folder.folder.id == ((int)EnumFolderId.CoopFiles).ToString())
+            if (folder.id == ((int)EnumFolderId.CoopFiles).ToString())
             {
                 if (UserRoleCenter.GetProductPermission(ProductPermissionType.ShareManage.ToString()).IsDisable)
                 {
@@ -429,7 +429,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             // 1 means a shared folder and 2 a cooperative one. The cooperative root always gives
             // 2, whatever SelectFolderType says.
             var dirType = SelectFolderType == EnumFolderId.SharedFiles ? 1 : 2;
-            if (folder.folder.id == ((int)EnumFolderId.CoopFiles).ToString())
+            if (folder.id == ((int)EnumFolderId.CoopFiles).ToString())
             dirType=2;
 
             // When sharing is locked, a page for the permission is shown instead of creating the
@@ -441,7 +441,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 return;
             }
             //创建文件夹
-            string result = folder.folder.ShareFolder(dirType, FolderManage.GetInstance().SelectUid, f.EditText, "", null);
+            string result = WebApi.CreateFolder(f.EditText, "", (int)FolderType.共享文件夹, folder.folder.id.ToString()).ToString();
             //保存文件夹
             JObject obj = JObject.Parse(result);
             bool flag = obj["IsSuccess"].Value<bool>();
@@ -451,13 +451,13 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 // rebuilt in that case.
                 if (dirType == 1)
                 {
-                    ShowMsg("已创建共享文件夹，分享邀请信息已发送，被分享人接受后即可查看共享文件夹。");
+                    ShowSuccess("已创建共享文件夹，分享邀请信息已发送，被分享人接受后即可查看共享文件夹。");
                     return;
                 }
                 //清空
-                InitFolder();
+                BindData();
                 //更新树
-                tv_Chanel.SelectedNode = FolderManage.GetInstance().GetNodeById(tv_Chanel, folder.folder.id);
+                tv_Chanel.SelectedNode = FolderManage.GetInstance().GetNodeById(tv_Chanel, folder.id);
                 //成功
                 this.ShowSuccess("操作成功！");
 
@@ -478,11 +478,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             if (FolderManage.GetInstance().SelectUid == UserToken.UserId)
             {
                 SelectFolderType = types;
-                // Index 1 of the user's admin folder list is used as the parent node for the new
-                // folder.
-                TreeNode selNode = FolderManage.GetInstance().DicAdminFolder[UserToken.UserId][1];
-                tv_Chanel.SelectedNode = selNode;
-                createFolder(null, null);
+                // The root node of the chosen kind is the parent node for the new folder.
+                tv_Chanel.SelectedNode = FolderManage.GetInstance().GetNodeById(tv_Chanel, ((int)types).ToString());
+                新建共享目录_Click(null, null);
 
             }
             else
@@ -506,23 +504,23 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 folderName = cDBManager.GetChannelNameById(SelectChannelID);
             }
             result = null;
-            FolderTreeNode_new selectFolder = FolderManage.GetInstance().GetSelectTreeNode();
+            FolderTreeNode_new selectFolder = this.SelectFolder;
             // Common folders are sent with type 4. Otherwise the new folder takes its type from
             // the selected folder.
-            JObject o = WebApi.CreateFolder(folderName, folderKeyWords, isCommonFolder == true ? 4 : selectFolder.folder.type, selectFolder.folder.id);//基础模式|自由模式
+            JObject o = WebApi.CreateFolder(folderName, folderKeyWords, isCommonFolder == true ? 4 : selectFolder.folder.type, selectFolder.folder.id.ToString());//基础模式|自由模式
 
             result = o;
             if (o["IsSuccess"].Value<bool>())
             {
                 //清空
-                InitFolder();
+                BindData();
 
                 //新增文件夹到缓存 0新增成功，1父节点为null
                 if (callback != null)
                 {
                     FolderTreeNode_new folderTree = callback(o);
                     // The callback may return null, and in that case the cache is left as
-                    // InitFolder built it.
+                    // BindData built it.
                     if (folderTree != null)
                     {
                         FolderManage.GetInstance().AddFolderNode(folderTree);

@@ -69,6 +69,18 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
 
     public class RecruitManageGoto
     {
+        /// <summary>
+        /// 跳转页面名称（与 "gotoIndex" 同形：值即名称）
+        /// </summary>
+        public static class Name
+        {
+            public const string gotoPool = "gotoPool";
+            public const string gotoPositionList = "gotoPositionList";
+            public const string gotoMyCo = "gotoMyCo";
+            public const string gotoDemonstration = "gotoDemonstration";
+            public const string gotoGroupList = "gotoGroupList";
+        }
+
         public string name { get; set; }
 
         /// <summary>

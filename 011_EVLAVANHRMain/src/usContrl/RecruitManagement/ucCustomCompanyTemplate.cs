@@ -53,6 +53,10 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         public List<EmailCompany> list_EmailCompany = null;
         public EmailCompany SelectEmailCompany { get; set; }
         public List<SmsModel> list_sms { get; set; }
+        /// <summary>
+        /// 短信内容是否被用户修改过
+        /// </summary>
+        public bool IsChanSms { get; set; }
 
         private string html = "";
         string content {

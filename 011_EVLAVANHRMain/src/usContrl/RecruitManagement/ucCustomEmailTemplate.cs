@@ -154,6 +154,32 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         /// </summary>
         public EmaiTplModel SelectEmaiTplModel { get; set; }
 
+        /// <summary>
+        /// 邮件内容是否被用户修改过
+        /// </summary>
+        public bool IsChangeEmail { get; set; }
+
+        /// <summary>
+        /// 企业短信签名
+        /// </summary>
+        public string SMS_autograph { get; set; }
+
+        /// <summary>
+        /// 邮件模板下拉框
+        /// </summary>
+        public ucMailTemplateDropDown ComboBoxComplate
+        {
+            get { return ucMailTemplateDropDown_my; }
+        }
+
+        /// <summary>
+        /// 打开授权后的跳转地址
+        /// </summary>
+        public void OperatorUrl(string url)
+        {
+            EVLAVAN.HR.Main.Common.CommonOpt.OpenUrlInBrowser(url);
+        }
+
         #endregion
 
         #region 构造方法

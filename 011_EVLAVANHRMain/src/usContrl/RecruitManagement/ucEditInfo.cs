@@ -39,6 +39,21 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             set { _EnumTextType = value; }
         }
 
+        /// <summary>
+        /// 招聘流程状态
+        /// </summary>
+        public EVLAVAN.HR.Common.Enums.EnumZpProcessState EnumZpProcessState { get; set; }
+
+        EVLAVAN.HR.Common.Enums.EnumResumeType _resumeType;
+        /// <summary>
+        /// 初始化：记下新增或追加方式，清空输入
+        /// </summary>
+        public void InitData(EVLAVAN.HR.Common.Enums.EnumResumeType resumeType)
+        {
+            _resumeType = resumeType;
+            Content = string.Empty;
+        }
+
         int _rid;
         public int Rid
         {

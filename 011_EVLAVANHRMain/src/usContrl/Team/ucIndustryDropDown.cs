@@ -21,6 +21,11 @@ namespace EVLAVAN.HR.Main.usContrl.Team
         [Description("选中改变时")]
         public event SelectChangeEventHandler SelectChange;
 
+        /// <summary>
+        /// 是否手动选择
+        /// </summary>
+        public bool isManaulSelect;
+
         private List<BindCBModel> _list_DataSource;
         [Description("数据源"), Category("自定义属性")]
         public List<BindCBModel> List_DataSource

@@ -19,6 +19,8 @@ namespace DSkin.Controls
         public DuiBaseControl InnerDuiControl => host.Element;
         public Borders Borders => host.Borders;
         public DuiBackgroundRender DuiBackgroundRender => host.Render;
+        /// <summary>Whether DSkin draws the control into a layered window; here each control paints its own window.</summary>
+        public bool IsLayeredMode => false;
 
         /// <summary>Paints the control's own content; DSkin draws it into its layered bitmap.</summary>
         protected virtual void OnLayeredPaint(PaintEventArgs e) { }

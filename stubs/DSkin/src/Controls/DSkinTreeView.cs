@@ -171,6 +171,11 @@ namespace DSkin.Controls
         public DSkinTreeViewNode ParentNode { get; private set; }
         public DSkinTreeView TreeView => ParentNode != null ? ParentNode.TreeView : Tree;
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
+        DSkin.Common.Collection<DSkinTreeViewNode> Siblings => ParentNode != null ? ParentNode.Nodes : Tree?.Nodes;
+        /// <summary>The sibling before this node, or null.</summary>
+        public DSkinTreeViewNode PrevNode { get { var s = Siblings; int i = s == null ? -1 : s.IndexOf(this); return i > 0 ? s[i - 1] : null; } }
+        /// <summary>The sibling after this node, or null.</summary>
+        public DSkinTreeViewNode NextNode { get { var s = Siblings; int i = s == null ? -1 : s.IndexOf(this); return i >= 0 && i < s.Count - 1 ? s[i + 1] : null; } }
         /// <summary>The node template type (a DSkinTreeViewNodeTemplate) that shows the node.</summary>
         public Type Template { get; set; }
         public string Text { get; set; }

@@ -37,6 +37,8 @@ namespace DSkin.Forms
         /// <summary>Further caption buttons; a click raises SystemButtonMouseClick.</summary>
         public SystemButtonCollection SystemButtons => new SystemButtonCollection(this);
         public bool ShowSystemButtons { get; set; } = true;
+        /// <summary>Whether the window has its system menu (the Windows Forms ControlBox).</summary>
+        public bool ShowSystemMenu { get => ControlBox; set => ControlBox = value; }
         public Point SystemButtonsOffset { get; set; }
         /// <summary>Space between two system buttons.</summary>
         public int SystemButtonsGap { get; set; }
