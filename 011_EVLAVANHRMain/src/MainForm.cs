@@ -68,7 +68,7 @@ namespace EVLAVAN.HR.Main
         private EVLAVAN.HR.Main.Forms.Resume.SynchInfoForm synchInfoForm;
         private EVLAVAN.HR.Main.Forms.Resume.BackupsForm backupsForm;
         private EVLAVAN.HR.Main.Forms.Robot.FrmRobot frmRobot;
-        private FrmApprove toolTipForm;
+        private EVLAVAN.HR.Main.Forms.Resume.FrmApprove toolTipForm;
         private EVLAVAN.HR.Main.usContrl.ucUpGrade ucUpGrade_My;
         private EVLAVAN.HR.Main.usContrl.ucMessageList ucMessageList_My;
         private EVLAVAN.HR.Main.WebUI.Forum.ucHtmlForum browser_forum;

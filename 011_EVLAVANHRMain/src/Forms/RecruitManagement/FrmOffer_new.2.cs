@@ -21,7 +21,6 @@ using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 
-using static EVLAVAN.HR.Main.Forms.RecruitManagement.FrmResumeManagement;
 
 namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 {
