@@ -64,7 +64,11 @@ namespace EVLAVAN.HR.Model
         /// <summary>
         /// 无法提取联系方式
         /// </summary>
-        NoContact=9
+        NoContact=9,
+        /// <summary>
+        /// 已发录用通知（招聘进程状态，同 EnumZpProcessState.OfferInvited）
+        /// </summary>
+        offer = 12
     }
 
 }

@@ -468,5 +468,10 @@ namespace EVLAVAN.HR.Model
             set { _deJobTitle = value; }
         }
 
+        /// <summary>
+        /// 应聘的职位（本地库无此列时为 null）
+        /// </summary>
+        public List<string> applyJobs { get; set; }
+
     }
 }

@@ -23,7 +23,7 @@ namespace EVLAVAN.HR.Common
     /// <summary>
     /// 帮助类文件
     /// </summary>
-  public class Config
+  public partial class Config
     {
         public const string type = "hrzp";
         public static string version = "26";

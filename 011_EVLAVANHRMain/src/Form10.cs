@@ -56,7 +56,7 @@ namespace EVLAVAN.HR.Main
             string jsonString = this.ToJsonString(folderTree);
             // The JSON is spliced in as a JavaScript literal, so the loaded page must define a
             // global SetResumeFolder_Auth that takes the tree.
-            this.dSkinBlinkBrowser1.InvokeJSWVoid("SetResumeFolder_Auth(" + jsonString + ");");
+            this.dSkinBlinkBrowser1.InvokeJSAction("SetResumeFolder_Auth(" + jsonString + ");", null, false);
         }
 
         private List<MLocalFolder> GetFolderTree(List<MLocalFolder> list, int pid)

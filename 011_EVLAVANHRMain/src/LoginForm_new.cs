@@ -130,7 +130,7 @@ namespace EVLAVAN.HR.Main
 
                     EVLAVAN.HR.Email.RemotingUtil.CreateRemoteEmailClient();
                     MiniBlinkInit.GetInstance().CreateRemoteMbClient();
-                    MiniBlinkInit.GetInstance().ClientPortName = "Channel2haoZP.Client";
+                    MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
                     EmailServerAPI api = new EmailServerAPI();
 
                     Main.Common.RemotingUtil remotingServer = new Main.Common.RemotingUtil();

@@ -367,5 +367,13 @@ namespace EVLAVAN.HR.Main
         {
             SingleBrowser.GetInstance().OpenUrl(url);
         }
+
+        /// <summary>
+        /// 打开机器人任务的渠道页面
+        /// </summary>
+        private void OpenUrl(UrlResume urlResume)
+        {
+            OpenBrowserUrl(urlResume.url);
+        }
     }
 }

@@ -173,7 +173,7 @@ namespace EVLAVAN.HR.Main
                 // The handler captures the model passed on the call that first creates the form. A
                 // later push only reassigns RobotPushModel, so this lambda keeps acting on the
                 // model from the first push until the form is disposed.
-                frmRobot.RobotClick += (p, q, m, b1, b2, robotType1) =>
+                System.Action<object, object, string, bool, bool, int> robotClick = (p, q, m, b1, b2, robotType1) =>
                 {
                     // A null model means the window was opened from the menu or the timer and has
                     // no task to act on.
@@ -230,6 +230,8 @@ namespace EVLAVAN.HR.Main
                             break;
                     }
                 };
+                // FrmRobot raises RobotClick(type, value); the handler above takes them as p and q.
+                frmRobot.RobotClick += (type, value) => robotClick(type, value, null, false, false, 0);
                 frmRobot.OpenMainForm += (object sender, EventArgs e) =>
                 {
                     this.MouseClick += nico_Main_MouseClick;

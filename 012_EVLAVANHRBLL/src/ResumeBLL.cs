@@ -679,5 +679,146 @@ namespace EVLAVAN.HR.BLL
             return list;
         }
 
+        #region 回收站
+        /// <summary>
+        /// 回收站简历数量（当前用户自己的简历）
+        /// </summary>
+        /// <param name="gid">当前登录的企业id</param>
+        /// <param name="uid">用户id</param>
+        /// <returns></returns>
+        public int GetResumeInRecycleBin(int gid, int uid)
+        {
+            return resumeDAL.GetResumeInRecycleBin(gid, uid, false, null);
+        }
+
+        /// <summary>
+        /// 回收站中当前用户的简历ID
+        /// </summary>
+        /// <param name="gid">当前登录的企业id</param>
+        /// <param name="uid">用户id</param>
+        /// <returns></returns>
+        public List<string> GetResumeIdsInRecycleBin(int gid, int uid)
+        {
+            return resumeDAL.GetIdsByState(gid, uid, 0).Select(k => k.ToString()).ToList();
+        }
+
+        /// <summary>
+        /// 清空回收站：用户状态为 state（回收站为 0）的简历全部移除（status=-1）
+        /// </summary>
+        /// <returns>成功为 1，失败为 0</returns>
+        public int UpdateResumesState(int gid, int uid, int subUid, int state)
+        {
+            try
+            {
+                UpdateStatus(gid, resumeDAL.GetIdsByState(gid, uid, state), -1);
+                return 1;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// 全部还原：用户状态为 state（回收站为 0）的简历全部还原到文件夹 folder_id（服务器文件夹id）
+        /// </summary>
+        /// <returns>成功为 1，失败为 0</returns>
+        public int UpdateResumesState(int gid, int uid, int subUid, int state, int folder_id)
+        {
+            try
+            {
+                RestoreToFolder(gid, resumeDAL.GetIdsByState(gid, uid, state), folder_id);
+                return 1;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// 批量删除到回收站（isDelete=1）或从回收站还原到文件夹 folder_id（isDelete=0）
+        /// </summary>
+        /// <param name="rids">简历ID集</param>
+        /// <param name="changed">返回实际删除/还原的简历</param>
+        /// <returns>成功为 1，失败为 0</returns>
+        public int UpdateResumesState(List<int> rids, int gid, int uid, int subUid, string remark, int type, int isDelete, List<ResumeList> changed, int folder_id)
+        {
+            try
+            {
+                List<int> ids = new List<int>();
+                for (int i = 0; i < rids.Count; i += 500)
+                {
+                    DataSet ds = resumeDAL.GetResumesState(gid, rids.Skip(i).Take(500).ToList());
+                    foreach (DataRow row in ds.Tables[0].Rows)
+                    {
+                        int status = row["status"] == DBNull.Value ? 1 : Convert.ToInt32(row["status"]);
+                        bool restored = Convert.ToString(row["cate"]) == "16";
+                        // 删除：未删除、未移除的简历（与 UpdateStatus 一样跳过 cate=16）；还原：回收站中的简历
+                        if (!restored && (isDelete == 1 ? status != 0 && status != -1 : status == 0))
+                        {
+                            ids.Add(Convert.ToInt32(row["id"]));
+                        }
+                    }
+                }
+                if (isDelete == 1)
+                {
+                    UpdateStatus(gid, ids, 0);
+                }
+                else
+                {
+                    RestoreToFolder(gid, ids, folder_id);
+                }
+                changed.AddRange(ids.Select(k => new ResumeList { id = k }));
+                return 1;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// 还原到服务器id为 folder_id 的本地文件夹
+        /// </summary>
+        private void RestoreToFolder(int gid, List<int> ids, int folder_id)
+        {
+            MLocalFolder folder = BLocalFolder.GetInstance().QueryById(folder_id);
+            Restore(gid, ids, folder_id, folder == null ? 0 : folder.uid, folder == null ? 0 : folder.type, folder == null ? 0 : folder.ppid);
+        }
+
+        /// <summary>
+        /// 彻底删除（thorough=1，从本地库删除）或删除到回收站（其他值）当前团队的简历
+        /// </summary>
+        /// <returns>删除的条数</returns>
+        public int DeleteResumes(List<string> rids, int thorough)
+        {
+            if (rids == null || rids.Count == 0)
+            {
+                return 0;
+            }
+            int gid = EVLAVAN.HR.Common.Modl.UserToken.TeamId;
+            if (thorough == 1)
+            {
+                return resumeDAL.DeleteResumes(string.Join(",", rids), gid);
+            }
+            return UpdateStatus(gid, rids.Select(int.Parse).ToList(), 0);
+        }
+        #endregion
+
+        /// <summary>
+        /// 团队可选的求职类型（职业表 Job 中的职业）
+        /// </summary>
+        /// <param name="teamId">团队id</param>
+        /// <returns></returns>
+        public List<ReJobSubclass> GetByTeamId(int teamId)
+        {
+            List<Job> jobs = new DatabaseBLL().QueryJob();
+            if (jobs == null)
+            {
+                return new List<ReJobSubclass>();
+            }
+            return jobs.Select(k => new ReJobSubclass { id = k.id, text = k.name }).ToList();
+        }
     }
 }

@@ -46,3 +46,4 @@ CREATE TABLE IF NOT EXISTS m_parse_resume (
 CREATE TABLE IF NOT EXISTS Zp_account (
   uid INTEGER, gid INTEGER, type INTEGER, account TEXT, password TEXT, name TEXT, member TEXT, folder_id INTEGER
 );
+CREATE TABLE IF NOT EXISTS rich_editor_content (rid TEXT PRIMARY KEY, content TEXT);

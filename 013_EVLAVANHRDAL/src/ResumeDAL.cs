@@ -1528,5 +1528,47 @@ namespace EVLAVAN.HR.DAL
 
             return list;
         }
+
+        /// <summary>
+        /// 简历ID集中各简历的 id、status、cate（回收站：status=0 且 cate!=16）
+        /// </summary>
+        /// <param name="gid">当前登录的企业id</param>
+        /// <param name="rids">简历ID集</param>
+        /// <returns></returns>
+        public DataSet GetResumesState(int gid, List<int> rids)
+        {
+            List<SQLiteParameter> pars = new List<SQLiteParameter> { new SQLiteParameter("@gid", gid) };
+            List<string> names = new List<string>();
+            for (int i = 0; i < rids.Count; i++)
+            {
+                names.Add("@id" + i);
+                pars.Add(new SQLiteParameter("@id" + i, rids[i]));
+            }
+            string query = "select id,status,cate from local_to_resume_table where gid=@gid and id in (" + string.Join(",", names) + ")";
+            return sqlLiteHelper.Query(query, pars.ToArray());
+        }
+
+        /// <summary>
+        /// 用户某状态下（回收站为 0）未还原的简历ID
+        /// </summary>
+        /// <param name="gid">当前登录的企业id</param>
+        /// <param name="uid">用户id</param>
+        /// <param name="status">简历状态</param>
+        /// <returns></returns>
+        public List<int> GetIdsByState(int gid, int uid, int status)
+        {
+            string query = "select id from local_to_resume_table where gid=@gid and uid=@uid and status=@status and cate!=16";
+            SQLiteParameter[] pars = { new SQLiteParameter("@gid", gid), new SQLiteParameter("@uid", uid), new SQLiteParameter("@status", status) };
+            DataSet ds = sqlLiteHelper.Query(query, pars);
+            List<int> list = new List<int>();
+            if (ds != null && ds.Tables.Count > 0)
+            {
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    list.Add(Convert.ToInt32(row["id"]));
+                }
+            }
+            return list;
+        }
     }
 }

@@ -12,5 +12,9 @@ namespace BelriRio
             this.msg = msg;
         }
         public string msg { get; private set; }
+        /// <summary>
+        /// 输出日志时浏览器的地址
+        /// </summary>
+        public string url { get; set; }
     }
 }

@@ -386,7 +386,7 @@ namespace BelriRio.IPC
             DSkinBlinkBrowserClient client = (DSkinBlinkBrowserClient)MiniBlinkInit.GetInstance().GetIPCMbBrowserClient(guid);
             if (client != null)
             {
-                var e = new LogEventArgs(msg);
+                var e = new LogEventArgs(msg) { url = client.Url };
                 client.OnLog(e);
             }
         }

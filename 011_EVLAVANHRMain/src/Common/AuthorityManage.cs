@@ -236,6 +236,36 @@ namespace EVLAVAN.HR.Main.Common
           Task taskUpdatePermission = new Task(SynchronData);
           taskUpdatePermission.Start();
         }
+
+        /// <summary>
+        /// 判断当前用户是否具备简历详情的某项权限
+        /// </summary>
+        internal bool Check(SystemEnum.Authority authority)
+        {
+            lock (locker)
+            {
+                return _list_permission != null && _list_permission.Contains((int)authority);
+            }
+        }
+
+        /// <summary>
+        /// 权限列表载入后把它交给 onLoaded：已载入时立即调用，否则在第一次载入时调用一次
+        /// </summary>
+        internal void InitPermissions(Action<List<int>> onLoaded)
+        {
+            if (!_isFirstLoad)
+            {
+                onLoaded(GetPermission());
+                return;
+            }
+            EventHandler<UserPermissionChangeEventArgs> handler = null;
+            handler = (s, e) =>
+            {
+                UserPermissionChange -= handler;
+                onLoaded(GetPermission());
+            };
+            UserPermissionChange += handler;
+        }
         #endregion
     }
 }

@@ -12,5 +12,13 @@ namespace EVLAVAN.HR.Main.Common
         {
             return text;
         }
+
+        /// <summary>
+        /// 读取控件上的设计标记（Tag）；为空时按 emptyForNull 返回空串
+        /// </summary>
+        public static object DesignUse(this object tag, bool emptyForNull)
+        {
+            return tag ?? (emptyForNull ? string.Empty : null);
+        }
     }
 }

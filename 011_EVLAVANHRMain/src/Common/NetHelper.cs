@@ -25,5 +25,16 @@ namespace EVLAVAN.HR.Main.Common
         {
             return WebApi.CheckErrorForResult(WebApi.SetClientConfig(JsonHelper.SerializeObject(data)));
         }
+
+        /// <summary>
+        /// 机器人任务的渠道页面：任务、网站账号、操作类型、简历、职位与重新绑定的账号作为参数
+        /// </summary>
+        public static UrlResume GetUrlResume(int task_id, int site_account_id, int actiontype, string resumeId, string jobId, string bindAgain)
+        {
+            string url = UrlManage.MyChannel;
+            url += (url.Contains("?") ? "&" : "?") + "task_id=" + task_id + "&site_account_id=" + site_account_id + "&actiontype=" + actiontype
+                + "&rid=" + resumeId + "&job_id=" + jobId + "&bind_again=" + bindAgain;
+            return new UrlResume { url = UrlManage.LoginGotoUrl(url) };
+        }
     }
 }

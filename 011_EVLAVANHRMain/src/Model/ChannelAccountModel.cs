@@ -13,6 +13,12 @@ namespace EVLAVAN.HR.Main.Model
         public String id { get; set; }
 
         /// <summary>
+        /// 渠道账户编号（即 id）
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public String ChannelAccountId { get { return id; } set { id = value; } }
+
+        /// <summary>
         /// 账户
         /// </summary>
         public String account { get; set; }
@@ -45,5 +51,11 @@ namespace EVLAVAN.HR.Main.Model
         /// 状态
         /// </summary>
         public Int32 status { get; set; }
+
+        /// <summary>
+        /// 状态（即 status）
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public Int32 Publish_State { get { return status; } set { status = value; } }
     }
 }

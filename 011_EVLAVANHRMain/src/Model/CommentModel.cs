@@ -67,5 +67,17 @@ namespace EVLAVAN.HR.Main.Model
         /// 提醒
         /// </summary>
         public Int32 remind { get; set; }
+
+        /// <summary>
+        /// 更新时间为空或早于 minTime 时，改为显示 defaultTimeStr
+        /// </summary>
+        public void FormateAddTime(DateTime minTime, string defaultTimeStr)
+        {
+            DateTime time;
+            if (string.IsNullOrEmpty(UpdateTime) || (DateTime.TryParse(UpdateTime, out time) && time < minTime))
+            {
+                UpdateTime = defaultTimeStr;
+            }
+        }
     }
 }

@@ -17,6 +17,15 @@ namespace EVLAVAN.HR.Main.Model
         public string content { get; set; }
         public int type { get; set; }
         public int is_default { get; set; }
+        /// <summary>
+        /// 是否默认模板："on" 即 is_default 为 1
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Web.Script.Serialization.ScriptIgnore]
+        public string Default
+        {
+            get { return is_default == 1 ? "on" : ""; }
+            set { is_default = value == "on" ? 1 : 0; }
+        }
 
         public int uid { get; set; }
 

@@ -60,6 +60,11 @@ namespace EVLAVAN.HR.Main.Model
         public string commpanyName { get => this._commpanyName; set => this._commpanyName = value; }
         public string times { get => this._times; set => this._times = value; }
         public string dateline { get => this._dateline; set => this._dateline = value; }
+        /// <summary>
+        /// dateline 解析成的时间，解析不出时为 DateTimeM.Null
+        /// </summary>
+        [ScriptIgnore, Newtonsoft.Json.JsonIgnore]
+        public EVLAVAN.HR.Common.DateTimeM datelineM => EVLAVAN.HR.Common.DateTimeM.Parse(this._dateline);
         public int type { get => this._type; set => this._type = value; }
         public string cname { get => this._cname; set => this._cname = value; }
         public int turns_id { get => this._turns_id; set => this._turns_id = value; }

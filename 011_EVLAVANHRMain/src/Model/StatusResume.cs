@@ -61,5 +61,15 @@ namespace EVLAVAN.HR.Main.Model
         /// job_name.
         /// </summary>
         public JobTitle jobTitle { get; set; }
+
+        /// <summary>
+        /// 列表中选中的简历
+        /// </summary>
+        public ResumeListItem Resume { get; set; }
+
+        /// <summary>
+        /// 简历所处的列表状态（DSKHEnumResume 的名称）
+        /// </summary>
+        public string DSKHResume { get; set; }
     }
 }

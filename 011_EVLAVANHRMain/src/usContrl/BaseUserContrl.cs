@@ -453,5 +453,31 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         #endregion
+
+        #region 截图/下载任务
+        /// <summary>实例编号，用作 ResumeMange.Idicb_Object 的键</summary>
+        public string InsId { get; } = System.Guid.NewGuid().ToString();
+        /// <summary>取消正在进行的绘制</summary>
+        public System.Threading.CancellationTokenSource DrawA { get; } = new System.Threading.CancellationTokenSource();
+        /// <summary>下载任务状态</summary>
+        public BasePromptCtrl.downStatus DownloadTaskStatus { get; set; }
+        #endregion
+
+        #region 简历修改后
+        /// <summary>
+        /// 简历删除、还原等操作完成后调用（msg 为操作结果），由 OnResumeEdited 刷新显示
+        /// </summary>
+        internal void CallShowResumeEdit(string msg)
+        {
+            OnResumeEdited(msg);
+        }
+
+        /// <summary>
+        /// 简历被修改后刷新显示（派生控件重写）
+        /// </summary>
+        protected virtual void OnResumeEdited(string msg)
+        {
+        }
+        #endregion
     }
 }

@@ -136,6 +136,15 @@ namespace EVLAVAN.HR.Main.usContrl
 
         }
 
+        /// <summary>
+        /// 重新加载下拉中的文件夹树（下拉尚未创建时无需加载）
+        /// </summary>
+        public void LoadTopFolderList()
+        {
+            if (ucConditionFolder_My != null)
+                ucConditionFolder_My.LoadTopFolderList();
+        }
+
         private void ToolStripDropDown_Opened(object sender, EventArgs e)
         {
         }

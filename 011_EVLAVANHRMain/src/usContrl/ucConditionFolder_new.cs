@@ -75,6 +75,15 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         /// <summary>
+        /// 重新加载文件夹树，保留当前选中的文件夹
+        /// </summary>
+        public void LoadTopFolderList()
+        {
+            ucFolder1.BindData();
+            ucFolder1.SetSelectFolder(_selectFolder);
+        }
+
+        /// <summary>
         /// May run before Load; the stored value is then applied again when Load binds the tree.
         /// </summary>
         public void SetSelectItem(FolderTreeNode_new selectFolder)

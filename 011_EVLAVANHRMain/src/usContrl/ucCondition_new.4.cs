@@ -209,7 +209,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 // raised the permission change.
                 this.BeginInvoke((MethodInvoker)delegate
                 {
-                    ucConditionFolder1.LoadTopFolderList();
+                    ucConditionFolderDrop_My.LoadTopFolderList();
                 });
             }
         }

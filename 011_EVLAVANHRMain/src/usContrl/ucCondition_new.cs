@@ -260,6 +260,11 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         private bool isLoad = false;
+
+        /// <summary>
+        /// 团队共享渠道账户名称的后缀（GetChannelAccount），无后缀
+        /// </summary>
+        private string SetIndex = string.Empty;
         /// <summary>
         /// 控件数据是否加载完毕
         /// </summary>

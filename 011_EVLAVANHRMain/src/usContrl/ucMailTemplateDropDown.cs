@@ -239,6 +239,22 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         /// <summary>
+        /// 选中项在数据源中的序号（-1 为未选）；设置时选中该项并引发 SelectChange
+        /// </summary>
+        public int SelectedIndex
+        {
+            get { return _list_DataSource == null || _selectCB == null ? -1 : _list_DataSource.IndexOf(_selectCB); }
+            set
+            {
+                if (_list_DataSource != null && value >= 0 && value < _list_DataSource.Count)
+                {
+                    _selectId = _list_DataSource[value].Id;
+                    ucSearchDropDownList_My_SelectChange(this, _list_DataSource[value]);
+                }
+            }
+        }
+
+        /// <summary>
         /// 设置选中项
         /// </summary>
         /// <param name="source_id"></param>

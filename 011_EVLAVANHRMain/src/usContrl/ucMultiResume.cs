@@ -333,6 +333,15 @@ namespace EVLAVAN.HR.Main.usContrl
         }
         #endregion
 
+        /// <summary>
+        /// 显示一份简历的姓名与职位
+        /// </summary>
+        private void BindUI(Resume resume)
+        {
+            this.lb_smname.Text = resume.name;
+            this.lb_jobname.Text = resume.job_title;
+        }
+
         #region 动态生成控件
         /// <summary>
         /// 动态生成控件

@@ -19,6 +19,8 @@ using EVLAVAN.HR.Model;
 using System.Linq;
 using EVLAVAN.HR.Main.Properties;
 using System.Windows;
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 
 namespace EVLAVAN.HR.Main.usContrl
 {

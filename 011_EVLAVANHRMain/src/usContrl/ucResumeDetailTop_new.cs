@@ -2504,5 +2504,50 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         private SmButton btn_CeateRecommend;
         private DSkin.Controls.DSkinPictureBox dSkinPictureBox1;
+
+        #region 简历详情面板用到的成员
+        public delegate void DeleteClickEventHandler(int rid);
+        public delegate void EditedLableEventHandler(object sender, EventArgs e);
+        public delegate void GetStateEventHandler(object sender, EventArgs e, ref string state);
+        public delegate void ReDataBindEventHandler(object sender, bool isEnable = true, bool isSelectItem = false);
+        public delegate void FirstSetClickEventHandler(bool flag);
+        /// <summary>点击删除时</summary>
+        public event DeleteClickEventHandler DeleteClick;
+        /// <summary>修改标签之后</summary>
+        public event EditedLableEventHandler EditedLable;
+        /// <summary>获取简历进程状态</summary>
+        public event GetStateEventHandler GetStateEvent;
+        /// <summary>重新绑定数据时</summary>
+        public event ReDataBindEventHandler ReDataBind;
+        /// <summary>是否第一次设置</summary>
+        public event FirstSetClickEventHandler FirstSetClick;
+        /// <summary>触发重新加载列表选中的项</summary>
+        public event EventHandler<ReLoadResumeListItemEventArgs> ReLoadResumeListItem;
+        /// <summary>打开简历文件菜单项</summary>
+        internal ToolStripMenuItem tsmi_OpenResumeFile = new ToolStripMenuItem();
+        /// <summary>简历路径</summary>
+        public string SoursePath { get; set; }
+        /// <summary>简历来源</summary>
+        public int Source { get; set; }
+        /// <summary>简历扩展名</summary>
+        public string Extension { get; set; }
+        /// <summary>简历真实来源</summary>
+        public int Real_Source { get; set; }
+        /// <summary>模式</summary>
+        public EVLAVAN.HR.Common.Enums.EnumMode Mode { get; set; }
+        /// <summary>来源分类</summary>
+        public int Cate { get; set; }
+        /// <summary>是否急件操作成功后触发重新加载简历</summary>
+        public int IsEditRecume { get; set; }
+
+        /// <summary>
+        /// 用本地简历记录设置控制条的简历编号与来源分类
+        /// </summary>
+        public void Set(Resume resume)
+        {
+            Rid = resume.id;
+            Cate = resume.cate;
+        }
+        #endregion
     }
 }

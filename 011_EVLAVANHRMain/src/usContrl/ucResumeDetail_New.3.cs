@@ -41,6 +41,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 EVLAVAN.HR.Model.UploadFileInfo model = (EVLAVAN.HR.Model.UploadFileInfo)obj;
                 ResumeBLL resBll = new ResumeBLL();
                 var resume = resBll.GetResume(_rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId);
+                currentResumeInfo = resume;
                 #region 检查是否完整
                 if (resume == null)
                 {

@@ -531,7 +531,7 @@ namespace EVLAVAN.HR.Main.usContrl
         #endregion    
 
         #region 其他事件     
-        private void brows_Resume_OnNavigate(object sender, NavigateEventArgs e)
+        private void brows_Resume_OnNavigate(object sender, NavigationEventArgs e)
         {
             // The URL is decoded before the shared helper checks it, so the helper sees plain
             // paths. When the helper returns true it has handled the navigation itself.
@@ -608,12 +608,81 @@ namespace EVLAVAN.HR.Main.usContrl
             // stale data.
             itemModules.statusResume = sr;            
             itemModules.ucResumeDetailTop_my.IsPermission = IsPermission;
-            itemModules.ucOptRecords_List.LoadRecommendRecords();
+            itemModules.ucOptRecords_List.ReBindData();
             return itemModules;
         }
         #endregion
 
         ucOriginalResume _ucOriginalResume;
+
+        /// <summary>
+        /// 当前显示的本地简历记录（SetContrl 读入）
+        /// </summary>
+        private Resume currentResumeInfo;
+
+        /// <summary>
+        /// 联系方式显示设置：权限列表载入后以权限列表、"m" 值与简历编号调用
+        /// </summary>
+        private Action<List<int>, string, int> fvi;
+
+        #region 把缓存面板控制条的事件转给宿主
+        private void ucResumeDetailTop_my_DeleteClick(int rid)
+        {
+            DeleteClick?.Invoke(rid);
+        }
+
+        private void ucResumeDetailTop_my_EditedLable(object sender, EventArgs e)
+        {
+            EditedLable?.Invoke(this, e);
+        }
+
+        private void ucResumeDetailTop_my_GetStateEvent(object sender, EventArgs e, ref string state)
+        {
+            GetState?.Invoke(this, e, ref state);
+        }
+
+        private void ucResumeDetailTop_my_ReDataBind(object sender, bool isEnable, bool isSelectItem)
+        {
+            ReDataBind?.Invoke(this, isEnable, isSelectItem);
+        }
+
+        private void ucResumeDetailTop_my_FirstSetClick(bool flag)
+        {
+            FirstSetClick?.Invoke(flag);
+        }
+
+        private void ucResumeDetailTop_my_ReLoadResumeListItem(object sender, ReLoadResumeListItemEventArgs e)
+        {
+            ReLoadResumeListItem?.Invoke(this, e);
+        }
+        #endregion
+
+        /// <summary>
+        /// 获取简历的分类标签：刷新控制条上的标签个数
+        /// </summary>
+        private void ActionCategoryTag(int resumeId)
+        {
+            ucResumeDetailTop_my.Rid = resumeId;
+            ucResumeDetailTop_my.SetTagsNum();
+        }
+
+        /// <summary>
+        /// 当前文件、本地简历记录与简历的全部文件
+        /// </summary>
+        private void GetResumeInformation(out UploadFileInfo model, out Resume resume, out List<UploadFileInfo> fileInfoList)
+        {
+            model = uploadFileInfoModel;
+            resume = resumeBLL.GetResume(_rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId);
+            fileInfoList = uploadFileList;
+        }
+
+        /// <summary>
+        /// 把修改写回本地简历页面里 selector 指定的输入框
+        /// </summary>
+        private void OnSave(string optName, string selector, string value, bool isSave)
+        {
+            brows_Local.InvokeJSWVoid("var el=document.querySelector(" + JsonConvert.SerializeObject(selector) + ");if(el){el.value=" + JsonConvert.SerializeObject(value) + ";}");
+        }
 
         #region  其他
         /// <summary>
@@ -649,7 +718,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // The stored rich-editor content for the resume is cleared before navigating,
                     // so the file view replaces it.
                     EVLAVAN.HR.DAL.RichEditorDAL.GetInstance().UpdateResumeContent(EVLAVAN.HR.Main.Common.SecretConvert.Decrypt(ucResumeInfo_my.Rid.ToString()), "");
-                    brows_Local.Navigate(EVLAVAN.HR.Main.Common.BrowseUrlHelper.GetBrowseUrl(BrowseType.BrowseLocalSource, UrlPath));
+                    brows_Local.LoadUrl(EVLAVAN.HR.Main.Common.BrowseUrlHelper.GetBrowseUrl(BrowseType.BrowseLocalSource, UrlPath));
                 });
                 return 1;
             }
@@ -671,7 +740,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     EVLAVAN.HR.DAL.RichEditorDAL.GetInstance().UpdateResumeContent(EVLAVAN.HR.Main.Common.SecretConvert.Decrypt(ucResumeInfo_my.Rid.ToString()), "");
                     // The converter's output folder is expected to contain content.html, and that
                     // file is opened in reading mode.
-                    brows_Local.Navigate(EVLAVAN.HR.Main.Common.BrowseUrlHelper.GetBrowseUrl(BrowseType.ReadingPage, System.IO.Path.Combine(convertDocOrDocx.GetHtmlString(_soursePath), "content.html")));
+                    brows_Local.LoadUrl(EVLAVAN.HR.Main.Common.BrowseUrlHelper.GetBrowseUrl(BrowseType.ReadingPage, System.IO.Path.Combine(convertDocOrDocx.GetHtmlString(_soursePath), "content.html")));
                 });
                 return 1;
             }
@@ -733,17 +802,17 @@ namespace EVLAVAN.HR.Main.usContrl
             // Clears this browser's own entry, and then cancels drawing and resets download status
             // for every cached panel. The enumeration is done under the lock so the cache cannot
             // change while it runs.
-            usContrl.Common.ResumeMange.GetInstance().Idicb_Object[brows_Local.InstanceId.ToString()] = "";
+            usContrl.Common.ResumeMange.GetInstance().Idicb_Object[brows_Local.Handle.ToString()] = "";
             lock (usContrl.Common.ResumeMange.GetInstance().Idicb_Object)
             {
                 foreach (var item in usContrl.Common.ResumeMange.GetInstance().ItemResumeModules)
                 {
                     item.Value.ucResumeInfo_my.DrawA.Cancel();
                     if (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId]!=null)
-                        (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] as BaseUserControl).DrawA.Cancel();
+                        (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] as BaseUserContrl).DrawA.Cancel();
                     item.Value.ucResumeInfo_my.DownloadTaskStatus = BasePromptCtrl.downStatus.UnInit;
                     if (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] != null)
-                        (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] as BaseUserControl).DownloadTaskStatus = BasePromptCtrl.downStatus.UnInit;
+                        (usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] as BaseUserContrl).DownloadTaskStatus = BasePromptCtrl.downStatus.UnInit;
                     // Each screenshot entry is replaced with an empty string once it has been
                     // cancelled.
                     usContrl.Common.ResumeMange.GetInstance().Idicb_Object[item.Value.ucResumeInfo_my.ucBasePromp_ScreenShot.InsId] = "";

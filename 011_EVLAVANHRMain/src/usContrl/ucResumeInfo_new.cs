@@ -1699,5 +1699,53 @@ namespace EVLAVAN.HR.Main.usContrl
         private DSkin.Controls.DSkinBaseControl base_line;
         private DSkin.DirectUI.DuiLabel dui_lb_temp_info;
         private DSkin.Controls.DSkinPictureBox pic_dash;
+
+        #region 简历详情面板用到的成员
+        /// <summary>时间下限：早于它的备注时间按未设置显示</summary>
+        internal DateTime _minTime = new DateTime(1970, 1, 1);
+        /// <summary>备注时间未设置时显示的文字</summary>
+        internal string _defaultFitTimeStr = "--";
+        /// <summary>简历状态（随权限启用）</summary>
+        internal ucResumeStatus ucResumeStatus_my = new ucResumeStatus();
+        /// <summary>简历标签</summary>
+        internal ucResumeLabels ucResumeLabels = new ucResumeLabels();
+        /// <summary>截图提示</summary>
+        internal BaseUserContrl ucBasePromp_ScreenShot = new BaseUserContrl();
+
+        /// <summary>
+        /// 按权限显示或隐藏标签相关的面板
+        /// </summary>
+        public void IsResumeLableControls(bool isPermission, Resume resume)
+        {
+            pnl_tagINfo.Visible = isPermission && resume != null;
+        }
+
+        /// <summary>
+        /// 按简历的进程状态重新加载
+        /// </summary>
+        public void ReLoadData(EVLAVAN.HR.Main.Model.StatusResume statusResume, bool isFirstLoad)
+        {
+            Rid = statusResume.rid;
+            Status = statusResume.status;
+            FirstLoadBindData();
+        }
+
+        /// <summary>
+        /// 绑定指定简历
+        /// </summary>
+        public void BindData(int rid, string state, bool isFirstLoad)
+        {
+            Rid = rid;
+            FirstLoadBindData();
+        }
+
+        /// <summary>
+        /// 用本地简历记录设置简历编号
+        /// </summary>
+        public void Set(Resume resume)
+        {
+            Rid = resume.id;
+        }
+        #endregion
     }
 }

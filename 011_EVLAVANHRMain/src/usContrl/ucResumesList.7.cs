@@ -424,6 +424,17 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         /// <summary>
+        /// 删除、还原简历后在界面线程重新绑定列表
+        /// </summary>
+        protected override void OnResumeEdited(string msg)
+        {
+            if (this.IsHandleCreated)
+            {
+                this.BeginInvoke((MethodInvoker)DataBind);
+            }
+        }
+
+        /// <summary>
         /// 批量操作简历
         /// </summary>
         private void BatchOperationResume(Action<List<string>> action)

@@ -1321,6 +1321,26 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             }
         }
         /// <summary>
+        /// 下拉框当前是否已弹出（点开）
+        /// </summary>
+        public bool IsClicked
+        {
+            get { return IsOpen; }
+        }
+        /// <summary>
+        /// 以列表为数据源绑定
+        /// </summary>
+        /// <param name="list">数据</param>
+        /// <param name="isSelectFirst">绑定后是否选中第一项</param>
+        public void SetDataForBindingSource<T>(List<T> list, bool isSelectFirst)
+        {
+            this.DataSource = list;
+            if (isSelectFirst && list != null && list.Count > 0)
+            {
+                this.SetSelectItem(0);
+            }
+        }
+        /// <summary>
         /// 获选择的元素
         /// </summary>
         /// <typeparam name="T">元素类</typeparam>

@@ -24,6 +24,7 @@ namespace Program.Tests.Browser
 
         public BrowserFixture()
         {
+            RemoveSockets();
             ChannelServices.RegisterChannel(new IpcChannel("galtaDex.Client"), false);
             MiniBlinkInit.GetInstance().CreateRemoteMbClient();
             MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
@@ -65,6 +66,17 @@ namespace Program.Tests.Browser
             var host = (Process)typeof(BelriRio.IPC.MbServerAPI).GetField("pro", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             if (host != null && !host.HasExited)
                 host.Kill();
+            RemoveSockets();
+        }
+
+        /// <summary>
+        /// Under Mono an IPC channel is a socket file in the temp folder, left behind when its
+        /// process is killed; a later listener on the same name then fails.
+        /// </summary>
+        static void RemoveSockets()
+        {
+            foreach (string name in new[] { "galtaDex.Client", "MbServerProcess" })
+                System.IO.File.Delete(System.IO.Path.Combine(System.IO.Path.GetTempPath(), name));
         }
     }
 

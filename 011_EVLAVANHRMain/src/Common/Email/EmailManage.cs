@@ -296,6 +296,17 @@ namespace EVLAVAN.HR.Main.Common.Email
             });
         }
 
+        /// <summary>
+        /// 用该邮箱直接发送一封邮件
+        /// </summary>
+        public bool SendMessage(MUserEmail email, SendMailMessage message)
+        {
+            using (SMTPClient client = new SMTPClient(GetMailAccount(email), message))
+            {
+                return client.SendMail();
+            }
+        }
+
         private void SendOne(MUserEmail email, e_email_data data)
         {
             try

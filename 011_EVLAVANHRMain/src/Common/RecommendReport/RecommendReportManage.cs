@@ -176,6 +176,23 @@ namespace EVLAVAN.HR.Main.Common.RecommendReport
         }
 
         /// <summary>
+        /// 读入报告文件的 html 到 report.content；文件取不到时内容为空
+        /// </summary>
+        internal static void GetTemplateByReport(EVLAVAN.HR.Main.Model.RecommendedReport.RecommReport report)
+        {
+            string filePath = string.IsNullOrEmpty(report.file_url) ? string.Empty : GetResumeReportFile(report.file_url);
+            report.content = string.IsNullOrEmpty(filePath) || !System.IO.File.Exists(filePath) ? string.Empty : System.IO.File.ReadAllText(filePath);
+        }
+
+        /// <summary>
+        /// 生成简历 rid 的推荐报告页面
+        /// </summary>
+        internal static string CreateResumeReportHtml(int rid, string content)
+        {
+            return GetReportHtml(content);
+        }
+
+        /// <summary>
         /// 判断企业信息和岗位是否为空
         /// </summary>
         /// <param name="content"></param>

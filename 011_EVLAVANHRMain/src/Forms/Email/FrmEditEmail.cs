@@ -24,6 +24,7 @@ using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
 using EVLAVAN.HR._2haoZP.Common;
+using EVLAVAN.HR.Main.Properties;
 
 namespace EVLAVAN.HR.Main.Forms.Email
 {

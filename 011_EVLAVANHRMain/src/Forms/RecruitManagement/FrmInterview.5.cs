@@ -157,7 +157,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									// The success dialog's choice decides the next step: append to
 									// a resume, go to the resume list, add a new resume, or
 									// nothing.
-									EVLAVAN.HR.Main.Common.DialogResult result = MessageManage.BulkDeliverySuccessDialog(base.ParentForm);
+									EVLAVAN.HR.Main.Common.BulkDeliveryResult result = MessageManage.BulkDeliverySuccessDialog(base.ParentForm);
 									if (!result.ToAppendResume)
 									{
 										if (result.ToResumeList)

@@ -653,6 +653,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // 
             this.ClientSize = new System.Drawing.Size(800, 620);
             this.Name = "FrmInterview";
+            this.AccessibleName = "EVLAVAN_Main_DoubleClickPanel_content";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "安排面试";
             this.FormClosed += this.FrmInterview_FormClosed;

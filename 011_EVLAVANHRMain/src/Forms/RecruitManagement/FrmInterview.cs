@@ -349,7 +349,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     // The round text is cleared before every grid task. If the selected row has no
                     // turns, the box stays empty and does not keep the previous row's round.
                     ddl_Turns.Text = "";
-                    if (e1.Reason == GridListOperatorReason.Select)
+                    if (Equals(e1.Reason, DSkin.DirectUI.GridListOperatorReason.Select))
                     {
                         // If the click came while the round dropdown was open, it only closes the
                         // popup. The row's round is not reloaded in that case.
@@ -363,7 +363,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                             if (rowData != null)
                             {
-                                List<TurnsModel> turns = ((rowData as InterviewInfoModel).turns as List<TurnsModel>);
+                                List<TurnsModel> turns = ((object)(rowData as InterviewInfoModel).turns as List<TurnsModel>);
 
                                 if (turns != null && turns.Count > 0)
                                 {

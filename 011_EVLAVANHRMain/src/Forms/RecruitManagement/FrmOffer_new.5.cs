@@ -52,7 +52,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         ucCustomEmailTemplate_my.SMS_autograph = SMS_autograph;
                         // A null qfb means the enterprise has no text-message record; that path
                         // stores status 3 and leaves lb_info and cb_SMS untouched.
-                        SMS qfb = j["data"]["enterprise"]["qfb"].ToObject<SMS>();
+                        Model.SMS qfb = j["data"]["enterprise"]["qfb"].ToObject<Model.SMS>();
 
                         if (qfb != null)
                         {

@@ -440,7 +440,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 					{
 						noData.PiImg = Resources.InterviewEmpty;
 						noData.Msg = StringTable.Get(90307);
-						noData.MsgColor = EVLAVAN.HR.Controls.Config.ResumeEmpty;
+						noData.MsgColor = EVLAVAN.HR.Common.Config.ResumeEmpty;
 						noData.Visible = true;
 						noData.BringToFront();
 					}

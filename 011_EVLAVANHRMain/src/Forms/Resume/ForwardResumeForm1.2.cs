@@ -228,7 +228,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     // implies Initialization runs off the UI thread.
                     this.Invoke(new Action(() =>
                     {
-                        OutBoxEmailPageLoad();
+                        GetEmailSendRecord();
                     }));
                     if (frsData != null)
                     {
@@ -388,7 +388,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                         this.Invoke(new Action(() =>
                         {
-                            FrmMessageSet_Load();
+                            InitData_Share();
                             BindMailboxAndShareInfo();
                         }));
                         // BindEmail and WxForwardRequest run on the calling thread, after the UI
@@ -401,7 +401,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     {
                         this.Invoke(new Action(() =>
                         {
-                            YICInquiryState.Image = ControlsResource.bad;
+                            YICInquiryState.Image = Resources.错误;
                             YICInquiryStateResults.Text = "人才库集合点无数据！";
                         }));
                     }
@@ -437,11 +437,11 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 // isOK and job_id are set before they are read.
                 this.Invoke(new MethodInvoker(() =>
                 {
-                    ResumeFlow_AddResumeJob arj_f = new ResumeFlow_AddResumeJob();
+                    EVLAVAN.HR.Main.Forms.RecruitManagement.PositionForm arj_f = new EVLAVAN.HR.Main.Forms.RecruitManagement.PositionForm(new JobTitle());
                     if (arj_f.ShowDialog() == DialogResult.OK)
                     {
                         isOK = true;
-                        job_id = arj_f._jobId;
+                        job_id = arj_f.Job.id.GetValueOrDefault();
                     }
                 }));
                 if (!isOK)

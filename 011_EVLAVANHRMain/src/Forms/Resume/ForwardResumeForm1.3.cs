@@ -368,7 +368,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 email = frsData.outbox;
                 // The extra "新邮箱" item with id "0" is bound along with the real outboxes, and the
                 // bind is marshalled to the UI thread.
-                Invoke(new MethodInvoker(delegate { ddl_SendEmail.DataBind<EVLAVAN.HR.Model.MUserOutbox>(email, new MUserOutbox() { id = "0", name = "新邮箱" }, m => m.name, m => m.email); }));
+                Invoke(new MethodInvoker(delegate { ddl_SendEmail.DataMember = "name"; ddl_SendEmail.DataBind((email ?? new List<MUserOutbox>()).Concat(new[] { new MUserOutbox() { id = "0", name = "新邮箱" } }).ToList()); }));
             }
             catch (Exception ex)
             {
@@ -528,7 +528,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         else
                         {
                             ClipboardHelper.ClearAndSetText(url);
-                            DBControlPlus.DSkinMessageBox.ShowInformation("复制成功，请使用快捷键Ctrl+V进行粘贴。", "默认简历转发正文");
+                            DSkinMessageBox.Show("复制成功，请使用快捷键Ctrl+V进行粘贴。");
                         }
                     }));
                     // After copying, the same frpost is posted again as a chat-app share to record

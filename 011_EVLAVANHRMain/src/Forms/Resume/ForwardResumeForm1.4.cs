@@ -469,14 +469,14 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             try
             {
                 var newEmailMsg = new SendMailMessage();
-                List<EVLAVAN.HR.Email.Model.MailReceiver> sender = new List<EVLAVAN.HR.Email.Model.MailReceiver>();
+                List<EVLAVAN.HR.Email.Mailbox> sender = new List<EVLAVAN.HR.Email.Mailbox>();
                 var txt = txt_EmailAddress.GetEmailString();
                 var email = txt_EmailAddress.GetText();
                 if (email != null && email.Count > 0)
                 {
                     email.ForEach(p =>
                     {
-                        sender.Add(new EVLAVAN.HR.Email.Model.MailReceiver { Email = p.mail, Name = p.name });
+                        sender.Add(new EVLAVAN.HR.Email.Mailbox(p.name, p.mail));
                     });
                 }
                 var cc = txt_EmailCopy.GetText();
@@ -484,7 +484,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 {
                     cc.ForEach(p =>
                     {
-                        sender.Add(new EVLAVAN.HR.Email.Model.MailReceiver { Email = p.mail, Name = p.name });
+                        sender.Add(new EVLAVAN.HR.Email.Mailbox(p.name, p.mail));
                     });
                 }
                 // The button is disabled while sending. The catch below only covers exceptions
@@ -533,10 +533,13 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     orders.Add("Content", dddd);
                     // m_u is used without a null check, so an outbox id with no stored account
                     // throws inside the task.
-                    newEmailMsg.CreateMessage(orders, m_u.email, m_u.DisplayName, sender, null, subject, m_u.display_name, m_u.email_pass, m_u.smtp_user_name, m_u.port);
+                    newEmailMsg.Subject = subject;
+                    newEmailMsg.Content = orders["Content"];
+                    newEmailMsg.Sender = new EVLAVAN.HR.Email.Mailbox(m_u.DisplayName, m_u.MailAddress);
+                    newEmailMsg.Tos = sender;
 
-                    var result = newEmailMsg.Sender();
-                    if (result && result.data == null && Convert.ToBoolean(result.data) == false)
+                    bool result = EmailManage.GetInstance().SendMessage(m_u, newEmailMsg);
+                    if (!result)
                     {
                         this.Invoke(new Action(() =>
                         {

@@ -33,7 +33,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         /// </summary>
         private void InitForm()
         {
-            ucGuideTask_my.SetTaskType((int)TeachBoxType.plurk, this.Text);
+            ucGuideTask_my.TaskType = EVLAVAN.HR.Common.Enums.EnumTaskType.智能自动转发任务;
             cacheBLL = new CacheBLL();
             emailBll = new EmailBLL();
 
@@ -189,17 +189,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         {
             this.Text = "分享简历（" + frpost.name + "）";
             //拿到保存的时间
-            frpost.day = DataValidation.RequestIntNum(frpost.day, 1, 60, 3);
-            // Rebuilds the expiry date from today plus the clamped day count and splits the short
-            // date string on '/', so the result is year, month, day only when the current
-            // culture's short date starts with the year and uses '/' as the separator. For
-            // example, 3 days from 2024/1/30 gives "2024/2/2", so year "2024", month "2", day 2.
-            string[] times = DateTime.Now.AddDays(frpost.day).ToShortDateString().Split('/');
-            frpost.year = times[0];
-            frpost.month = times[1];
-            // From this point frpost.day holds the day of the month, not the number of days until
-            // expiry, so calling InitData a second time would add the wrong offset.
-            frpost.day = int.Parse(times[2]);
+            int days = DataValidation.RequestIntNum(frpost.day, 1, 60, 3);
+            // The expiry date is today plus the clamped day count; month and day are read from it.
+            frpost.dtimeDes = DateTime.Now.AddDays(days);
+            frpost.year = frpost.dtimeDes.Year.ToString();
 
             // An expired value of "-1" marks the QR code and email shares as never expiring, while
             // the link share still shows a concrete date.
@@ -305,9 +298,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             else
             {
                 uc_Loading.LoadingText = "请等待分享简历数据…";
-                // report_json is serialized before InitForm and the background task start, so
-                // every share path sends the report data captured when the form loaded.
-                frpost.report_json = JsonConvert.SerializeObject(frsData.report.data);
+                // report_json (resume id -> selected report id) is built before InitForm and the
+                // background task start, so every share path sends the reports chosen when the form loaded.
+                frpost.report_json = frsData.report.data?.ToDictionary(s => s.rid.ToString(), s => (s.report ?? new List<RecommReport>()).Where(r => r.is_selected).Select(r => r.id).FirstOrDefault());
                 InitForm();
                 // The Invoke inside this delegate is queued before InitData runs, so the Wx click
                 // handler can fire before the expiry labels and defaults are set.

@@ -15,6 +15,7 @@ using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl.Common;
 using EVLAVAN.HR.Model;
+using EVLAVAN.HR.Main.Properties;
 
 namespace EVLAVAN.HR.Main.Forms.Resume
 {

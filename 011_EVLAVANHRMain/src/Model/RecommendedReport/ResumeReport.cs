@@ -60,6 +60,18 @@ namespace EVLAVAN.HR.Main.Model.RecommendedReport
         public string name { get; set; }
         public string file_url { get; set; }
         public int is_default { get; set; }
+        /// <summary>
+        /// 报告的 html 内容
+        /// </summary>
+        public string content { get; set; }
+        /// <summary>
+        /// 使用中的报告为 "1"
+        /// </summary>
+        public string used { get; set; }
+        /// <summary>
+        /// 是否选中
+        /// </summary>
+        public bool is_selected { get; set; }
     }
 
     public class ResumeReportColMatching

@@ -108,6 +108,20 @@ namespace DSkin.Controls
         public Size ResizeGridSize { get; set; }
         public DSkin.ResizeGridLocation WhereIsResizeGrid { get; set; }
 
+        /// <summary>
+        /// Mono's horizontal stack layout fails on drop-downs (they have no overflow button), so
+        /// the horizontal stack styles lay the items out as a vertical stack.
+        /// </summary>
+        public new ToolStripLayoutStyle LayoutStyle
+        {
+            get { return base.LayoutStyle; }
+            set
+            {
+                base.LayoutStyle = value == ToolStripLayoutStyle.HorizontalStackWithOverflow || value == ToolStripLayoutStyle.StackWithOverflow
+                    ? ToolStripLayoutStyle.VerticalStackWithOverflow : value;
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

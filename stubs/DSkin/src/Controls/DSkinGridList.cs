@@ -38,7 +38,7 @@ namespace DSkin.Controls
             {
                 Invalidate(true);
                 if (e.Control.IsSelected)
-                    OnAcceptTask(new AcceptTaskEventArgs(e.Control, "Select", ((RowControl)e.Control).Row.RowData) { Reason = "Select" });
+                    OnAcceptTask(new AcceptTaskEventArgs(e.Control, "Select", ((RowControl)e.Control).Row.RowData) { Reason = GridListOperatorReason.Select, Task = DSkin.DirectUI.Enums.AcceptTaskType.SelectChangeTask });
             };
             foreach (DuiButton b in new[] { FirstPageButton, BackPageButton, NextPageButton, LastPageButton, GoPageButton }) b.Visible = false;
         }

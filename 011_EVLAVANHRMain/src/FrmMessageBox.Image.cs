@@ -1,0 +1,35 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace EVLAVAN.HR.Main
+{
+    public partial class FrmMessageBox
+    {
+        // Each overload ends in an optional parameter, so a call passing null for every text and
+        // image still picks the plain text constructor.
+        /// <summary>
+        /// 以指定图标显示消息
+        /// </summary>
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons, Image flagImage, string btnSure, string btnCancle, MessageBoxIcon msgIcon, string Title = "提示")
+            : this(Msg, buttons, Title, btnCancle, btnSure, msgIcon)
+        {
+            if (flagImage != null)
+            {
+                this.pic_flag.Image = flagImage;
+            }
+        }
+
+        /// <summary>
+        /// 以指定颜色和图标显示消息
+        /// </summary>
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons, string Title, string errorColer, Image flagImage, MessageBoxIcon msgIcon, string btnSure = "确定")
+            : this(Msg, buttons, Title, errorColer, msgIcon)
+        {
+            this.ucButton_OK.Text = btnSure;
+            if (flagImage != null)
+            {
+                this.pic_flag.Image = flagImage;
+            }
+        }
+    }
+}
