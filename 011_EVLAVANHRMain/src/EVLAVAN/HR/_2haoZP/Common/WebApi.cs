@@ -101,20 +101,18 @@ namespace EVLAVAN.HR._2haoZP.Common
                 lock (locker)
                 {
                     // Throttling only applies to names in ApiWhiteList. A call counts as frequent
-                    // when an entry with the same name is already cached. Only the first call adds
-                    // an entry, so the cached time is when that first call was made.
-                    isFrequently = list_WebApi.Exists(w => w.Name == apiName);
+                    // while the cached entry with the same name is younger than api_interval; a call
+                    // that goes through replaces the entry, so its time is the last call's.
+                    isFrequently = list_WebApi.Exists(w => w.Name == apiName && w.IsFrequently);
                     if (!isFrequently)
                     {
+                        list_WebApi.RemoveAll(w => w.Name == apiName);
                         WebApiModel model = new WebApiModel(apiName);
                         list_WebApi.Add(model);
                     }
                     //清除30秒以前的缓存
                     if (list_WebApi.Count > 20)
                     {
-                        // Pruning only runs once the cache holds more than 20 entries. Until then
-                        // an entry stays no matter its age, so a repeated whitelisted name keeps
-                        // being reported as frequent.
                         list_WebApi.RemoveAll(w => w.SendTime <= DateTime.Now.AddSeconds(-30));
                     }
                 }
