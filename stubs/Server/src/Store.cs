@@ -21,10 +21,11 @@ namespace Server
             state = File.Exists(statePath) ? JObject.Parse(File.ReadAllText(statePath)) : new JObject();
         }
 
-        /// <summary>A JSON file of the data folder, null when it is absent.</summary>
+        /// <summary>A JSON file of the data folder, else the one shipped in data/ beside the exe, null when both are absent.</summary>
         internal JObject Read(string file)
         {
             string path = Path.Combine(Folder, file);
+            path = File.Exists(path) ? path : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", file);
             return File.Exists(path) ? JObject.Parse(File.ReadAllText(path)) : null;
         }
 

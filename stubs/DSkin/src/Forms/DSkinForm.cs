@@ -22,8 +22,18 @@ namespace DSkin.Forms
         {
             host = new DSkin.Controls.DuiHost(this);
             FormBorderStyle = FormBorderStyle.None;
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             foreach (SystemButton b in new[] { CloseBox, MaxBox, NormalBox, MinBox }) AddView(b);
+        }
+
+        bool loaded;
+
+        /// <summary>Load is raised once, as on Windows (Mono raises it again when ShowInTaskbar changes).</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
         }
 
         public DuiControlCollection DUIControls => host.Controls;
