@@ -62,12 +62,18 @@ namespace EVLAVAN.HR.Common
         /// <summary>
         /// 版本检查地址（配置项 updatacheckurl）
         /// </summary>
-        public static readonly string updatacheckurl = System.Configuration.ConfigurationManager.AppSettings["updatacheckurl"];
+        public static string updatacheckurl
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["updatacheckurl"]; }
+        }
 
         /// <summary>
         /// 备用版本检查地址（配置项 updatacheckurl_backups）
         /// </summary>
-        public static readonly string updatacheckurl_backups = System.Configuration.ConfigurationManager.AppSettings["updatacheckurl_backups"];
+        public static string updatacheckurl_backups
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["updatacheckurl_backups"]; }
+        }
 
         /// <summary>
         /// 连接失败时的温馨提示（配置项 WarmShow_MsgContent）

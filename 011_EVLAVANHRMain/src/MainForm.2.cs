@@ -279,6 +279,7 @@ namespace EVLAVAN.HR.Main
                 //同步简历
                 Common.TeamManage.GetInstance().UpdatedMemberList += new EventHandler(MainForm_UpdatedMemberList);
                 //同步简历线程
+                synchronResumes = Threads.SynchronResumes.GetInstance();
                 synchronResumes.GetFileQeued += new Threads.SynchronResumes.GetFileQeuedEventHandler(synchronResumes_GetFileQeued);
                 synchronResumes.SynchronTaged += new Threads.SynchronResumes.SynchronTagedEventHandler(synchronResumes_SynchronTaged);
                 synchronResumes.SynchronResumesed += new Threads.SynchronResumes.SynchronResumesedEventHandler(synchronResumes_SynchronResumesed);

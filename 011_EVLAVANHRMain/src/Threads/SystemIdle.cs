@@ -78,10 +78,17 @@ namespace EVLAVAN.HR.Main.Threads
         {
             LASTINPUTINFO vLastInputInfo = new LASTINPUTINFO();
             vLastInputInfo.cbSize = Marshal.SizeOf(vLastInputInfo);
-            if (!GetLastInputInfo(ref vLastInputInfo))
+            try
+            {
+                if (!GetLastInputInfo(ref vLastInputInfo))
+                    return 0;
+            }
+            catch (EntryPointNotFoundException)
+            {
+                // Mono's user32 has no GetLastInputInfo: taken as a failed call, so the system never counts as idle.
                 return 0;
-            else
-                return Environment.TickCount - (long)vLastInputInfo.dwTime;
+            }
+            return Environment.TickCount - (long)vLastInputInfo.dwTime;
         }
 
         private void run()

@@ -244,8 +244,10 @@ namespace EVLAVAN.HR.Controls.DirectUI
 
         protected override void Dispose(bool disposing)
         {
-            // The counter is disposed here as well as by the base class.
-            lbWaterCount.Dispose();
+            // The counter is disposed here as well as by the base class (not from the finalizer,
+            // where other controls must not be touched).
+            if (disposing)
+                lbWaterCount.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -90,10 +90,17 @@ namespace Program.Tests.Email
             foreach (Process process in Process.GetProcesses())
             {
                 string cmdline = "/proc/" + process.Id + "/cmdline";
-                if (File.Exists(cmdline) && File.ReadAllText(cmdline).Split('\0').Contains(helper))
+                try
                 {
-                    process.Kill();
-                    process.WaitForExit();
+                    if (File.ReadAllText(cmdline).Split('\0').Contains(helper))
+                    {
+                        process.Kill();
+                        process.WaitForExit();
+                    }
+                }
+                catch (Exception e) when (e is IOException || e is InvalidOperationException)
+                {
+                    // the process ended meanwhile
                 }
             }
         }

@@ -159,9 +159,9 @@ namespace DSkin.DirectUI
             bar.BringToFront();
             content.Bounds = ClientRectangle;
             content.ResumeLayout(false);
-            layingOut = false;
             if (shownOffset != offset) { shownOffset = offset; content.RecheckMouse(); }
-            OnLayoutContented(EventArgs.Empty);
+            // A size set by a LayoutContented handler does not lay the content out again (no size ping-pong).
+            try { OnLayoutContented(EventArgs.Empty); } finally { layingOut = false; }
         }
 
         protected virtual void OnLayoutContented(EventArgs e) => LayoutContented?.Invoke(this, e);

@@ -53,6 +53,16 @@ namespace DSkin.Forms
         /// <summary>Space between two system buttons.</summary>
         public int SystemButtonsGap { get; set; }
         public int CaptionHeight { get; set; } = 24;
+
+        /// <summary>Docked children lay out below the caption and inside a 4-pixel frame, then the form's Padding.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle r = base.DisplayRectangle;
+                return new Rectangle(r.X + 4, r.Y + CaptionHeight, r.Width - 8, r.Height - CaptionHeight - 4);
+            }
+        }
         public Color CaptionColor { get; set; } = Color.Black;
         /// <summary>The caption's background, a gradient from the first colour to the last.</summary>
         public Color[] CaptionBackColors { get; set; }
