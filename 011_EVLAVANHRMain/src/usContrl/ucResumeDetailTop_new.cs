@@ -1600,7 +1600,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_applyPosition.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_applyPosition.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
             this.btn_applyPosition.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_job_position;
-            this.btn_applyPosition.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_applyPosition.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_applyPosition.IconPadding = 0;
             this.btn_applyPosition.IconTopPadding = 5;
             this.btn_applyPosition.IconToTextPadding = 1;
@@ -1674,7 +1674,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_CeateRecommend.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_CeateRecommend.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
             this.btn_CeateRecommend.Icon = global::EVLAVAN.HR.Main.Properties.Resources.生成推荐报告;
-            this.btn_CeateRecommend.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_CeateRecommend.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_CeateRecommend.IconPadding = 0;
             this.btn_CeateRecommend.IconTopPadding = 5;
             this.btn_CeateRecommend.IconToTextPadding = 1;
@@ -1748,7 +1748,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_forwarding.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_forwarding.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
             this.btn_forwarding.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_resume_forward;
-            this.btn_forwarding.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_forwarding.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_forwarding.IconPadding = 0;
             this.btn_forwarding.IconTopPadding = 5;
             this.btn_forwarding.IconToTextPadding = 1;
@@ -1822,7 +1822,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_sendEmail.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_sendEmail.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
             this.btn_sendEmail.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_send_email;
-            this.btn_sendEmail.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_sendEmail.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_sendEmail.IconPadding = 0;
             this.btn_sendEmail.IconTopPadding = 5;
             this.btn_sendEmail.IconToTextPadding = 1;
@@ -1908,7 +1908,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_more.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_more.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(76)))), ((int)(((byte)(137)))), ((int)(((byte)(251)))));
             this.btn_more.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_more4;
-            this.btn_more.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_more.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_more.IconPadding = 0;
             this.btn_more.IconTopPadding = 5;
             this.btn_more.IconToTextPadding = 1;
@@ -2009,7 +2009,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_lable.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_lable.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(85)))), ((int)(((byte)(85)))));
             this.btn_lable.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_label3;
-            this.btn_lable.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_lable.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_lable.IconPadding = 0;
             this.btn_lable.IconTopPadding = 5;
             this.btn_lable.IconToTextPadding = 1;
@@ -2093,7 +2093,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_evaluation.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_evaluation.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(152)))), ((int)(((byte)(0)))));
             this.btn_evaluation.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_evaluate3;
-            this.btn_evaluation.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_evaluation.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_evaluation.IconPadding = 0;
             this.btn_evaluation.IconTopPadding = 5;
             this.btn_evaluation.IconToTextPadding = 1;
@@ -2154,7 +2154,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_SetRemind.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_SetRemind.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(152)))), ((int)(((byte)(0)))));
             this.btn_SetRemind.Icon = global::EVLAVAN.HR.Main.Properties.Resources.设置跟进提醒;
-            this.btn_SetRemind.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_SetRemind.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_SetRemind.IconPadding = 0;
             this.btn_SetRemind.IconTopPadding = 5;
             this.btn_SetRemind.IconToTextPadding = 1;
@@ -2228,7 +2228,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_move.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_move.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             this.btn_move.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_move4;
-            this.btn_move.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_move.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_move.IconPadding = 0;
             this.btn_move.IconTopPadding = 5;
             this.btn_move.IconToTextPadding = 1;
@@ -2289,7 +2289,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_edit.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_edit.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             this.btn_edit.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_edit_2;
-            this.btn_edit.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_edit.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_edit.IconPadding = 0;
             this.btn_edit.IconTopPadding = 5;
             this.btn_edit.IconToTextPadding = 1;
@@ -2352,7 +2352,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.btn_ReAnalysis.HoverShowButtonBorderColor = System.Drawing.Color.Empty;
             this.btn_ReAnalysis.HoverTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             this.btn_ReAnalysis.Icon = global::EVLAVAN.HR.Main.Properties.Resources.ic_analysis_again3;
-            this.btn_ReAnalysis.IconLocationType = EVLAVAN.HR.Controls.SmButton.IconLocation.Center;
+            this.btn_ReAnalysis.IconLocationType = EVLAVAN.HR.Controls.IconLocation.Center;
             this.btn_ReAnalysis.IconPadding = 0;
             this.btn_ReAnalysis.IconTopPadding = 5;
             this.btn_ReAnalysis.IconToTextPadding = 1;
