@@ -37,7 +37,8 @@ namespace EVLAVAN.HR.Main
             lb_Msg = new DSkinLabel { AutoSize = false, Location = new Point(20, 20), Size = new Size(320, 80), TextAlign = ContentAlignment.MiddleCenter };
             btn_Login = new DSkinButton { Text = "重新登录", Location = new Point(70, 115), Size = new Size(100, 32) };
             btn_Exit = new DSkinButton { Text = "退出", Location = new Point(190, 115), Size = new Size(100, 32) };
-            btn_Login.Click += (sender, e) => Application.Restart();
+            // Restart starts the new copy; the main window cancels the exit it asks for, so this copy ends here.
+            btn_Login.Click += (sender, e) => { Application.Restart(); Environment.Exit(0); };
             btn_Exit.Click += (sender, e) => Close();
             FormClosed += (sender, e) => Environment.Exit(0);
             Controls.Add(lb_Msg);

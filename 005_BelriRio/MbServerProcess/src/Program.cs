@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
 using System.Threading;
@@ -22,6 +23,13 @@ namespace BelriRio.IPC
             // 回调客户端（ipc://<客户端端口>/RemoteMbClient）
             ChannelServices.RegisterChannel(new IpcClientChannel(new Hashtable { { "name", "MbClientChannel" } }, new BinaryClientFormatterSinkProvider()), false);
             MiniBlinkInit.GetInstance().CreateRemoteMbServer(args.Length > 0 ? args[0] : string.Empty);
+            // The host kills this process from its ApplicationExit handler, which Mono does not reach before
+            // the host's exit kills itself: under Mono (/proc) this process ends when the host that started it has.
+            if (File.Exists("/proc/self/stat"))
+            {
+                string host = "/proc/" + File.ReadAllText("/proc/self/stat").Split(')')[1].Split(' ')[2];
+                new Thread(() => { while (Directory.Exists(host)) Thread.Sleep(1000); Environment.Exit(0); }) { IsBackground = true }.Start();
+            }
             Application.Run();
         }
     }

@@ -39,7 +39,7 @@ namespace Server
         }
 
         /// <summary>An HTTP POST to apiDomainName + path (path in lower case).</summary>
-        internal JObject Http(string path, Dictionary<string, string> form, string token)
+        internal JObject Http(string path, Dictionary<string, string> form, string token, string version = null)
         {
             Console.WriteLine("POST " + path);
             lock (store)
@@ -73,10 +73,15 @@ namespace Server
                         return MobileLogin(form);
                 }
                 var session = token == null ? null : store.Map("sessions")[token] as JObject;
-                if (session == null)
+                // WebApi's re-login codes: 103 no session, 98 signed in elsewhere since, 100 account
+                // disabled in accounts.json, 102 client version below config.json's min_version.
+                int code = session == null ? 103 : (bool?)session["replaced"] == true ? 98
+                    : !(Account((int)session["uid"]) is JObject account) || (bool?)account["disabled"] == true ? 100
+                    : int.TryParse(version, out int v) && v < ((int?)Config()["min_version"] ?? 0) ? 102 : 0;
+                if (code != 0)
                 {
-                    var relogin = Fail("登录态失效了，请重新登录");
-                    relogin["code"] = 103;
+                    var relogin = Fail(code == 102 ? "客户端版本过低，请升级" : "登录态失效了，请重新登录");
+                    relogin["code"] = code;
                     return relogin;
                 }
                 if (!calls.TryGetValue(path, out var call))
@@ -184,9 +189,17 @@ namespace Server
         /// <summary>Opens a session; the team is the user's default (set by changedefault) while still a member.</summary>
         private JObject SignIn(JObject account)
         {
+            if ((bool?)account["disabled"] == true)
+            {
+                return Fail("该账号已失效");
+            }
             int uid = (int)account["uid"];
             int gid = (int?)store.Map("defaults")[uid.ToString()] ?? (int?)account["gid"] ?? 0;
             gid = InTeam(account, gid) ? gid : 0;
+            foreach (var other in store.Map("sessions").Properties().Select(p => (JObject)p.Value).Where(o => (int)o["uid"] == uid))
+            {
+                other["replaced"] = true;
+            }
             string token = Guid.NewGuid().ToString("N");
             store.Map("sessions")[token] = new JObject { ["uid"] = uid, ["gid"] = gid };
             store.Save();

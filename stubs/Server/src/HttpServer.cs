@@ -68,7 +68,7 @@ namespace Server
                     var form = HttpUtility.ParseQueryString(Body(request));
                     var values = form.AllKeys.Where(k => k != null).ToDictionary(k => k, k => form[k]);
                     string token = request.Headers["token"];
-                    Json(context, api.Http(lower, values, token == null ? null : Uri.UnescapeDataString(token)));
+                    Json(context, api.Http(lower, values, token == null ? null : Uri.UnescapeDataString(token), request.Headers["version"]));
                 }
                 else if (lower.EndsWith("/login") && request.QueryString["url"] != null)
                 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Program.Tests.Start
@@ -48,17 +49,29 @@ namespace Program.Tests.Start
             Assert.False(login.IsAlive, "login did not finish within 60 s");
         }
 
+        /// <summary>Starts the stand-in with its own data folder, after putting back the settings that System.Web's
+        /// first use in xunit's AppDomain empties under Mono.</summary>
+        private static Process Start(string data)
+        {
+            Directory.CreateDirectory(data);
+            System.Web.HttpUtility.UrlEncode("a b");
+            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
+                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
+            return StartServer(data);
+        }
+
+        private static void Stop(Process server, string data)
+        {
+            server.Kill();
+            server.WaitForExit(5000);
+            Directory.Delete(data, true);
+        }
+
         [Fact]
         public void AccountSignsInWithItsPasswordOnlyAndTheServersMessageShows()
         {
             string data = Path.Combine(Path.GetTempPath(), "signin-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            // Under Mono, System.Web's first use in xunit's AppDomain swaps in an empty appSettings: the
-            // settings of the test's App.config are put back into it.
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
-            Process server = StartServer(data);
+            Process server = Start(data);
             try
             {
                 using (var form = new LoginForm_new(new string[0]))
@@ -79,9 +92,55 @@ namespace Program.Tests.Start
             }
             finally
             {
-                server.Kill();
-                server.WaitForExit(5000);
-                Directory.Delete(data, true);
+                Stop(server, data);
+            }
+        }
+
+        /// <summary>WebApi turns the server's codes into one prompt: 98 (signed in elsewhere) raises ReLogin with its
+        /// fixed message, 102 (client too old) raises UpGrade; both answers fail.</summary>
+        [Fact]
+        public void ReplyCodesRaiseReLoginOrUpGradeOnce()
+        {
+            Type webApi = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi");
+            const BindingFlags statics = BindingFlags.NonPublic | BindingFlags.Static;
+            Func<string, object[], JObject> call = (name, args) => (JObject)webApi.GetMethod(name, statics).Invoke(null, args);
+            FieldInfo isStop = webApi.GetField("isStop", statics);
+            var prompts = new System.Collections.Generic.List<string>();
+            Action<string, int, JObject> reLogin = (msg, type, extras) => prompts.Add(type + " " + msg);
+            EventHandler upGrade = (sender, e) => prompts.Add("upgrade");
+            EventInfo reLoginEvent = webApi.GetEvent("ReLogin", statics), upGradeEvent = webApi.GetEvent("UpGrade", statics);
+            Delegate reLoginHandler = Delegate.CreateDelegate(reLoginEvent.EventHandlerType, reLogin.Target, reLogin.Method);
+            reLoginEvent.GetAddMethod(true).Invoke(null, new object[] { reLoginHandler });
+            upGradeEvent.GetAddMethod(true).Invoke(null, new object[] { upGrade });
+            string data = Path.Combine(Path.GetTempPath(), "codes-" + Guid.NewGuid().ToString("N"));
+            Process server = Start(data);
+            try
+            {
+                using (var form = new LoginForm_new(new string[0]))
+                {
+                    _ = form.Handle;
+                    SignIn(form, "ann", "pw-501");
+                }
+                string password = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(EVLAVAN.HR.Common.UtilityHelper.DESEncrypt("pw-501")));
+                var elsewhere = call("AccountLogin", new object[] { "ann", password });
+                isStop.SetValue(null, false);
+                Assert.False(call("GetGroupList", new object[0])["success"].Value<bool>());
+                Assert.False(call("GetGroupList", new object[0])["success"].Value<bool>());
+                Assert.Equal(new[] { "98 账户在其他地方登录，请重新登录" }, prompts);
+
+                UserToken.token = JObject.Parse(EVLAVAN.HR.Common.UtilityHelper.DESDecrypst(elsewhere["result"].Value<string>()))["token"].Value<string>();
+                Assert.True(call("GetGroupList", new object[0])["status"].Value<bool>());
+                File.WriteAllText(Path.Combine(data, "config.json"), "{\"min_version\": " + (int.Parse(EVLAVAN.HR.Common.Config.version) + 1) + "}");
+                isStop.SetValue(null, false);
+                Assert.False(call("GetGroupList", new object[0])["success"].Value<bool>());
+                Assert.Equal("upgrade", prompts[prompts.Count - 1]);
+            }
+            finally
+            {
+                reLoginEvent.GetRemoveMethod(true).Invoke(null, new object[] { reLoginHandler });
+                upGradeEvent.GetRemoveMethod(true).Invoke(null, new object[] { upGrade });
+                isStop.SetValue(null, false);
+                Stop(server, data);
             }
         }
     }
