@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using DSkin.Controls;
@@ -37,10 +38,11 @@ namespace EVLAVAN.HR.Main
             lb_Msg = new DSkinLabel { AutoSize = false, Location = new Point(20, 20), Size = new Size(320, 80), TextAlign = ContentAlignment.MiddleCenter };
             btn_Login = new DSkinButton { Text = "重新登录", Location = new Point(70, 115), Size = new Size(100, 32) };
             btn_Exit = new DSkinButton { Text = "退出", Location = new Point(190, 115), Size = new Size(100, 32) };
-            // Restart starts the new copy; the main window cancels the exit it asks for, so this copy ends here.
-            btn_Login.Click += (sender, e) => { Application.Restart(); Environment.Exit(0); };
+            // Restart starts the new copy; the main window cancels the exit it asks for, so this copy ends here,
+            // killed as the tray menu's exit does (Mono's Environment.Exit can wait minutes on blocked threads).
+            btn_Login.Click += (sender, e) => { Application.Restart(); Process.GetCurrentProcess().Kill(); };
             btn_Exit.Click += (sender, e) => Close();
-            FormClosed += (sender, e) => Environment.Exit(0);
+            FormClosed += (sender, e) => Process.GetCurrentProcess().Kill();
             Controls.Add(lb_Msg);
             Controls.Add(btn_Login);
             Controls.Add(btn_Exit);

@@ -16,6 +16,7 @@ namespace DSkin.DirectUI
         readonly DuiScrollBar bar;
         bool layingOut, showScrollBar = true;
         int scrollBarWidth = 8, offset, shownOffset;
+        Size raisedContent, raisedSize;
         Size contentSize;
 
         public DuiListBox()
@@ -160,7 +161,12 @@ namespace DSkin.DirectUI
             content.Bounds = ClientRectangle;
             content.ResumeLayout(false);
             if (shownOffset != offset) { shownOffset = offset; content.RecheckMouse(); }
-            // A size set by a LayoutContented handler does not lay the content out again (no size ping-pong).
+            // A size set by a LayoutContented handler does not lay the content out again (no size ping-pong), and
+            // the event is raised only when content or size differ from its last raise: Mono's X11 driver delivers
+            // such size changes again later, which would otherwise start the handlers over without end.
+            if (contentSize == raisedContent && Size == raisedSize) { layingOut = false; return; }
+            raisedContent = contentSize;
+            raisedSize = Size;
             try { OnLayoutContented(EventArgs.Empty); } finally { layingOut = false; }
         }
 
