@@ -9,7 +9,8 @@ namespace DSkin.Controls
     {
         readonly DuiHost host;
 
-        public DSkinLabel() { host = new DuiHost(this); }
+        /// <summary>Transparent by default: the text stands on what the parent paints (e.g. a form's caption).</summary>
+        public DSkinLabel() { host = new DuiHost(this); BackColor = Color.Transparent; }
 
         public DuiControlCollection DUIControls => host.Controls;
         public DuiBaseControl InnerDuiControl => host.Element;
