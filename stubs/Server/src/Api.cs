@@ -73,11 +73,7 @@ namespace Server
                         return MobileLogin(form);
                 }
                 var session = token == null ? null : store.Map("sessions")[token] as JObject;
-                // WebApi's re-login codes: 103 no session, 98 signed in elsewhere since, 100 account
-                // disabled in accounts.json, 102 client version below config.json's min_version.
-                int code = session == null ? 103 : (bool?)session["replaced"] == true ? 98
-                    : !(Account((int)session["uid"]) is JObject account) || (bool?)account["disabled"] == true ? 100
-                    : int.TryParse(version, out int v) && v < ((int?)Config()["min_version"] ?? 0) ? 102 : 0;
+                int code = ReLoginCode(session, version);
                 if (code != 0)
                 {
                     var relogin = Fail(code == 102 ? "客户端版本过低，请升级" : "登录态失效了，请重新登录");
@@ -117,6 +113,26 @@ namespace Server
                 store.Save();
                 return reply;
             }
+        }
+
+        /// <summary>WebApi's re-login codes: 103 no session, 98 signed in elsewhere since, 100 account gone or
+        /// disabled in accounts.json, 102 client version below config.json's min_version; 0 when none applies.</summary>
+        private int ReLoginCode(JObject session, string version)
+        {
+            if (session == null)
+            {
+                return 103;
+            }
+            if ((bool?)session["replaced"] == true)
+            {
+                return 98;
+            }
+            var account = Account((int)session["uid"]);
+            if (account == null || (bool?)account["disabled"] == true)
+            {
+                return 100;
+            }
+            return int.TryParse(version, out int v) && v < ((int?)Config()["min_version"] ?? 0) ? 102 : 0;
         }
 
         internal JObject SocketLogin(string token)
