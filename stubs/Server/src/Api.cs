@@ -36,6 +36,14 @@ namespace Server
             };
             DataCalls();
             RecruitCalls();
+            ShellCalls();
+            LibraryCalls();
+            IntakeCalls();
+            FolderCalls();
+            CandidateCalls();
+            ManageCalls();
+            WorkbenchCalls();
+            AccountCalls();
         }
 
         /// <summary>An HTTP POST to apiDomainName + path (path in lower case).</summary>
