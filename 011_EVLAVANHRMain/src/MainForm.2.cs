@@ -190,6 +190,9 @@ namespace EVLAVAN.HR.Main
                 ucUploading_My.BringToFront();
                 ucUploading_My.Visible = false;
                 this.Controls.Add(ucUploading_My);
+                // The panel is first shown from the upload thread; its handle is made here on the UI
+                // thread so that ShowBra's InvokeRequired holds under Mono too (hidden, it has none yet).
+                ucUploading_My.Handle.ToString();
 
                 Common.ResumeLocalUpload.GetInstance().ShowUploading(false);
                 // Passing null asks the handler to refresh the failed-upload state once at

@@ -1,7 +1,7 @@
 -- 简历库 Evlavan.db（DatabaseEngineEvlavan）：ResumeDAL、DLocalFolder、UploadFileInfoDAL、ParseResumeDAL、Zp_accountDAL
 PRAGMA user_version = 12270;
 CREATE TABLE IF NOT EXISTS local_to_resume_table (
-  id INTEGER PRIMARY KEY, uid INTEGER, gid INTEGER, name TEXT, sex INTEGER, age INTEGER, dob TEXT,
+  id INTEGER PRIMARY KEY ON CONFLICT REPLACE, uid INTEGER, gid INTEGER, name TEXT, sex INTEGER, age INTEGER, dob TEXT,
   education TEXT, job_year INTEGER, city TEXT, job_title TEXT, industry TEXT, last_time TEXT,
   ex_work_type TEXT, ex_city TEXT, ex_salary TEXT, ex_job_title TEXT, ex_industry TEXT, email TEXT,
   mobile TEXT, tags TEXT, dateline INTEGER, status INTEGER, folder_id INTEGER, fid INTEGER, source INTEGER,

@@ -24,7 +24,7 @@ namespace Program.Tests.Store
         }
 
         [Fact]
-        public void DuplicateResumeRejectsTheWholeBatch()
+        public void ResumeSyncedAgainReplacesItsRow()
         {
             store.Run(DuplicateResume);
         }
@@ -46,9 +46,10 @@ namespace Program.Tests.Store
             RecvFileQeue again = ResumeTests.Resume(9201, 76);
             again.name = "李雷";
 
-            Assert.False(resumes.SynchronAll(new List<RecvFileQeue> { ResumeTests.Resume(9202, 76), again }));
-            Assert.Equal("张三", resumes.GetResume(9201, 76).name);
-            Assert.Null(resumes.GetResume(9202, 76));
+            // A later version of a resume (edited, moved) comes back from GetFileQueueAndResumes under its id.
+            Assert.True(resumes.SynchronAll(new List<RecvFileQeue> { ResumeTests.Resume(9202, 76), again }));
+            Assert.Equal("李雷", resumes.GetResume(9201, 76).name);
+            Assert.Equal("张三", resumes.GetResume(9202, 76).name);
         }
     }
 }

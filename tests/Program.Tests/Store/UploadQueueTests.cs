@@ -34,9 +34,13 @@ namespace Program.Tests.Store
             waiting.state = 1;
             waiting.keyFile = "oss/up-1.docx";
             Assert.Equal(1, queue.Update(waiting));
-            Assert.True(queue.UpdateState(new List<UploadFileInfo> { waiting }, 3));
             Assert.Null(queue.GetWaitingFile("21", 71));
+            // Stored but not yet sent with Add_file: the submit thread's list.
             Assert.Equal("oss/up-1.docx", Assert.Single(queue.GetUploadedFile("21", 71)).keyFile);
+            Assert.Equal(new[] { 0, 1, 0, 0 }, queue.GetProgressCountK18(21, 71));
+            Assert.True(queue.UpdateState(new List<UploadFileInfo> { waiting }, 3));
+            Assert.Empty(queue.GetUploadedFile("21", 71));
+            Assert.Equal(new[] { 1, 1, 0, 0 }, queue.GetProgressCountK18(21, 71));
         }
     }
 }
