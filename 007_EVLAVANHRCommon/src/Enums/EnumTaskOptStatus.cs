@@ -5,11 +5,11 @@ namespace EVLAVAN.HR.Common.Enums
     /// </summary>
     public enum EnumTaskOptStatus
     {
-        Start = 0,
-        Kill = 1,
-        启动 = 2,
-        停止 = 3,
-        start = 4,
-        stop = 5
+        Start = 1,
+        Kill = 0,
+        启动 = 1,
+        停止 = 0,
+        start = 1,
+        stop = 0
     }
 }

@@ -203,6 +203,7 @@ namespace Server
             var user = (JObject)account.DeepClone();
             user.Remove("password");
             user["token"] = token;
+            user.Merge(store.Map("profiles")[(string)account["uid"]]);
             if (gid > 0)
             {
                 user["group_info"] = Team(gid);

@@ -63,6 +63,10 @@ namespace Server
                 {
                     Json(context, new JObject { ["clients"] = api.Push.Broadcast(JObject.Parse(Body(request)), s => true) });
                 }
+                else if (request.HttpMethod == "POST" && (request.ContentType ?? "").StartsWith("multipart/form-data"))
+                {
+                    Json(context, Multipart(request, lower));
+                }
                 else if (request.HttpMethod == "POST")
                 {
                     var form = HttpUtility.ParseQueryString(Body(request));
@@ -75,6 +79,10 @@ namespace Server
                     // LoginGotoUrl: the web login page signs the browser in and goes on to "url".
                     context.Response.Redirect(request.QueryString["url"]);
                     context.Response.Close();
+                }
+                else if (api.Picture(lower, request.Url.Query) is byte[] picture)
+                {
+                    Send(context, "image/png", picture);
                 }
                 else
                 {
@@ -165,6 +173,39 @@ namespace Server
                 image.Save(stream, ImageFormat.Png);
                 return stream.ToArray();
             }
+        }
+
+        /// <summary>A multipart/form-data POST (HttpUpload): its text fields and its one file, handed to Api.Upload.</summary>
+        private JObject Multipart(HttpListenerRequest request, string path)
+        {
+            byte[] body;
+            using (var memory = new MemoryStream())
+            {
+                request.InputStream.CopyTo(memory);
+                body = memory.ToArray();
+            }
+            string boundary = "--" + request.ContentType.Split(new[] { "boundary=" }, StringSplitOptions.None)[1];
+            string text = Encoding.GetEncoding("ISO-8859-1").GetString(body);
+            var fields = new Dictionary<string, string>();
+            string fileName = null;
+            byte[] file = null;
+            foreach (string part in text.Split(new[] { boundary }, StringSplitOptions.None).Where(p => p.Contains("\r\n\r\n")))
+            {
+                int split = part.IndexOf("\r\n\r\n");
+                string head = part.Substring(0, split), value = part.Substring(split + 4, Math.Max(0, part.Length - split - 6));
+                string name = head.Split(new[] { "name=\"" }, StringSplitOptions.None)[1].Split('"')[0];
+                if (head.Contains("filename=\""))
+                {
+                    fileName = Encoding.UTF8.GetString(Encoding.GetEncoding("ISO-8859-1").GetBytes(head.Split(new[] { "filename=\"" }, StringSplitOptions.None)[1].Split('"')[0]));
+                    file = Encoding.GetEncoding("ISO-8859-1").GetBytes(value);
+                }
+                else
+                {
+                    fields[name] = Encoding.UTF8.GetString(Encoding.GetEncoding("ISO-8859-1").GetBytes(value));
+                }
+            }
+            string token = request.Headers["token"];
+            return api.Upload(path, fields, fileName, file ?? new byte[0], token == null ? null : Uri.UnescapeDataString(token));
         }
 
         private static string Body(HttpListenerRequest request)

@@ -41,6 +41,9 @@ namespace Server
                 {
                     Console.WriteLine("notice pushed to {0} client(s)", api.Notice(line.Substring(7).Trim(), ""));
                 }
+                else if (api.Command(line))
+                {
+                }
                 else if (line.StartsWith("push "))
                 {
                     Console.WriteLine("pushed to {0} client(s)", push.Broadcast(Newtonsoft.Json.Linq.JObject.Parse(line.Substring(5)), c => true));

@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Main;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Program.Tests.Account
+{
+    /// <summary>The recruitment robot's tasks through WebApi as each task form and list form calls it, and the robot console.</summary>
+    public class RobotTests
+    {
+        private const string MailRule = "{\"from_where1\":[3],\"from_where2\":[\"java\"],\"to_where1\":[5],\"source\":1,\"receive_time\":-1}";
+
+        /// <summary>Jobs 81-83: each form's type numbers and reply fields (mail: success; move: succeed and list type 11;
+        /// forward: isSuccess and result.task_list); a rule with no target is refused, a second task of the same name too.</summary>
+        [Theory]
+        [InlineData(1, 1, EnumTaskType.task_email, 1, "success")]
+        [InlineData(2, 11, EnumTaskType.移动人才, 11, "succeed")]
+        [InlineData(3, 3, EnumTaskType.Single, 7, "isSuccess")]
+        public void TaskIsCreatedEditedSwitchedListedAndDeleted(int saveType, int listType, EnumTaskType switchType, int deleteType, string ok)
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                var noTarget = server.Call("SaveTask", 0, "t1", "{\"from_where1\":[3],\"to_where1\":[]}", "", 0, saveType);
+                Assert.False(noTarget[ok].Value<bool>());
+                Assert.True(server.Call("SaveTask", 0, "t1", MailRule, "{\"type\":1,\"value\":30}", 0, saveType)[ok].Value<bool>());
+                Assert.False(server.Call("SaveTask", 0, "t1", MailRule, "", 0, saveType)[ok].Value<bool>());
+                Func<JArray> list = () =>
+                {
+                    var reply = server.Call("GetTaskList", 1, listType, "", 20);
+                    return (JArray)(saveType == 3 ? reply["result"]["task_list"] : reply["data"]["list"]);
+                };
+                int id = list().Single()["task_id"].Value<int>();
+
+                Assert.True(server.Call("SaveTask", id, "t2", MailRule.Replace("java", "c#"), "", 1, saveType)[ok].Value<bool>());
+                var edit = server.Call("GetTaskById", id)["data"];
+                Assert.Equal("t2", edit["task_name"].Value<string>());
+                Assert.Equal("c#", edit["condition"]["from_where2"][0].Value<string>());
+                Assert.Equal(5, edit["conditionsetting"]["receiver"][0].Value<int>());
+
+                Assert.True(server.Call("SwitchTask", id, EnumTaskOptStatus.stop, switchType)[ok].Value<bool>());
+                Assert.Equal(0, list().Single()["status"].Value<int>());
+                Assert.True(server.Call("SwitchTask", id, EnumTaskOptStatus.启动, switchType)[ok].Value<bool>());
+                Assert.Equal(1, list().Single()["status"].Value<int>());
+                Assert.True(server.Call("DelTask", id.ToString(), deleteType)[ok].Value<bool>());
+                Assert.Empty(list());
+            }
+        }
+
+        /// <summary>Job 80: the robot console shows the stand-in's task statistics on its cards.</summary>
+        [Fact]
+        public void ConsoleShowsRunningAndStoppedTasks()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
+                server.Call("SaveTask", 0, "v1", MailRule, "", 0, 2);
+                int move = server.Call("GetTaskList", 1, 11, "", 20)["data"]["list"][0]["task_id"].Value<int>();
+                server.Call("SwitchTask", move, EnumTaskOptStatus.停止, EnumTaskType.移动人才);
+                var form = (Form)Activator.CreateInstance(typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Forms.Robot.FrmRecruitRobot"), true);
+                try
+                {
+                    form.Show();
+                    Func<string, Control> field = name => (Control)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    for (int i = 0; i < 300 && field("pnl_load").Visible; i++, Thread.Sleep(50)) Application.DoEvents();
+                    Assert.True(field("pnl_mail_2").Visible);
+                    Assert.Equal("进行中1", field("btn_start_mail").Text);
+                    Assert.Equal("已暂停1", field("btn_stop_move").Text);
+                    Assert.False(field("btn_start_move").Visible);
+                    Assert.True(field("pnl_forward_1").Visible);
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            }
+        }
+
+        /// <summary>Job 84: the run log reads the team's records with the list form's filters.</summary>
+        [Fact]
+        public void RunLogListsTheTeamsRecordsByFilter()
+        {
+            string logs = "{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":8,\"status\":1}," +
+                "{\"id\":2,\"gid\":7,\"tast_name\":\"v1\",\"task_type\":9,\"status\":0},{\"id\":3,\"gid\":8,\"tast_name\":\"m1\",\"task_type\":8,\"status\":1}]}";
+            using (var server = new AccountServer(logs))
+            {
+                server.SignIn("ann", "pw-501");
+                var all = server.Call("GetTaskLogList", 1, 20, "-1", "-1", "", "");
+                Assert.True(all["Success"].Value<bool>());
+                Assert.Equal(2, all["Data"]["TotalCount"].Value<int>());
+                Assert.Equal("v1", all["Data"]["Data"][0]["tast_name"].Value<string>());
+                var stopped = server.Call("GetTaskLogList", 1, 20, "9", "0", "", "v");
+                Assert.Equal(2, stopped["Data"]["Data"].Single()["id"].Value<int>());
+            }
+        }
+    }
+}
