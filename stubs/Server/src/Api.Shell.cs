@@ -10,6 +10,17 @@ namespace Server
     {
         private void ShellCalls()
         {
+            calls["api/getcollaborator"] = Collaborators;
+        }
+
+        /// <summary>Api/GetCollaborator: the team's collaborators matching the search (name, mail or mobile).
+        /// CollaboratorManage reads the status and list under hidden-string keys, which the client's
+        /// stand-in gives as their numbers (1152 = 1176, list 120); FrmForwardTask reads "content".</summary>
+        private JObject Collaborators(Dictionary<string, string> form, JObject session)
+        {
+            string search = Get(form, "search");
+            var list = new JArray(OfTeam("collaborators", session).Where(c => search.Length == 0 || new[] { "name", "mail", "mobile" }.Any(k => ((string)c[k] ?? "").Contains(search))));
+            return new JObject { ["success"] = true, ["1152"] = "1176", ["120"] = list, ["content"] = list };
         }
     }
 }

@@ -72,17 +72,19 @@ namespace Program.Tests.Controls
                 var row = Row<tempInnerListEdit>(inner, "硕士");
                 Ui.Click(Ui.Find<Control>(row, "btn_edit"));
                 var box = Ui.Find<Control>(row, "txt_edit");
+                var title = Ui.Find<Control>(row, "lb_title");
                 foreach (string text in new[] { "不限", "研究生" })
                 {
                     box.Text = text;
                     typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-                    for (int i = 0; i < 100 && edits.Count < (text == "不限" ? 1 : 2); i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                    // The row saves on a task: the owner's answer comes first, the accepted title after it.
+                    for (int i = 0; i < 100 && (edits.Count < (text == "不限" ? 1 : 2) || (text == "研究生" && title.Text != text)); i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
                 }
                 Assert.Equal(2, edits.Count);
                 Assert.All(edits, e => Assert.Equal(EditDataStatus.EnterModify, e.EditDataStatus));
                 Assert.Equal(2, ((Option)edits[1].RowData).id);
-                Assert.Equal("研究生", Ui.Find<Control>(row, "lb_title").Text);
+                Assert.Equal("研究生", title.Text);
             }
         }
     }

@@ -23,6 +23,17 @@ namespace DSkin.Controls
             };
         }
 
+        /// <summary>Shows the text by the window as Windows does: only while the window's form is the active one
+        /// (Mono's ToolTip.Show throws for a control that sits on no form).</summary>
+        public new void Show(string text, IWin32Window window)
+        {
+            if (window is Control control && (control.FindForm() == null || control.FindForm() != Form.ActiveForm))
+            {
+                return;
+            }
+            base.Show(text, window);
+        }
+
         public Color BackColor2 { get; set; }
         public Color Border { get; set; } = SystemColors.WindowFrame;
         public Font Font { get; set; } = SystemFonts.DefaultFont;
