@@ -39,7 +39,9 @@ namespace DSkin.Controls
         {
             selectedIndex = item == null ? -1 : Items.IndexOf(item);
             foreach (DuiBaseControl c in Items) c.IsSelected = c == item;
-            if (item?.TabPage != null && TabControl != null && TabControl.TabPages.Contains(item.TabPage)) TabControl.SelectedTab = item.TabPage;
+            // An item without its own page shows the tab control's page at the item's index.
+            DSkinTabPage page = item?.TabPage ?? (TabControl != null && selectedIndex >= 0 && selectedIndex < TabControl.TabPages.Count ? TabControl.TabPages[selectedIndex] as DSkinTabPage : null);
+            if (page != null && TabControl != null && TabControl.TabPages.Contains(page)) TabControl.SelectedTab = page;
             if (item != null) TabControlSelectedIndexChanged?.Invoke(this, new DSkinTabBarEventArgs(item));
         }
 
