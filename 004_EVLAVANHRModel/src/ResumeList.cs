@@ -200,6 +200,26 @@ namespace EVLAVAN.HR.Model
 			get{return _isExCity;}
 		}
 		#endregion Model
+
+		#region 列表模板（tempResumesList）读取的字段名
+		public int k01_id { get { return _id; } }
+		public string k01_fullname { get { return _name; } }
+		public string k01_sex { get { return _sex == 1 ? "男" : _sex == 2 ? "女" : null; } }
+		public string k01_workyear { get { return _age > 0 ? _age + "岁" : null; } }
+		public string k01_experience { get { return _job_year == null ? null : _job_year.ToString(); } }
+		public string k01_education { get { return _education; } }
+		public bool k01_isabroad { get { return true; } }
+		public string k01_city { get { return _city; } }
+		public string k01_abroadcity { get { return _ex_city; } }
+		public string k01_lastposition { get { return _job_title; } }
+		public string k01_lastupdate { get { return _last_time; } }
+		public long? k01_intime { get { return _add_time; } }
+		public long? k01_grabtime { get { return _dateline; } }
+		public int k01_uploadsource { get { return _source; } }
+		public string k01_sourceuser { get { return _source_name; } }
+		public string k01_tags { get { return _tags; } }
+		public string k18_readstatus { get { return _is_read == 1 ? "已读" : "未读"; } }
+		#endregion
          /// <summary>
         /// 克隆数据
         /// </summary>
@@ -217,9 +237,6 @@ namespace EVLAVAN.HR.Model
             // copied and the method returns silently.
             if (tOld == tNew)
             {
-                // Only public instance properties with both getter and setter exist here, so
-                // SetValue never meets a read-only property. A property added later without a
-                // setter would make SetValue throw.
                 System.Reflection.PropertyInfo[] propertyInfo = tOld.GetProperties();
 
                 for (int i = 0; i < propertyInfo.Length; i++)
@@ -228,8 +245,9 @@ namespace EVLAVAN.HR.Model
                     // GetProperties returning the same order on every call for the same type.
                     propertyInfoOld = newValue.GetType().GetProperties()[i];
                     // Values are copied shallowly. Strings and nullable numbers are immutable, so
-                    // the two records share no state that can change.
-                    propertyInfoOld.SetValue(this, propertyInfoOld.GetValue(newValue, null), null);
+                    // the two records share no state that can change. The template's names are read only.
+                    if (propertyInfoOld.CanWrite)
+                        propertyInfoOld.SetValue(this, propertyInfoOld.GetValue(newValue, null), null);
                 }
             }
         }

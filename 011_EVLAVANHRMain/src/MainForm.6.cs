@@ -30,8 +30,8 @@ namespace EVLAVAN.HR.Main
                 // missing slot or a different type throws and ends up in the log.
                 EVLAVAN.HR.Main.Model.FolderTreeNode_new folder = (EVLAVAN.HR.Main.Model.FolderTreeNode_new)((object[])obj)[0];
                 System.Windows.Forms.Control parent = (System.Windows.Forms.Control)((object[])obj)[1];
-                int pageIndex = (int)((object[])obj)[2];
-                int pageSize = (int)((object[])obj)[3];
+                int pageSize = (int)((object[])obj)[2];
+                int pageIndex = (int)((object[])obj)[3];
                 EVLAVAN.HR.Main.usContrl.ucLeft left = (EVLAVAN.HR.Main.usContrl.ucLeft)((object[])obj)[4];
                 int sort = (int)((object[])obj)[5];
                 // Slot 6 must not be null, since ToString is called on it directly.
@@ -168,7 +168,7 @@ namespace EVLAVAN.HR.Main
                 // Paging is turned on only when sort is zero or positive.
                 ucResumesList_Detail.BindData(
                     olist,
-                    totalCount, pageSize, parent, true, null,
+                    totalCount, pageIndex, parent, true, null,
                     sort >= 0, false, mType);
                 //绑定记录数
                 BindResumeNumCtrData(totalCount);
@@ -179,7 +179,7 @@ namespace EVLAVAN.HR.Main
                 int mSynchronType = 1;
                 int totalSynCount = 1;
                 // The initial values 1 and 1 are always replaced by the out parameters.
-                int synCount = GetSynchronCount(folder, pageSize, out mSynchronType, out totalSynCount);
+                int synCount = GetSynchronCount(folder, pageIndex, out mSynchronType, out totalSynCount);
 
                 ucResumesList_Detail.SynchronCount = synCount;
                 ucResumesList_Detail.TotalCount = totalSynCount;

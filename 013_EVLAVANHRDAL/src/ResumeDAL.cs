@@ -405,9 +405,10 @@ namespace EVLAVAN.HR.DAL
 
             StringBuilder strSql_field = new StringBuilder(@"SELECT local_to_resume_table.id,local_to_resume_table.uid,gid,name,sex,education,age,dob,job_year,
                                              city,job_title,industry,last_time,ex_work_type,ex_city,ex_salary,ex_job_title,ex_industry,email,mobile,tags,dateline,status,folder_id,local_to_resume_table.fid,source,work_start_time,
-                                             work_end_time,work_company,work_job_title,is_read,cate,vernum,file,filename,k18_parse,source_name,standard,folder_type,thd_account,folder_uid,procedure_title,add_time,procedure_id,ppid");
-            StringBuilder srtSql_from = new StringBuilder(@" FROM local_to_resume_table");
-            StringBuilder srtSql_where = new StringBuilder(@" WHERE 1=1");
+                                             work_end_time,work_company,work_job_title,is_read,cate,vernum,file,filename,k18_parse,source_name,standard,folder_type,thd_account,folder_uid,procedure_title,add_time,procedure_id,ppid FROM local_to_resume_table WHERE 1=1");
+            // The second statement counts the rows of all pages, the third gives the values the filter panel offers.
+            StringBuilder srtSql_from = new StringBuilder(@"SELECT count(*) FROM local_to_resume_table WHERE 1=1");
+            StringBuilder srtSql_where = new StringBuilder(@"SELECT source AS SearchId,source_name AS SearchName,work_company AS OrgName,job_title AS JobTitle,ex_city AS WorkCity,city AS ResidenceCity FROM local_to_resume_table WHERE 1=1");
             StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
             StringBuilder srtSql_param = GetParam(uid, gid, param);
 
@@ -443,7 +444,7 @@ namespace EVLAVAN.HR.DAL
         /// <returns></returns>
         public DataSet GetResumesList(int uid, int gid, Dictionary<string, string> param)
         {
-            StringBuilder srtSql_where = new StringBuilder(@" WHERE 1=1");
+            StringBuilder srtSql_where = new StringBuilder(@"SELECT * FROM local_to_resume_table WHERE 1=1");
             StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
             StringBuilder srtSql_param = GetParam(uid, gid, param);
 
@@ -505,8 +506,8 @@ namespace EVLAVAN.HR.DAL
         {
             string from = ((page - 1) * pagesize).ToString();//偏移量  
 
-            StringBuilder strSql_field = new StringBuilder(@"SELECT CAST(file AS BLOB) as resume,");
-            StringBuilder srtSql_from = new StringBuilder(@" FROM local_to_resume_table");
+            StringBuilder strSql_field = new StringBuilder(@"SELECT CAST(file AS BLOB) as resume,* FROM local_to_resume_table WHERE 1=1");
+            StringBuilder srtSql_from = new StringBuilder(@"SELECT count(*) FROM local_to_resume_table WHERE 1=1");
             StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
             StringBuilder srtSql_param = GetParam(uid, gid, param);
             StringBuilder srtSql_sort = GetSort(pagesize, from, param);
@@ -581,6 +582,24 @@ namespace EVLAVAN.HR.DAL
                     #endregion
                 }
             }
+
+            #region 文件夹（GetResumesByFolder: serverID/serverIDs/uid，GetResumesByWhere: sid/sids/uid；全部简历不限）
+            string sid = param.ContainsKey("serverID") ? param["serverID"] : param.ContainsKey("sid") ? param["sid"] : null;
+            string sids = param.ContainsKey("serverIDs") ? param["serverIDs"] : param.ContainsKey("sids") ? param["sids"] : null;
+            bool all = (param.ContainsKey("foderFlag") && param["foderFlag"] == "2") || (param.ContainsKey("files") && param["files"] == "2");
+            if (sid != null)
+            {
+                strResult.Append(" and folder_id=" + ToSqlValue(sid));
+            }
+            else if (sids != null && !all)
+            {
+                strResult.Append(sids.Trim() == string.Empty ? " and 1!=1" : " and folder_id in (" + ToIdList(sids) + ")");
+            }
+            else if (param.ContainsKey("uid") && !all)
+            {
+                strResult.Append(" and uid=" + ToSqlValue(param["uid"]));
+            }
+            #endregion
 
             #region 标星/已面试
             if (param.ContainsKey("isStar"))

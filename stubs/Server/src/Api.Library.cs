@@ -16,6 +16,53 @@ namespace Server
             // (Add_file keeps a file once by its client file id), and the client reads no reply.
             socketCalls["api/cleanmd5"] = (f, s) => null;
             socketCalls["api/setdata/addfile"] = (f, s) => AddFile(ParseUploaded(f), s);
+            socketCalls["api/getdata/filequeueandresumes"] = (f, s) => Synced(Resumes(f, s));
+            calls["api/getresumeinfo"] = ResumeInfo;
+        }
+
+        /// <summary>GetResumeInfo: the detail's creator, comments (message), tags, operation records (task), candidate status and position;
+        /// assign_type 5 (deleted) for a resume the team no longer has.</summary>
+        private JObject ResumeInfo(Dictionary<string, string> form, JObject session)
+        {
+            int rid = Int(form, "rid");
+            var resume = Find("resumes", rid, session);
+            if (resume == null || (int?)resume["status"] == -1)
+            {
+                return new JObject { ["result"] = new JObject { ["assign_type"] = 5 } };
+            }
+            var creator = Account((int)resume["uid"]) ?? new JObject();
+            var team = Team((int)session["gid"]) ?? new JObject();
+            var tags = new HashSet<string>(((string)resume["tags"] ?? "").Split(new[] { ',', '#', ':' }, StringSplitOptions.RemoveEmptyEntries));
+            return new JObject
+            {
+                ["result"] = new JObject
+                {
+                    ["assign_type"] = 0,
+                    ["creatorInfo"] = new JObject { ["nick"] = creator["nickname"] ?? "", ["create_group"] = team["name"] ?? "", ["head_img"] = creator["avatar_url"] ?? "" },
+                    ["message"] = new JArray(OfTeam("comments", session).Where(c => (int)c["resume_id"] == rid).Reverse().Select(c => new JObject
+                    {
+                        ["id"] = c["id"], ["content"] = c["content"], ["add_time"] = c["dateline"], ["name"] = c["name"], ["title"] = c["status_text"] ?? "", ["login_type"] = "", ["tag"] = c["tag"] ?? "",
+                    })),
+                    ["tag"] = new JArray(OfTeam("tags", session).Where(t => tags.Contains((string)t["id"]))),
+                    ["task"] = new JArray(OfTeam("records", session).Where(r => (int)r["rid"] == rid).Reverse().Select(r => new JObject
+                    {
+                        ["content"] = r["content"], ["assign_type"] = r["type"] ?? 0, ["type_id"] = r["type_id"] ?? 0, ["operator"] = r["operator"] ?? "", ["add_time"] = r["created_at_str"], ["createGroup"] = "1",
+                    })),
+                    ["resume"] = new JObject { ["candidate_status"] = int.TryParse((string)resume["procedure_status"], out int status) ? status : -1 },
+                    ["position"] = new JObject(),
+                    ["fileUserName"] = new JArray(),
+                },
+            };
+        }
+
+        /// <summary>The synced resumes carry folder_type 0 (the library's own, as the client's list asks) unless one is stored.</summary>
+        private static JObject Synced(JObject reply)
+        {
+            foreach (var resume in reply["data"]["data"].OfType<JObject>().Where(r => r["folder_type"] == null))
+            {
+                resume["folder_type"] = 0;
+            }
+            return reply;
         }
 
         /// <summary>Add_file items the client did not parse (client_parse off) are parsed here from the stored file by the project's own parser (016).</summary>

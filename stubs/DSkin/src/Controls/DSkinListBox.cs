@@ -47,7 +47,8 @@ namespace DSkin.Controls
         public void DataBind()
         {
             if (Template == null) return;
-            SuspendLayout();
+            // The items' holder waits for the last row, so LayoutContented is raised once, with all rows.
+            InnerDuiControl.SuspendLayout();
             Items.Clear();
             IEnumerable rows = dataSource is DataTable t ? t.DefaultView : dataSource as IEnumerable;
             if (rows != null)
@@ -57,7 +58,7 @@ namespace DSkin.Controls
                     if (item is DSkinListItemTemplate template) template.RowData = row;
                     Items.Add(item);
                 }
-            ResumeLayout();
+            InnerDuiControl.ResumeLayout(false);
             LayoutContent();
         }
 
