@@ -133,7 +133,7 @@ namespace EVLAVAN.HR.Email
         /// <returns></returns>
         public static bool IsValidEmail(string email)
         {
-            string strReg = @"^[a-zA-Z0-9_-.]+@{1}[a-zA-Z0-9_-]+.{1,2}[a-zA-Z]$";
+            string strReg = @"^[a-zA-Z0-9_\-.]+@{1}[a-zA-Z0-9_\-.]+\.[a-zA-Z]+$";
             Regex isValid = new Regex(strReg, RegexOptions.IgnoreCase);
             return isValid.IsMatch(email);
         }

@@ -64,7 +64,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                         Invoke(new MethodInvoker(() =>
                         {
-                            
+                            // A finished or failed test gives the button back for another try.
+                            if (isEnable) SetBtn("下一步", true);
                         }));
                         
                 }

@@ -164,6 +164,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             else
             {
                 this.Text = "添加邮箱";
+                // The designer leaves the label's text in Tag; SetHeight reads it as the collapsed flag.
+                lb_set.Tag = false;
                 lb_set.Cursor = Cursors.Hand;
                 BindSelectMail(0, 1);
                 BindSelectServiceType(1);
@@ -483,7 +485,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         /// <returns></returns>
         private bool ValidateEmail()
         {
-            string mailServiceName = GetTypeName(int.Parse(ucSelectMail_my.SelectCB.Id));
+            string mailServiceName = GetTypeName(int.Parse(ucSelectServiceType_my.SelectCB.Id));
             if (txt_PopUrl.Text.Trim() == string.Empty)
             {
                 SetResultMsg(string.Format("请填写{0}服务器", mailServiceName), "");

@@ -26,13 +26,13 @@ namespace DSkin.Controls
             Nodes.ItemRemoved += (s, e) => { e.Item.Tree = null; Rebuild(); };
             ItemClick += (s, e) =>
             {
-                if (e.Control is DSkinTreeViewNodeTemplate t && t.Node != null)
-                    NodeClick?.Invoke(this, new DSkinTreeViewNodeClickEventArgs(t.Node, new MouseEventArgs(e.Button, 1, 0, 0, 0)));
+                if (NodeOf(e.Control) is DSkinTreeViewNode n)
+                    NodeClick?.Invoke(this, new DSkinTreeViewNodeClickEventArgs(n, new MouseEventArgs(e.Button, 1, 0, 0, 0)));
             };
             ItemSelectedChanged += (s, e) =>
             {
                 Paint(e.Control);
-                var node = (e.Control as DSkinTreeViewNodeTemplate)?.Node;
+                var node = NodeOf(e.Control);
                 node?.OnSelectedChanged();
                 if (e.Control.IsSelected) SelectedNodeChanged?.Invoke(this, EventArgs.Empty);
             };
@@ -55,7 +55,7 @@ namespace DSkin.Controls
 
         public DSkinTreeViewNode SelectedNode
         {
-            get => (SelectedItem as DSkinTreeViewNodeTemplate)?.Node;
+            get => NodeOf(SelectedItem);
             set => SelectedItem = value?.Item;
         }
 
@@ -109,7 +109,7 @@ namespace DSkin.Controls
         /// node; an item whose state has no colour set keeps its own.</summary>
         internal void Paint(DuiBaseControl item)
         {
-            DSkinTreeViewNode node = (item as DSkinTreeViewNodeTemplate)?.Node;
+            DSkinTreeViewNode node = NodeOf(item);
             Color hover = node != null && node.ItemBackColorHover.A > 0 ? node.ItemBackColorHover : ItemBackColorHover;
             Color border = node != null && node.ItemBorderColorHover.A > 0 ? node.ItemBorderColorHover : ItemBorderColorHover;
             if (item.IsSelected && ItemSelectedBackColor.A > 0) item.BackColor = ItemSelectedBackColor;
@@ -119,7 +119,10 @@ namespace DSkin.Controls
             if (ItemSelectedBorderColor.A > 0 || border.A > 0) { item.BackgroundRender.RenderBorders = line.A > 0; item.BackgroundRender.BorderColor = line; }
         }
 
-        internal override bool CanPick(DuiBaseControl item) => (item as DSkinTreeViewNodeTemplate)?.Node?.CanSelect ?? true;
+        internal override bool CanPick(DuiBaseControl item) => NodeOf(item)?.CanSelect ?? true;
+
+        /// <summary>The node a list item shows (the item holds the node's template).</summary>
+        static DSkinTreeViewNode NodeOf(DuiBaseControl item) => (item as DSkinTreeViewNode.NodeItem)?.Template.Node;
 
         /// <summary>Lists the items of the shown nodes: the roots, and the children of open nodes.</summary>
         internal void Rebuild()
@@ -137,7 +140,7 @@ namespace DSkin.Controls
             for (int i = 0; i < shown.Count; i++)
             {
                 DuiBaseControl item = items[i];
-                int indent = ((DSkinTreeViewNodeTemplate)item).AutoOffset ? shown[i].Level * NodeOffset : 0;
+                int indent = ((DSkinTreeViewNode.NodeItem)item).Template.AutoOffset ? shown[i].Level * NodeOffset : 0;
                 item.Margin = new Padding(indent, 0, 0, 0);
                 item.Width = Math.Max(0, Width - indent);
                 int at = Items.IndexOf(item);
@@ -157,7 +160,7 @@ namespace DSkin.Controls
     public class DSkinTreeViewNode
     {
         internal bool opened;
-        DSkinTreeViewNodeTemplate item;
+        NodeItem item;
         internal DSkinTreeView Tree;
 
         public DSkinTreeViewNode()
@@ -194,17 +197,40 @@ namespace DSkin.Controls
         public Color ItemBorderColorHover { get; set; }
         public bool Selected => item != null && item.IsSelected;
 
-        /// <summary>The element that shows the node, made from Template.</summary>
+        /// <summary>The element that shows the node: it holds the template made from Template as Controls[0].</summary>
         public DuiBaseControl Item
         {
             get
             {
                 if (item != null) return item;
-                item = Template != null ? (DSkinTreeViewNodeTemplate)Activator.CreateInstance(Template) : new DefaultNodeTemplate();
-                item.Node = this;
-                item.MouseEnter += (s, e) => TreeView?.Paint(item);
-                item.MouseLeave += (s, e) => TreeView?.Paint(item);
+                var template = Template != null ? (DSkinTreeViewNodeTemplate)Activator.CreateInstance(Template) : new DefaultNodeTemplate();
+                template.Node = this;
+                item = new NodeItem(template);
+                template.MouseEnter += (s, e) => TreeView?.Paint(item);
+                template.MouseLeave += (s, e) => TreeView?.Paint(item);
                 return item;
+            }
+        }
+
+        /// <summary>A node's list item: as high as its template, which spans the item's width.</summary>
+        internal class NodeItem : DuiBaseControl
+        {
+            internal readonly DSkinTreeViewNodeTemplate Template;
+
+            internal NodeItem(DSkinTreeViewNodeTemplate template)
+            {
+                Template = template;
+                template.Dock = DockStyle.None;
+                template.Location = Point.Empty;
+                Size = template.Size;
+                Controls.Add(template);
+                template.SizeChanged += (s, e) => Height = template.Height;
+            }
+
+            protected override void OnSizeChanged(EventArgs e)
+            {
+                base.OnSizeChanged(e);
+                Template.Width = Width;
             }
         }
 
