@@ -91,6 +91,14 @@ namespace EVLAVAN.HR.BLL
         }
 
         /// <summary>
+        /// 收到的邮件及其附件写入邮件库
+        /// </summary>
+        public bool AddPopData(e_email_data email_data, List<e_email_attch> list_Attch, int email_id)
+        {
+            return emailDAL.AddPopData(email_data, list_Attch, email_id);
+        }
+
+        /// <summary>
         /// 同步接收邮件
         /// </summary>
         /// <param name="email_id"></param>

@@ -582,6 +582,8 @@ namespace EVLAVAN.HR.Email
                         isSuccess = emailBLL.AddPopData(email_base, attachList, id);
                         if (isSuccess)
                         {
+                            // The program reads its mail from the mail database (t_email_data_{id}, t_email_attch_{id}).
+                            new EmailBLL().AddPopData(email_base, attachList, id);
                             isSuccess = true;
                         }
                         else

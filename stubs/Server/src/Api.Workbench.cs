@@ -10,6 +10,46 @@ namespace Server
     {
         private void WorkbenchCalls()
         {
+            // Mail contacts (ContactsManage, FrmAddOrEditContact, ucHtmlEmailList): the user's own list.
+            calls["hr/contacts/list"] = (f, s) => new JObject { ["code"] = "0000", ["data"] = new JArray(OfTeam("contacts", s).Where(c => (int)c["uid"] == (int)s["uid"])) };
+            calls["hr/contacts/edit"] = ContactEdit;
+            calls["hr/contacts/del"] = (f, s) =>
+            {
+                foreach (string id in Get(f, "id").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    Remove("contacts", int.Parse(id), s);
+                }
+                return new JObject { ["status"] = true };
+            };
+            // Unbinding a mailbox (ucEmailLeft reads status, ucHtmlEmailList too).
+            calls["hr/contacts/deloutbox"] = (f, s) => Remove("outboxes", Int(f, "id"), s);
+            // Mailbox order (ucEmailLeft 上移/下移): the two outboxes swap their sort values.
+            calls["tbw/user/sort"] = (f, s) =>
+            {
+                foreach (var (id, sort) in new[] { (Int(f, "new_id"), Int(f, "old_sort")), (Int(f, "old_id"), Int(f, "new_sort")) })
+                {
+                    var outbox = Find("outboxes", id, s);
+                    if (outbox != null) outbox["sort"] = sort;
+                }
+                return new JObject { ["status"] = true };
+            };
+        }
+
+        /// <summary>hr/contacts/edit: adds (id 0) or updates a contact; the reply's data is its id.</summary>
+        private JObject ContactEdit(Dictionary<string, string> form, JObject session)
+        {
+            if (Get(form, "email").Trim().Length == 0)
+            {
+                return new JObject { ["result"] = false, ["msg"] = "邮箱不能为空" };
+            }
+            var contact = Int(form, "id") > 0 ? Find("contacts", Int(form, "id"), session) : null;
+            contact = contact ?? Add("contacts", new JObject { ["create_time"] = Store.Now }, session);
+            foreach (var key in new[] { "name", "email", "phone", "company", "department", "position", "remark" })
+            {
+                contact[key] = Get(form, key);
+            }
+            contact["sex"] = Int(form, "sex");
+            return new JObject { ["result"] = true, ["data"] = contact["id"] };
         }
     }
 }

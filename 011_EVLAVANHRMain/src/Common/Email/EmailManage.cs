@@ -90,6 +90,9 @@ namespace EVLAVAN.HR.Main.Common.Email
             RemoteEmailClient.SyncReceiveEmail += RemoteEmailClient_SyncReceiveEmail;
             RemoteEmailClient.AddEmailId += (sender, e) => AddEmailTreeNode(BUserEmail.GetInstance().Query(e.email_id));
             RemoteEmailClient.GetUserEmail += (sender, e) => new EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
+            // The helper asks for the mailboxes once, when it starts (at the login form, before this
+            // manager exists): they are handed to it now, so that its receive loop starts.
+            Task.Factory.StartNew(() => new EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query()));
         }
 
         public static EmailManage GetInstance()
