@@ -228,7 +228,7 @@ namespace Server
         #region personal centre: pictures, WeChat, certification
 
         /// <summary>A multipart upload (WebApi.AutoUpload): the avatar or a certification picture, kept under files/pictures/.</summary>
-        internal JObject Upload(string path, Dictionary<string, string> fields, string fileName, byte[] file, string token)
+        internal JObject Upload(string path, Dictionary<string, string> fields, string fileName, byte[] file, string token, string site)
         {
             lock (store)
             {
@@ -256,7 +256,7 @@ namespace Server
                 string local = FilePath("files", "pictures/" + name);
                 Directory.CreateDirectory(Path.GetDirectoryName(local));
                 File.WriteAllBytes(local, file);
-                string url = ((string)store.Read("config.json")?["picture_base"] ?? "http://127.0.0.1:8710/") + "pictures/" + name;
+                string url = site + "pictures/" + name;
                 if (path.EndsWith("man_modify_headshot"))
                 {
                     Profile(session)["avatar_url"] = url;

@@ -205,7 +205,7 @@ namespace Server
                 }
             }
             string token = request.Headers["token"];
-            return api.Upload(path, fields, fileName, file ?? new byte[0], token == null ? null : Uri.UnescapeDataString(token));
+            return api.Upload(path, fields, fileName, file ?? new byte[0], token == null ? null : Uri.UnescapeDataString(token), request.Url.GetLeftPart(UriPartial.Authority) + "/");
         }
 
         private static string Body(HttpListenerRequest request)
