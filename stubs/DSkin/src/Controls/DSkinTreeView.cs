@@ -26,13 +26,13 @@ namespace DSkin.Controls
             Nodes.ItemRemoved += (s, e) => { e.Item.Tree = null; Rebuild(); };
             ItemClick += (s, e) =>
             {
-                if (e.Control is DSkinTreeViewNodeTemplate t && t.Node != null)
+                if (e.Control is DSkinTreeViewNode.NodeItem t)
                     NodeClick?.Invoke(this, new DSkinTreeViewNodeClickEventArgs(t.Node, new MouseEventArgs(e.Button, 1, 0, 0, 0)));
             };
             ItemSelectedChanged += (s, e) =>
             {
                 Paint(e.Control);
-                var node = (e.Control as DSkinTreeViewNodeTemplate)?.Node;
+                var node = (e.Control as DSkinTreeViewNode.NodeItem)?.Node;
                 node?.OnSelectedChanged();
                 if (e.Control.IsSelected) SelectedNodeChanged?.Invoke(this, EventArgs.Empty);
             };
@@ -55,7 +55,7 @@ namespace DSkin.Controls
 
         public DSkinTreeViewNode SelectedNode
         {
-            get => (SelectedItem as DSkinTreeViewNodeTemplate)?.Node;
+            get => (SelectedItem as DSkinTreeViewNode.NodeItem)?.Node;
             set => SelectedItem = value?.Item;
         }
 
@@ -109,7 +109,7 @@ namespace DSkin.Controls
         /// node; an item whose state has no colour set keeps its own.</summary>
         internal void Paint(DuiBaseControl item)
         {
-            DSkinTreeViewNode node = (item as DSkinTreeViewNodeTemplate)?.Node;
+            DSkinTreeViewNode node = (item as DSkinTreeViewNode.NodeItem)?.Node;
             Color hover = node != null && node.ItemBackColorHover.A > 0 ? node.ItemBackColorHover : ItemBackColorHover;
             Color border = node != null && node.ItemBorderColorHover.A > 0 ? node.ItemBorderColorHover : ItemBorderColorHover;
             if (item.IsSelected && ItemSelectedBackColor.A > 0) item.BackColor = ItemSelectedBackColor;
@@ -119,7 +119,7 @@ namespace DSkin.Controls
             if (ItemSelectedBorderColor.A > 0 || border.A > 0) { item.BackgroundRender.RenderBorders = line.A > 0; item.BackgroundRender.BorderColor = line; }
         }
 
-        internal override bool CanPick(DuiBaseControl item) => (item as DSkinTreeViewNodeTemplate)?.Node?.CanSelect ?? true;
+        internal override bool CanPick(DuiBaseControl item) => (item as DSkinTreeViewNode.NodeItem)?.Node.CanSelect ?? true;
 
         /// <summary>Lists the items of the shown nodes: the roots, and the children of open nodes.</summary>
         internal void Rebuild()
@@ -137,7 +137,7 @@ namespace DSkin.Controls
             for (int i = 0; i < shown.Count; i++)
             {
                 DuiBaseControl item = items[i];
-                int indent = ((DSkinTreeViewNodeTemplate)item).AutoOffset ? shown[i].Level * NodeOffset : 0;
+                int indent = shown[i].ShownTemplate.AutoOffset ? shown[i].Level * NodeOffset : 0;
                 item.Margin = new Padding(indent, 0, 0, 0);
                 item.Width = Math.Max(0, Width - indent);
                 int at = Items.IndexOf(item);
@@ -145,6 +145,14 @@ namespace DSkin.Controls
             }
             ResumeLayout();
             LayoutContent();
+        }
+
+        /// <summary>The tree is its own inner list here: a width given to the inner list (narrower than the tree by its
+        /// scroll bar) while the tree is docked leaves the size the dock gives.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Dock != DockStyle.None && specified == BoundsSpecified.Width) return;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -157,7 +165,7 @@ namespace DSkin.Controls
     public class DSkinTreeViewNode
     {
         internal bool opened;
-        DSkinTreeViewNodeTemplate item;
+        NodeItem item;
         internal DSkinTreeView Tree;
 
         public DSkinTreeViewNode()
@@ -194,17 +202,34 @@ namespace DSkin.Controls
         public Color ItemBorderColorHover { get; set; }
         public bool Selected => item != null && item.IsSelected;
 
-        /// <summary>The element that shows the node, made from Template.</summary>
+        /// <summary>The element that shows the node: it holds the template made from Template as its first
+        /// control, and is as high as that template.</summary>
         public DuiBaseControl Item
         {
             get
             {
                 if (item != null) return item;
-                item = Template != null ? (DSkinTreeViewNodeTemplate)Activator.CreateInstance(Template) : new DefaultNodeTemplate();
-                item.Node = this;
+                var template = Template != null ? (DSkinTreeViewNodeTemplate)Activator.CreateInstance(Template) : new DefaultNodeTemplate();
+                template.Node = this;
+                item = new NodeItem(this, template);
                 item.MouseEnter += (s, e) => TreeView?.Paint(item);
                 item.MouseLeave += (s, e) => TreeView?.Paint(item);
                 return item;
+            }
+        }
+
+        internal DSkinTreeViewNodeTemplate ShownTemplate => (DSkinTreeViewNodeTemplate)Item.Controls[0];
+
+        internal class NodeItem : DuiBaseControl
+        {
+            internal readonly DSkinTreeViewNode Node;
+
+            internal NodeItem(DSkinTreeViewNode node, DSkinTreeViewNodeTemplate template)
+            {
+                Node = node;
+                Size = template.Size;
+                Controls.Add(template);
+                template.SizeChanged += (s, e) => Height = template.Height;
             }
         }
 
@@ -234,7 +259,7 @@ namespace DSkin.Controls
         /// <summary>Shows a node without a template: its open mark, icon and text.</summary>
         class DefaultNodeTemplate : DSkinTreeViewNodeTemplate
         {
-            internal DefaultNodeTemplate() { Height = 28; }
+            internal DefaultNodeTemplate() { Height = 28; Dock = DockStyle.Fill; }
 
             internal override void PaintContent(PaintEventArgs e)
             {

@@ -299,6 +299,28 @@ namespace DSkin.DirectUI
             }
         }
 
+        /// <summary>Mono measures an anchored child's distances to the edges when it is added, so children added
+        /// before the element's first size (templates' InitializeComponent) would stretch by that size: they are
+        /// measured again once the element has it.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!Size.IsEmpty || base.Controls.Count == 0)
+            {
+                base.SetBoundsCore(x, y, width, height, specified);
+                return;
+            }
+            var children = new List<(Control child, Rectangle bounds, AnchorStyles anchor)>();
+            foreach (Control c in base.Controls) children.Add((c, c.Bounds, c.Anchor));
+            base.SetBoundsCore(x, y, width, height, specified);
+            foreach (var c in children)
+            {
+                if (c.child.Dock != DockStyle.None) continue;
+                c.child.Bounds = c.bounds;
+                c.child.Anchor = AnchorStyles.None;
+                c.child.Anchor = c.anchor;
+            }
+        }
+
         protected override void OnTextChanged(EventArgs e) { Invalidate(); base.OnTextChanged(e); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); OnFocusedChanged(e); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); OnFocusedChanged(e); }
