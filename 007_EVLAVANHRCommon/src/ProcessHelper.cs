@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace EVLAVAN.HR.Common
 {
@@ -56,7 +57,12 @@ namespace EVLAVAN.HR.Common
                 return false;
             }
             string name = processName.EndsWith(".exe", System.StringComparison.OrdinalIgnoreCase) ? processName.Substring(0, processName.Length - 4) : processName;
-            return Process.GetProcessesByName(name).Length > 0;
+            // Mono names another Mono program after the runtime (mono-sgen): it is found by the exe in its command line.
+            return Process.GetProcessesByName(name).Length > 0 || (Directory.Exists("/proc") && Directory.GetDirectories("/proc").Any(d =>
+            {
+                try { return File.ReadAllText(Path.Combine(d, "cmdline")).Split('\0').Take(2).Any(a => string.Equals(Path.GetFileName(a), name + ".exe", System.StringComparison.OrdinalIgnoreCase)); }
+                catch (System.Exception) { return false; }
+            }));
         }
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace EVLAVAN.HR.Main.Common
                 // The second name covers the engine running under the debugger host, so a debug
                 // session does not get a second engine started next to it.
                 var p2 = Process.GetProcessesByName("EVLAVAN.HR.ParseEngine.vshost").ToList();
-                if (p1.Count == 0 && p2.Count == 0)
+                if (p1.Count == 0 && p2.Count == 0 && !ProcessHelper.RunningInstance("EVLAVAN.HR.ParseEngine"))
                 {
                     // Until all folder data is synchronised the engine is not launched at all.
                     // Callers still go on to send their command, which then fails inside their own

@@ -68,7 +68,7 @@ namespace EVLAVAN.HR.Main.Common
                 //启动ipc服务端
                 List<Process> processArray = Process.GetProcessesByName("EVLAVAN.HR.IPCRemotingServer").ToList();
                 // Only one server instance runs; an existing process of that name is reused.
-                if (processArray.Count == 0)
+                if (processArray.Count == 0 && !ProcessHelper.RunningInstance("EVLAVAN.HR.IPCRemotingServer"))
                 {
                     Process p = new Process();
                     string path = System.AppDomain.CurrentDomain.BaseDirectory;

@@ -1,7 +1,8 @@
 // Stand-in for the crawler engine's remoting object: the engine process that signs in to the job
 // sites and collects their resumes (51job, Zhilian, 58, Liepin) is not rebuilt. The client reaches
-// it over IPC (IpcApi); this object answers every command as not carried out, and the stop
-// commands mark the matching site client as stopped. Called members only.
+// it over IPC (IpcApi) in the program EVLAVAN.HR.ParseEngine.exe (ParseEngine/); this object prints
+// each command it receives, answers every command as not carried out, and the stop commands mark
+// the matching site client as stopped. Called members only.
 using System;
 
 namespace EVLAVAN.HR.Main.Common
@@ -33,6 +34,7 @@ namespace EVLAVAN.HR.Main.Common
                 start += 10;
                 method = data.Substring(start, Math.Max(0, data.IndexOf('"', start) - start));
             }
+            Console.WriteLine("crawler engine received: " + method);
             switch (method)
             {
                 case "StopW": IsStopW = true; return "{\"result\":true}";
