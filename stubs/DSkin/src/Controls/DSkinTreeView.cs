@@ -26,13 +26,13 @@ namespace DSkin.Controls
             Nodes.ItemRemoved += (s, e) => { e.Item.Tree = null; Rebuild(); };
             ItemClick += (s, e) =>
             {
-                if (e.Control is DSkinTreeViewNode.NodeItem t)
-                    NodeClick?.Invoke(this, new DSkinTreeViewNodeClickEventArgs(t.Node, new MouseEventArgs(e.Button, 1, 0, 0, 0)));
+                if (NodeOf(e.Control) is DSkinTreeViewNode n)
+                    NodeClick?.Invoke(this, new DSkinTreeViewNodeClickEventArgs(n, new MouseEventArgs(e.Button, 1, 0, 0, 0)));
             };
             ItemSelectedChanged += (s, e) =>
             {
                 Paint(e.Control);
-                var node = (e.Control as DSkinTreeViewNode.NodeItem)?.Node;
+                var node = NodeOf(e.Control);
                 node?.OnSelectedChanged();
                 if (e.Control.IsSelected) SelectedNodeChanged?.Invoke(this, EventArgs.Empty);
             };
@@ -55,7 +55,7 @@ namespace DSkin.Controls
 
         public DSkinTreeViewNode SelectedNode
         {
-            get => (SelectedItem as DSkinTreeViewNode.NodeItem)?.Node;
+            get => NodeOf(SelectedItem);
             set => SelectedItem = value?.Item;
         }
 
@@ -109,7 +109,7 @@ namespace DSkin.Controls
         /// node; an item whose state has no colour set keeps its own.</summary>
         internal void Paint(DuiBaseControl item)
         {
-            DSkinTreeViewNode node = (item as DSkinTreeViewNode.NodeItem)?.Node;
+            DSkinTreeViewNode node = NodeOf(item);
             Color hover = node != null && node.ItemBackColorHover.A > 0 ? node.ItemBackColorHover : ItemBackColorHover;
             Color border = node != null && node.ItemBorderColorHover.A > 0 ? node.ItemBorderColorHover : ItemBorderColorHover;
             if (item.IsSelected && ItemSelectedBackColor.A > 0) item.BackColor = ItemSelectedBackColor;
@@ -119,7 +119,10 @@ namespace DSkin.Controls
             if (ItemSelectedBorderColor.A > 0 || border.A > 0) { item.BackgroundRender.RenderBorders = line.A > 0; item.BackgroundRender.BorderColor = line; }
         }
 
-        internal override bool CanPick(DuiBaseControl item) => (item as DSkinTreeViewNode.NodeItem)?.Node.CanSelect ?? true;
+        internal override bool CanPick(DuiBaseControl item) => NodeOf(item)?.CanSelect ?? true;
+
+        /// <summary>The node a list item shows (the item holds the node's template).</summary>
+        static DSkinTreeViewNode NodeOf(DuiBaseControl item) => (item as DSkinTreeViewNode.NodeItem)?.Template.Node;
 
         /// <summary>Lists the items of the shown nodes: the roots, and the children of open nodes.</summary>
         internal void Rebuild()
@@ -137,7 +140,7 @@ namespace DSkin.Controls
             for (int i = 0; i < shown.Count; i++)
             {
                 DuiBaseControl item = items[i];
-                int indent = shown[i].ShownTemplate.AutoOffset ? shown[i].Level * NodeOffset : 0;
+                int indent = ((DSkinTreeViewNode.NodeItem)item).Template.AutoOffset ? shown[i].Level * NodeOffset : 0;
                 item.Margin = new Padding(indent, 0, 0, 0);
                 item.Width = Math.Max(0, Width - indent);
                 int at = Items.IndexOf(item);
@@ -202,8 +205,7 @@ namespace DSkin.Controls
         public Color ItemBorderColorHover { get; set; }
         public bool Selected => item != null && item.IsSelected;
 
-        /// <summary>The element that shows the node: it holds the template made from Template as its first
-        /// control, and is as high as that template.</summary>
+        /// <summary>The element that shows the node: it holds the template made from Template as Controls[0].</summary>
         public DuiBaseControl Item
         {
             get
@@ -211,25 +213,32 @@ namespace DSkin.Controls
                 if (item != null) return item;
                 var template = Template != null ? (DSkinTreeViewNodeTemplate)Activator.CreateInstance(Template) : new DefaultNodeTemplate();
                 template.Node = this;
-                item = new NodeItem(this, template);
-                item.MouseEnter += (s, e) => TreeView?.Paint(item);
-                item.MouseLeave += (s, e) => TreeView?.Paint(item);
+                item = new NodeItem(template);
+                template.MouseEnter += (s, e) => TreeView?.Paint(item);
+                template.MouseLeave += (s, e) => TreeView?.Paint(item);
                 return item;
             }
         }
 
-        internal DSkinTreeViewNodeTemplate ShownTemplate => (DSkinTreeViewNodeTemplate)Item.Controls[0];
-
+        /// <summary>A node's list item: as high as its template, which spans the item's width.</summary>
         internal class NodeItem : DuiBaseControl
         {
-            internal readonly DSkinTreeViewNode Node;
+            internal readonly DSkinTreeViewNodeTemplate Template;
 
-            internal NodeItem(DSkinTreeViewNode node, DSkinTreeViewNodeTemplate template)
+            internal NodeItem(DSkinTreeViewNodeTemplate template)
             {
-                Node = node;
+                Template = template;
+                template.Dock = DockStyle.None;
+                template.Location = Point.Empty;
                 Size = template.Size;
                 Controls.Add(template);
                 template.SizeChanged += (s, e) => Height = template.Height;
+            }
+
+            protected override void OnSizeChanged(EventArgs e)
+            {
+                base.OnSizeChanged(e);
+                Template.Width = Width;
             }
         }
 
@@ -259,7 +268,7 @@ namespace DSkin.Controls
         /// <summary>Shows a node without a template: its open mark, icon and text.</summary>
         class DefaultNodeTemplate : DSkinTreeViewNodeTemplate
         {
-            internal DefaultNodeTemplate() { Height = 28; Dock = DockStyle.Fill; }
+            internal DefaultNodeTemplate() { Height = 28; }
 
             internal override void PaintContent(PaintEventArgs e)
             {
