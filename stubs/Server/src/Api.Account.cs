@@ -70,7 +70,7 @@ namespace Server
         #region robot tasks
 
         /// <summary>Task kinds: 1 save mail resumes, 2 move resumes, 3 forward resumes; each form names its kind with its own type numbers.</summary>
-        private static int Kind(int type) => type == 2 || type == 9 || type == 11 || type == 14 || type == 20 ? 2 : type == 3 || type == 7 || type == 10 || type == 15 || type == 21 ? 3 : 1;
+        private static int Kind(int type) => type == 2 || type == 11 || type == 14 || type == 20 ? 2 : type == 3 || type == 7 || type == 15 || type == 21 ? 3 : 1;
 
         private static JObject Parse(string json)
         {
@@ -87,7 +87,7 @@ namespace Server
         private JObject TaskStat(Dictionary<string, string> form, JObject session)
         {
             var tasks = OfTeam("tasks", session).OfType<JObject>().ToList();
-            var stat = new JArray(new[] { 8, 9, 10 }.Select((type, i) => new JObject
+            var stat = new JArray(new[] { 1, 2, 3 }.Select((type, i) => new JObject
             {
                 ["type"] = type, ["task_id"] = 0, ["end_num"] = 0, ["abnormal_num"] = 0,
                 ["start_num"] = tasks.Count(t => (int)t["kind"] == i + 1 && (int)t["status"] == 1),
