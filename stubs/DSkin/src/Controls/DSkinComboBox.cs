@@ -44,13 +44,13 @@ namespace DSkin.Controls
             }
         }
 
-        /// <summary>Items from comma-separated text, one label each.</summary>
+        /// <summary>Items from text, one label a line (callers also join with "$||$").</summary>
         public string StringToItems
         {
             set
             {
                 Items.Clear();
-                foreach (string s in (value ?? "").Split(','))
+                foreach (string s in (value ?? "").Split(new[] { "\r\n", "\n", "$||$" }, StringSplitOptions.None))
                     Items.Add(new DuiLabel { AutoSize = false, Text = s, Size = new Size(Width, Height), TextAlign = ContentAlignment.MiddleLeft });
             }
         }

@@ -117,8 +117,11 @@ namespace DSkin.Controls
             get { return base.LayoutStyle; }
             set
             {
+                // Mono lays a drop-down out while it makes its flow settings, before it holds them: layout waits until they are set.
+                SuspendLayout();
                 base.LayoutStyle = value == ToolStripLayoutStyle.HorizontalStackWithOverflow || value == ToolStripLayoutStyle.StackWithOverflow
                     ? ToolStripLayoutStyle.VerticalStackWithOverflow : value;
+                ResumeLayout(false);
             }
         }
 

@@ -25,6 +25,14 @@ namespace DSkin.Controls
         /// <summary>Runs step every 10 ms on the UI thread until it returns false.</summary>
         public void DoEffect(Func<bool> step) => this.DoEffect(10, step);
 
+        /// <summary>Mono may leave the inner (client) X window of a control made with a size set under SuspendLayout at the
+        /// size it had before: one size change once the handle exists brings it in line.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            BeginInvoke(new Action(() => { Size size = Size; Size = new Size(size.Width, size.Height + 1); Size = size; }));
+        }
+
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             if (host.PlainBackground) base.OnPaintBackground(e);
