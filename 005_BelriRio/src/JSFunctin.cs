@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 
 namespace BelriRio
 {
@@ -8,14 +9,12 @@ namespace BelriRio
     [AttributeUsage(AttributeTargets.Method)]
     public class JSFunctin : Attribute
     {
-        public JSFunctin()
-        {
-        }
         public JSFunctin(int customMsg)
         {
             CustomMsg = customMsg;
         }
-        public JSFunctin(string jsName)
+        /// <summary>Without a name the method's own name is used, so each such method gets its own number</summary>
+        public JSFunctin([CallerMemberName] string jsName = null)
         {
             JsName = jsName;
             CustomMsg = jsName.GetHashCode();

@@ -20,6 +20,7 @@ namespace Server
         private readonly Dictionary<string, string> captchas = new Dictionary<string, string>();
         private readonly Dictionary<string, string> smsCodes = new Dictionary<string, string>();
         private readonly Dictionary<string, Func<Dictionary<string, string>, JObject, JObject>> calls;
+        private readonly Dictionary<string, Func<string>> pages = new Dictionary<string, Func<string>>();
         internal PushServer Push;
 
         internal Api(Store store, int socketPort)
@@ -96,6 +97,15 @@ namespace Server
                 var reply = call(form, session);
                 store.Save();
                 return reply;
+            }
+        }
+
+        /// <summary>The HTML of a web page (GET path in lower case), null for one the stand-in lacks.</summary>
+        internal string Page(string path)
+        {
+            lock (store)
+            {
+                return pages.TryGetValue(path, out var page) ? page() : null;
             }
         }
 

@@ -78,7 +78,7 @@ namespace Server
                 }
                 else
                 {
-                    Send(context, "text/html; charset=utf-8", Encoding.UTF8.GetBytes("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title></title></head><body></body></html>"));
+                    Send(context, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(api.Page(lower) ?? "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title></title></head><body></body></html>"));
                 }
             }
             catch (Exception ex)

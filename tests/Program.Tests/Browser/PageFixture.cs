@@ -1,0 +1,99 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Ipc;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BelriRio;
+using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using Newtonsoft.Json.Linq;
+
+namespace Program.Tests.Browser
+{
+    /// <summary>
+    /// What a page of the program needs before its bound methods are called: the server stand-in (own data
+    /// folder, on the ports App.config names), the shipped account hr signed in to its team, and the browser
+    /// host joined as at login. Test classes call <see cref="OnTestThread"/> in their constructor.
+    /// </summary>
+    public class PageFixture : IDisposable
+    {
+        public readonly string Data = Path.Combine(Path.GetTempPath(), "page-" + Guid.NewGuid().ToString("N"));
+        readonly Process server;
+
+        public PageFixture()
+        {
+            Directory.CreateDirectory(Data);
+            // System.Web's first use in xunit's AppDomain empties the settings under Mono: put them back.
+            System.Web.HttpUtility.UrlEncode("a b");
+            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
+                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            server.OutputDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            for (int i = 0; i < 100 && !Listening(); i++)
+                Thread.Sleep(100);
+            try
+            {
+                string password = Convert.ToBase64String(Encoding.UTF8.GetBytes(UtilityHelper.DESEncrypt("hr123456")));
+                var login = (JObject)WebApi("AccountLogin", "hr", password);
+                UserToken.token = (string)JObject.Parse(UtilityHelper.DESDecrypst(login["result"].Value<string>()))["token"];
+                var team = (JObject)WebApi("ChangeGroup", "1");
+                var user = JObject.Parse(UtilityHelper.DESDecrypst(team["data"].Value<string>()));
+                UserToken.UserId = (int)user["uid"];
+                UserToken.UserName = (string)user["username"];
+                UserToken.TeamId = (int)user["group_info"]["id"];
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+            if (ChannelServices.GetChannel("galtaDex.Client") == null)
+            {
+                foreach (string name in new[] { "galtaDex.Client", "MbServerProcess" })
+                    File.Delete(Path.Combine(Path.GetTempPath(), name));
+                ChannelServices.RegisterChannel(new IpcChannel("galtaDex.Client"), false);
+                MiniBlinkInit.GetInstance().CreateRemoteMbClient();
+                MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
+            }
+        }
+
+        static bool Listening()
+        {
+            try { using (new TcpClient("127.0.0.1", 18721)) return true; }
+            catch (SocketException) { return false; }
+        }
+
+        /// <summary>A static method of the program's WebApi (internal), as its callers use it.</summary>
+        public static object WebApi(string name, params object[] args) =>
+            typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+
+        /// <summary>The stand-in's stored state (state.json of the data folder).</summary>
+        public JObject State => JObject.Parse(File.ReadAllText(Path.Combine(Data, "state.json")));
+
+        /// <summary>The test's thread is the program's UI thread.</summary>
+        public static void OnTestThread()
+        {
+            mbPInvoke.mainThreadId = Thread.CurrentThread.ManagedThreadId;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            MiniBlinkInit.GetInstance().GetSynchronizationContext();
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.WaitForExit(5000);
+            try { Directory.Delete(Data, true); }
+            catch (IOException) { }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BelriRio;
+using DSkin.Controls;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using EVLAVAN.HR.Main.WebUI.RecruitManagement;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Browser;
+using Xunit;
+
+namespace Program.Tests.Manage
+{
+    /// <summary>
+    /// The recruitment management tab: its page from the server stand-in, and the bound methods its script
+    /// calls (PageScript), each through the form it opens, answered by the stand-in.
+    /// </summary>
+    public class RecruitManageTests : IClassFixture<PageFixture>, IDisposable
+    {
+        readonly PageFixture server;
+        readonly FrmBase host = new FrmBaseForm { Width = 1000, Height = 700 };
+        readonly ucRecruitManageMain page = new ucRecruitManageMain { Dock = DockStyle.Fill };
+        readonly DSkinBlinkBrowserClient browser;
+
+        public RecruitManageTests(PageFixture server)
+        {
+            this.server = server;
+            PageFixture.OnTestThread();
+            host.Controls.Add(page);
+            host.Show();
+            browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
+
+        static T Control<T>(Form form, string name) => PageScript.Field<T>(form, name);
+
+        static JObject Reply(string reply) => JObject.Parse(reply);
+
+        [Fact]
+        public void TabLoadsTheRecruitPageThroughTheWebLogin()
+        {
+            Assert.True(PageScript.Pump(() => browser.IsLoadingCompleted));
+            Assert.True(browser.IsLoadingSucceeded);
+            Assert.Equal("招聘管理", browser.Title);
+            Assert.Contains("/web/recruit?v=", browser.Url);
+        }
+
+        [Fact]
+        public void CollaboratorIsAddedEditedAndDeleted()
+        {
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddCollaborator", "", form =>
+            {
+                Control<DSkinTextBox>(form, "txt_name").Text = "李四";
+                Control<DSkinTextBox>(form, "txt_email").Text = "lisi@";
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.True(Control<Control>(form, "lb_email").Visible);
+                Control<DSkinTextBox>(form, "txt_email").Text = "lisi@example.com";
+                Control<DSkinTextBox>(form, "txt_dpName").Text = "技术部";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(added)["result"].Value<bool>());
+            int id = Reply(added)["data"]["id"].Value<int>();
+            var stored = (JObject)server.State["collaborators"].Single(c => (int)c["id"] == id);
+            Assert.Equal("lisi@example.com", (string)stored["mail"]);
+            Assert.Equal("技术部", (string)stored["department"]);
+
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditCollaborator", stored.ToString(), form =>
+            {
+                Assert.Equal("李四", Control<DSkinTextBox>(form, "txt_name").Text);
+                Control<DSkinTextBox>(form, "txt_name").Text = "李思";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            Assert.Equal("李思", (string)server.State["collaborators"].Single(c => (int)c["id"] == id)["name"]);
+            Assert.Equal("李思", CollaboratorManage.GetInstance().Query(id).name);
+
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_DelCollaborator", "{\"id\":" + id + "}"));
+            Assert.Null(CollaboratorManage.GetInstance().Query(id));
+        }
+    }
+}
