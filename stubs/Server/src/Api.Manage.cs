@@ -20,7 +20,8 @@ namespace Server
             calls["api/delcollaborator"] = (f, s) => Ok(Remove("collaborators", s, Get(f, "id")));
             calls["api/getprivilege"] = (f, s) =>
             {
-                var list = new JArray(Team("privileges", s));
+                // The built-in roles (config.json "privileges", gid 0) come first, then the team's own.
+                var list = new JArray((Config()["privileges"] as JArray ?? new JArray()).Concat(Team("privileges", s)));
                 var reply = Ok(list);
                 reply["obj"] = list;
                 return reply;

@@ -34,33 +34,48 @@ namespace Program.Tests.Browser
             var pending = new Queue<Action<Form>>(dialogs);
             var handled = new HashSet<Form>();
             Exception failure = null;
+            var watch = Stopwatch.StartNew();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (before.Contains(form) || handled.Contains(form) || !form.Visible || !form.Modal)
+                    if (before.Contains(form) || !form.Visible || !form.Modal)
                         continue;
-                    handled.Add(form);
-                    if (pending.Count == 0)
+                    if (watch.ElapsedMilliseconds > 60000)
                     {
-                        failure = failure ?? new InvalidOperationException("unexpected dialog " + form.GetType().Name);
+                        failure = failure ?? new TimeoutException(form.GetType().Name + " still open");
                         form.Close();
-                        continue;
                     }
-                    try { pending.Dequeue()(form); }
-                    catch (Exception ex) { failure = failure ?? ex; form.Close(); }
+                    if (!handled.Add(form))
+                        continue;
+                    // Run from the message loop, not from the tick: an action that opens a dialog of its own
+                    // waits in that dialog's loop, where this timer goes on ticking.
+                    Action<Form> action = pending.Count > 0 ? pending.Dequeue() : null;
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            if (action == null)
+                                throw new InvalidOperationException("unexpected dialog " + form.GetType().Name);
+                            action(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            form.Close();
+                        }
+                    }));
                 }
             };
             timer.Start();
             try
             {
                 typeof(DSkinBlinkBrowserClient).GetMethod("OnJsQueryCallback", Any).Invoke(browser, new object[] { queryId, customMsg, json });
-                var watch = Stopwatch.StartNew();
                 string reply;
                 while (!replies.TryGetValue(queryId, out reply))
                 {
-                    if (watch.ElapsedMilliseconds > 60000)
+                    if (watch.ElapsedMilliseconds > 70000)
                         throw new TimeoutException(method + " sent no reply to the page");
                     Application.DoEvents();
                     Thread.Sleep(20);
@@ -107,7 +122,7 @@ namespace Program.Tests.Browser
                 MethodInfo m = t.GetMethod(handler, Any | BindingFlags.DeclaredOnly);
                 if (m != null)
                 {
-                    m.Invoke(owner, m.GetParameters().Length == 0 ? null : new object[] { sender ?? owner, EventArgs.Empty });
+                    m.Invoke(owner, m.GetParameters().Length == 0 ? null : new object[] { sender ?? owner, m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null });
                     return;
                 }
             }

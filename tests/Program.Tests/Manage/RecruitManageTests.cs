@@ -1,4 +1,8 @@
 using System;
+using System.IO;
+using System.Collections.Generic;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using System.Linq;
 using System.Windows.Forms;
 using BelriRio;
@@ -82,6 +86,24 @@ namespace Program.Tests.Manage
 
             Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_DelCollaborator", "{\"id\":" + id + "}"));
             Assert.Null(CollaboratorManage.GetInstance().Query(id));
+
+            // Rights over the statuses (from the main window's load): an interviewer role is added, then removed.
+            StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu>
+            {
+                new RecruitManageLeftMenu { id = 1, name = "面试", type = 1, select = true },
+                new RecruitManageLeftMenu { id = 2, pid = 1, name = "初试", type = 1, select = true },
+            };
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"privileges\":[{\"id\":1,\"name\":\"管理员\",\"action\":\"2\",\"gid\":0,\"uid\":0}]}");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_OpenPermission", "", form =>
+            {
+                PageScript.Run(form, "lb_add_Click", new DSkinLabel());
+                var role = (JObject)server.State["privileges"].Single();
+                Assert.Equal("邀请人", (string)role["name"]);
+                var panel = form.Controls.OfType<DSkinBaseControl>().First(c => c.Name.StartsWith("spnl"));
+                PageScript.Run(form, "btnDelete_Click", panel.DUIControls.First(d => d.Name.StartsWith("btnDelete")));
+                form.Close();
+            }, confirm => confirm.DialogResult = DialogResult.OK));
+            Assert.True(PageScript.Pump(() => !server.State["privileges"].Any()));
         }
     }
 }
