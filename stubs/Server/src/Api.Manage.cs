@@ -39,6 +39,24 @@ namespace Server
                 return reply;
             };
             calls["api/delprivilege"] = (f, s) => Ok(Remove("privileges", s, Get(f, "id")));
+            calls["procedure/turns"] = (f, s) => Ok(new JArray(Team("turns", s)));
+            calls["procedure/turns_edit"] = EditTurns;
+            calls["outreason/list_get"] = (f, s) =>
+            {
+                var stage = Team("outreasons", s).FirstOrDefault(r => (int)r["type"] == Int(f, "type"));
+                var reasons = (stage?["reasons"] as JArray ?? new JArray()).Select(r => new JObject { ["id"] = stage["id"], ["reason"] = r, ["type"] = stage["type"] });
+                return new JObject { ["ok"] = true, ["msg"] = "", ["result"] = new JObject { ["result"] = new JArray(reasons) } };
+            };
+            calls["outreason/save"] = (f, s) =>
+            {
+                var stage = Team("outreasons", s).FirstOrDefault(r => (int)r["type"] == Int(f, "type"));
+                if (Int(f, "type") <= 0)
+                {
+                    return new JObject { ["ok"] = false, ["msg"] = "请设置阶段" };
+                }
+                Put("outreasons", s, stage, new JObject { ["type"] = Int(f, "type"), ["reasons"] = JArray.Parse(Get(f, "json_data")) });
+                return new JObject { ["ok"] = true, ["msg"] = "" };
+            };
         }
 
         /// <summary>The page the recruitment tab shows: what the team keeps, plainly (its script is the real site's).</summary>
@@ -91,6 +109,20 @@ namespace Server
             var gone = Team(list, session).Where(i => wanted.Contains((int)i["id"])).ToList();
             gone.ForEach(i => i.Remove());
             return gone.Count;
+        }
+
+        /// <summary>procedure/turns_edit: the team's rounds become the list sent (new ones, id 0, get an id); the list is answered.</summary>
+        private JObject EditTurns(Dictionary<string, string> form, JObject session)
+        {
+            var sent = JArray.Parse(Get(form, "turns")).OfType<JObject>().ToList();
+            var kept = new List<JObject>();
+            foreach (var turn in sent)
+            {
+                var item = (int?)turn["id"] > 0 ? Find("turns", session, (int)turn["id"]) : null;
+                kept.Add(Put("turns", session, item, new JObject { ["name"] = ((string)turn["name"] ?? "").Trim(), ["is_hide"] = turn["is_hide"] ?? 0 }));
+            }
+            Team("turns", session).Where(t => !kept.Contains(t)).ToList().ForEach(t => t.Remove());
+            return Ok(new JArray(kept));
         }
 
         private JObject SetCollaborator(Dictionary<string, string> form, JObject session)

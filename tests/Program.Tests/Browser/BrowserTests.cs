@@ -24,10 +24,7 @@ namespace Program.Tests.Browser
 
         public BrowserFixture()
         {
-            RemoveSockets();
-            ChannelServices.RegisterChannel(new IpcChannel("galtaDex.Client"), false);
-            MiniBlinkInit.GetInstance().CreateRemoteMbClient();
-            MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
+            PageFixture.JoinBrowserHost();
             server.Prefixes.Add(Site);
             server.Start();
             new Thread(Serve) { IsBackground = true }.Start();

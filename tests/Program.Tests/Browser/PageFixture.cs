@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Remoting.Channels;
@@ -57,14 +58,30 @@ namespace Program.Tests.Browser
                 Dispose();
                 throw;
             }
-            if (ChannelServices.GetChannel("galtaDex.Client") == null)
-            {
-                foreach (string name in new[] { "galtaDex.Client", "MbServerProcess" })
-                    File.Delete(Path.Combine(Path.GetTempPath(), name));
-                ChannelServices.RegisterChannel(new IpcChannel("galtaDex.Client"), false);
-                MiniBlinkInit.GetInstance().CreateRemoteMbClient();
-                MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
-            }
+            JoinBrowserHost();
+        }
+
+        /// <summary>
+        /// Joins the browser the way the program does at login (IPC channel galtaDex.Client, RemoteMbClient); the
+        /// client starts the browser host itself. Under Mono an IPC channel is a socket file in the temp folder,
+        /// left behind when its process is killed: a stale one is removed first, and a channel whose file an
+        /// earlier fixture removed is opened again.
+        /// </summary>
+        public static void JoinBrowserHost()
+        {
+            IChannel channel = ChannelServices.RegisteredChannels.OfType<IpcChannel>().FirstOrDefault();
+            string socket = Path.Combine(Path.GetTempPath(), "galtaDex.Client");
+            if (channel != null && File.Exists(socket))
+                return;
+            if (channel != null)
+                ChannelServices.UnregisterChannel(channel);
+            var host = (Process)typeof(BelriRio.IPC.MbServerAPI).GetField("pro", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            if (host == null || host.HasExited)
+                File.Delete(Path.Combine(Path.GetTempPath(), "MbServerProcess"));
+            File.Delete(socket);
+            ChannelServices.RegisterChannel(new IpcChannel("galtaDex.Client"), false);
+            MiniBlinkInit.GetInstance().CreateRemoteMbClient();
+            MiniBlinkInit.GetInstance().ClientPortName = "galtaDex.Client";
         }
 
         static bool Listening()

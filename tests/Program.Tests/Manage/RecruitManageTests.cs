@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using System.Linq;
 using System.Windows.Forms;
@@ -104,6 +105,66 @@ namespace Program.Tests.Manage
                 form.Close();
             }, confirm => confirm.DialogResult = DialogResult.OK));
             Assert.True(PageScript.Pump(() => !server.State["privileges"].Any()));
+        }
+
+        [Fact]
+        public void RoundsAndEliminationReasonsAreSaved()
+        {
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddTurn", "", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(form, "btn_ok_Click");
+                Assert.Equal("面试轮次名称不能为空", Control<Control>(form, "lb_msg").Text);
+                PageScript.Run(form, "btn_add_Click");
+                var turns = (List<TurnsBaseModel>)list.DataSource;
+                turns[0].name = "一面";
+                turns[1].name = "二面";
+                PageScript.Run(form, "btn_ok_Click");
+            }, unsaved => unsaved.DialogResult = DialogResult.OK);
+            Assert.True(Reply(added)["result"].Value<bool>());
+            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Select(t => (string)t["name"]));
+
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":2}", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                ((List<TurnsBaseModel>)list.DataSource)[1].name = "终面";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Select(t => (string)t["name"]));
+
+            StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu> { new RecruitManageLeftMenu { id = 7, name = "淘汰", type = 3, select = true } };
+            string reasons = PageScript.Call(browser, "rcClient_ui_mng_AddLossReason", "", form =>
+            {
+                PageScript.Run(form, "btn_ok_Click");
+                Assert.Equal("请设置阶段", Control<Control>(form, "lb_msg").Text);
+                Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_main").SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Id", "7");
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(form, "btn_add_Click");
+                var items = (List<EVLAVAN.HR.Main.Model.GetOutReasonModel>)list.DataSource;
+                items[0].reason = "薪资不符";
+                items[1].reason = "经验不足";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.True(Reply(reasons)["result"].Value<bool>());
+            var stage = server.State["outreasons"].Single();
+            Assert.Equal(7, (int)stage["type"]);
+            Assert.Equal(new[] { "薪资不符", "经验不足" }, stage["reasons"].Select(r => (string)r));
+
+            string changed = PageScript.Call(browser, "rcClient_ui_mng_EditLossReason", "{\"id\":" + stage["id"] + ",\"reason\":\"薪资不符\",\"type\":7}", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                ((List<EVLAVAN.HR.Main.Model.GetOutReasonModel>)list.DataSource)[0].reason = "期望过高";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.Equal(new[] { "期望过高", "经验不足" }, Reply(changed)["data"].Select(r => (string)r));
+            Assert.Equal(new[] { "期望过高", "经验不足" }, server.State["outreasons"].Single()["reasons"].Select(r => (string)r));
         }
     }
 }
