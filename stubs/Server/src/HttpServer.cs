@@ -86,7 +86,7 @@ namespace Server
                 }
                 else
                 {
-                    Send(context, "text/html; charset=utf-8", Encoding.UTF8.GetBytes("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title></title></head><body></body></html>"));
+                    Send(context, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(api.Page(lower) ?? "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title></title></head><body></body></html>"));
                 }
             }
             catch (Exception ex)
@@ -205,7 +205,7 @@ namespace Server
                 }
             }
             string token = request.Headers["token"];
-            return api.Upload(path, fields, fileName, file ?? new byte[0], token == null ? null : Uri.UnescapeDataString(token));
+            return api.Upload(path, fields, fileName, file ?? new byte[0], token == null ? null : Uri.UnescapeDataString(token), request.Url.GetLeftPart(UriPartial.Authority) + "/");
         }
 
         private static string Body(HttpListenerRequest request)

@@ -150,6 +150,14 @@ namespace DSkin.Controls
             LayoutContent();
         }
 
+        /// <summary>The tree is its own inner list here: a width given to the inner list (narrower than the tree by its
+        /// scroll bar) while the tree is docked leaves the size the dock gives.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Dock != DockStyle.None && specified == BoundsSpecified.Width) return;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
