@@ -1,0 +1,170 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.Model.InterviewAssessment;
+using EVLAVAN.HR.Main.usContrl.RecruitManagement;
+using System.Linq;
+using System.Windows.Forms;
+using BelriRio;
+using DSkin.Controls;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using EVLAVAN.HR.Main.WebUI.RecruitManagement;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Browser;
+using Xunit;
+
+namespace Program.Tests.Manage
+{
+    /// <summary>
+    /// The recruitment management tab: its page from the server stand-in, and the bound methods its script
+    /// calls (PageScript), each through the form it opens, answered by the stand-in.
+    /// </summary>
+    public class RecruitManageTests : IClassFixture<PageFixture>, IDisposable
+    {
+        readonly PageFixture server;
+        readonly FrmBase host = new FrmBaseForm { Width = 1000, Height = 700 };
+        readonly ucRecruitManageMain page = new ucRecruitManageMain { Dock = DockStyle.Fill };
+        readonly DSkinBlinkBrowserClient browser;
+
+        public RecruitManageTests(PageFixture server)
+        {
+            this.server = server;
+            PageFixture.OnTestThread();
+            host.Controls.Add(page);
+            host.Show();
+            browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
+
+        static T Control<T>(Form form, string name) => PageScript.Field<T>(form, name);
+
+        static JObject Reply(string reply) => JObject.Parse(reply);
+
+        [Fact]
+        public void TabLoadsTheRecruitPageThroughTheWebLogin()
+        {
+            Assert.True(PageScript.Pump(() => browser.IsLoadingCompleted));
+            Assert.True(browser.IsLoadingSucceeded);
+            Assert.Equal("招聘管理", browser.Title);
+            Assert.Contains("/web/recruit?v=", browser.Url);
+        }
+
+        [Fact]
+        public void CollaboratorIsAddedEditedAndDeleted()
+        {
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddCollaborator", "", form =>
+            {
+                Control<DSkinTextBox>(form, "txt_name").Text = "李四";
+                Control<DSkinTextBox>(form, "txt_email").Text = "lisi@";
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.True(Control<Control>(form, "lb_email").Visible);
+                Control<DSkinTextBox>(form, "txt_email").Text = "lisi@example.com";
+                Control<DSkinTextBox>(form, "txt_dpName").Text = "技术部";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(added)["result"].Value<bool>());
+            int id = Reply(added)["data"]["id"].Value<int>();
+            var stored = (JObject)server.State["collaborators"].Single(c => (int)c["id"] == id);
+            Assert.Equal("lisi@example.com", (string)stored["mail"]);
+            Assert.Equal("技术部", (string)stored["department"]);
+
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditCollaborator", stored.ToString(), form =>
+            {
+                Assert.Equal("李四", Control<DSkinTextBox>(form, "txt_name").Text);
+                Control<DSkinTextBox>(form, "txt_name").Text = "李思";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            Assert.Equal("李思", (string)server.State["collaborators"].Single(c => (int)c["id"] == id)["name"]);
+            Assert.Equal("李思", CollaboratorManage.GetInstance().Query(id).name);
+
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_DelCollaborator", "{\"id\":" + id + "}"));
+            Assert.Null(CollaboratorManage.GetInstance().Query(id));
+
+            // Rights over the statuses (from the main window's load): an interviewer role is added, then removed.
+            StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu>
+            {
+                new RecruitManageLeftMenu { id = 1, name = "面试", type = 1, select = true },
+                new RecruitManageLeftMenu { id = 2, pid = 1, name = "初试", type = 1, select = true },
+            };
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"privileges\":[{\"id\":1,\"name\":\"管理员\",\"action\":\"2\",\"gid\":0,\"uid\":0}]}");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_OpenPermission", "", form =>
+            {
+                PageScript.Run(form, "lb_add_Click", new DSkinLabel());
+                var role = (JObject)server.State["privileges"].Single();
+                Assert.Equal("邀请人", (string)role["name"]);
+                var panel = form.Controls.OfType<DSkinBaseControl>().First(c => c.Name.StartsWith("spnl"));
+                PageScript.Run(form, "btnDelete_Click", panel.DUIControls.First(d => d.Name.StartsWith("btnDelete")));
+                form.Close();
+            }, confirm => confirm.DialogResult = DialogResult.OK));
+            Assert.True(PageScript.Pump(() => !server.State["privileges"].Any()));
+        }
+
+        [Fact]
+        public void RoundsAndEliminationReasonsAreSaved()
+        {
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddTurn", "", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(form, "btn_ok_Click");
+                Assert.Equal("面试轮次名称不能为空", Control<Control>(form, "lb_msg").Text);
+                PageScript.Run(form, "btn_add_Click");
+                var turns = (List<TurnsBaseModel>)list.DataSource;
+                turns[0].name = "一面";
+                turns[1].name = "二面";
+                PageScript.Run(form, "btn_ok_Click");
+            }, unsaved => unsaved.DialogResult = DialogResult.OK);
+            Assert.True(Reply(added)["result"].Value<bool>());
+            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Select(t => (string)t["name"]));
+
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":2}", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                ((List<TurnsBaseModel>)list.DataSource)[1].name = "终面";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Select(t => (string)t["name"]));
+
+            StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu> { new RecruitManageLeftMenu { id = 7, name = "淘汰", type = 3, select = true } };
+            string reasons = PageScript.Call(browser, "rcClient_ui_mng_AddLossReason", "", form =>
+            {
+                PageScript.Run(form, "btn_ok_Click");
+                Assert.Equal("请设置阶段", Control<Control>(form, "lb_msg").Text);
+                Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_main").SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Id", "7");
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(form, "btn_add_Click");
+                var items = (List<EVLAVAN.HR.Main.Model.GetOutReasonModel>)list.DataSource;
+                items[0].reason = "薪资不符";
+                items[1].reason = "经验不足";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.True(Reply(reasons)["result"].Value<bool>());
+            var stage = server.State["outreasons"].Single();
+            Assert.Equal(7, (int)stage["type"]);
+            Assert.Equal(new[] { "薪资不符", "经验不足" }, stage["reasons"].Select(r => (string)r));
+
+            string changed = PageScript.Call(browser, "rcClient_ui_mng_EditLossReason", "{\"id\":" + stage["id"] + ",\"reason\":\"薪资不符\",\"type\":7}", form =>
+            {
+                var list = Control<DSkinListBox>(form, "list_box");
+                Assert.True(PageScript.Pump(() => list.DataSource != null));
+                ((List<EVLAVAN.HR.Main.Model.GetOutReasonModel>)list.DataSource)[0].reason = "期望过高";
+                PageScript.Run(form, "btn_ok_Click");
+            });
+            Assert.Equal(new[] { "期望过高", "经验不足" }, Reply(changed)["data"].Select(r => (string)r));
+            Assert.Equal(new[] { "期望过高", "经验不足" }, server.State["outreasons"].Single()["reasons"].Select(r => (string)r));
+        }
+    }
+}
