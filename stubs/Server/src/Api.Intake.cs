@@ -26,6 +26,44 @@ namespace Server
             };
             calls["api/matchexcelfield"] = MatchExcelField;
             socketCalls["api/excel/add"] = (f, s) => ExcelAdd(ExcelRowsToFields(f), s);
+            socketCalls["api/save_account"] = SaveAccount;
+            socketCalls["api/delete_account"] = DeleteAccount;
+        }
+
+        /// <summary>Save_account: a job-site account of the user (one per site type) is kept, with its two folders under the
+        /// folder given (account_type 1: resumes sent to the site's jobs, 2: resumes downloaded), which the reply lists.</summary>
+        private JObject SaveAccount(Dictionary<string, string> form, JObject session)
+        {
+            var account = store.List("accounts").OfType<JObject>().FirstOrDefault(a => (int)a["gid"] == (int)session["gid"] && (int)a["uid"] == (int)session["uid"] && (string)a["type"] == Get(form, "type"))
+                          ?? Add("accounts", new JObject { ["uid"] = session["uid"], ["type"] = Int(form, "type") }, session);
+            foreach (var key in new[] { "account", "member", "name", "password" })
+            {
+                account[key] = Get(form, key);
+            }
+            var folders = new JArray();
+            for (int accountType = 1; accountType <= 2; accountType++)
+            {
+                var folder = OfTeam("folders", session).OfType<JObject>().FirstOrDefault(f => (int?)f["account_id"] == (int)account["id"] && (int)f["account_type"] == accountType)
+                             ?? Add("folders", new JObject
+                             {
+                                 ["uid"] = session["uid"], ["folder_name"] = accountType == 1 ? "投递简历" : "下载简历", ["pid"] = Int(form, "folder_id"), ["sort"] = accountType,
+                                 ["type"] = 1, ["has_auth"] = true, ["account_id"] = account["id"], ["account_type"] = accountType,
+                             }, session);
+                folders.Add(folder);
+            }
+            account["folder_id"] = Int(form, "folder_id");
+            return Info("1.0.0.34", new JObject { ["success"] = true, ["result"] = new JObject { ["tp"] = folders, ["map_ctid"] = new JObject() } });
+        }
+
+        /// <summary>Delete_account: the user's account of the site type given is removed.</summary>
+        private JObject DeleteAccount(Dictionary<string, string> form, JObject session)
+        {
+            var account = store.List("accounts").OfType<JObject>().FirstOrDefault(a => (int)a["gid"] == (int)session["gid"] && (int)a["uid"] == (int)session["uid"] && (string)a["type"] == Get(form, "type"));
+            if (account != null)
+            {
+                Remove("accounts", (int)account["id"], session);
+            }
+            return Info("1.0.0.6", new JObject { ["flag"] = account != null, ["status"] = account != null });
         }
 
         /// <summary>Api/MatchExcelField: field = the sheet's column names; data maps each column whose name is a field's name to [code, name].</summary>

@@ -1,0 +1,76 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Model;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Account;
+using Program.Tests.Controls;
+using Xunit;
+
+namespace Program.Tests.Intake
+{
+    /// <summary>
+    /// A job-site account saved and deleted over the push socket as the site forms and RelieveForm do; the site's own
+    /// sign-in (in the embedded browser) can't be had, so the test starts at the form's Save_account.
+    /// </summary>
+    [Collection("Store")]
+    public class JobSiteAccountTests
+    {
+        private static void SignIn(string user, string password)
+        {
+            using (var form = new LoginForm_new(new string[0]))
+            {
+                _ = form.Handle;
+                Ui.Field<Control>(form, "txtUserName").Text = user;
+                Ui.Field<Control>(form, "txtPwd").Text = password;
+                var login = new Thread(() => form.GetType().GetMethod("UserLogin", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                login.Start();
+                for (int i = 0; i < 600 && login.IsAlive; i++, Thread.Sleep(100)) Application.DoEvents();
+            }
+        }
+
+        private static string Reply(Action<SocketManage.SaveAccountDataEventHandler> attach, Action send)
+        {
+            string data = null;
+            var got = new ManualResetEvent(false);
+            attach((s, d) => { data = d; got.Set(); });
+            send();
+            Assert.True(got.WaitOne(10000), "no reply over the socket");
+            return data;
+        }
+
+        [Fact]
+        public void SavedAccountGetsItsTwoFoldersAndIsKeptLocallyThenDeleted()
+        {
+            using (var server = new AccountServer())
+            {
+                SignIn("ann", "pw-501");
+                Assert.Equal(7, UserToken.TeamId);
+                var socket = SocketManage.GetInstance();
+                string saved = Reply(h => socket.SaveAccountData += h,
+                    () => AccountServer.WebApi.GetMethod("Save_account", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { EnumAccountType.zhilian, "hr@site", "Ctname", "secret", "0", "" }));
+                var job = JObject.Parse(saved);
+                Assert.Equal(new[] { 1, 2 }, new[] { (int)job["result"]["tp"][0]["account_type"], (int)job["result"]["tp"][1]["account_type"] });
+
+                var user = new UserInfo { account = "hr@site", UserName = "hr@site", uid = UserToken.UserId, gid = UserToken.TeamId };
+                var manage = typeof(BindAccountManage).GetMethod("GetInstance", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null) as BindAccountManage;
+                Assert.True(manage.BindAccountResponse(job["result"]["tp"], job["result"]["map_ctid"], user, EnumAccountType.zhilian, null, null));
+                Assert.True(new Zp_accountBLL().IsExist(UserToken.UserId, (int)EnumAccountType.zhilian, UserToken.TeamId));
+                Assert.Equal(2, BLocalFolder.GetInstance().Query().FindAll(f => f.account_type > 0).Count);
+
+                string deleted = Reply(h => socket.DeleteAccount += new SocketManage.DeleteAccountEventHandler(h),
+                    () => AccountServer.WebApi.GetMethod("Delete_account", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { (int)EnumAccountType.zhilian }));
+                Assert.True((bool)JObject.Parse(deleted)["flag"]);
+                Assert.Empty(server.State()["accounts"]);
+                manage.UnbindAccount((int)EnumAccountType.zhilian);
+                Assert.False(new Zp_accountBLL().IsExist(UserToken.UserId, (int)EnumAccountType.zhilian, UserToken.TeamId));
+            }
+        }
+    }
+}
