@@ -470,10 +470,9 @@ namespace EVLAVAN.HR.Main
                         {
                             model.IsCustomPush = true;
                             WebApi.SendRobotMsg(model.id);
-                            // ShowRobot runs on a pool thread here, so it creates and shows
-                            // FrmRobot off the UI thread. The abnormal-push handler below marshals
-                            // the same call with BeginInvoke instead.
-                            Task.Factory.StartNew(() => { ShowRobot(model); });
+                            // The push arrives on the socket's thread: FrmRobot is created and shown
+                            // on the UI thread, as the abnormal-push handler below does.
+                            this.BeginInvoke(new MethodInvoker(() => { ShowRobot(model); }));
                         }
                     }
                 }
