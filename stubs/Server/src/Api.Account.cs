@@ -2,7 +2,7 @@
 // The robot's tasks are kept and listed back (the service that runs them is not rebuilt, so the run log lists only what the
 // data folder's task_logs hold). Billing answers unpaid: an order is made and shown, and order/check says not paid until
 // admin/pay, a test's own call, marks it paid. A team upgrade is a purchase and is refused. Products, industries and the
-// phone scan of a WeChat QR code come from the data folder (config.json "products"/"industries") and the console ("wxscan <uid> <nickname>").
+// phone scan of a WeChat QR code or the DingTalk binding come from the data folder (config.json "products"/"industries") and the console ("wxscan <uid> <nickname>", "ddbind <gid> <nickname>").
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -50,6 +50,9 @@ namespace Server
             calls["api/service_api_userdemand_setting_get"] = DemandSettingGet;
             calls["api/service_api_userdemand_setting_save"] = DemandSettingSave;
             calls["api/service_api_dd_processcode_set"] = (f, s) => ProcessCodeSet(f, s);
+            calls["api/service_api_dd_setting_get"] = (f, s) => new JObject { ["success"] = true, ["items"] = DingTalk(s) };
+            calls["api/service_api_dd_unbind"] = (f, s) => { DingTalk(s)["is_bind"] = 0; DingTalk(s)["nickname"] = ""; return Ok(null); };
+            calls["api/service_api_dd_startupdd_set"] = (f, s) => { DingTalk(s)[Int(f, "type") == 1 ? "job_open" : "entry_open"] = Int(f, "flag") == 1 ? 1 : 0; return Ok(null); };
         }
 
         /// <summary>success/status/result in every spelling the callers read, with data.</summary>
@@ -296,10 +299,22 @@ namespace Server
             return null;
         }
 
-        /// <summary>Console "wxscan &lt;uid&gt; &lt;nickname&gt;": the user's phone scanned the QR code; binds WeChat and tells the user's clients (1.0.0.29).</summary>
+        /// <summary>Console "wxscan &lt;uid&gt; &lt;nickname&gt;": the user's phone scanned the QR code; binds WeChat and tells the user's clients (1.0.0.29).
+        /// "ddbind &lt;gid&gt; &lt;nickname&gt;": the team's DingTalk account was bound on the DingTalk binding page.</summary>
         internal bool Command(string line)
         {
             var words = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length > 1 && words[0] == "ddbind" && int.TryParse(words[1], out int gid))
+            {
+                lock (store)
+                {
+                    var setting = DingTalk(new JObject { ["gid"] = gid });
+                    setting["is_bind"] = 1;
+                    setting["nickname"] = words.Length > 2 ? words[2] : "钉钉用户";
+                    store.Save();
+                }
+                return true;
+            }
             if (words.Length < 2 || words[0] != "wxscan" || !int.TryParse(words[1], out int uid))
             {
                 return false;
@@ -469,6 +484,18 @@ namespace Server
 
         #region DingTalk approval mapping
 
+        /// <summary>The team's DingTalk settings (open platform): binding, the two approvals switched on, their codes.</summary>
+        private JObject DingTalk(JObject session)
+        {
+            var settings = store.Map("dingtalk");
+            string gid = (string)session["gid"];
+            if (!(settings[gid] is JObject setting))
+            {
+                settings[gid] = setting = new JObject { ["company_name"] = Team((int)session["gid"])?["name"] ?? "", ["nickname"] = "", ["is_bind"] = 0, ["job_open"] = 0, ["entry_open"] = 0, ["job_process_code"] = "", ["entry_process_code"] = "" };
+            }
+            return setting;
+        }
+
         /// <summary>The mapping of a DingTalk approval code: its job fields (var_data) and the form's own fields (map_data).</summary>
         private JObject DemandSettingGet(Dictionary<string, string> form, JObject session)
         {
@@ -490,6 +517,7 @@ namespace Server
             {
                 return Fail("请输入审批编码");
             }
+            DingTalk(session)["job_process_code"] = Get(form, "FprocessCode").Trim();
             store.Map("dd_settings")[(string)session["gid"]] = new JObject { ["code"] = Get(form, "FprocessCode").Trim(), ["var_data"] = list, ["map_data"] = Parse("{\"v\":" + Get(form, "map_data") + "}")?["v"] ?? new JArray() };
             return Ok(null);
         }
@@ -502,7 +530,7 @@ namespace Server
             {
                 return new JObject { ["Succeed"] = false, ["msg"] = "请输入审批编码" };
             }
-            store.Map("dd_codes")[session["gid"] + ":" + Get(form, "type")] = code;
+            DingTalk(session)[Get(form, "type") == "2" ? "entry_process_code" : "job_process_code"] = code;
             return new JObject { ["Succeed"] = true, ["msg"] = "" };
         }
 

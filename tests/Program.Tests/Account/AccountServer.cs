@@ -45,9 +45,10 @@ namespace Program.Tests.Account
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
             server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
+            // The stand-in opens its HTTP port after the push socket: wait for that one.
             for (int i = 0; i < 100; i++, Thread.Sleep(100))
             {
-                try { using (new TcpClient("127.0.0.1", 18721)) return; }
+                try { using (new TcpClient("127.0.0.1", 18720)) return; }
                 catch (SocketException) { }
             }
             throw new TimeoutException("server stand-in did not start");

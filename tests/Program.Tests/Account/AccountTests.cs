@@ -126,7 +126,8 @@ namespace Program.Tests.Account
             }
         }
 
-        /// <summary>Job 91: the entry approval code and the demand approval's field mapping are kept by code; an empty code is refused.</summary>
+        /// <summary>Job 91: the entry approval code and the demand approval's field mapping are kept by code (an empty code is refused)
+        /// and shown in the open platform's DingTalk settings with the switches and the binding (bound on DingTalk's page: stand-in console).</summary>
         [Fact]
         public void DingTalkApprovalMappingIsKeptByCode()
         {
@@ -141,6 +142,13 @@ namespace Program.Tests.Account
                 Assert.Equal("岗位", setting["list"][0]["var_map"].Value<string>());
                 Assert.Equal(new[] { "岗位", "人数" }, setting["definedFields"].ToObject<string[]>());
                 Assert.Empty(server.Call("GetDDUserDemandSetting", "PROC-2")["data"]["list"]);
+                Assert.True(server.Call("SetStartupDD", 1, 1)["success"].Value<bool>());
+                server.Console("ddbind 7 AnnDD");
+                var dd = server.Call("GetDDSetting")["items"];
+                Assert.Equal(new object[] { "PROC-ENTRY", "PROC-1", 1, 0, 1, "AnnDD" }, new object[] { dd["entry_process_code"].Value<string>(), dd["job_process_code"].Value<string>(),
+                    dd["job_open"].Value<int>(), dd["entry_open"].Value<int>(), dd["is_bind"].Value<int>(), dd["nickname"].Value<string>() });
+                Assert.True(server.Call("UnbindDD")["success"].Value<bool>());
+                Assert.Equal(0, server.Call("GetDDSetting")["items"]["is_bind"].Value<int>());
             }
         }
     }
