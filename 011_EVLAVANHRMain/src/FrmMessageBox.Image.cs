@@ -11,7 +11,7 @@ namespace EVLAVAN.HR.Main
         /// 以指定图标显示消息
         /// </summary>
         public FrmMessageBox(string Msg, MessageBoxButtons buttons, Image flagImage, string btnSure, string btnCancle, MessageBoxIcon msgIcon, string Title = "提示")
-            : this(Msg, buttons, Title, btnCancle, btnSure, msgIcon)
+            : this(Msg, buttons, Title, btnSure, btnCancle, msgIcon)
         {
             if (flagImage != null)
             {

@@ -25,7 +25,7 @@ namespace EVLAVAN.HR.Main
         int minHeight = 75;
         int maxHeight = 300;
         int maxWidth = 230;
-        public FrmMessageBox(string Msg, MessageBoxButtons buttons = MessageBoxButtons.OK, string Title = "提示", string btnCancle = "取消", string btnSure = "确定", MessageBoxIcon msgIcon = MessageBoxIcon.Warning)
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons = MessageBoxButtons.OK, string Title = "提示", string btnSure = "确定", string btnCancle = "取消", MessageBoxIcon msgIcon = MessageBoxIcon.Warning)
         {
             InitializeComponent();
             // h3 tags are removed so the whole message renders at the 12px size and 20px line
@@ -72,7 +72,7 @@ namespace EVLAVAN.HR.Main
         }
 
         public FrmMessageBox(string Msg, MessageBoxButtons buttons, string okBtnText, string cancelBtnText, MessageBoxIcon msgIconType, string Title = "提示")
-            : this(Msg, buttons, Title, cancelBtnText, okBtnText, msgIconType)
+            : this(Msg, buttons, Title, okBtnText, cancelBtnText, msgIconType)
         {
         }
 

@@ -6,9 +6,9 @@ namespace EVLAVAN.HR.Main.Common
     public static class ProcessConfig
     {
         /// <summary>
-        /// 主程序
+        /// 重启主程序的启动器（切换团队时带团队与令牌启动）
         /// </summary>
-        public const string HrManage = "EVLAVAN.HR.Main.exe";
+        public const string HrManage = "EVLAVAN.HR.Start.exe";
         public const string UploadResume = "UploadResume";
         public const string RPAZhaopinService = "RPAZhaopinService";
         public const string RPA51jobMailWatcher = "RPA51jobMailWatcher";
