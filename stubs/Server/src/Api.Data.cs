@@ -304,7 +304,7 @@ namespace Server
             {
                 Record(int.TryParse(rid, out int id) ? id : 0, Int(form, "type"), Get(form, "param"), session);
             }
-            return new JObject { ["flag"] = true, ["Tstatus"] = true };
+            return new JObject { ["flag"] = true, ["Tstatus"] = true, ["err"] = true };
         }
 
         private void Record(int rid, int type, string content, JObject session)

@@ -298,7 +298,8 @@ namespace Server
                 ["Data"] = new JObject
                 {
                     ["Msg"] = new JArray(), ["Collaborator"] = new JArray(members), ["Gidinfo"] = team, ["Outbox"] = Outboxes(session), ["Pri"] = new JArray(),
-                    ["Report"] = new JArray(), ["share_count"] = shares.ToString(), ["share_name"] = "",
+                    ["Report"] = ReportsOf(Get(form, "obj_id"), session), ["share_count"] = shares.ToString(), ["share_name"] = "",
+                    ["url"] = ShareUrl, ["empty_procedure_count"] = Resumes(Get(form, "obj_id"), session).Count(r => !((int?)r["candidate_status"] > 0)),
                 },
                 ["data"] = new JObject { ["email"] = Outboxes(session) },
             };

@@ -51,6 +51,10 @@ namespace Server
                 {
                     Storage(context, path.Substring(4));
                 }
+                else if (lower.StartsWith("share/"))
+                {
+                    Send(context, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(api.SharePage(path.Substring(6))));
+                }
                 else if (lower.StartsWith("packages/"))
                 {
                     SendFile(context, api.FilePath("packages", path.Substring(9)));

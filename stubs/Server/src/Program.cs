@@ -25,6 +25,7 @@ namespace Server
             var api = new Api(store, socketPort);
             var push = new PushServer(api, socketPort);
             api.Push = push;
+            api.HttpPort = httpPort;
             push.Start();
             new HttpServer(api, httpPort).Start();
             Console.WriteLine("Server: http://127.0.0.1:{0}/  socket 127.0.0.1:{1}  data {2}", httpPort, socketPort, store.Folder);

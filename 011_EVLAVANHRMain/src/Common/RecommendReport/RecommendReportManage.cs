@@ -185,10 +185,19 @@ namespace EVLAVAN.HR.Main.Common.RecommendReport
         }
 
         /// <summary>
-        /// 生成简历 rid 的推荐报告页面
+        /// 生成简历 rid 的推荐报告页面：报告内容中尚未填写的模板字段（${字段}、重复块、照片）用简历数据填写
         /// </summary>
         internal static string CreateResumeReportHtml(int rid, string content)
         {
+            if (!string.IsNullOrEmpty(content) && (content.Contains("${") || content.Contains("data-change") || content.Contains("pho_id")))
+            {
+                Newtonsoft.Json.Linq.JObject job = WebApi.GetResumeAndTpl(rid.ToString(), 0);
+                if (job["success"] != null && job["success"].ToObject<bool>() && job["data"]["list"] != null && job["data"]["list"].Any())
+                {
+                    var match = job["data"]["match"].ToObject<System.Collections.Generic.List<EVLAVAN.HR.Main.Model.RecommendedReport.ResumeReportColMatching>>();
+                    content = Forms.RecommendReport.FrmCreateRecomReport.FillReport(match, job["data"]["list"].First, content);
+                }
+            }
             return GetReportHtml(content);
         }
 

@@ -195,55 +195,7 @@ namespace EVLAVAN.HR.Main.Forms.RecommendReport
                             // below change the document in place. Reusing one document would carry
                             // the previous resume's data into the next one.
                             var tpl_content = job["data"]["info"]["content"].Value<string>();
-                            HtmlAgilityPack.HtmlDocument htmlDocument = new HtmlAgilityPack.HtmlDocument();
-                            htmlDocument.LoadHtml(tpl_content);
-
-                            var idCard = htmlDocument.DocumentNode.SelectSingleNode("//img[@id = 'pho_id']");
-
-                            if (idCard != null)
-                            {
-
-                                // This sets the photo img's src from the resume, or to empty when
-                                // the resume has no photo field. It assumes the template's img tag
-                                // already has a src attribute.
-                                idCard.Attributes["src"].Value = item["pho_id"] == null ? string.Empty : item["pho_id"].Value<string>();
-                            }
-
-                            // Each var[data-change] inside a for[data-source] names a resume
-                            // array. The var's inner HTML is a row template repeated once per
-                            // array element, e.g. three work entries give three copies. An array
-                            // that is missing or empty clears the var, so no placeholders remain
-                            // in the output.
-                            var ndoelist = htmlDocument.DocumentNode.SelectNodes("//for[@data-source]//var[@data-change]");
-                            if (ndoelist != null)
-                            {
-                                foreach (var ddd in ndoelist)
-                                {
-                                    var data_02 = ddd.Attributes["data-change"].Value;
-                                    if (item[data_02] != null && item[data_02].Count() > 0)
-                                    {
-                                        var innerHtml = ddd.InnerHtml;
-                                        var outHtml = string.Empty;
-                                        foreach (var jsonitem in item[data_02])
-                                        {
-                                            outHtml += ReplaceByTabname(_listColMatch, jsonitem, innerHtml, data_02);
-                                        }
-                                        ddd.InnerHtml = outHtml;
-                                    }
-                                    else
-                                    {
-                                        ddd.InnerHtml = string.Empty;
-                                    }
-                                }
-                            }
-                            var htmlstr = htmlDocument.DocumentNode.InnerHtml;
-
-                            // This runs after the repeating blocks are expanded, so any ${...}
-                            // still left outside them is filled from the resume's top level or
-                            // from the first element of the matching array.
-                            htmlstr = GeneralReplace(_listColMatch, item, htmlstr);
-
-                            htmlstr = htmlstr.Replace("TPL_POSITION_NAME", "");
+                            var htmlstr = FillReport(_listColMatch, item, tpl_content);
 
                             file_url = RecommendReportManage.SaveAndUploadReport(htmlstr);
                             // A resume whose upload returns an empty URL is left out of the
@@ -359,7 +311,7 @@ namespace EVLAVAN.HR.Main.Forms.RecommendReport
         /// <param name="resume_data">当前简历</param>
         /// <param name="tpl_content">被替换的内容</param>
         /// <returns></returns>
-        private string GeneralReplace(List<ResumeReportColMatching> _listColMatch, JToken resume_data, string tpl_content)
+        private static string GeneralReplace(List<ResumeReportColMatching> _listColMatch, JToken resume_data, string tpl_content)
         {
             foreach (var item in _listColMatch)
             {
@@ -393,6 +345,65 @@ namespace EVLAVAN.HR.Main.Forms.RecommendReport
         }
         #endregion
 
+        #region 用简历填写模板
+        /// <summary>
+        /// 用简历 item 填写推荐报告模板 tpl_content（照片、重复块、${字段}）
+        /// </summary>
+        internal static string FillReport(List<ResumeReportColMatching> _listColMatch, JToken item, string tpl_content)
+        {
+            HtmlAgilityPack.HtmlDocument htmlDocument = new HtmlAgilityPack.HtmlDocument();
+            htmlDocument.LoadHtml(tpl_content);
+
+            var idCard = htmlDocument.DocumentNode.SelectSingleNode("//img[@id = 'pho_id']");
+
+            if (idCard != null)
+            {
+
+                // This sets the photo img's src from the resume, or to empty when
+                // the resume has no photo field. It assumes the template's img tag
+                // already has a src attribute.
+                idCard.Attributes["src"].Value = item["pho_id"] == null ? string.Empty : item["pho_id"].Value<string>();
+            }
+
+            // Each var[data-change] inside a for[data-source] names a resume
+            // array. The var's inner HTML is a row template repeated once per
+            // array element, e.g. three work entries give three copies. An array
+            // that is missing or empty clears the var, so no placeholders remain
+            // in the output.
+            var ndoelist = htmlDocument.DocumentNode.SelectNodes("//for[@data-source]//var[@data-change]");
+            if (ndoelist != null)
+            {
+                foreach (var ddd in ndoelist)
+                {
+                    var data_02 = ddd.Attributes["data-change"].Value;
+                    if (item[data_02] != null && item[data_02].Count() > 0)
+                    {
+                        var innerHtml = ddd.InnerHtml;
+                        var outHtml = string.Empty;
+                        foreach (var jsonitem in item[data_02])
+                        {
+                            outHtml += ReplaceByTabname(_listColMatch, jsonitem, innerHtml, data_02);
+                        }
+                        ddd.InnerHtml = outHtml;
+                    }
+                    else
+                    {
+                        ddd.InnerHtml = string.Empty;
+                    }
+                }
+            }
+            var htmlstr = htmlDocument.DocumentNode.InnerHtml;
+
+            // This runs after the repeating blocks are expanded, so any ${...}
+            // still left outside them is filled from the resume's top level or
+            // from the first element of the matching array.
+            htmlstr = GeneralReplace(_listColMatch, item, htmlstr);
+
+            htmlstr = htmlstr.Replace("TPL_POSITION_NAME", "");
+            return htmlstr;
+        }
+        #endregion
+
         #region 按tabname替换
         /// <summary>
         /// 按tabname替换
@@ -402,7 +413,7 @@ namespace EVLAVAN.HR.Main.Forms.RecommendReport
         /// <param name="tpl_content">被替换的内容</param>
         /// <param name="tab_name">表名</param>
         /// <returns></returns>
-        private string ReplaceByTabname(List<ResumeReportColMatching> _listColMatch, JToken detail_data, string tpl_content, string tab_name)
+        private static string ReplaceByTabname(List<ResumeReportColMatching> _listColMatch, JToken detail_data, string tpl_content, string tab_name)
         {
             foreach (var item in _listColMatch)
             {

@@ -174,8 +174,9 @@ namespace EVLAVAN.HR._2haoZP.Common
                 return null;
             }
             JObject jo = JObject.Parse(result);
-            qrCode = jo["data"]?["qrcode"]?.ToString() ?? string.Empty;
-            string image = jo["data"]?["image"]?.ToString();
+            // data is the forward's id (as ForwardResumeWXqrCode's other callers read it); the page code and picture stand beside it.
+            qrCode = jo["qrcode"]?.ToString() ?? string.Empty;
+            string image = jo["image"]?.ToString();
             return string.IsNullOrEmpty(image) ? null : Convert.FromBase64String(image);
         }
 
