@@ -171,7 +171,8 @@ namespace Server
             return resume;
         }
 
-        /// <summary>Api/jobtitle/getJobTitle: the team's departments and positions, in the three shapes the pickers read.</summary>
+        /// <summary>Api/jobtitle/getJobTitle: the team's departments and positions, in the shapes the pickers read (those reading them
+        /// under "code" get nothing: WebApiPost takes a reply's code for a number).</summary>
         private JObject JobTitles(Dictionary<string, string> form, JObject session)
         {
             var departs = new JArray(OfTeam("departments", session).Select(d => new JObject { ["id"] = d["id"], ["name"] = d["name"] }));
@@ -182,8 +183,14 @@ namespace Server
                 job["count"] = job["count"] ?? "0";
                 job["parent_id"] = 0;
                 job["add_time"] = job["dateline"];
+                // The pickers read times as Unix seconds; the form sends start_time as a date.
+                job["start_time"] = DateTime.TryParse((string)j["start_time"], out DateTime start) ? new DateTimeOffset(start).ToUnixTimeSeconds() : (long)j["dateline"];
                 job["creator"] = job["head_name"] = (string)(Account((int)j["uid"])?["nickname"]) ?? "";
                 job["is_full"] = 0;
+                foreach (var key in new[] { "desc", "remark", "head" })
+                {
+                    job[key] = job[key] ?? "";
+                }
                 return job;
             }));
             return new JObject
@@ -191,7 +198,6 @@ namespace Server
                 ["success"] = true,
                 ["result"] = new JObject { ["department"] = departs, ["data"] = jobs },
                 ["data"] = new JObject { ["depart"] = departs, ["position"] = jobs, ["department_list"] = departs },
-                ["code"] = new JObject { ["departList"] = departs, ["list"] = jobs },
             };
         }
 
