@@ -26,6 +26,13 @@ namespace Server
             };
             calls["api/matchexcelfield"] = MatchExcelField;
             socketCalls["api/excel/add"] = (f, s) => ExcelAdd(ExcelRowsToFields(f), s);
+            calls["api/getgroupfolder"] = (f, s) => new JObject
+            {
+                // The backup's folder tree: the team's shared folders (type 2), roots under pid -1.
+                ["success"] = true,
+                ["data"] = new JArray(OfTeam("folders", s).Where(x => (int)x["type"] == 2).Select(x => new JObject
+                { ["id"] = x["id"], ["uid"] = x["uid"], ["folder_name"] = x["folder_name"], ["pid"] = (int)x["pid"] == 0 ? -1 : (int)x["pid"], ["type"] = 2 })),
+            };
             socketCalls["api/save_account"] = SaveAccount;
             socketCalls["api/delete_account"] = DeleteAccount;
         }
