@@ -13,7 +13,43 @@ namespace Server
             calls["api/getcollaborator"] = Collaborators;
             calls["hraccount/index/man_query_config"] = UserConfig;
             calls["user/client_config"] = SaveUserConfig;
+            calls["2hr/user/bindinfo"] = CompanyBindInfo;
+            calls["2hr/user/bind"] = CompanyBind;
+            calls["2hr/user/unbind"] = CompanyUnbind;
         }
+
+        #region open platform: the team's company on the "2号" platform
+
+        /// <summary>2hr/user/bindinfo: firststatus 1 with the bound company's name, else 0 with the page that binds one
+        /// (served here: blank; the page's script calls back rcClient_ui_bind_company_callback).</summary>
+        private JObject CompanyBindInfo(Dictionary<string, string> form, JObject session)
+        {
+            var company = store.Map("companies")[(string)session["gid"]] as JObject;
+            var args = Environment.GetCommandLineArgs();
+            int http = Array.IndexOf(args, "-http");
+            var items = company != null ? new JObject { ["firststatus"] = 1, ["Company_name"] = company["company_name"] }
+                : new JObject { ["firststatus"] = 0, ["gotourl"] = "http://127.0.0.1:" + (http > 0 && http + 1 < args.Length ? args[http + 1] : "8710") + "/web/2hao/bind" };
+            return new JObject { ["success"] = true, ["items"] = items };
+        }
+
+        private JObject CompanyBind(Dictionary<string, string> form, JObject session)
+        {
+            string name = Get(form, "company_name").Trim(), number = Get(form, "company_no").Trim();
+            if (name.Length == 0 || number.Length == 0)
+            {
+                return new JObject { ["Success"] = false, ["Msg"] = "企业名称和企业编号不能为空" };
+            }
+            store.Map("companies")[(string)session["gid"]] = new JObject { ["company_name"] = name, ["company_no"] = number };
+            return new JObject { ["Success"] = true, ["Msg"] = "" };
+        }
+
+        private JObject CompanyUnbind(Dictionary<string, string> form, JObject session)
+        {
+            bool bound = store.Map("companies").Remove((string)session["gid"]);
+            return new JObject { ["Success"] = bound, ["Msg"] = bound ? "" : "团队未绑定企业" };
+        }
+
+        #endregion
 
         /// <summary>HrAccount/Index/man_query_config: the user's initial data (UserInitData) with what
         /// user/client_config saved. AutoSaveEmail reads success/data; MainForm._getUser reads them under

@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using BelriRio;
+using DSkin.Controls;
+using EVLAVAN.HR.Main.Forms.OpenPlatform;
+using EVLAVAN.HR.Main.Forms.Resume;
+using Microsoft.Win32;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Browser;
+using Xunit;
+
+namespace Program.Tests.Shell
+{
+    /// <summary>The system menu's forms of the main window, each through its own code against the server stand-in.</summary>
+    public class ShellTests : IClassFixture<PageFixture>
+    {
+        public ShellTests()
+        {
+            PageFixture.OnTestThread();
+        }
+
+        /// <summary>开放平台 → 免费入驻: the binding page calls back with the company; the platform then shows it as bound
+        /// (firststatus 1), and 取消绑定 removes it once.</summary>
+        [Fact]
+        public void OpenPlatformBindsTheCompanyFromThePageAndUnbindsIt()
+        {
+            var info = (JObject)PageFixture.WebApi("Get2hrCompanyInfo");
+            Assert.Equal(0, (int)info["items"]["firststatus"]);
+            using (var form = new FrmAccess2Hao { GotoUrl = (string)info["items"]["gotourl"] })
+            {
+                form.Show();
+                var browser = PageScript.Field<DSkinBlinkBrowserClient>(form, "mb_browser");
+                PageScript.Call(browser, "rcClient_ui_bind_company_callback", "{\"companyNo\":\"9133\",\"companyName\":\"示例科技\"}");
+                Assert.True(PageScript.Pump(() => form.DialogResult == DialogResult.OK));
+            }
+            info = (JObject)PageFixture.WebApi("Get2hrCompanyInfo");
+            Assert.Equal(1, (int)info["items"]["firststatus"]);
+            Assert.Equal("示例科技", (string)info["items"]["Company_name"]);
+
+            Assert.True((bool)((JObject)PageFixture.WebApi("Unbind2hrCompany"))["Success"]);
+            var again = (JObject)PageFixture.WebApi("Unbind2hrCompany");
+            Assert.False((bool)again["Success"]);
+            Assert.Equal("团队未绑定企业", (string)again["Msg"]);
+            Assert.Equal(0, (int)((JObject)PageFixture.WebApi("Get2hrCompanyInfo"))["items"]["firststatus"]);
+        }
+
+        /// <summary>设置 → 开机自动启动: 确定 writes the Run entry in (Mono's) registry and takes it out again when unchecked.</summary>
+        [Fact]
+        public void StartWithTheSystemWritesAndRemovesTheRunEntry()
+        {
+            string name = Application.StartupPath.Substring(Application.StartupPath.LastIndexOf("\\") + 1);
+            Func<object> entry = () => Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run")?.GetValue(name);
+            foreach (bool on in new[] { true, false })
+            {
+                using (var form = new AutoPowerForm())
+                {
+                    form.Show();
+                    PageScript.Field<DSkinCheckBox>(form, "cbk_automatic").Checked = on;
+                    PageScript.Run(form, "dSkinbtnSure_Click");
+                }
+                if (on)
+                    Assert.Equal(Application.StartupPath + "\\EVLAVAN.HR.Main.exe", entry());
+                else
+                    Assert.Null(entry());
+            }
+        }
+    }
+}
