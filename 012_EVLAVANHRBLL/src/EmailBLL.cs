@@ -77,7 +77,10 @@ namespace EVLAVAN.HR.BLL
         public bool CreateEmailDataBase(MUserEmail emaile)
         {
             // Creates the table without checking whether it already exists, unlike InitDataBase.
-            return emailDAL.CreateEmailDataBase(emaile.id);
+            bool created = emailDAL.CreateEmailDataBase(emaile.id);
+            // The mail queries list only the mail of inboxes of the current team (e_inbox).
+            emailDAL.AddInbox(emaile.id, EVLAVAN.HR.Common.Modl.UserToken.TeamId);
+            return created;
         }
 
         /// <summary>

@@ -61,6 +61,15 @@ namespace EVLAVAN.HR.DAL
         }
 
         /// <summary>
+        /// 邮箱（收件箱）记入团队：邮件查询只列出 e_inbox 中本团队的收件箱的邮件
+        /// </summary>
+        public bool AddInbox(int id, int gid)
+        {
+            SQLiteParameter[] parameters = { new SQLiteParameter("@id", id), new SQLiteParameter("@gid", gid) };
+            return sqlLiteHelper.ExecuteSql("INSERT OR REPLACE INTO e_inbox (id, gid) VALUES (@id, @gid);", parameters) > 0;
+        }
+
+        /// <summary>
         /// 邮件数据库 - 删除数据库表
         /// </summary>
         /// <param name="id"></param>

@@ -583,6 +583,8 @@ namespace EVLAVAN.HR.Email
                         if (isSuccess)
                         {
                             // The program reads its mail from the mail database (t_email_data_{id}, t_email_attch_{id}).
+                            // filed under its mailbox (inbox_id), whose inbox e_inbox gives to the team.
+                            email_base.inbox_id = id.ToString();
                             new EmailBLL().AddPopData(email_base, attachList, id);
                             isSuccess = true;
                         }

@@ -27,11 +27,27 @@ namespace EVLAVAN.HR.Main.Common
         }
 
         /// <summary>
-        /// 导航时检查地址；返回 true 表示已自行处理。这里不拦截，导航照常进行
+        /// 程序自带页面的地址前缀：其下的页面在程序目录的 Web 文件夹里
+        /// </summary>
+        public const string ProgramPageHost = "http://myhuanying/";
+
+        /// <summary>
+        /// 导航时检查地址；返回 true 表示已自行处理：程序自带页面（http://myhuanying/路径?参数）改为打开
+        /// 程序目录下的 Web/路径.html?参数，其它地址照常导航
         /// </summary>
         public static bool BrowseUrl(object sender, NavigationEventArgs e, BrowseType type, string url)
         {
-            return false;
+            if (e.Url == null || !e.Url.StartsWith(ProgramPageHost, System.StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
+            string path = e.Url.Substring(ProgramPageHost.Length);
+            int query = path.IndexOf('?');
+            string page = query < 0 ? path : path.Substring(0, query);
+            e.Continue = false;
+            string file = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Web", page + ".html");
+            ((IDSkinBlinkBrowser)sender).LoadUrl("file:///" + file.TrimStart('/') + (query < 0 ? "" : path.Substring(query)));
+            return true;
         }
     }
 }

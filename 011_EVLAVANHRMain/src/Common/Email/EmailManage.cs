@@ -228,6 +228,14 @@ namespace EVLAVAN.HR.Main.Common.Email
         /// </summary>
         public EnumEmail.MailLocation GetMailLocation(int mailLocation)
         {
+            // The mail tree's list pages carry the codes ucEailMain writes in their address: 10 all mail,
+            // 11 inbox, 12 unread, 13 sent, 14 drafts, 15 deleted.
+            EnumEmail.MailLocation[] codes = { EnumEmail.MailLocation.ALL, EnumEmail.MailLocation.InboxEmail, EnumEmail.MailLocation.UnreadEmail,
+                EnumEmail.MailLocation.SendEmail, EnumEmail.MailLocation.DraftEmail, EnumEmail.MailLocation.GarbageEmail };
+            if (mailLocation >= 10 && mailLocation <= 15)
+            {
+                return codes[mailLocation - 10];
+            }
             return Enum.IsDefined(typeof(EnumEmail.MailLocation), mailLocation) ? (EnumEmail.MailLocation)mailLocation : EnumEmail.MailLocation.NONE;
         }
         #endregion

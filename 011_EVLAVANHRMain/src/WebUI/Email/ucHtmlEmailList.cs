@@ -444,6 +444,10 @@ namespace EVLAVAN.HR.Main.WebUI.Email
                 keyValuePairs.Add("page", page.ToString());
                 keyValuePairs.Add("current", current.ToString());
                 keyValuePairs.Add("length", length.ToString());
+                // The mail queries page by PageIndex/PageSize, newest first unless asc is 1.
+                keyValuePairs.Add("PageIndex", current.ToString());
+                keyValuePairs.Add("PageSize", length.ToString());
+                keyValuePairs.Add("asc", "0");
 
                 if (jo["status"] != null && jo["status"].Value<bool>())
                 {
@@ -2009,7 +2013,7 @@ namespace EVLAVAN.HR.Main.WebUI.Email
                     // link itself.
                     e.Continue = false;
                 }
-                else
+                else if (!BrowseUrlHelper.BrowseUrl(sender, e, BrowseType.ReadingPage, e.Url))
                 {
                     e.Continue = true;
                 }
