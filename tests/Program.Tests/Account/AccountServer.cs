@@ -40,18 +40,29 @@ namespace Program.Tests.Account
             System.Web.HttpUtility.UrlEncode("a b");
             foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
                 ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
+            // An earlier test's stand-in may still hold the port for a moment.
+            for (int i = 0; i < 100 && Listening(); i++) Thread.Sleep(100);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
             server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
-            // The stand-in opens its HTTP port after the push socket: wait for that one.
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+            // The stand-in opens its HTTP port after the push socket: wait for that one, served by this process.
+            for (int i = 0; i < 100 && !server.HasExited; i++, Thread.Sleep(100))
             {
-                try { using (new TcpClient("127.0.0.1", 18720)) return; }
-                catch (SocketException) { }
+                if (Listening())
+                {
+                    Thread.Sleep(200);
+                    if (!server.HasExited) return;
+                }
             }
-            throw new TimeoutException("server stand-in did not start");
+            throw new TimeoutException("server stand-in did not start on 18720");
+        }
+
+        private static bool Listening()
+        {
+            try { using (new TcpClient("127.0.0.1", 18720)) return true; }
+            catch (SocketException) { return false; }
         }
 
         /// <summary>Signs in as LoginForm_new does (man_login with the DES password) and keeps the token and ids it gives.</summary>
