@@ -80,6 +80,14 @@ namespace Program.Tests.Browser
                     Application.DoEvents();
                     Thread.Sleep(20);
                 }
+                // A method may open its form after replying (BeginInvoke): wait for every action to have run and its form to close.
+                while (pending.Count > 0 || handled.Any(f => f.Visible))
+                {
+                    if (watch.ElapsedMilliseconds > 70000)
+                        throw new TimeoutException(method + ": a dialog was awaited in vain");
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
                 if (failure != null)
                     throw failure;
                 return reply;

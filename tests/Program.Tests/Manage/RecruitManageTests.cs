@@ -166,5 +166,59 @@ namespace Program.Tests.Manage
             Assert.Equal(new[] { "期望过高", "经验不足" }, Reply(changed)["data"].Select(r => (string)r));
             Assert.Equal(new[] { "期望过高", "经验不足" }, server.State["outreasons"].Single()["reasons"].Select(r => (string)r));
         }
+
+        [Fact]
+        public void MailCompanyTemplateAndTemplateTypeAreSaved()
+        {
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"email_types\":[{\"type\":1,\"name\":\"邀请\"},{\"type\":2,\"name\":\"面试\"}]}");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_AddCompany", "", form =>
+            {
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.True(Control<Control>(form, "lb_error_tmplname").Visible);
+                Control<Control>(form, "txt_tpmlName").Text = "总部";
+                Control<Control>(form, "txt_name").Text = "恒点科技";
+                Control<Control>(form, "txt_addr").Text = "北京市海淀区";
+                PageScript.Run(form, "btn_sure_Click");
+            }));
+            var company = (JObject)server.State["email_companies"].Single();
+            Assert.Equal("恒点科技", (string)company["name"]);
+            company["name"] = "恒点人才";
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_EditCompany", company.ToString(), form =>
+            {
+                Assert.Equal("恒点人才", Control<Control>(form, "txt_name").Text);
+                Control<Control>(form, "txt_name").Text = "恒点人才集团";
+                PageScript.Run(form, "btn_sure_Click");
+            }));
+            Assert.Equal("恒点人才集团", (string)server.State["email_companies"].Single()["name"]);
+
+            string companies = new JObject { ["companyListDetail"] = server.State["email_companies"] }.ToString();
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_AddEmailDemo", companies, form =>
+            {
+                var types = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ucSelect_type");
+                Assert.True(PageScript.Pump(() => types.DataSource != null));
+                PageScript.Run(form, "ucSelect_type_ClickButton");
+                // The new type is in the list (the form then selects by the type's number as an index).
+                types.SetSelectItemByField<EVLAVAN.HR.Main.Model.EmaiTplType>("type", 4);
+                Assert.Equal("笔试", ((EVLAVAN.HR.Main.Model.EmaiTplType)types.SelectObj).name);
+                Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
+                PageScript.Run(form, "btn_save_Click");
+                Assert.Equal("请输入邮件标题", Control<Control>(form, "lbMsg").Text);
+                Control<EVLAVAN.HR.Main.usContrl.Common.ucTextBoxLable>(form, "ucTextBoxLable_Title").SetValue("笔试通知", new List<EVLAVAN.HR.Main.Model.EmailCompany>());
+                var editor = Control<Knote.Widgets.NewKEditor>(form, "kEditor1");
+                Assert.True(PageScript.Pump(() => PageScript.Field<DSkinBlinkBrowserClient>(editor, "kBrowser1").IsLoadingCompleted));
+                editor.Html = "<p>请于周五参加笔试</p>";
+                PageScript.Run(form, "btn_save_Click");
+
+            }, types =>
+            {
+                Control<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(types, "txt_type_4").Text = "笔试";
+                PageScript.Run(types, "btn_ok_Click");
+
+            }));
+            var tpl = server.State["emailtpls"].Single();
+            Assert.Equal(new object[] { "笔试邀请", "笔试通知", 4 }, new object[] { (string)tpl["name"], (string)tpl["title"], (int)tpl["type"] });
+            Assert.Contains("请于周五参加笔试", (string)tpl["content"]);
+            Assert.Equal("笔试", (string)server.State["email_types"]["1"]["4"]);
+        }
     }
 }
