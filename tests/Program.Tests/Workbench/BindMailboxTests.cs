@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DSkin.Controls;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Controls.TextBox;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using Program.Tests.Browser;
+using Program.Tests.Email;
+using Xunit;
+
+namespace Program.Tests.Workbench
+{
+    /// <summary>
+    /// 添加邮箱 (FrmBindEmail_new) against the local mail server and the server stand-in: the form tests
+    /// sending and receiving, then binds the mailbox (stand-in's outbox, the program's mailbox list).
+    /// </summary>
+    [Collection("mail")]
+    public class BindMailboxTests : IClassFixture<PageFixture>
+    {
+        readonly MailServer mail;
+        readonly PageFixture server;
+
+        public BindMailboxTests(MailServer mail, PageFixture server)
+        {
+            this.mail = mail;
+            this.server = server;
+            PageFixture.OnTestThread();
+        }
+
+        /// <summary>Fills the form's manual settings as a user does, presses 下一步 and answers the
+        /// send-test prompt (the local server offers no SMTP login) with its continue button.</summary>
+        FrmBindEmail_new Bind(string user, string password)
+        {
+            var form = new FrmBindEmail_new();
+            form.Show();
+            PageScript.Field<SmTextBoxIcon>(form, "txt_EmailName").Text = user;
+            PageScript.Field<SmTextBoxIcon>(form, "txt_Email").Text = user + "@test.local";
+            PageScript.Field<SmTextBoxIcon>(form, "txt_PSW").Text = password;
+            PageScript.Run(form, "lb_set_Click");
+            PageScript.Field<SmTextBoxIcon>(form, "txt_PopUrl").Text = "127.0.0.1";
+            PageScript.Field<SmTextBoxIcon>(form, "txt_popOrImapSport").Text = mail.Pop3Port.ToString();
+            PageScript.Field<SmTextBoxIcon>(form, "txt_SMTP").Text = "127.0.0.1";
+            PageScript.Field<SmTextBoxIcon>(form, "txt_SmtpPort").Text = mail.SmtpPort.ToString();
+            // The prompt is modal: the timer answers it from within its own message loop.
+            using (var answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (FrmMessageBox prompt in Application.OpenForms.OfType<FrmMessageBox>().Where(f => f.Modal).ToList())
+                        prompt.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                PageScript.Run(form, "ucButton_Ok_Click");
+                Assert.True(PageScript.Pump(() => form.DialogResult == DialogResult.OK || PageScript.Field<Control>(form, "ucButton_Ok").Enabled));
+            }
+            return form;
+        }
+
+        [Fact]
+        public void Pop3MailboxIsBoundAndAWrongPasswordIsRefusedWithTheServersAnswer()
+        {
+            using (FrmBindEmail_new wrong = Bind("u3", "wrong"))
+            {
+                Assert.NotEqual(DialogResult.OK, wrong.DialogResult);
+                string message = PageScript.Field<Control>(wrong, "duilb_msg").Text;
+                Assert.Contains("收信测试不通过", message);
+                Assert.Contains("Authentication failed", message);
+                Assert.DoesNotContain(BUserEmail.GetInstance().Query(), m => m.MailAddress == "u3@test.local");
+            }
+            using (FrmBindEmail_new right = Bind("u1", "secret"))
+            {
+                Assert.Equal(DialogResult.OK, right.DialogResult);
+                Assert.Equal(mail.Pop3Port, BUserEmail.GetInstance().Query(right.UserEmail.id).PopPort);
+                var outbox = server.State["outboxes"].Single(o => (int)o["id"] == right.UserEmail.id);
+                Assert.Equal("u1@test.local", (string)outbox["email"]);
+            }
+        }
+    }
+}
