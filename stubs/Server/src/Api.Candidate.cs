@@ -439,12 +439,14 @@ namespace Server
             {
                 var forward = store.List("forwards").OfType<JObject>().FirstOrDefault(f => (string)f["code"] == code && code != "");
                 string body = forward == null ? "<p>该链接已失效</p>"
-                    : "<h1>" + System.Net.WebUtility.HtmlEncode((string)forward["share_name"] ?? "") + "</h1>" + string.Concat(store.List("resumes").OfType<JObject>()
+                    : "<h1>" + Html((string)forward["share_name"]) + "</h1>" + string.Concat(store.List("resumes").OfType<JObject>()
                         .Where(r => (int)r["gid"] == (int)forward["gid"] && ((string)forward["obj_id"] ?? "").Split(',').Contains((string)r["id"]))
-                        .Select(r => "<p>" + System.Net.WebUtility.HtmlEncode((string)r["name"] ?? "") + "</p>"));
+                        .Select(r => "<p>" + Html((string)r["name"]) + "</p>"));
                 return "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>简历分享</title></head><body>" + body + "</body></html>";
             }
         }
+
+        private static string Html(string text) => (text ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
 
         /// <summary>GetShare: the last forward of the object (type, obj_id); id = the share as ShareResumeModel, 0 when none.</summary>
         private JObject ShareOf(Dictionary<string, string> form, JObject session)

@@ -66,8 +66,11 @@ namespace Program.Tests.Candidate
         private static Control Field(object o, string name) => (Control)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>A call of the program's WebApi (internal to 011), as its forms make it.</summary>
-        public static JObject Api(string name, params object[] args) =>
-            (JObject)typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        public static JObject Api(string name, params object[] args) => (JObject)WebApi(name, args);
+
+        public static object WebApi(string name, params object[] args) =>
+            typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethods(BindingFlags.NonPublic | BindingFlags.Static)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(null, args);
 
         /// <summary>The stand-in's store as it stands.</summary>
         public JObject State() => JObject.Parse(File.ReadAllText(Path.Combine(Data, "state.json")));

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Model;
+using EVLAVAN.HR.Model;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Email;
+using Xunit;
+
+namespace Program.Tests.Candidate
+{
+    /// <summary>Jobs 51-54: invitations, offers, template mail and forwarding, sent from a mailbox bound as FrmBindEmail_new binds it.</summary>
+    [Collection("candidate")]
+    public class MailTests
+    {
+        private readonly CandidateFixture server;
+
+        public MailTests(CandidateFixture server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>u1 of the test mail server as the sender: kept by the stand-in (EditOutbox) and in the local store under the id it gave.</summary>
+        private int Outbox()
+        {
+            var mailbox = BUserEmail.GetInstance().Query().FirstOrDefault(m => m.MailAddress == "u1@test.local");
+            if (mailbox != null)
+            {
+                return mailbox.id;
+            }
+            MailServer mail = server.Mail;
+            string password = UtilityHelper.DESEncrypt("secret", "");
+            var saved = CandidateFixture.Api("EditOutbox", 0, "u1", "u1@test.local", password, "127.0.0.1", "0", mail.SmtpPort.ToString(), "127.0.0.1", "0", mail.Pop3Port.ToString(), "0", "0", "0", "0");
+            mailbox = new MUserEmail { id = saved["data"].Value<int>(), uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
+                Password = password, SmtpUrl = "127.0.0.1", SmtpPort = mail.SmtpPort, PopUrl = "127.0.0.1", PopPort = mail.Pop3Port, is_active = true };
+            BUserEmail.GetInstance().Add(mailbox);
+            new EmailBLL().CreateEmailDataBase(mailbox);
+            return mailbox.id;
+        }
+
+        private static InterviewInfoModel Candidate(int id, string name, string email) => new InterviewInfoModel { id = id, name = name, email = email, dateline = "2030-01-02 10:00" };
+
+        private string Received(string user, string subject)
+        {
+            MailServer.WaitFor(() => server.Mail.Messages(user).Any(m => m.Contains(subject)));
+            return server.Mail.Messages(user).First(m => m.Contains(subject));
+        }
+
+        /// <summary>51: the interview form's data lists the team's company, interview template and outbox; the invitation is kept, the
+        /// candidate moves to the interview stage and the mail reaches the candidate's mailbox.</summary>
+        [Fact]
+        public void InterviewInvitationIsKeptAndMailedToTheCandidate()
+        {
+            int outbox = Outbox();
+            Assert.True(CandidateFixture.Api("SetEmailCompany", new EmailCompany { id = -1, tpl_name = "c", name = "甲公司", contacts = "Ann", tel = "1", addr = "上海", introduce = "", province = -1, city = -1, area = -1 })["Success"].Value<bool>());
+            Assert.True(CandidateFixture.Api("SetEmailTpl", new EmaiTplModel { name = "面试", title = "Interview-51", content = "<p>请来面试</p>", type = 1 })["status"].Value<bool>());
+            var info = CandidateFixture.Api("GetInterview", "1")["info"];
+            Assert.Equal("甲公司", (string)info["company_list"].Single()["name"]);
+            Assert.Equal("Interview-51", (string)info["email_tpl"].Single()["title"]);
+            Assert.Equal(outbox.ToString(), (string)info["email_list"].Single()["Id"]);
+
+            var candidate = Candidate(1, "张三", "u2@test.local");
+            string data = Config.JSONtoString(new List<InterviewInfoModel> { candidate });
+            Assert.True(CandidateFixture.Api("SetInterview", data, "", "<p>请来面试</p>", outbox.ToString(), "Interview-51", "1", "0", "1", "-1", 1)["success"].Value<bool>());
+            Assert.Equal(9, (int)server.Stored("resumes", 1)["candidate_status"]);
+            var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Interview-51", content = "<p>请来面试</p>", type = 1 };
+            new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
+            Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
+        }
+
+        /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>
+        [Fact]
+        public void OfferIsKeptAndMailed()
+        {
+            int outbox = Outbox();
+            var offerInfo = CandidateFixture.Api("GetOfferInfo", "2")["result"];
+            Assert.Equal("李四", (string)offerInfo["list_InterviewInfo"].Single()["name"]);
+            var candidate = Candidate(2, "李四", "u3@test.local");
+            Assert.True(CandidateFixture.Api("SetOffer", Config.JSONtoString(new List<InterviewInfoModel> { candidate }), "", "<p>offer</p>", outbox.ToString(), "Offer-52", "1", "0", "0", "seaboat")["status"].Value<bool>());
+            Assert.Equal(15, (int)server.Stored("resumes", 2)["candidate_status"]);
+            var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Offer-52", content = "<p>offer</p>", type = 2 };
+            new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
+            Received("u3", "Offer-52");
+            Assert.False(CandidateFixture.Api("SetOffer", "[]", "", "", outbox.ToString(), "x", "1", "0", "0", "seaboat")["status"].Value<bool>());
+        }
+
+        /// <summary>53: the template mail form's data for two candidates (one without mailbox is left out), both get the mail.</summary>
+        [Fact]
+        public void TemplateMailReachesTwoCandidates()
+        {
+            int outbox = Outbox();
+            var temp = CandidateFixture.Api("GetMailTemp", "1,2,3");
+            Assert.True(temp["err"].Value<bool>());
+            var candidates = Config.JSONStringToList<InterviewInfoModel>(temp["data"]["product"].ToString()).Where(c => !string.IsNullOrEmpty(c.email)).ToList();
+            Assert.Equal(new[] { "张三", "李四" }, candidates.Select(c => c.name));
+            var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Notice-53", content = "<p>通知</p>", type = (int)EnumZpProcessState.being };
+            new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.being }.SendInterviewOutEmail(candidates, tpl, null);
+            Received("u2", "Notice-53");
+            Received("u3", "Notice-53");
+            Assert.True(CandidateFixture.Api("SetResumeOperateLog", "1,2", 1, "通知")["err"].Value<bool>());
+        }
+
+        /// <summary>54: a forward gets a QR picture of its link; the link's page lists the resume while the forward stands, with its rights kept.</summary>
+        [Fact]
+        public void ForwardGivesALinkAndAQrPictureWithItsRights()
+        {
+            var post = new ForwardResumePost { code = "code54", obj_id = "1", type = "2", share_name = "张三", permission = "1,2", password = "pw54" };
+            var args = new object[] { Config.JSONTToString(post), 100, 100, null };
+            var image = (byte[])CandidateFixture.WebApi("GetForwardResumeQrCode", args);
+            Assert.Equal("code54", args[3]);
+            using (var picture = System.Drawing.Image.FromStream(new System.IO.MemoryStream(image)))
+            {
+                Assert.True(picture.Width > 20);
+            }
+            var share = CandidateFixture.Api("GetShare", 2, "1")["id"];
+            Assert.Equal("pw54", (string)share["password"]);
+            Assert.Equal("1,2", (string)share["permission"]);
+            var template = CandidateFixture.Api("ForwardResumeMsgTemplate", new ShareResumeModel { obj_id = "1", type = 2 });
+            string link = (string)template["Data"]["url"] + "code54";
+            string page = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(link);
+            Assert.Contains("<p>张三</p>", page);
+        }
+    }
+}
