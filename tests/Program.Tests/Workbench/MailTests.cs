@@ -8,6 +8,8 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using DSkin.Controls;
 using EVLAVAN.HR.Main.WebUI.Email;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json.Linq;
@@ -22,12 +24,14 @@ namespace Program.Tests.Workbench
     /// </summary>
     public class MailTests : IClassFixture<PageFixture>, IDisposable
     {
+        readonly PageFixture server;
         readonly FrmBase host = new FrmBaseForm { Width = 900, Height = 600 };
         readonly ucHtmlEmailList page = new ucHtmlEmailList { Dock = DockStyle.Fill, MailLocation = EnumEmail.MailLocation.InboxEmail };
         readonly DSkinBlinkBrowserClient browser;
 
         public MailTests(PageFixture server)
         {
+            this.server = server;
             PageFixture.OnTestThread();
             host.Controls.Add(page);
             host.Show();
@@ -77,8 +81,7 @@ namespace Program.Tests.Workbench
             Receive(id, "Offer", 1);
             Receive(id, "Old", 4);
             page.GotoUrl = "http://myhuanying/v1_1/EmailViewList?path=11&id=" + id + "&uuid=1";
-            Assert.True(PageScript.Pump(() => browser.IsLoadingCompleted && browser.Url.Contains("/Web/v1_1/EmailViewList.html?path=11")), browser.Url);
-            Assert.Equal("邮件列表", browser.Title);
+            Assert.True(PageScript.Pump(() => browser.IsLoadingCompleted && browser.Url.Contains("/Web/v1_1/EmailViewList.html?path=11") && browser.Title == "邮件列表"), browser.Url);
 
             JObject offer = (JObject)List(id, 11).Single();
             Assert.Equal("Offer", (string)offer["subject"]);
@@ -103,6 +106,36 @@ namespace Program.Tests.Workbench
             Assert.Equal("Old", (string)List(id, 11).Single()["subject"]);
             PageScript.Call(browser, "rcClient_ui_mng_DeleteMails", Rows(old, id).ToString());
             Assert.Empty(List(id, 11));
+        }
+
+        /// <summary>Saves the contact form (添加联系人, or a contact's edit) as its 确定 button does.</summary>
+        static void SaveContact(int id, string name, string mail, string phone)
+        {
+            using (var form = new FrmAddOrEditContact { Id = id })
+            {
+                form.Show();
+                PageScript.Field<DSkinTextBox>(form, "txt_name").Text = name;
+                PageScript.Field<DSkinTextBox>(form, "txt_mail").Text = mail;
+                PageScript.Field<DSkinTextBox>(form, "txt_phone").Text = phone;
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.True(PageScript.Pump(() => form.DialogResult == DialogResult.OK));
+            }
+        }
+
+        [Fact]
+        public void ContactIsAddedEditedListedAndDeleted()
+        {
+            SaveContact(0, "张三", "zhangsan@example.org", "13800000000");
+            JObject stored = (JObject)server.State["contacts"].Single();
+            Assert.Equal("zhangsan@example.org", (string)stored["email"]);
+            SaveContact((int)stored["id"], "张三", "zhangsan@example.org", "13900000000");
+            Assert.Equal("13900000000", (string)server.State["contacts"].Single()["phone"]);
+
+            JObject listed = JObject.Parse(PageScript.Call(browser, "rcClient_ui_mng_GetContactsList", ((int)EnumEmail.EnumContactsType.Member).ToString()));
+            Assert.Equal("13900000000", (string)listed["data"].Single()["phone"]);
+
+            PageScript.Call(browser, "rcClient_ui_mng_DeleteContact", new JObject { ["id"] = stored["id"].ToString(), ["type"] = (int)EnumEmail.EnumContactsType.Member }.ToString());
+            Assert.True(PageScript.Pump(() => !server.State["contacts"].Any()));
         }
     }
 }
