@@ -256,6 +256,7 @@ namespace EVLAVAN.HR.Main
                 #endregion
 
                 this.ucMessage_my.SelectMsgClick += ucMessage_my_SelectMsgClick;
+                CreateUcMessage();
 
                 #region 抓取简历
                 Common.ResumeGrabManage.GetInstance().mainCtrl = this;

@@ -333,7 +333,8 @@ namespace Server
         {
             lock (store)
             {
-                store.List("notices").Add(new JObject { ["id"] = store.NextId("notices"), ["subject"] = subject, ["url"] = url, ["dateline"] = Store.Now });
+                int id = store.NextId("notices");
+                store.List("notices").Add(new JObject { ["id"] = id, ["msg_id"] = id, ["subject"] = subject, ["url"] = url, ["dateline"] = Store.Now });
                 store.Save();
                 return Push.Broadcast(Info("1.0.0.17", Unread()), s => true);
             }

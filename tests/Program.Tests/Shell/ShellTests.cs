@@ -1,9 +1,20 @@
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using BelriRio;
 using DSkin.Controls;
+using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Forms.OpenPlatform;
 using EVLAVAN.HR.Main.Forms.Resume;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.usContrl;
+using EVLAVAN.HR.Model;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
 using Program.Tests.Browser;
@@ -62,6 +73,41 @@ namespace Program.Tests.Shell
                     Assert.Equal(Application.StartupPath + "\\EVLAVAN.HR.Main.exe", entry());
                 else
                     Assert.Null(entry());
+            }
+        }
+
+        /// <summary>A notice the stand-in pushes (its console's "notice") reaches the bell's thread (MessageNotifi) over the
+        /// push socket the login joins; the bell's list shows it, and reading one lowers the unread count.</summary>
+        [Fact]
+        public void NoticeReachesTheBellAndReadingItLowersTheCount()
+        {
+            using (var login = new LoginForm_new(new string[0]))
+            {
+                _ = login.Handle;
+                Assert.True((bool)typeof(LoginForm_new).GetMethod("SocketConectAndLogin", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { UserToken.token }));
+            }
+            var pushed = new BlockingCollection<Tuple<int, string>>();
+            var notifi = new MessageNotifi();
+            notifi.GetNoticeNum += (sender, count, alternative, data) => pushed.Add(Tuple.Create(count, data));
+            using (var web = new WebClient())
+                web.UploadValues("http://127.0.0.1:18720/admin/notice", new NameValueCollection { { "subject", "系统维护通知" }, { "url", "" } });
+            Assert.True(pushed.TryTake(out var notice, 10000));
+            var notices = Config.JSONStringToList<NoticesMsg>(notice.Item2);
+            Assert.Equal(notice.Item1, notices.Count);
+            Assert.True(notices.Last().msg_id > 0);
+
+            using (var form = new Form())
+            {
+                var list = new ucMessageList { MsgCount = notice.Item1.ToString() };
+                int left = -1;
+                list.MsgNumClick += n => left = n;
+                form.Controls.Add(list);
+                form.Show();
+                list.BindData(notices);
+                var rows = Controls.Ui.All(list).OfType<DSkinLabel>().Where(l => l.Tag is NoticesMsg).ToList();
+                Assert.Equal(notices.Count, rows.Count);
+                Controls.Ui.Click(rows[0]);
+                Assert.Equal(notices.Count - 1, left);
             }
         }
     }
