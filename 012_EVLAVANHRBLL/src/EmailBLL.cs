@@ -77,7 +77,10 @@ namespace EVLAVAN.HR.BLL
         public bool CreateEmailDataBase(MUserEmail emaile)
         {
             // Creates the table without checking whether it already exists, unlike InitDataBase.
-            return emailDAL.CreateEmailDataBase(emaile.id);
+            bool created = emailDAL.CreateEmailDataBase(emaile.id);
+            // The mail queries list only the mail of inboxes of the current team (e_inbox).
+            emailDAL.AddInbox(emaile.id, EVLAVAN.HR.Common.Modl.UserToken.TeamId);
+            return created;
         }
 
         /// <summary>
@@ -88,6 +91,14 @@ namespace EVLAVAN.HR.BLL
         public bool DeleteEmailDataBase(int id)
         {
             return emailDAL.DeleteEmailDataBase(id);
+        }
+
+        /// <summary>
+        /// 收到的邮件及其附件写入邮件库
+        /// </summary>
+        public bool AddPopData(e_email_data email_data, List<e_email_attch> list_Attch, int email_id)
+        {
+            return emailDAL.AddPopData(email_data, list_Attch, email_id);
         }
 
         /// <summary>

@@ -8,8 +8,99 @@ namespace Server
 {
     internal partial class Api
     {
+        /// <summary>The fields an Excel column can be matched to: code (as the client's import checks them), name, resume field.</summary>
+        private static readonly string[][] ExcelFields =
+        {
+            new[] { "644_name", "姓名", "name" }, new[] { "644_cellphone", "手机号", "mobile" }, new[] { "644_cellphone2", "手机号2", "custom_手机号2" },
+            new[] { "644_email", "邮箱", "email" }, new[] { "644_sex", "性别", "sex" }, new[] { "644_age", "年龄", "age" },
+            new[] { "644_education", "学历", "education" }, new[] { "644_job_year", "工作年限", "job_year" }, new[] { "644_city", "现居住地", "city" },
+            new[] { "644_job_title", "职位", "job_title" }, new[] { "644_work_company", "公司", "work_company" },
+        };
+
         private void IntakeCalls()
         {
+            calls["excel/fields"] = (f, s) => new JObject
+            {
+                ["success"] = true,
+                ["excelFields"] = new JObject { ["基本信息"] = new JObject(ExcelFields.Select(x => new JProperty(x[0], x[1]))), ["其他"] = new JObject { ["custom"] = "自定义字段" } },
+            };
+            calls["api/matchexcelfield"] = MatchExcelField;
+            socketCalls["api/excel/add"] = (f, s) => ExcelAdd(ExcelRowsToFields(f), s);
+            calls["api/getgroupfolder"] = (f, s) => new JObject
+            {
+                // The backup's folder tree: the team's shared folders (type 2), roots under pid -1.
+                ["success"] = true,
+                ["data"] = new JArray(OfTeam("folders", s).Where(x => (int)x["type"] == 2).Select(x => new JObject
+                { ["id"] = x["id"], ["uid"] = x["uid"], ["folder_name"] = x["folder_name"], ["pid"] = (int)x["pid"] == 0 ? -1 : (int)x["pid"], ["type"] = 2 })),
+            };
+            socketCalls["api/save_account"] = SaveAccount;
+            socketCalls["api/delete_account"] = DeleteAccount;
+        }
+
+        /// <summary>Save_account: a job-site account of the user (one per site type) is kept, with its two folders under the
+        /// folder given (account_type 1: resumes sent to the site's jobs, 2: resumes downloaded), which the reply lists.</summary>
+        private JObject SaveAccount(Dictionary<string, string> form, JObject session)
+        {
+            var account = store.List("accounts").OfType<JObject>().FirstOrDefault(a => (int)a["gid"] == (int)session["gid"] && (int)a["uid"] == (int)session["uid"] && (string)a["type"] == Get(form, "type"))
+                          ?? Add("accounts", new JObject { ["uid"] = session["uid"], ["type"] = Int(form, "type") }, session);
+            foreach (var key in new[] { "account", "member", "name", "password" })
+            {
+                account[key] = Get(form, key);
+            }
+            var folders = new JArray();
+            for (int accountType = 1; accountType <= 2; accountType++)
+            {
+                var folder = OfTeam("folders", session).OfType<JObject>().FirstOrDefault(f => (int?)f["account_id"] == (int)account["id"] && (int)f["account_type"] == accountType)
+                             ?? Add("folders", new JObject
+                             {
+                                 ["uid"] = session["uid"], ["folder_name"] = accountType == 1 ? "投递简历" : "下载简历", ["pid"] = Int(form, "folder_id"), ["sort"] = accountType,
+                                 ["type"] = 1, ["has_auth"] = true, ["account_id"] = account["id"], ["account_type"] = accountType,
+                             }, session);
+                folders.Add(folder);
+            }
+            account["folder_id"] = Int(form, "folder_id");
+            return Info("1.0.0.34", new JObject { ["success"] = true, ["result"] = new JObject { ["tp"] = folders, ["map_ctid"] = new JObject() } });
+        }
+
+        /// <summary>Delete_account: the user's account of the site type given is removed.</summary>
+        private JObject DeleteAccount(Dictionary<string, string> form, JObject session)
+        {
+            var account = store.List("accounts").OfType<JObject>().FirstOrDefault(a => (int)a["gid"] == (int)session["gid"] && (int)a["uid"] == (int)session["uid"] && (string)a["type"] == Get(form, "type"));
+            if (account != null)
+            {
+                Remove("accounts", (int)account["id"], session);
+            }
+            return Info("1.0.0.6", new JObject { ["flag"] = account != null, ["status"] = account != null });
+        }
+
+        /// <summary>Api/MatchExcelField: field = the sheet's column names; data maps each column whose name is a field's name to [code, name].</summary>
+        private JObject MatchExcelField(Dictionary<string, string> form, JObject session)
+        {
+            var data = new JObject();
+            foreach (string column in Get(form, "field").Split(','))
+            {
+                var field = ExcelFields.FirstOrDefault(x => x[1] == column.Trim());
+                if (field != null && data[column] == null)
+                {
+                    data[column] = new JArray(field[0], field[1]);
+                }
+            }
+            return new JObject { ["success"] = true, ["data"] = data };
+        }
+
+        /// <summary>The import's rows are keyed by field codes: into the resume fields that ExcelAdd keeps.</summary>
+        private static Dictionary<string, string> ExcelRowsToFields(Dictionary<string, string> form)
+        {
+            var rows = Json(form, "resume") as JArray ?? new JArray();
+            foreach (var row in rows.OfType<JObject>())
+            {
+                foreach (var field in ExcelFields.Where(x => row[x[0]] != null))
+                {
+                    row[field[2]] = row[field[0]];
+                    row.Remove(field[0]);
+                }
+            }
+            return new Dictionary<string, string>(form) { ["resume"] = rows.ToString() };
         }
     }
 }
