@@ -58,6 +58,51 @@ namespace Server
                 return new JObject { ["status"] = true, ["success"] = true, ["data"] = tpl["id"] };
             };
             calls["api/setemailcompany"] = SetEmailCompany;
+            calls["api/service_api_assessment_model_get"] = (f, s) =>
+            {
+                var model = Find("assessment_models", Int(f, "id"), s);
+                if (model == null)
+                {
+                    return new JObject { ["success"] = false, ["msg"] = "模板不存在" };
+                }
+                var data = (JObject)model.DeepClone();
+                data["turns"] = OfTeam("turns", s);
+                return new JObject { ["success"] = true, ["data"] = data };
+            };
+            calls["api/service_api_assessment_model_save"] = SaveAssessmentModel;
+            calls["api/service_api_assessment_model_copy"] = (f, s) =>
+            {
+                var source = Find("assessment_models", Int(f, "mid"), s);
+                if (source == null || Get(f, "model_name").Trim().Length == 0)
+                {
+                    return new JObject { ["status"] = false, ["success"] = false, ["msg"] = source == null ? "模板不存在" : "请输入模板名称" };
+                }
+                var copy = (JObject)source.DeepClone();
+                copy.Remove("id");
+                copy["model_name"] = Get(f, "model_name").Trim();
+                foreach (var turn in copy["turns_data"] as JArray ?? new JArray())
+                {
+                    turn["mtid"] = store.NextId("assessment_turns");
+                }
+                Add("assessment_models", copy, s);
+                return new JObject { ["status"] = true, ["success"] = true, ["result"] = copy["id"], ["data"] = copy["id"] };
+            };
+            calls["api/service_api_assessment_model_custom_save"] = SaveAssessmentTurn;
+            calls["api/service_api_assessment_model_custom_get"] = (f, s) =>
+            {
+                var turn = AssessmentTurn(s, Int(f, "id"));
+                return turn == null ? new JObject { ["code"] = false, ["message"] = "环节不存在" } : new JObject { ["code"] = true, ["success"] = true, ["data"] = turn };
+            };
+            calls["api/service_api_assessment_model_delete"] = (f, s) =>
+            {
+                var turn = AssessmentTurn(s, Int(f, "mtid"));
+                if (turn == null || (int)turn.Parent.Parent.Parent["id"] != Int(f, "mid"))
+                {
+                    return new JObject { ["success"] = false, ["msg"] = "环节不存在" };
+                }
+                turn.Remove();
+                return new JObject { ["success"] = true };
+            };
         }
 
         /// <summary>The page the recruitment tab shows: what the team keeps, plainly (its script is the real site's).</summary>
@@ -123,6 +168,67 @@ namespace Server
                 company[key] = Get(form, key) == "" ? -1 : Int(form, key);
             }
             return new JObject { ["Success"] = true, ["Data"] = company["id"] };
+        }
+
+        /// <summary>A round of an assessment model of the team (turns_data item), by its mtid.</summary>
+        private JObject AssessmentTurn(JObject session, int mtid) =>
+            store.List("assessment_models").OfType<JObject>().Where(m => (int)m["gid"] == (int)session["gid"])
+                .SelectMany(m => m["turns_data"].OfType<JObject>()).FirstOrDefault(t => (int)t["mtid"] == mtid);
+
+        /// <summary>SERVICE_API_ASSESSMENT_MODEL_SAVE: a new model (model_name only), or the model's name, score type, content
+        /// and its rounds' rating settings (model_turns: mtid, rating_type, score_rate, turns_id).</summary>
+        private JObject SaveAssessmentModel(Dictionary<string, string> form, JObject session)
+        {
+            string name = Get(form, "model_name").Trim();
+            if (name.Length == 0)
+            {
+                return new JObject { ["status"] = false, ["success"] = false, ["msg"] = "请输入模板名称" };
+            }
+            var model = Int(form, "id") > 0 ? Find("assessment_models", Int(form, "id"), session) : Add("assessment_models", new JObject { ["score_type"] = 0, ["content"] = "", ["turns_data"] = new JArray() }, session);
+            if (model == null)
+            {
+                return new JObject { ["status"] = false, ["success"] = false, ["msg"] = "模板不存在" };
+            }
+            model["model_name"] = name;
+            if (Int(form, "id") > 0)
+            {
+                model["score_type"] = Int(form, "score_type");
+                model["content"] = Get(form, "content");
+                foreach (var sent in (Get(form, "model_turns").Length > 0 ? JArray.Parse(Get(form, "model_turns")) : new JArray()).OfType<JObject>())
+                {
+                    var turn = model["turns_data"].OfType<JObject>().FirstOrDefault(t => (int)t["mtid"] == (int)sent["mtid"]);
+                    if (turn != null)
+                    {
+                        turn["rating_type"] = sent["rating_type"];
+                        turn["score_rate"] = sent["score_rate"];
+                    }
+                }
+            }
+            return new JObject { ["status"] = true, ["success"] = true, ["result"] = model["id"], ["data"] = model["id"] };
+        }
+
+        /// <summary>SERVICE_API_ASSESSMENT_MODEL_CUSTOM_SAVE: adds a round (no mtid) to model mid, or sets a round's scoring
+        /// (is_score_open, max_score, score_explain, rating_form); the mtid is answered.</summary>
+        private JObject SaveAssessmentTurn(Dictionary<string, string> form, JObject session)
+        {
+            var model = Find("assessment_models", Int(form, "mid"), session);
+            var turn = Int(form, "mtid") > 0 ? AssessmentTurn(session, Int(form, "mtid")) : null;
+            if (model == null || (Int(form, "mtid") > 0 && turn == null))
+            {
+                return new JObject { ["success"] = false, ["code"] = false, ["msg"] = "模板不存在", ["message"] = "模板不存在" };
+            }
+            if (turn == null)
+            {
+                var round = Find("turns", Int(form, "turns_id"), session);
+                turn = new JObject { ["mtid"] = store.NextId("assessment_turns"), ["turns_id"] = Int(form, "turns_id"), ["self_turns_name"] = round?["name"], ["rating_type"] = 0, ["score_rate"] = 0 };
+                ((JArray)model["turns_data"]).Add(turn);
+            }
+            turn["id"] = turn["mtid"];
+            turn["is_score_open"] = Int(form, "is_score_open");
+            turn["max_score"] = Int(form, "max_score");
+            turn["score_explain"] = Get(form, "score_explain");
+            turn["rating_form"] = Get(form, "rating_form").Length > 0 ? JToken.Parse(Get(form, "rating_form")) : new JArray();
+            return new JObject { ["success"] = true, ["code"] = true, ["data"] = turn["mtid"], ["message"] = "" };
         }
 
         private JObject SetCollaborator(Dictionary<string, string> form, JObject session)

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using System.Linq;
@@ -211,7 +212,7 @@ namespace Program.Tests.Manage
 
             }, types =>
             {
-                Control<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(types, "txt_type_4").Text = "笔试";
+                Control<SmTextBoxIcon>(types, "txt_type_4").Text = "笔试";
                 PageScript.Run(types, "btn_ok_Click");
 
             }));
@@ -219,6 +220,63 @@ namespace Program.Tests.Manage
             Assert.Equal(new object[] { "笔试邀请", "笔试通知", 4 }, new object[] { (string)tpl["name"], (string)tpl["title"], (int)tpl["type"] });
             Assert.Contains("请于周五参加笔试", (string)tpl["content"]);
             Assert.Equal("笔试", (string)server.State["email_types"]["1"]["4"]);
+        }
+
+        static SmTextBoxIcon Box(Form form, string name) => Control<SmTextBoxIcon>(form, name);
+
+        [Fact]
+        public void AssessmentModelIsAddedWithItsRoundsContentEditedAndCopied()
+        {
+            PageFixture.WebApi("EditTurns", "[{\"id\":0,\"name\":\"技术面\"}]");
+            int round = (int)server.State["turns"].Single()["id"];
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddAssessmentModel", "", add =>
+            {
+                PageScript.Run(add, "btn_ok_Click");
+                Assert.Equal("请输入模板名称", Control<Control>(add, "lb_msg").Text);
+                Box(add, "txt_mode_name").Text = "技术岗评估";
+                PageScript.Run(add, "btn_ok_Click");
+            }, model =>
+            {
+                Assert.True(PageScript.Pump(() => Box(model, "txt_mode_name").Text == "技术岗评估"));
+                Box(model, "txt_mode_name").Text = "技术岗评估表";
+                PageScript.Run(model, "btn_ok_Click");
+            });
+            Assert.True(Reply(added)["result"].Value<bool>());
+            var stored = (JObject)server.State["assessment_models"].Single();
+            Assert.Equal("技术岗评估表", (string)stored["model_name"]);
+            int id = (int)stored["id"];
+
+            // A round of the team added to the model (as its add-round menu does), then its content set from the model form.
+            int mtid = ((JObject)PageFixture.WebApi("SaveAssessmentModelCustom", id, 0, round, 0, 0, "", ""))["data"].Value<int>();
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EidtAssessmentModel", "{\"id\":" + id + "}", model =>
+            {
+                var turns = Control<DSkinListBox>(model, "ListBox_turn");
+                Assert.True(PageScript.Pump(() => turns.DataSource != null));
+                var turn = ((List<InterviewTurnContentModel>)turns.DataSource).Single();
+                Assert.Equal("技术面", turn.self_turns_name);
+                var open = (DSkin.DirectUI.AcceptTaskEventArgs)Activator.CreateInstance(typeof(DSkin.DirectUI.AcceptTaskEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { null, "编辑", turn }, null);
+                model.GetType().GetMethod("ListBox_turn_AcceptTask", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(model, new object[] { turns, open });
+                PageScript.Run(model, "btn_ok_Click");
+            }, content =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(content, "btn_ok").Enabled && PageScript.Field<object>(content, "_scoreFormModel") != null));
+                PageScript.Run(content, "btn_ok_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            var saved = server.State["assessment_models"].Single()["turns_data"].Single();
+            Assert.Equal(mtid, (int)saved["mtid"]);
+            Assert.NotNull(saved["rating_form"]);
+
+            string copied = PageScript.Call(browser, "rcClient_ui_mng_CopyAssessmentModel", "{\"id\":" + id + "}", add =>
+            {
+                Box(add, "txt_mode_name").Text = "产品岗评估";
+                PageScript.Run(add, "btn_ok_Click");
+            }, model => model.Close());
+            Assert.True(Reply(copied)["result"].Value<bool>());
+            var copy = server.State["assessment_models"].Single(m => (int)m["id"] != id);
+            Assert.Equal("产品岗评估", (string)copy["model_name"]);
+            Assert.Equal("技术面", (string)copy["turns_data"].Single()["self_turns_name"]);
+            Assert.NotEqual(mtid, (int)copy["turns_data"].Single()["mtid"]);
         }
     }
 }
