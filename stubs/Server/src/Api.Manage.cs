@@ -58,6 +58,44 @@ namespace Server
                 return new JObject { ["status"] = true, ["success"] = true, ["data"] = tpl["id"] };
             };
             calls["api/setemailcompany"] = SetEmailCompany;
+            calls["api/service_api_salary_opt_get"] = (f, s) =>
+            {
+                var rule = OfTeam("salary_rules", s).OfType<JObject>().FirstOrDefault(r => (int)r["jid"] == Int(f, "id"));
+                var data = rule ?? new JObject { ["salary_min"] = 0, ["salary_max"] = 0, ["is_area_open"] = 0, ["is_type_open"] = 0, ["level_json"] = new JArray() };
+                data["id"] = Int(f, "id");
+                data["jt_name"] = data["jt_name"] ?? (string)Find("jobs", Int(f, "id"), s)?["name"] ?? "";
+                data["job_type"] = new JArray(OfTeam("jobs", s).Select(j => new JObject { ["id"] = j["id"], ["job"] = j["name"] }));
+                return new JObject { ["status"] = true, ["data"] = data };
+            };
+            calls["api/service_api_salary_opt_save"] = (f, s) =>
+            {
+                if (Int(f, "salary_min") >= Int(f, "salary_max"))
+                {
+                    return new JObject { ["status"] = false, ["msg"] = "最小工资不能大于最大工资" };
+                }
+                var rule = OfTeam("salary_rules", s).OfType<JObject>().FirstOrDefault(r => (int)r["jid"] == Int(f, "id"));
+                rule = rule == null ? Add("salary_rules", new JObject { ["jid"] = Int(f, "id") }, s) : Find("salary_rules", (int)rule["id"], s);
+                rule["jt_name"] = Get(f, "jt_name");
+                foreach (string key in new[] { "salary_min", "salary_max", "is_area_open", "is_type_open" })
+                {
+                    rule[key] = Int(f, key);
+                }
+                rule["level_json"] = Get(f, "level_json").Length > 0 ? JArray.Parse(Get(f, "level_json")) : new JArray();
+                return new JObject { ["status"] = true, ["msg"] = "" };
+            };
+            calls["api/service_api_salary_level_get"] = (f, s) => new JObject { ["status"] = true, ["info"] = Rating(s, "salary_levels") };
+            calls["api/service_api_salary_area_get"] = (f, s) => new JObject { ["status"] = true, ["data"] = Rating(s, "salary_areas") };
+            calls["api/service_api_rating_table_save"] = (f, s) =>
+            {
+                // EnumSalaryType: 0 the areas' ratios, 1 the salary levels' scores.
+                string table = Int(f, "type") == 0 ? "salary_areas" : Int(f, "type") == 1 ? "salary_levels" : null;
+                if (table == null || !(Json(f, "rating_data") is JArray rows))
+                {
+                    return new JObject { ["status"] = false, ["msg"] = "数据错误" };
+                }
+                store.Map(table)[(string)s["gid"]] = rows;
+                return new JObject { ["status"] = true, ["msg"] = "" };
+            };
             calls["api/service_api_assessment_model_get"] = (f, s) =>
             {
                 var model = Find("assessment_models", Int(f, "id"), s);
@@ -230,6 +268,9 @@ namespace Server
             turn["rating_form"] = Get(form, "rating_form").Length > 0 ? JToken.Parse(Get(form, "rating_form")) : new JArray();
             return new JObject { ["success"] = true, ["code"] = true, ["data"] = turn["mtid"], ["message"] = "" };
         }
+
+        /// <summary>A rating table of the team (salary levels or areas), else the default of config.json under the same name.</summary>
+        private JToken Rating(JObject session, string table) => store.Map(table)[(string)session["gid"]] ?? Config()[table] ?? new JArray();
 
         private JObject SetCollaborator(Dictionary<string, string> form, JObject session)
         {

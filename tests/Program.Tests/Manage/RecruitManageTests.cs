@@ -278,5 +278,42 @@ namespace Program.Tests.Manage
             Assert.Equal("技术面", (string)copy["turns_data"].Single()["self_turns_name"]);
             Assert.NotEqual(mtid, (int)copy["turns_data"].Single()["mtid"]);
         }
+
+        [Fact]
+        public void SalaryRulesByJobLevelAndAreaAreSaved()
+        {
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"salary_levels\":[{\"name\":\"偏低\",\"min_score\":0,\"max_score\":60,\"index\":0},{\"name\":\"合理\",\"min_score\":60,\"max_score\":100,\"index\":1}]," +
+                "\"salary_areas\":[{\"cid\":2,\"cname\":\"北京\",\"pid\":1,\"pname\":\"北京\",\"ratio\":1,\"index\":0,\"is_base_area\":1},{\"cid\":4,\"cname\":\"成都\",\"pid\":3,\"pname\":\"四川\",\"ratio\":0.8,\"index\":1,\"is_base_area\":0}]}");
+            string byJob = PageScript.Call(browser, "rcClient_ui_mng_SalaryProposalSet", "{\"id\":5}", form =>
+            {
+                Assert.True(PageScript.Pump(() => PageScript.Field<object>(form, "salaryProposalModel") != null));
+                Box(form, "txt_name").Text = "Java工程师";
+                Box(form, "txt_salary_min").Text = "15000";
+                Box(form, "txt_salary_max").Text = "15000";
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.Equal("最小工资和最大工资不能相等", Control<Control>(form, "lb_msg").Text);
+                Box(form, "txt_salary_max").Text = "25000";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(byJob)["result"].Value<bool>());
+            var rule = server.State["salary_rules"].Single();
+            Assert.Equal(new object[] { 5, "Java工程师", 15000, 25000 }, new object[] { (int)rule["jid"], (string)rule["jt_name"], (int)rule["salary_min"], (int)rule["salary_max"] });
+
+            string levels = PageScript.Call(browser, "rcClient_ui_mng_SalaryReScoreSet", "", form =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                PageScript.Run(form, "btn_sure_Click");
+            }, confirm => confirm.DialogResult = DialogResult.OK);
+            Assert.True(Reply(levels)["result"].Value<bool>());
+            Assert.Equal(new[] { "偏低", "合理" }, server.State["salary_levels"]["1"].Select(l => (string)l["name"]));
+
+            string areas = PageScript.Call(browser, "rcClient_ui_mng_AreaSalarySet", "", form =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                PageScript.Run(form, "btn_sure_Click");
+            }, confirm => confirm.DialogResult = DialogResult.OK);
+            Assert.True(Reply(areas)["result"].Value<bool>());
+            Assert.Equal(new[] { "北京", "成都" }, server.State["salary_areas"]["1"].Select(a => (string)a["cname"]));
+        }
     }
 }
