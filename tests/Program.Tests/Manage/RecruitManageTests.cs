@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Main.Model.InterviewAssessment;
 using EVLAVAN.HR.Main.usContrl.RecruitManagement;
 using System.Linq;
@@ -165,6 +166,154 @@ namespace Program.Tests.Manage
             });
             Assert.Equal(new[] { "期望过高", "经验不足" }, Reply(changed)["data"].Select(r => (string)r));
             Assert.Equal(new[] { "期望过高", "经验不足" }, server.State["outreasons"].Single()["reasons"].Select(r => (string)r));
+        }
+
+        [Fact]
+        public void MailCompanyTemplateAndTemplateTypeAreSaved()
+        {
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"email_types\":[{\"type\":1,\"name\":\"邀请\"},{\"type\":2,\"name\":\"面试\"}]}");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_AddCompany", "", form =>
+            {
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.True(Control<Control>(form, "lb_error_tmplname").Visible);
+                Control<Control>(form, "txt_tpmlName").Text = "总部";
+                Control<Control>(form, "txt_name").Text = "恒点科技";
+                Control<Control>(form, "txt_addr").Text = "北京市海淀区";
+                PageScript.Run(form, "btn_sure_Click");
+            }));
+            var company = (JObject)server.State["email_companies"].Single();
+            Assert.Equal("恒点科技", (string)company["name"]);
+            company["name"] = "恒点人才";
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_EditCompany", company.ToString(), form =>
+            {
+                Assert.Equal("恒点人才", Control<Control>(form, "txt_name").Text);
+                Control<Control>(form, "txt_name").Text = "恒点人才集团";
+                PageScript.Run(form, "btn_sure_Click");
+            }));
+            Assert.Equal("恒点人才集团", (string)server.State["email_companies"].Single()["name"]);
+
+            string companies = new JObject { ["companyListDetail"] = server.State["email_companies"] }.ToString();
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_AddEmailDemo", companies, form =>
+            {
+                var types = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ucSelect_type");
+                Assert.True(PageScript.Pump(() => types.DataSource != null));
+                PageScript.Run(form, "ucSelect_type_ClickButton");
+                // The new type is in the list (the form then selects by the type's number as an index).
+                types.SetSelectItemByField<EVLAVAN.HR.Main.Model.EmaiTplType>("type", 4);
+                Assert.Equal("笔试", ((EVLAVAN.HR.Main.Model.EmaiTplType)types.SelectObj).name);
+                Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
+                PageScript.Run(form, "btn_save_Click");
+                Assert.Equal("请输入邮件标题", Control<Control>(form, "lbMsg").Text);
+                Control<EVLAVAN.HR.Main.usContrl.Common.ucTextBoxLable>(form, "ucTextBoxLable_Title").SetValue("笔试通知", new List<EVLAVAN.HR.Main.Model.EmailCompany>());
+                var editor = Control<Knote.Widgets.NewKEditor>(form, "kEditor1");
+                Assert.True(PageScript.Pump(() => PageScript.Field<DSkinBlinkBrowserClient>(editor, "kBrowser1").IsLoadingCompleted));
+                editor.Html = "<p>请于周五参加笔试</p>";
+                PageScript.Run(form, "btn_save_Click");
+
+            }, types =>
+            {
+                Control<SmTextBoxIcon>(types, "txt_type_4").Text = "笔试";
+                PageScript.Run(types, "btn_ok_Click");
+
+            }));
+            var tpl = server.State["emailtpls"].Single();
+            Assert.Equal(new object[] { "笔试邀请", "笔试通知", 4 }, new object[] { (string)tpl["name"], (string)tpl["title"], (int)tpl["type"] });
+            Assert.Contains("请于周五参加笔试", (string)tpl["content"]);
+            Assert.Equal("笔试", (string)server.State["email_types"]["1"]["4"]);
+        }
+
+        static SmTextBoxIcon Box(Form form, string name) => Control<SmTextBoxIcon>(form, name);
+
+        [Fact]
+        public void AssessmentModelIsAddedWithItsRoundsContentEditedAndCopied()
+        {
+            PageFixture.WebApi("EditTurns", "[{\"id\":0,\"name\":\"技术面\"}]");
+            int round = (int)server.State["turns"].Single()["id"];
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddAssessmentModel", "", add =>
+            {
+                PageScript.Run(add, "btn_ok_Click");
+                Assert.Equal("请输入模板名称", Control<Control>(add, "lb_msg").Text);
+                Box(add, "txt_mode_name").Text = "技术岗评估";
+                PageScript.Run(add, "btn_ok_Click");
+            }, model =>
+            {
+                Assert.True(PageScript.Pump(() => Box(model, "txt_mode_name").Text == "技术岗评估"));
+                Box(model, "txt_mode_name").Text = "技术岗评估表";
+                PageScript.Run(model, "btn_ok_Click");
+            });
+            Assert.True(Reply(added)["result"].Value<bool>());
+            var stored = (JObject)server.State["assessment_models"].Single();
+            Assert.Equal("技术岗评估表", (string)stored["model_name"]);
+            int id = (int)stored["id"];
+
+            // A round of the team added to the model (as its add-round menu does), then its content set from the model form.
+            int mtid = ((JObject)PageFixture.WebApi("SaveAssessmentModelCustom", id, 0, round, 0, 0, "", ""))["data"].Value<int>();
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EidtAssessmentModel", "{\"id\":" + id + "}", model =>
+            {
+                var turns = Control<DSkinListBox>(model, "ListBox_turn");
+                Assert.True(PageScript.Pump(() => turns.DataSource != null));
+                var turn = ((List<InterviewTurnContentModel>)turns.DataSource).Single();
+                Assert.Equal("技术面", turn.self_turns_name);
+                var open = (DSkin.DirectUI.AcceptTaskEventArgs)Activator.CreateInstance(typeof(DSkin.DirectUI.AcceptTaskEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { null, "编辑", turn }, null);
+                model.GetType().GetMethod("ListBox_turn_AcceptTask", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(model, new object[] { turns, open });
+                PageScript.Run(model, "btn_ok_Click");
+            }, content =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(content, "btn_ok").Enabled && PageScript.Field<object>(content, "_scoreFormModel") != null));
+                PageScript.Run(content, "btn_ok_Click");
+            });
+            Assert.True(Reply(edited)["result"].Value<bool>());
+            var saved = server.State["assessment_models"].Single()["turns_data"].Single();
+            Assert.Equal(mtid, (int)saved["mtid"]);
+            Assert.NotNull(saved["rating_form"]);
+
+            string copied = PageScript.Call(browser, "rcClient_ui_mng_CopyAssessmentModel", "{\"id\":" + id + "}", add =>
+            {
+                Box(add, "txt_mode_name").Text = "产品岗评估";
+                PageScript.Run(add, "btn_ok_Click");
+            }, model => model.Close());
+            Assert.True(Reply(copied)["result"].Value<bool>());
+            var copy = server.State["assessment_models"].Single(m => (int)m["id"] != id);
+            Assert.Equal("产品岗评估", (string)copy["model_name"]);
+            Assert.Equal("技术面", (string)copy["turns_data"].Single()["self_turns_name"]);
+            Assert.NotEqual(mtid, (int)copy["turns_data"].Single()["mtid"]);
+        }
+
+        [Fact]
+        public void SalaryRulesByJobLevelAndAreaAreSaved()
+        {
+            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"salary_levels\":[{\"name\":\"偏低\",\"min_score\":0,\"max_score\":60,\"index\":0},{\"name\":\"合理\",\"min_score\":60,\"max_score\":100,\"index\":1}]," +
+                "\"salary_areas\":[{\"cid\":2,\"cname\":\"北京\",\"pid\":1,\"pname\":\"北京\",\"ratio\":1,\"index\":0,\"is_base_area\":1},{\"cid\":4,\"cname\":\"成都\",\"pid\":3,\"pname\":\"四川\",\"ratio\":0.8,\"index\":1,\"is_base_area\":0}]}");
+            string byJob = PageScript.Call(browser, "rcClient_ui_mng_SalaryProposalSet", "{\"id\":5}", form =>
+            {
+                Assert.True(PageScript.Pump(() => PageScript.Field<object>(form, "salaryProposalModel") != null));
+                Box(form, "txt_name").Text = "Java工程师";
+                Box(form, "txt_salary_min").Text = "15000";
+                Box(form, "txt_salary_max").Text = "15000";
+                PageScript.Run(form, "btn_sure_Click");
+                Assert.Equal("最小工资和最大工资不能相等", Control<Control>(form, "lb_msg").Text);
+                Box(form, "txt_salary_max").Text = "25000";
+                PageScript.Run(form, "btn_sure_Click");
+            });
+            Assert.True(Reply(byJob)["result"].Value<bool>());
+            var rule = server.State["salary_rules"].Single();
+            Assert.Equal(new object[] { 5, "Java工程师", 15000, 25000 }, new object[] { (int)rule["jid"], (string)rule["jt_name"], (int)rule["salary_min"], (int)rule["salary_max"] });
+
+            string levels = PageScript.Call(browser, "rcClient_ui_mng_SalaryReScoreSet", "", form =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                PageScript.Run(form, "btn_sure_Click");
+            }, confirm => confirm.DialogResult = DialogResult.OK);
+            Assert.True(Reply(levels)["result"].Value<bool>());
+            Assert.Equal(new[] { "偏低", "合理" }, server.State["salary_levels"]["1"].Select(l => (string)l["name"]));
+
+            string areas = PageScript.Call(browser, "rcClient_ui_mng_AreaSalarySet", "", form =>
+            {
+                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                PageScript.Run(form, "btn_sure_Click");
+            }, confirm => confirm.DialogResult = DialogResult.OK);
+            Assert.True(Reply(areas)["result"].Value<bool>());
+            Assert.Equal(new[] { "北京", "成都" }, server.State["salary_areas"]["1"].Select(a => (string)a["cname"]));
         }
     }
 }
