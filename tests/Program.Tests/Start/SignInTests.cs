@@ -38,7 +38,7 @@ namespace Program.Tests.Start
         }
 
         /// <summary>Types the account into the form and runs its login thread, as the login button does.</summary>
-        private static void SignIn(LoginForm_new form, string user, string password)
+        internal static void SignIn(LoginForm_new form, string user, string password)
         {
             ((Control)Field(form, "txtUserName")).Text = user;
             ((Control)Field(form, "txtPwd")).Text = password;
@@ -51,7 +51,7 @@ namespace Program.Tests.Start
 
         /// <summary>Starts the stand-in with its own data folder, after putting back the settings that System.Web's
         /// first use in xunit's AppDomain empties under Mono.</summary>
-        private static Process Start(string data)
+        internal static Process Start(string data)
         {
             Directory.CreateDirectory(data);
             System.Web.HttpUtility.UrlEncode("a b");
@@ -60,7 +60,7 @@ namespace Program.Tests.Start
             return StartServer(data);
         }
 
-        private static void Stop(Process server, string data)
+        internal static void Stop(Process server, string data)
         {
             server.Kill();
             server.WaitForExit(5000);

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Model;
+using Program.Tests.Start;
+using Xunit;
+
+namespace Program.Tests.Library
+{
+    /// <summary>
+    /// Local upload (job 36) as the program runs it after 上传: the file queued in T_UploadFileInfo is stored by the
+    /// upload thread, sent with Add_file by the submit thread, parsed by the server stand-in (client_parse off) and
+    /// synced back by GetFileQueueAndResumes into the list of my resumes.
+    /// </summary>
+    [Collection("Store")]
+    public class UploadTests
+    {
+        [Fact]
+        public void QueuedFileIsStoredAddedParsedAndListedWithItsNamePhoneAndEmail()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "upload-" + Guid.NewGuid().ToString("N"));
+            Process server = SignInTests.Start(data);
+            UploadResumes upload = null;
+            object sync = null;
+            try
+            {
+                using (var form = new LoginForm_new(new string[0]))
+                {
+                    _ = form.Handle;
+                    SignInTests.SignIn(form, "ann", "pw-501");
+                }
+                string file = Path.Combine(data, "简历.txt");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
+                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.txt", extension = ".txt", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m1" };
+                Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
+
+                NetWork.IsNetWork = true;
+                upload = new UploadResumes();
+                upload.Start();
+                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                sync.GetType().GetMethod("Start").Invoke(sync, null);
+
+                List<ResumeList> listed = null;
+                for (int i = 0; i < 90 && listed == null; i++, Thread.Sleep(1000))
+                {
+                    listed = new ResumeBLL().GetResumesList(UserToken.UserId, UserToken.TeamId, 1, 20, new Dictionary<string, string> { ["uid"] = UserToken.UserId.ToString() }, out int total, out System.Data.DataTable filters);
+                }
+                Assert.NotNull(listed);
+                ResumeList resume = Assert.Single(listed);
+                Assert.Equal("张三", resume.name);
+                Assert.Equal("13812345678", resume.mobile);
+                Assert.Equal("zhangsan@example.com", resume.email);
+                Assert.Equal(3, new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state);
+                Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));
+            }
+            finally
+            {
+                // The threads end before the stand-in does, so that none is left calling it while the domain unloads.
+                upload?.Stop();
+                sync?.GetType().GetMethod("Stop").Invoke(sync, null);
+                upload?.threadUploadData.Join(15000);
+                upload?.threadSubmitData.Join(15000);
+                ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                EVLAVAN.HR.Main.Common.SocketManage.GetInstance().Close();
+                SignInTests.Stop(server, data);
+            }
+        }
+    }
+}
