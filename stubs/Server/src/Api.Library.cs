@@ -18,6 +18,64 @@ namespace Server
             socketCalls["api/setdata/addfile"] = (f, s) => AddFile(ParseUploaded(f), s);
             socketCalls["api/getdata/filequeueandresumes"] = (f, s) => Synced(Resumes(f, s));
             calls["api/getresumeinfo"] = ResumeInfo;
+            calls["api/setresumesreaded"] = (f, s) => Change(f, s, r => r["is_read"] = Int(f, "is_read"));
+            calls["api/deleteresumes"] = (f, s) => Change(f, s, r => r["status"] = 0);
+            calls["api/restoreresumes"] = (f, s) => Change(f, s, r => { r["status"] = 1; r["folder_id"] = Int(f, "folder_id"); });
+            calls["api/deletethoroughlyresumes"] = (f, s) => Change(f, s, r => r["status"] = -1);
+            calls["api/recyclebin"] = RecycleBin;
+            calls["api/moveresumes"] = (f, s) => Change(f, s, r => r["folder_id"] = Int(f, "folder_id"));
+            calls["api/addresumetags"] = ResumeTags;
+        }
+
+        /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so
+        /// GetFileQueueAndResumes brings them to the team's clients. The ids go back as data.rids / data.ids / anyType.rids, as the callers read them.</summary>
+        private JObject Change(Dictionary<string, string> form, JObject session, Action<JObject> change)
+        {
+            var ids = new JArray();
+            foreach (string rid in Get(form, "rid").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var resume = int.TryParse(rid, out int id) ? Find("resumes", id, session) : null;
+                if (resume != null)
+                {
+                    change(resume);
+                    resume["vernum"] = resume["file_vernum"] = store.NextId("vernum");
+                    ids.Add(id);
+                }
+            }
+            var data = new JObject { ["rids"] = ids, ["ids"] = ids };
+            return new JObject { ["success"] = true, ["status"] = true, ["data"] = data, ["anyType"] = data };
+        }
+
+        /// <summary>RecycleBin: type 0 empties the bin (the deleted resumes go for good), 1 restores them all to folder_id.</summary>
+        private JObject RecycleBin(Dictionary<string, string> form, JObject session)
+        {
+            var deleted = string.Join(",", OfTeam("resumes", session).Where(r => (int?)r["status"] == 0).Select(r => (string)r["id"]));
+            var rids = new Dictionary<string, string>(form) { ["rid"] = deleted };
+            return Int(form, "type") == 0 ? Change(rids, session, r => r["status"] = -1) : Change(rids, session, r => { r["status"] = 1; r["folder_id"] = Int(form, "folder_id"); });
+        }
+
+        /// <summary>AddResumeTags: tagJson {id: "1,2", name: "a,b"}; names without a tag in the library become new tags (data.ext), the resumes get all of them.</summary>
+        private JObject ResumeTags(Dictionary<string, string> form, JObject session)
+        {
+            var tagJson = Get(form, "tagJson").Length == 0 ? new JObject() : JObject.Parse(Get(form, "tagJson"));
+            var ids = ((string)tagJson["id"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            var created = new JArray();
+            foreach (string name in ((string)tagJson["name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var tag = OfTeam("tags", session).FirstOrDefault(t => (string)t["tag_name"] == name);
+                if (tag == null)
+                {
+                    tag = Add("tags", new JObject { ["tag_name"] = name, ["sort"] = 0 }, session);
+                    created.Add(new JObject { ["id"] = tag["id"], ["name"] = name });
+                }
+                if (!ids.Contains((string)tag["id"]))
+                {
+                    ids.Add((string)tag["id"]);
+                }
+            }
+            var reply = Change(form, session, r => r["tags"] = string.Join(",", ids));
+            reply["data"]["ext"] = created;
+            return reply;
         }
 
         /// <summary>GetResumeInfo: the detail's creator, comments (message), tags, operation records (task), candidate status and position;

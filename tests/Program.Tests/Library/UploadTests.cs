@@ -69,7 +69,6 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
-                EVLAVAN.HR.Main.Common.SocketManage.GetInstance().Close();
                 SignInTests.Stop(server, data);
             }
         }
