@@ -1,5 +1,5 @@
 // Part of the server stand-in (see Program.cs): the calls of working a candidate: status, position, interview, offer, forward, schedule, call, report, scorecard, in the shape each caller in 011 reads.
-// A resume's stage is kept as candidate_status, its position as job_title_id (and procedure_title, the position's name).
+// A resume's stage is kept as procedure_status (as resumes/edit and the Excel import keep it), its position as job_title_id (and procedure_title, the position's name).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,12 +9,13 @@ namespace Server
 {
     internal partial class Api
     {
-        /// <summary>The recruitment process of a team whose config.json gives no task_status: stages (type 1), the
-        /// eliminating stage that asks a reason (type 3) and the actions of the detail bar (type 2; ids the client knows).</summary>
+        /// <summary>The recruitment process of a team whose config.json gives no task_status: groups (pid 0) and under them the stages
+        /// (type 1), the eliminating stage that asks a reason (type 3) and the actions of the detail bar (type 2; ids the client knows).</summary>
         private static readonly string DefaultProcess = @"[
-            {id:1,name:'初筛',type:1,sort:1},{id:5,name:'备选',type:1,sort:2},{id:9,name:'面试',type:1,sort:3},
-            {id:15,name:'Offer',type:1,sort:4},{id:16,name:'录用',type:1,sort:5},{id:12,name:'淘汰',type:3,sort:6},
-            {id:8,name:'安排面试',type:2,sort:7},{id:14,name:'发Offer',type:2,sort:8},{id:23,name:'转发',type:2,sort:9}]";
+            {id:101,name:'筛选',type:1,pid:0,sort:1},{id:102,name:'面试',type:1,pid:0,sort:2},{id:103,name:'录用',type:1,pid:0,sort:3},{id:104,name:'操作',type:2,pid:0,sort:4},
+            {id:1,name:'初筛',type:1,pid:101,sort:1},{id:5,name:'备选',type:1,pid:101,sort:2},{id:12,name:'淘汰',type:3,pid:101,sort:3},{id:9,name:'面试中',type:1,pid:102,sort:1},
+            {id:15,name:'Offer',type:1,pid:103,sort:1},{id:16,name:'录用',type:1,pid:103,sort:2},
+            {id:8,name:'安排面试',type:2,pid:104,sort:1},{id:14,name:'发Offer',type:2,pid:104,sort:2},{id:23,name:'转发',type:2,pid:104,sort:3}]";
 
         /// <summary>The HTTP port (Program), for the links the stand-in hands out.</summary>
         internal int HttpPort;
@@ -23,7 +24,7 @@ namespace Server
         {
             socketCalls["api/talentmanagement/getmanagestatus"] = (f, s) => Info("1.0.0.23", new JObject { ["success"] = true, ["data"] = new JObject { ["task_status"] = Process(s) } });
             calls["api/resume/setmanagestatus"] = SetManageStatus;
-            calls["api/delprocedure"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => { r["candidate_status"] = 0; Record((int)r["id"], 0, "移出招聘流程", s); return r; }).ToList(), 0);
+            calls["api/delprocedure"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => { r["procedure_status"] = 0; Record((int)r["id"], 0, "移出招聘流程", s); return r; }).ToList(), 0);
             calls["api/getprocedureinfo"] = ProcedureInfo;
             calls["api/talentmanagement/checkexistprocess"] = ExistProcess;
             calls["api/talentmanagement/checkexistjobtitle"] = (f, s) => { var list = Resumes(Get(f, "rids"), s); return Checked(list, list.Count(r => Job(r, s) != null)); };
@@ -82,10 +83,17 @@ namespace Server
                 stage["select"] = stage["select"] ?? true;
                 stage["leftOrRight"] = stage["leftOrRight"] ?? 1;
                 stage["isDefaultShow"] = stage["isDefaultShow"] ?? 1;
-                stage["count"] = resumes.Count(r => (int?)r["candidate_status"] == (int)stage["id"]);
+                stage["count"] = resumes.Count(r => Stage(r) == (int)stage["id"]);
+            }
+            foreach (JObject group in stages.Where(g => (int)g["pid"] == 0))
+            {
+                group["count"] = stages.Where(c => (int)c["pid"] == (int)group["id"]).Sum(c => (int)c["count"]);
             }
             return stages;
         }
+
+        /// <summary>The stage of a resume (procedure_status, text when resumes/edit or the Excel import set it), 0 when none.</summary>
+        private static int Stage(JToken resume) => int.TryParse((string)resume["procedure_status"], out int stage) ? stage : 0;
 
         /// <summary>The team's resumes among the ids given ("1,2,3").</summary>
         private List<JObject> Resumes(string ids, JObject session)
@@ -121,7 +129,7 @@ namespace Server
             var list = Resumes(Get(form, "rid"), session);
             foreach (var resume in list)
             {
-                resume["candidate_status"] = status;
+                resume["procedure_status"] = status;
                 resume["out_reason"] = Get(form, "out_reason");
                 resume["remark"] = Get(form, "remark");
                 Record((int)resume["id"], 0, "设置招聘进程：" + stage["name"] + (Get(form, "out_reason") != "" ? "（" + Get(form, "out_reason") + "）" : ""), session);
@@ -138,14 +146,14 @@ namespace Server
                 return Fail("简历不存在");
             }
             var job = Job(resume, session);
-            var data = new JObject { ["id"] = resume["id"], ["status"] = resume["candidate_status"] ?? 0, ["job_title"] = job?["id"] ?? 0, ["job_name"] = job?["name"] ?? "" };
+            var data = new JObject { ["id"] = resume["id"], ["status"] = Stage(resume), ["job_title"] = job?["id"] ?? 0, ["job_name"] = job?["name"] ?? "" };
             return new JObject { ["success"] = true, ["data"] = new JObject { ["data"] = data } };
         }
 
         /// <summary>CheckExistProcess: which of the resumes are in the process (have a stage).</summary>
         private JObject ExistProcess(Dictionary<string, string> form, JObject session)
         {
-            var inProcess = Resumes(Get(form, "rids"), session).Where(r => (int?)r["candidate_status"] > 0).ToList();
+            var inProcess = Resumes(Get(form, "rids"), session).Where(r => Stage(r) > 0).ToList();
             var ids = new JArray(inProcess.Select(r => (int)r["id"]));
             var jobIds = new JArray(inProcess.Select(r => (int?)r["job_title_id"] ?? 0).Where(j => j > 0).Distinct());
             return new JObject
@@ -161,6 +169,17 @@ namespace Server
 
         /// <summary>The position of a resume, null when it has none or the position is gone.</summary>
         private JObject Job(JObject resume, JObject session) => Find("jobtitles", (int?)resume["job_title_id"] ?? 0, session);
+
+        /// <summary>The position of a resume as the detail reads it (GetResumeInfo position), empty when it has none.</summary>
+        private JObject Position(JObject resume, JObject session)
+        {
+            var job = Job(resume, session);
+            return job == null ? new JObject() : new JObject
+            {
+                ["id"] = job["id"], ["name"] = job["name"], ["department"] = (string)Find("departments", (int?)job["department"] ?? 0, session)?["name"] ?? "",
+                ["add_time"] = job["dateline"], ["creator"] = (string)Account((int)job["uid"])?["nickname"] ?? "",
+            };
+        }
 
         private JObject SetJob(JObject resume, int jobId, JObject session)
         {
@@ -245,7 +264,7 @@ namespace Server
                 }
                 if (Int(form, "status") > 0)
                 {
-                    resume["candidate_status"] = Int(form, "status");
+                    resume["procedure_status"] = Int(form, "status");
                     resume["out_reason"] = Get(form, "operating_reason");
                     resume["remark"] = Get(form, "remark");
                 }
@@ -263,7 +282,7 @@ namespace Server
                 ["Data"] = new JObject
                 {
                     ["totalCount"] = Get(form, "rids").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length, ["passCount"] = list.Count,
-                    ["jobCount"] = list.Count(r => Job(r, session) != null), ["procedureCount"] = list.Count(r => (int?)r["candidate_status"] > 0),
+                    ["jobCount"] = list.Count(r => Job(r, session) != null), ["procedureCount"] = list.Count(r => Stage(r) > 0),
                 },
             };
         }
@@ -281,7 +300,7 @@ namespace Server
             var job = Job(resume, session);
             return new JObject
             {
-                ["id"] = resume["id"], ["name"] = resume["name"], ["mobile"] = resume["mobile"], ["email"] = resume["email"], ["status"] = resume["candidate_status"] ?? 0,
+                ["id"] = resume["id"], ["name"] = resume["name"], ["mobile"] = resume["mobile"], ["email"] = resume["email"], ["status"] = Stage(resume),
                 ["job_title"] = job?["id"], ["job_name"] = job?["name"] ?? "", ["job_desc"] = job?["desc"] ?? "", ["degree"] = resume["education"], ["wish"] = resume["ex_job_title"],
                 ["old_linkphone"] = resume["mobile"], ["dateline"] = "",
             };
@@ -345,7 +364,7 @@ namespace Server
                 ids.Add(sent["id"]);
                 if (resume != null)
                 {
-                    resume["candidate_status"] = status;
+                    resume["procedure_status"] = status;
                     Record((int)resume["id"], 0, what + "：" + Get(form, "subject"), session);
                 }
             }

@@ -49,7 +49,7 @@ namespace Server
                         ["content"] = r["content"], ["assign_type"] = r["type"] ?? 0, ["type_id"] = r["type_id"] ?? 0, ["operator"] = r["operator"] ?? "", ["add_time"] = r["created_at_str"], ["createGroup"] = "1",
                     })),
                     ["resume"] = new JObject { ["candidate_status"] = int.TryParse((string)resume["procedure_status"], out int status) ? status : -1 },
-                    ["position"] = new JObject(),
+                    ["position"] = Position(resume, session),
                     ["fileUserName"] = new JArray(),
                 },
             };

@@ -299,7 +299,7 @@ namespace Server
                 {
                     ["Msg"] = new JArray(), ["Collaborator"] = new JArray(members), ["Gidinfo"] = team, ["Outbox"] = Outboxes(session), ["Pri"] = new JArray(),
                     ["Report"] = ReportsOf(Get(form, "obj_id"), session), ["share_count"] = shares.ToString(), ["share_name"] = "",
-                    ["url"] = ShareUrl, ["empty_procedure_count"] = Resumes(Get(form, "obj_id"), session).Count(r => !((int?)r["candidate_status"] > 0)),
+                    ["url"] = ShareUrl, ["empty_procedure_count"] = Resumes(Get(form, "obj_id"), session).Count(r => Stage(r) == 0),
                 },
                 ["data"] = new JObject { ["email"] = Outboxes(session) },
             };

@@ -66,7 +66,7 @@ namespace Program.Tests.Candidate
             var candidate = Candidate(1, "张三", "u2@test.local");
             string data = Config.JSONtoString(new List<InterviewInfoModel> { candidate });
             Assert.True(CandidateFixture.Api("SetInterview", data, "", "<p>请来面试</p>", outbox.ToString(), "Interview-51", "1", "0", "1", "-1", 1)["success"].Value<bool>());
-            Assert.Equal(9, (int)server.Stored("resumes", 1)["candidate_status"]);
+            Assert.Equal(9, (int)server.Stored("resumes", 1)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Interview-51", content = "<p>请来面试</p>", type = 1 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
@@ -81,7 +81,7 @@ namespace Program.Tests.Candidate
             Assert.Equal("李四", (string)offerInfo["list_InterviewInfo"].Single()["name"]);
             var candidate = Candidate(2, "李四", "u3@test.local");
             Assert.True(CandidateFixture.Api("SetOffer", Config.JSONtoString(new List<InterviewInfoModel> { candidate }), "", "<p>offer</p>", outbox.ToString(), "Offer-52", "1", "0", "0", "seaboat")["status"].Value<bool>());
-            Assert.Equal(15, (int)server.Stored("resumes", 2)["candidate_status"]);
+            Assert.Equal(15, (int)server.Stored("resumes", 2)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Offer-52", content = "<p>offer</p>", type = 2 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Received("u3", "Offer-52");

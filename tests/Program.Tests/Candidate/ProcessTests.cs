@@ -38,7 +38,7 @@ namespace Program.Tests.Candidate
                 {
                     Call(top, "ucContextMenuStrip_My_RecruitManageStatusItem_Click", top, new EVLAVAN.HR.Main.usContrl.Common.MenuEventArgs { item = new RecruitManageLeftMenu { id = stage, type = 1, name = "S" + stage } });
                     CandidateFixture.Pump(() => top.Status == stage);
-                    Assert.Equal(stage, (int)server.Stored("resumes", 1)["candidate_status"]);
+                    Assert.Equal(stage, (int)server.Stored("resumes", 1)["procedure_status"]);
                 }
             }
             Assert.Contains(server.State()["records"], r => (int)r["rid"] == 1 && ((string)r["content"]).StartsWith("设置招聘进程：Offer"));
@@ -62,7 +62,7 @@ namespace Program.Tests.Candidate
                 CandidateFixture.Pump(() => !edit.IsAlive);
             }
             var resume = server.Stored("resumes", 2);
-            Assert.Equal(12, (int)resume["candidate_status"]);
+            Assert.Equal(12, (int)resume["procedure_status"]);
             Assert.Equal("薪资不符", (string)resume["out_reason"]);
         }
 
