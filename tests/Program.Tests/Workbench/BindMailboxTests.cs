@@ -5,7 +5,10 @@ using DSkin.Controls;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using EVLAVAN.HR.Main.WebUI.Email;
+using BelriRio;
 using Program.Tests.Browser;
 using Program.Tests.Email;
 using Xunit;
@@ -69,12 +72,34 @@ namespace Program.Tests.Workbench
                 Assert.Contains("Authentication failed", message);
                 Assert.DoesNotContain(BUserEmail.GetInstance().Query(), m => m.MailAddress == "u3@test.local");
             }
+            int id;
             using (FrmBindEmail_new right = Bind("u1", "secret"))
             {
                 Assert.Equal(DialogResult.OK, right.DialogResult);
-                Assert.Equal(mail.Pop3Port, BUserEmail.GetInstance().Query(right.UserEmail.id).PopPort);
-                var outbox = server.State["outboxes"].Single(o => (int)o["id"] == right.UserEmail.id);
+                id = right.UserEmail.id;
+                Assert.Equal(mail.Pop3Port, BUserEmail.GetInstance().Query(id).PopPort);
+                var outbox = server.State["outboxes"].Single(o => (int)o["id"] == id);
                 Assert.Equal("u1@test.local", (string)outbox["email"]);
+            }
+
+            // The mailbox's settings page edits it in the same form and deletes it after a confirmation.
+            using (var host = new FrmBaseForm { Width = 800, Height = 500 })
+            {
+                var page = new ucHtmlEmailList { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
+                string edited = PageScript.Call(browser, "rcClient_ui_mng_EditPeraonalMail", "{\"id\":" + id + "}", form =>
+                {
+                    PageScript.Field<SmTextBoxIcon>(form, "txt_EmailName").Text = "Ann";
+                    PageScript.Run(form, "ucButton_Ok_Click");
+                }, prompt => prompt.DialogResult = DialogResult.OK);
+                Assert.Equal("Ann", BUserEmail.GetInstance().Query(id).DisplayName);
+                Assert.Equal("Ann", (string)server.State["outboxes"].Single(o => (int)o["id"] == id)["name"]);
+
+                PageScript.Call(browser, "rcClient_ui_mng_DeletePeraonalMail", "{\"id\":" + id + "}", confirm => confirm.DialogResult = DialogResult.OK);
+                Assert.True(PageScript.Pump(() => BUserEmail.GetInstance().Query(id) == null));
+                Assert.DoesNotContain(server.State["outboxes"], o => (int)o["id"] == id);
             }
         }
     }

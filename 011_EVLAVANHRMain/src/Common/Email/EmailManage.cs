@@ -86,7 +86,12 @@ namespace EVLAVAN.HR.Main.Common.Email
 
         private EmailManage()
         {
-            RemoteEmailClient.EmailReceiveRemid += (sender, e) => EmailReceiveRemid?.Invoke(this, e);
+            RemoteEmailClient.EmailReceiveRemid += (sender, e) =>
+            {
+                // The helper reports the end of each receive pass, with or without new mail.
+                ReceiveMailFinished?.Invoke(this, EventArgs.Empty);
+                EmailReceiveRemid?.Invoke(this, e);
+            };
             RemoteEmailClient.SyncReceiveEmail += RemoteEmailClient_SyncReceiveEmail;
             RemoteEmailClient.AddEmailId += (sender, e) => AddEmailTreeNode(BUserEmail.GetInstance().Query(e.email_id));
             RemoteEmailClient.GetUserEmail += (sender, e) => new EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
