@@ -384,7 +384,7 @@ namespace EVLAVAN.HR.Main.Common.Email
             MailAccount account = new MailAccount();
             account.MailAddress = email.MailAddress;
             account.DisplayName = email.DisplayName;
-            account.Password = email.Password;
+            account.Password = UtilityHelper.DESDecrypst(email.Password, "");
             account.MailUserName = email.MailUserName;
             account.SmtpUrl = email.SmtpUrl;
             account.SmtpPort = email.SmtpPort;
