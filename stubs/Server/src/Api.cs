@@ -203,6 +203,7 @@ namespace Server
             {
                 team["gid"] = gid;
                 team["member_count"] = Accounts().Count(a => InTeam(a, gid));
+                team["creater"] = team["uid"]?.ToString();
             }
             return team;
         }
