@@ -33,20 +33,15 @@ namespace Server
             calls["api/setjobtitle"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => SetJob(r, Int(f, "job_title_id"), s)).ToList(), 0);
             calls["resume/setresumeprocessjobtitle"] = ProcessJobTitle;
             calls["api/service_api_job_procedure_count"] = JobProcedureCount;
-            calls["hr/enterprise/get"] = Enterprise;
             calls["api/getsmsamount"] = (f, s) => new JObject { ["data"] = new JObject { ["errorCode"] = 0, ["Total"] = 0 }, ["result"] = new JObject { ["status"] = true, ["ttl_remain_sms"] = 0 } };
             calls["resume/interview"] = InterviewInfo;
             calls["api/setinterview"] = (f, s) => Invite(f, s, "interviews", 9, "发送面试邀请");
             calls["api/getofferinfo"] = OfferInfo;
             calls["api/setoffer"] = (f, s) => Invite(f, s, "offersent", 15, "发送Offer");
-            calls["api/setemailcompany"] = EmailCompany;
-            calls["api/getemailtpl"] = (f, s) => new JObject { ["status"] = true, ["data"] = new JObject { ["data"] = EmailTpls(s), ["tplType"] = JArray.Parse(EmailTplTypes) } };
-            calls["email/getemailtype"] = (f, s) => new JObject { ["status"] = true, ["data"] = JArray.Parse(EmailTplTypes), ["Success"] = true, ["Content"] = JArray.Parse(EmailTplTypes) };
-            calls["api/setemailtpl"] = EmailTplEdit;
             calls["email/getmailtemp"] = (f, s) => new JObject
             {
                 ["err"] = true, ["msg"] = "",
-                ["data"] = new JObject { ["product"] = new JArray(Resumes(Get(f, "rid"), s).Select(r => CandidateItem(r, s))), ["templet"] = EmailTpls(s), ["company"] = OfTeam("companies", s) },
+                ["data"] = new JObject { ["product"] = new JArray(Resumes(Get(f, "rid"), s).Select(r => CandidateItem(r, s))), ["templet"] = EmailTpls(s), ["company"] = OfTeam("email_companies", s) },
             };
             calls["email/getemailtempbyids"] = (f, s) => new JObject { ["err"] = true, ["msg"] = "", ["data"] = new JArray(EmailTpls(s).Where(t => (int)t["id"] == Int(f, "id"))) };
             calls["tbw/user/record"] = (f, s) => { Add("emailrecords", new JObject { ["data"] = Json(f, "data") }, s); return new JObject { ["success"] = true, ["status"] = true }; };
@@ -291,9 +286,6 @@ namespace Server
 
         #region interviews, offers and mail templates
 
-        /// <summary>The mail template types the server knows (type = EnumZpProcessState of the mail).</summary>
-        private const string EmailTplTypes = "[{type:1,name:'面试邀请'},{type:2,name:'录用通知'},{type:3,name:'拒绝通知'},{type:4,name:'体检通知'}]";
-
         /// <summary>A resume as the interview, offer and mail forms read a candidate (InterviewInfoModel).</summary>
         private JObject CandidateItem(JObject resume, JObject session)
         {
@@ -327,7 +319,7 @@ namespace Server
             }
             var info = new JObject
             {
-                ["interview_list"] = list, ["company_list"] = OfTeam("companies", session), ["email_tpl"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 1)),
+                ["interview_list"] = list, ["company_list"] = OfTeam("email_companies", session), ["email_tpl"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 1)),
                 ["email_list"] = OutboxItems(session), ["sms_tpl"] = new JArray(), ["qrCode"] = "",
             };
             return new JObject { ["success"] = true, ["info"] = info };
@@ -338,7 +330,7 @@ namespace Server
         {
             var result = new JObject
             {
-                ["list_InterviewInfo"] = new JArray(Resumes(Get(form, "id"), session).Select(r => CandidateItem(r, session))), ["list_EmailCompany"] = OfTeam("companies", session),
+                ["list_InterviewInfo"] = new JArray(Resumes(Get(form, "id"), session).Select(r => CandidateItem(r, session))), ["list_EmailCompany"] = OfTeam("email_companies", session),
                 ["list_EmaiTplModel"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 2)), ["list_sendEmail"] = OutboxItems(session), ["list_sms"] = new JArray(), ["qrCodeImgFormat"] = "",
             };
             return new JObject { ["status"] = true, ["result"] = result };
@@ -373,52 +365,6 @@ namespace Server
                 ["success"] = true, ["status"] = true, ["describe"] = "",
                 ["result"] = new JObject { ["pesent"] = new JArray(), ["attachment"] = "" }, ["data"] = new JObject { ["tos_interview"] = new JArray(), ["interviewId"] = string.Join(",", ids) },
             };
-        }
-
-        /// <summary>hr/enterprise/get: the team's company, in the shapes of the interview, offer and certification forms.</summary>
-        private JObject Enterprise(Dictionary<string, string> form, JObject session)
-        {
-            string name = (string)Team((int)session["gid"])?["name"] ?? "";
-            return new JObject
-            {
-                ["status"] = true, ["success"] = true, ["name"] = name,
-                ["data"] = new JObject { ["status"] = 0, ["enterprise"] = new JObject { ["name"] = name, ["SMS_autograph"] = "", ["qfb"] = null }, ["images"] = new JArray() },
-            };
-        }
-
-        /// <summary>SetEmailCompany: adds (no id) or edits a company of the invitations.</summary>
-        private JObject EmailCompany(Dictionary<string, string> form, JObject session)
-        {
-            if (Get(form, "name").Trim().Length == 0)
-            {
-                return new JObject { ["Success"] = false, ["Message"] = "公司名称不能为空" };
-            }
-            var company = Int(form, "id") > 0 ? Find("companies", Int(form, "id"), session) : null;
-            company = company ?? Add("companies", new JObject { ["is_default"] = OfTeam("companies", session).Count == 0 ? 1 : 0, ["is_view"] = true }, session);
-            foreach (var item in form.Where(k => k.Key != "id" && k.Key != "signature" && k.Key != "timestamp"))
-            {
-                company[item.Key] = item.Value;
-            }
-            company["tpl_name"] = Get(form, "tpl_id");
-            return new JObject { ["Success"] = true, ["Data"] = company["id"] };
-        }
-
-        /// <summary>SetEmailTpl: adds (no id) or edits a mail template of the team.</summary>
-        private JObject EmailTplEdit(Dictionary<string, string> form, JObject session)
-        {
-            if (Get(form, "name").Trim().Length == 0 || Get(form, "title").Trim().Length == 0)
-            {
-                return new JObject { ["status"] = false, ["msg"] = "模板名称和标题不能为空" };
-            }
-            var tpl = Int(form, "id") > 0 ? Find("emailtpls", Int(form, "id"), session) : null;
-            tpl = tpl ?? Add("emailtpls", new JObject(), session);
-            foreach (var key in new[] { "name", "title", "content" })
-            {
-                tpl[key] = Get(form, key);
-            }
-            tpl["type"] = Int(form, "type");
-            tpl["is_default"] = Int(form, "is_default");
-            return new JObject { ["status"] = true, ["data"] = tpl["id"] };
         }
 
         #endregion
@@ -555,7 +501,7 @@ namespace Server
 
         #region calls (the call service can't be had: the stand-in keeps the call and answers as the client reads)
 
-        /// <summary>call/check: info = authentication, killme (the caller: the user's mobile, "true" when none), attention (the resume's
+        /// <summary>call/check: info = authentication, killme (the caller: the number set by call/set, else the user's mobile, "true" when none), attention (the resume's
         /// number, "true" when it has none) and rest (the team's call minutes, call_minutes in accounts.json; no minutes are sold here).</summary>
         private JObject CallCheck(Dictionary<string, string> form, JObject session)
         {
@@ -564,7 +510,7 @@ namespace Server
             {
                 return new JObject { ["state"] = false, ["info"] = "简历不存在" };
             }
-            string caller = (string)Account((int)session["uid"])?["mobile"];
+            string caller = (string)store.Map("profiles")[(string)session["uid"]]?["call_phone"] ?? (string)Account((int)session["uid"])?["mobile"];
             string callee = (string)resume["mobile"];
             return new JObject
             {

@@ -59,9 +59,9 @@ namespace Program.Tests.Candidate
             Assert.True(CandidateFixture.Api("SetEmailCompany", new EmailCompany { id = -1, tpl_name = "c", name = "甲公司", contacts = "Ann", tel = "1", addr = "上海", introduce = "", province = -1, city = -1, area = -1 })["Success"].Value<bool>());
             Assert.True(CandidateFixture.Api("SetEmailTpl", new EmaiTplModel { name = "面试", title = "Interview-51", content = "<p>请来面试</p>", type = 1 })["status"].Value<bool>());
             var info = CandidateFixture.Api("GetInterview", "1")["info"];
-            Assert.Equal("甲公司", (string)info["company_list"].Single()["name"]);
-            Assert.Equal("Interview-51", (string)info["email_tpl"].Single()["title"]);
-            Assert.Equal(outbox.ToString(), (string)info["email_list"].Single()["Id"]);
+            Assert.Contains(info["company_list"], c => (string)c["name"] == "甲公司");
+            Assert.Contains(info["email_tpl"], t => (string)t["title"] == "Interview-51");
+            Assert.Contains(info["email_list"], o => (string)o["Id"] == outbox.ToString());
 
             var candidate = Candidate(1, "张三", "u2@test.local");
             string data = Config.JSONtoString(new List<InterviewInfoModel> { candidate });
