@@ -47,6 +47,11 @@ namespace Server
             calls["tbw/user/record"] = (f, s) => { Add("emailrecords", new JObject { ["data"] = Json(f, "data") }, s); return new JObject { ["success"] = true, ["status"] = true }; };
             calls["resume/forward/weixin"] = ForwardQrCode;
             calls["api/getshare"] = ShareOf;
+            calls["api/filterresumeids"] = (f, s) =>
+            {
+                var ids = new JArray(Resumes(Get(f, "fids"), s).Where(r => (int?)r["status"] != -1).Select(r => (int)r["id"]));
+                return new JObject { ["Result"] = true, ["result"] = true, ["success"] = true, ["Data"] = ids, ["data"] = ids, ["list"] = ids };
+            };
             socketCalls["api/share/getshare"] = (f, s) => Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) });
             socketCalls["api/share/cancelsharejl"] = (f, s) => { Remove("forwards", Int(f, "id"), s); return Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) }); };
             calls["calendar/getcalendartype"] = (f, s) => new JObject { ["status"] = true, ["data"] = CalendarTypes(s) };
@@ -380,10 +385,20 @@ namespace Server
             ["password"] = forward["password"], ["count"] = 1, ["share_name"] = forward["share_name"], ["permission"] = forward["permission"],
         };
 
-        /// <summary>resume/forward/weixin: the forward is kept (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
+        /// <summary>resume/forward/weixin: the forward is kept, once a page code (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
         private JObject ForwardQrCode(Dictionary<string, string> form, JObject session)
         {
+            // The form asks again every two seconds while it is open: the forward of the same page code is updated, not added again.
+            string page = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
+            var same = page == "" ? null : store.List("forwards").OfType<JObject>().FirstOrDefault(f => (string)f["code"] == page && (int)f["gid"] == (int)session["gid"]);
+            same?.Remove();
             var reply = Forward(form, session);
+            if (same != null && (bool)reply["is_Success"])
+            {
+                var again = store.List("forwards").Last;
+                again["id"] = same["id"];
+                reply["data"] = ((int)same["id"]).ToString();
+            }
             if ((bool)reply["is_Success"])
             {
                 string code = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
