@@ -1,14 +1,14 @@
 namespace EVLAVAN.HR.Common.Enums
 {
     /// <summary>
-    /// 目录分类
+    /// 目录分类（人才库：共享目录；简历精灵临时存储：个人文件夹；各窗体用的别名同值）
     /// </summary>
     public enum EnumFolderCategory
     {
         自定义 = 0,
         系统 = 1,
-        MyFolder = 2,
-        ShareFolder = 3,
+        MyFolder = 简历精灵临时存储,
+        ShareFolder = 人才库,
         招聘平台 = 4,
         人才库 = 5,
         简历精灵临时存储 = 6,
@@ -20,23 +20,23 @@ namespace EVLAVAN.HR.Common.Enums
         Job = 12,
         Channel = 13,
         Resume = 14,
-        Share = 15,
-        Personal = 16,
-        ShareDir = 17,
+        Share = 人才库,
+        Personal = 简历精灵临时存储,
+        ShareDir = 人才库,
         YBlackname = 18,
         Custom = 19,
-        Team = 20,
+        Team = 人才库,
         A_Menu = 21,
         J_Menu = 22,
-        Star = 23,
-        Folder = 24,
+        Star = 人才库,
+        Folder = 简历精灵临时存储,
         Customize = 25,
         SystemKeepLots = 26,
-        Public = 27,
+        Public = 人才库,
         compositeFolder = 28,
         nomalFolder = 29,
         NoramlFolder = 30,
         TeamFolder = 31,
-        Shared = 32
+        Shared = 人才库
     }
 }

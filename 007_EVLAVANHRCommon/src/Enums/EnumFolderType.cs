@@ -6,10 +6,10 @@ namespace EVLAVAN.HR.Common.Enums
     public enum EnumFolderType
     {
         SystemFolder = -1,
-        公司简历 = 1,
-        团队目录 = 1,
-        个人简历 = 2,
-        个人目录 = 2,
+        公司简历 = 2,
+        团队目录 = 2,
+        个人简历 = 1,
+        个人目录 = 1,
         Trash = 3,
         FolderLocal = 4,
         FolderLinkedIn = 5,

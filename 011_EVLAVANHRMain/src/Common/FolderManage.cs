@@ -1858,17 +1858,20 @@ namespace EVLAVAN.HR.Main.Common
                 errMsg = obj == null || obj["errorMsg"] == null ? "删除失败" : obj["errorMsg"].ToString();
                 return false;
             }
-            bLocalFolder.DeleteLocalFolders(new List<MLocalFolder> { folder });
+            // The server deletes the sub-folders with the folder, so the local store does too.
+            var deleted = GetChildFolders(folder.folderID);
+            deleted.Add(folder);
+            bLocalFolder.DeleteLocalFolders(deleted);
             return true;
         }
 
         /// <summary>
         /// 同一父节点下，把 fromFolderId 的节点放到 toFolderId 的位置
         /// </summary>
-        public void SortFolderWithParent(string fromFolderId, string toFolderId)
+        public void SortFolderWithParent(DSkinTreeView tv, string fromFolderId, string toFolderId)
         {
-            FolderTreeNode_new from = FindFolderTreeNode(fromFolderId);
-            FolderTreeNode_new to = FindFolderTreeNode(toFolderId);
+            DSkinTreeViewNode from = GetNodeById(tv, fromFolderId);
+            DSkinTreeViewNode to = GetNodeById(tv, toFolderId);
             if (from == null || to == null || from.ParentNode == null || from.ParentNode != to.ParentNode)
             {
                 return;

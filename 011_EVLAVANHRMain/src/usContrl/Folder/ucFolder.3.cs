@@ -421,11 +421,11 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 {
                     // The server call runs on a worker task to keep the UI responsive; the tree is
                     // updated back on the UI thread through BeginInvoke.
+                    FolderTreeNode_new folderParent = FolderManage.GetInstance().FindFolderTreeNode(folder.pid);
                     Task task = new Task(() =>
                     {
-                        // A new folder is created beside the selected one with a default name; the
-                        // parent to use is worked out inside FolderManage.
-                        CreatePersonalFolder(folder, "新建文件夹");
+                        // A new folder is created beside the selected one (in its parent) with a default name.
+                        CreatePersonalFolder(folderParent, "新建文件夹");
                     });
                     task.Start();
                 }

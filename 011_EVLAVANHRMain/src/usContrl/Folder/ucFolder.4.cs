@@ -296,9 +296,17 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     };
                     fMoveResume.OkButtonClick += (o, a) =>
                     {
-                        // The move runs from the OK button handler, using the selected folder's
-                        // own id and its pid.
+                        // The resumes of the folder go to the folder picked (the top: -1).
+                        var target = fMoveResume.SelectFolder.folder;
+                        JObject job = WebApi.MoveAllResume(folder.folder.serverID, target == null ? -1 : target.serverID);
+                        if (!WebApi.CheckErrorForResult(job))
+                        {
+                            ShowWarn(job == null || job["errorMsg"] == null ? "操作失败" : job["errorMsg"].ToString());
+                            return;
+                        }
                         FolderManage.GetInstance().MoveFolder(fMoveResume.SelectFolder.id, fMoveResume.SelectFolder.pid.ToString());
+                        fMoveResume.DialogResult = DialogResult.OK;
+                        ShowSuccess("移动成功");
                     };
                     fMoveResume.ShowDialog(this);
                     fMoveResume.Dispose();

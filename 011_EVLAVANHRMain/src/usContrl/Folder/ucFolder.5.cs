@@ -649,15 +649,14 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 // Any existing node with the same id is removed first, so
                                 // inserting a folder twice never leaves a duplicate.
                                 FolderManage.GetInstance().DeleteFolder(item.folderId);
-                                if (selectNode != null)
-                                {
-                                    selectNode.Nodes.Add(item);
-                                }
-                                else
-                                {
-                                    tv.Nodes.Add(item);
-                                }
                             }
+                            // The folders get nodes as the tree's own (template, children); the empty-state
+                            // node of the parent goes.
+                            foreach (var empty in selectNode == null ? new List<DSkinTreeViewNode>() : selectNode.Nodes.Where(k => k.Template == typeof(tempFolderTreeNode_Empty)).ToList())
+                            {
+                                selectNode.Nodes.Remove(empty);
+                            }
+                            CreatTreeView(tv, pFolderId, list, selectNode);
                         }
                         catch (Exception ex)
                         {
@@ -693,7 +692,8 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                         // BeginUpdate and EndUpdate batch the removal into one repaint.
                         this.tv_Chanel.BeginUpdate();
-                        FolderManage.GetInstance().DeleteFolder(folderId);
+                        var node = FolderManage.GetInstance().GetNodeById(this.tv_Chanel, folderId);
+                        node?.ParentNode?.Nodes.Remove(node);
                         this.tv_Chanel.EndUpdate();
 
                     });
@@ -762,7 +762,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                     // Only the tree order changes here. EndUpdate runs before the database lookup,
                     // so the tree repaints even when the lookup returns early.
-                    FolderManage.GetInstance().SortFolderWithParent(fromFolderId, toFolderId);
+                    FolderManage.GetInstance().SortFolderWithParent(this.tv_Chanel, fromFolderId, toFolderId);
 
                     //成功后，先刷新列表展示
                     this.tv_Chanel.EndUpdate();

@@ -1,4 +1,5 @@
 using DSkin.Common;
+using Newtonsoft.Json.Linq;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using System;
@@ -117,7 +118,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
         void ucFolder_AcceptTask(object sender, AcceptTaskEventArgs E)
         {
-            if (E.TaskName == "OpenFolderContextMenu") //拿到菜单，准备画出来
+            if (E.TaskName == "OpenFolderContextMenu" || E.TaskName == "IsAllowDrag") //拿到菜单，准备画出来
             {
                 #region 打开菜单
                 try
@@ -280,7 +281,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 }
                 #endregion
             }
-            if (E.TaskName == "查看渠道账号")
+            if (E.TaskName == "查看渠道账号" || E.TaskName == "OpenManageFolder")
             {
                 #region 打开渠道账号列表
 
@@ -357,7 +358,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 #endregion
             }
 
-            if (E.TaskName == "管理共享目录")
+            if (E.TaskName == "管理共享目录" || E.TaskName == "OpenCompanyFolder")
             {
                 #region 管理共享文件夹
                 if (!_isShowOperate)//如果是过去查看职位的下载版本，隐藏操作功能
@@ -384,7 +385,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                 #endregion
             }
-            if (E.TaskName == "AddChannel")//添加账号
+            if (E.TaskName == "AddChannel" || E.TaskName == "击发")//添加账号
             {
                 #region 在渠道列表页添加账号
 
@@ -403,7 +404,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                 #endregion
             }
-            if (E.TaskName == "ShowMenu_Channel")//显示右键菜单
+            if (E.TaskName == "ShowMenu_Channel" || E.TaskName == "右键击发")//显示右键菜单
             {
                 #region 显示右键菜单
                 // The source button is stored on the menu so menu actions know which channel they
@@ -442,11 +443,46 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                 #endregion
             }
-            if (E.TaskName == "SearchFolder")//搜索
+            if (E.TaskName == "SearchFolder" || E.TaskName == "搜索")//搜索
             {
                 // The search key is trimmed before searching.
                 string key = E.Data.ToString().Trim();
                 SearchFolder(key);
+            }
+            if (E.TaskName == "SwitchFolder")//查看其他人文件夹
+            {
+                SelectPositionHead(E.Source, EventArgs.Empty);
+            }
+            if (E.TaskName == "OpenAddFolder" && _isShowOperate)//在我的简历下新建文件夹
+            {
+                var root = (E.Data as DSkinTreeViewNodeTemplate).Node.Tag as FolderTreeNode_new;
+                Task.Factory.StartNew(() => CreatePersonalFolder(root, "新建文件夹"));
+            }
+            if (E.TaskName == "Rename")//文件夹/共享目录重命名（编辑框回车）
+            {
+                var temp = E.Data as tempFolderTreeNode_new;
+                var folder = temp.Node.Tag as FolderTreeNode_new;
+                E.Result = false;
+                if (folder.folder == null || temp.editText == string.Empty || temp.editText == folder.name)
+                {
+                    return;
+                }
+                if (ValidateName(temp.editText))
+                {
+                    this.ShowWarn("名称不能含有特殊符号！");
+                    return;
+                }
+                JObject obj = folder.isFolder ? WebApi.RenameFile(temp.editText, folder.folder.id) : WebApi.RenameShareDir(temp.editText, folder.folder.id);
+                if (obj != null && obj["IsSuccess"].Value<bool>())
+                {
+                    folder.folder.folderName = temp.editText;
+                    this.bLocalFolder.UpdateLocalFolder(folder.folder);
+                    E.Result = true;
+                }
+                else
+                {
+                    this.ShowWarn(obj == null ? "操作失败" : obj["ErrorMsg"].Value<string>());
+                }
             }
         }
 

@@ -72,6 +72,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             this.tv_Chanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tv_Chanel.Location = new System.Drawing.Point(0, 0);
             this.tv_Chanel.Name = "tv_Chanel";
+            this.tv_Chanel.NodeOffset = 0;
             this.tv_Chanel.Size = new System.Drawing.Size(200, 500);
             this.tv_Chanel.DragDrop += this.tv_Chanel_DragDrop;
             this.tv_Chanel.DragEnter += this.tv_Chanel_DragEnter;

@@ -84,12 +84,12 @@ namespace DSkin.Controls
         /// <summary>The list that shows the node items (the tree itself).</summary>
         public DuiListBox InnerListBox => this;
 
-        /// <summary>Orders the nodes of every level: by their own order when they are comparable, else by text.</summary>
+        /// <summary>Orders the nodes of every level when they are comparable; others keep the order the program gave them.</summary>
         public void Sort()
         {
             void SortLevel(DSkin.Common.Collection<DSkinTreeViewNode> nodes)
             {
-                var sorted = nodes.All(n => n is IComparable) ? nodes.OrderBy(n => n).ToList() : nodes.OrderBy(n => n.Text, StringComparer.CurrentCulture).ToList();
+                var sorted = nodes.All(n => n is IComparable) ? nodes.OrderBy(n => n).ToList() : nodes.ToList();
                 for (int i = 0; i < sorted.Count; i++) nodes.InnerList[i] = sorted[i];
                 foreach (DSkinTreeViewNode n in sorted) SortLevel(n.Nodes);
             }
