@@ -86,7 +86,12 @@ namespace EVLAVAN.HR.Main.Common.Email
 
         private EmailManage()
         {
-            RemoteEmailClient.EmailReceiveRemid += (sender, e) => EmailReceiveRemid?.Invoke(this, e);
+            RemoteEmailClient.EmailReceiveRemid += (sender, e) =>
+            {
+                // The helper reports the end of each receive pass, with or without new mail.
+                ReceiveMailFinished?.Invoke(this, EventArgs.Empty);
+                EmailReceiveRemid?.Invoke(this, e);
+            };
             RemoteEmailClient.SyncReceiveEmail += RemoteEmailClient_SyncReceiveEmail;
             RemoteEmailClient.AddEmailId += (sender, e) => AddEmailTreeNode(BUserEmail.GetInstance().Query(e.email_id));
             RemoteEmailClient.GetUserEmail += (sender, e) => new EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
@@ -228,6 +233,14 @@ namespace EVLAVAN.HR.Main.Common.Email
         /// </summary>
         public EnumEmail.MailLocation GetMailLocation(int mailLocation)
         {
+            // The mail tree's list pages carry the codes ucEailMain writes in their address: 10 all mail,
+            // 11 inbox, 12 unread, 13 sent, 14 drafts, 15 deleted.
+            EnumEmail.MailLocation[] codes = { EnumEmail.MailLocation.ALL, EnumEmail.MailLocation.InboxEmail, EnumEmail.MailLocation.UnreadEmail,
+                EnumEmail.MailLocation.SendEmail, EnumEmail.MailLocation.DraftEmail, EnumEmail.MailLocation.GarbageEmail };
+            if (mailLocation >= 10 && mailLocation <= 15)
+            {
+                return codes[mailLocation - 10];
+            }
             return Enum.IsDefined(typeof(EnumEmail.MailLocation), mailLocation) ? (EnumEmail.MailLocation)mailLocation : EnumEmail.MailLocation.NONE;
         }
         #endregion
@@ -371,7 +384,7 @@ namespace EVLAVAN.HR.Main.Common.Email
             MailAccount account = new MailAccount();
             account.MailAddress = email.MailAddress;
             account.DisplayName = email.DisplayName;
-            account.Password = email.Password;
+            account.Password = UtilityHelper.DESDecrypst(email.Password, "");
             account.MailUserName = email.MailUserName;
             account.SmtpUrl = email.SmtpUrl;
             account.SmtpPort = email.SmtpPort;
