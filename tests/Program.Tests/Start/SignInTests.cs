@@ -20,7 +20,7 @@ namespace Program.Tests.Start
     /// </summary>
     public class SignInTests
     {
-        private static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        internal static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         private static Process StartServer(string data)
         {
