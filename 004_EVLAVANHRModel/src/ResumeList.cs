@@ -148,15 +148,15 @@ namespace EVLAVAN.HR.Model
 			get{return _tags;}
 		}
 		/// <summary>
-		/// tags 中的标签数组（每项含 UserName、TagId）；tags 不是 JSON 数组时为 null
+		/// tags 中的标签数组（每项含 UserName、TagId）；tags 不是 JSON 数组时为空数组（列表逐条读取）
 		/// </summary>
 		public Newtonsoft.Json.Linq.JArray cTags
 		{
 			get
 			{
-				if (string.IsNullOrEmpty(_tags) || !_tags.TrimStart().StartsWith("[")) return null;
+				if (string.IsNullOrEmpty(_tags) || !_tags.TrimStart().StartsWith("[")) return new Newtonsoft.Json.Linq.JArray();
 				try { return Newtonsoft.Json.Linq.JArray.Parse(_tags); }
-				catch (Newtonsoft.Json.JsonException) { return null; }
+				catch (Newtonsoft.Json.JsonException) { return new Newtonsoft.Json.Linq.JArray(); }
 			}
 		}
 		public int is_read

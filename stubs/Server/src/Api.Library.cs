@@ -25,6 +25,7 @@ namespace Server
             calls["api/recyclebin"] = RecycleBin;
             calls["api/moveresumes"] = (f, s) => Change(f, s, r => r["folder_id"] = Int(f, "folder_id"));
             calls["api/addresumetags"] = ResumeTags;
+            calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
         /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so
@@ -44,6 +45,13 @@ namespace Server
             }
             var data = new JObject { ["rids"] = ids, ["ids"] = ids };
             return new JObject { ["success"] = true, ["status"] = true, ["data"] = data, ["anyType"] = data };
+        }
+
+        /// <summary>The library's tags that a resume has (its tags: comma-separated tag ids).</summary>
+        private JArray TagsOf(JObject resume, JObject session)
+        {
+            var ids = ((string)resume?["tags"] ?? "").Split(',');
+            return new JArray(OfTeam("tags", session).Where(t => ids.Contains((string)t["id"])));
         }
 
         /// <summary>RecycleBin: type 0 empties the bin (the deleted resumes go for good), 1 restores them all to folder_id.</summary>
@@ -75,6 +83,7 @@ namespace Server
             }
             var reply = Change(form, session, r => r["tags"] = string.Join(",", ids));
             reply["data"]["ext"] = created;
+            reply["data"]["validIds"] = reply["data"]["rids"];
             return reply;
         }
 
@@ -90,7 +99,6 @@ namespace Server
             }
             var creator = Account((int)resume["uid"]) ?? new JObject();
             var team = Team((int)session["gid"]) ?? new JObject();
-            var tags = new HashSet<string>(((string)resume["tags"] ?? "").Split(new[] { ',', '#', ':' }, StringSplitOptions.RemoveEmptyEntries));
             return new JObject
             {
                 ["result"] = new JObject
@@ -101,7 +109,7 @@ namespace Server
                     {
                         ["id"] = c["id"], ["content"] = c["content"], ["add_time"] = c["dateline"], ["name"] = c["name"], ["title"] = c["status_text"] ?? "", ["login_type"] = "", ["tag"] = c["tag"] ?? "",
                     })),
-                    ["tag"] = new JArray(OfTeam("tags", session).Where(t => tags.Contains((string)t["id"]))),
+                    ["tag"] = TagsOf(resume, session),
                     ["task"] = new JArray(OfTeam("records", session).Where(r => (int)r["rid"] == rid).Reverse().Select(r => new JObject
                     {
                         ["content"] = r["content"], ["assign_type"] = r["type"] ?? 0, ["type_id"] = r["type_id"] ?? 0, ["operator"] = r["operator"] ?? "", ["add_time"] = r["created_at_str"], ["createGroup"] = "1",
