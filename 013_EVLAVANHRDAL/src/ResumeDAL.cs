@@ -485,6 +485,11 @@ namespace EVLAVAN.HR.DAL
                 {
                     queryWHere = string.Format(queryWHere, "desc");
                 }
+                // The list's other sort texts ("-1" at first, "UpdateTime DESC," …) sort newest first too.
+                if (queryWHere.Contains("{0}"))
+                {
+                    queryWHere = string.Format(queryWHere, "desc");
+                }
             }
             else
             {//简历按照ids顺序排序

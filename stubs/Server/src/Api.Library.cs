@@ -25,6 +25,21 @@ namespace Server
             calls["api/recyclebin"] = RecycleBin;
             calls["api/moveresumes"] = (f, s) => Change(f, s, r => r["folder_id"] = Int(f, "folder_id"));
             calls["api/addresumetags"] = ResumeTags;
+            calls["api/search_1"] = Search;
+            calls["api/suggest"] = (f, s) => new JObject
+            {
+                ["status"] = true,
+                ["resultarray"] = new JObject { ["result"] = new JArray(Searchable(s).Select(r => (string)r["name"]).Where(n => !string.IsNullOrEmpty(n) && n.Contains(Get(f, "s").Trim())).Distinct().Take(10)) },
+            };
+            calls["api/searchhistory"] = (f, s) => new JObject { ["status"] = true, ["resultarray"] = new JArray(OfTeam("searches", s).Where(h => (int)h["uid"] == (int)s["uid"]).Reverse().Take(10)) };
+            calls["api/historysearch/del"] = (f, s) =>
+            {
+                foreach (var h in OfTeam("searches", s).Where(h => (int)h["uid"] == (int)s["uid"] && (Int(f, "type") == 2 || (int)h["id"] == Int(f, "id"))).Select(h => (int)h["id"]).ToList())
+                {
+                    Find("searches", h, s)?.Remove();
+                }
+                return new JObject { ["result"] = true, ["success"] = true };
+            };
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
@@ -45,6 +60,28 @@ namespace Server
             }
             var data = new JObject { ["rids"] = ids, ["ids"] = ids };
             return new JObject { ["success"] = true, ["status"] = true, ["data"] = data, ["anyType"] = data };
+        }
+
+        private IEnumerable<JObject> Searchable(JObject session) => OfTeam("resumes", session).OfType<JObject>().Where(r => (int?)r["status"] == 1);
+
+        /// <summary>Search_1: condition = the client's JSON of keywords and scope (folder, uid, sid); the team's resumes whose name, phone,
+        /// email, job, company or file name hold a keyword, newest first, a page of rids and the total. The keywords go to the search history.</summary>
+        private JObject Search(Dictionary<string, string> form, JObject session)
+        {
+            var condition = Get(form, "condition").Trim().Length == 0 ? new JObject() : JObject.Parse(Get(form, "condition"));
+            string keywords = ((string)condition["keywords"] ?? "").Trim();
+            var words = keywords.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var found = Searchable(session).Where(r => words.All(w => new[] { "name", "mobile", "email", "job_title", "work_company", "filename" }.Any(k => ((string)r[k] ?? "").Contains(w))))
+                                           .Where(r => condition["sid"] == null || (string)r["folder_id"] == (string)condition["sid"])
+                                           .Where(r => condition["uid"] == null || (string)r["uid"] == (string)condition["uid"])
+                                           .OrderByDescending(r => (int)r["id"]).ToList();
+            if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
+            {
+                Add("searches", new JObject { ["keyword"] = keywords, ["str"] = keywords, ["condition"] = "" }, session);
+            }
+            int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
+            var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
+            return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
         }
 
         /// <summary>The library's tags that a resume has (its tags: comma-separated tag ids).</summary>
