@@ -84,7 +84,7 @@ namespace Program.Tests.Account
         }
 
         /// <summary>A call the program has no method for (a test's own call, such as admin/pay), signed as WebApi signs.</summary>
-        internal JObject Post(string path, Dictionary<string, string> form) =>
+        internal static JObject Post(string path, Dictionary<string, string> form) =>
             (JObject)WebApi.GetMethod("WebApiPost", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(string), typeof(Dictionary<string, string>), typeof(int) }, null)
                 .Invoke(null, new object[] { path, form, 30000 });
 

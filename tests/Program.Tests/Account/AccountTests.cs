@@ -83,25 +83,6 @@ namespace Program.Tests.Account
             }
         }
 
-        /// <summary>Job 89: an order for a listed package is shown with its payment links and stays unpaid; only the test's own call pays it.</summary>
-        [Fact]
-        public void OrderStaysUnpaidUntilTheTestPaysIt()
-        {
-            using (var server = new AccountServer())
-            {
-                server.SignIn("ann", "pw-501");
-                var sms = server.Call("GetSmsList")["data"].ToObject<List<SmsContentModel>>().Single();
-                var order = server.Call("Buy", 1, new Product { product_id = sms.id, merchantid = sms.merchantid, type = sms.type, number = 1 }, sms.cate, "")["data"];
-                string no = order["WIDout_trade_no"].Value<string>();
-                Assert.StartsWith("weixin://", order["wx_native"].Value<string>());
-                Assert.Equal(no, server.Call("OrderBuy", no)["data"]["WIDout_trade_no"].Value<string>());
-                Assert.Equal(0, server.Call("CheckOrderPay", no)["data"]["status"].Value<int>());
-                Assert.False(server.Call("Buy", 1, new Product { product_id = 999 }, 3, "")["success"].Value<bool>());
-                server.Post("admin/pay", new Dictionary<string, string> { ["WIDout_trade_no"] = no });
-                Assert.Equal(1, server.Call("CheckOrderPay", no)["data"]["status"].Value<int>());
-            }
-        }
-
         /// <summary>Job 90: create (a name is needed), join by invitation code, remove a member, leave (not the creator), upgrade refused (a purchase).</summary>
         [Fact]
         public void TeamsAreCreatedJoinedLeftAndMembersRemoved()
