@@ -62,7 +62,7 @@ namespace Server
             calls["hr_api/v4/call/check"] = CallCheck;
             calls["hr_api/v4/call/send"] = CallSend;
             calls["hr_api/v4/call/list"] = (f, s) => new JObject { ["success"] = true, ["data"] = OfTeam("calls", s) };
-            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JObject { ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) } };
+            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) };
             calls["api/service_api_resume_tpl_detail"] = ReportTplDetail;
             calls["api/service_api_resume_tpl_save"] = ReportTplSave;
             calls["api/service_api_resume_and_tpl_get"] = ResumeAndTpl;

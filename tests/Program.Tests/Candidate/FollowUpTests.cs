@@ -89,7 +89,7 @@ namespace Program.Tests.Candidate
         public void ReportIsMadeFromATemplateAndItsPageFilled()
         {
             int tpl = CandidateFixture.Api("SaveResumeTpl", 0, "简版", "<p>${姓名}/${学历}</p><for data-source=\"work\"><var data-change=\"work\">${公司}</var></for>", "")["data"].Value<int>();
-            Assert.Contains(CandidateFixture.Api("GetResumeTplLists")["data"]["data"], t => (int)t["id"] == tpl);
+            Assert.Contains(CandidateFixture.Api("GetResumeTplLists")["data"], t => (int)t["id"] == tpl);
             Assert.Equal("简版", (string)CandidateFixture.Api("GetResumeTplDetail", tpl)["data"]["tplname"]);
 
             var job = CandidateFixture.Api("GetResumeAndTpl", "1", tpl);
