@@ -555,7 +555,7 @@ namespace Server
 
         #region recommendation reports
 
-        /// <summary>The report template every team has (tpl id 0): ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
+        /// <summary>The report template every team starts with: ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
         private const string DefaultReportTpl = "<div class=\"d_title\">候选人推荐报告</div><p>姓名：${姓名}</p><p>性别：${性别}</p><p>学历：${学历}</p><p>手机：${手机}</p><p>邮箱：${邮箱}</p>" +
             "<p>求职意向：${求职意向}</p><for data-source=\"work\"><var data-change=\"work\"><p>${公司} ${职位}</p></var></for>";
 
@@ -564,8 +564,14 @@ namespace Server
             "{var_cn:'手机',var:'mobile',tab:'basic'},{var_cn:'邮箱',var:'email',tab:'basic'},{var_cn:'求职意向',var:'ex_job_title',tab:'basic'}," +
             "{var_cn:'公司',var:'company',tab:'work'},{var_cn:'职位',var:'job_title',tab:'work'}]";
 
-        private IEnumerable<JObject> ReportTpls(JObject session) =>
-            new[] { new JObject { ["id"] = 0, ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" } }.Concat(OfTeam("reporttpls", session).OfType<JObject>());
+        private IEnumerable<JObject> ReportTpls(JObject session)
+        {
+            if (OfTeam("reporttpls", session).Count == 0)
+            {
+                Add("reporttpls", new JObject { ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" }, session);
+            }
+            return OfTeam("reporttpls", session).OfType<JObject>();
+        }
 
         private JObject ReportTplDetail(Dictionary<string, string> form, JObject session)
         {
@@ -602,16 +608,16 @@ namespace Server
             return new JObject { ["id"] = resume["id"], ["basic"] = new JArray(basic), ["work"] = work };
         }
 
-        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid) and the resumes (rids) with the field matching.</summary>
+        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid; 0 asks for the resumes only) and the resumes (rids) with the field matching.</summary>
         private JObject ResumeAndTpl(Dictionary<string, string> form, JObject session)
         {
             var tpl = ReportTpls(session).FirstOrDefault(t => (int)t["id"] == Int(form, "tid"));
-            if (tpl == null)
+            if (tpl == null && Int(form, "tid") != 0)
             {
                 return new JObject { ["success"] = false, ["msg"] = "模板不存在" };
             }
             var list = new JArray(Resumes(Get(form, "rids"), session).Select(ReportResume));
-            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl, ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
+            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl ?? new JObject(), ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
         }
 
         /// <summary>SERVICE_API_RESUME_REPORT_SAVE: reports (rid, name, file_url, id 0 = new); data/custom = report id by resume id. The newest is the default.</summary>
