@@ -71,10 +71,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // it, which ends in the catch below.
                     this.pb_DownLoad.Maximum = this._totalCount;
                     this.pb_DownLoad.Value = this._finishCount;
-                    // The first placeholder is filled with FinishCount and the second with
-                    // TotalCount, so with 3 of 10 done the text shows 3 where the total label
-                    // stands and 10 as completed.
-                    this.lb_ImportingMsg.Text = string.Format("任务：共{0}个 已完成{1}个", this._finishCount, this._totalCount);
+                    this.lb_ImportingMsg.Text = string.Format("任务：共{0}个 已完成{1}个", this._totalCount, this._finishCount);
                     // A TotalCount of zero counts as finished at once, so an empty import goes
                     // straight to the finished panel with the close button.
                     if (this._totalCount <= this._finishCount)

@@ -211,11 +211,13 @@ namespace Server
         /// <summary>A file under a folder of the data folder; null for paths that leave it.</summary>
         internal string FilePath(string folder, string relative)
         {
-            if (relative.Length == 0 || relative.Split('/', '\\').Any(p => p == ".." || p.Length == 0))
+            // An object key may hold empty segments ("a//b", as OSS takes them); ".." never.
+            var parts = relative.Split('/', '\\').Where(p => p.Length > 0).ToArray();
+            if (parts.Length == 0 || parts.Any(p => p == ".."))
             {
                 return null;
             }
-            return Path.Combine(store.Folder, folder, relative.Replace('/', Path.DirectorySeparatorChar));
+            return Path.Combine(store.Folder, folder, string.Join(Path.DirectorySeparatorChar.ToString(), parts));
         }
 
         #endregion

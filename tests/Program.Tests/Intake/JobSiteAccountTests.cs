@@ -22,7 +22,8 @@ namespace Program.Tests.Intake
     [Collection("Store")]
     public class JobSiteAccountTests
     {
-        private static void SignIn(string user, string password)
+        /// <summary>Signs in through the login form's own code (HTTP and the push socket).</summary>
+        internal static void SignIn(string user, string password)
         {
             using (var form = new LoginForm_new(new string[0]))
             {

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DSkin.Controls;
+using EVLAVAN.HR.Common;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Model;
+using NPOI.XSSF.UserModel;
+using Program.Tests.Account;
+using Program.Tests.Controls;
+using Xunit;
+
+namespace Program.Tests.Intake
+{
+    /// <summary>
+    /// Excel import (添加简历 → excel批量导入简历) from the sheet picked in the select panel: ResumeExcelImport matches the
+    /// columns on the server, shows the import panel, and RunExcelImport sends the rows to the stand-in as 开始导入 does.
+    /// </summary>
+    [Collection("Store")]
+    public class ExcelImportTests
+    {
+        private static void Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 300 && !done(); i++, Thread.Sleep(100)) Application.DoEvents();
+            Assert.True(done(), "timed out");
+        }
+
+        private static string Workbook()
+        {
+            var book = new XSSFWorkbook();
+            var rows = new Dictionary<string, string[][]>
+            {
+                ["应聘者"] = new[] { new[] { "姓名", "手机号", "手机号2", "邮箱", "爱好" }, new[] { "张三", "13800000001", "13900000001", "zs@test.local", "登山" }, new[] { "李四", "13800000002", "13900000002", "ls@test.local", "游泳" } },
+                ["人才库"] = new[] { new[] { "姓名", "手机号", "手机号2", "学历" }, new[] { "王五", "13800000003", "13900000003", "本科" } },
+            };
+            foreach (var sheet in rows)
+            {
+                var s = book.CreateSheet(sheet.Key);
+                for (int r = 0; r < sheet.Value.Length; r++)
+                    for (int c = 0; c < sheet.Value[r].Length; c++)
+                        (s.GetRow(r) ?? s.CreateRow(r)).CreateCell(c).SetCellValue(sheet.Value[r][c]);
+            }
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var file = File.Create(path)) book.Write(file);
+            return path;
+        }
+
+        [Fact]
+        public void SheetColumnsAreMatchedByNameAndItsRowsBecomeResumes()
+        {
+            using (var server = new AccountServer())
+            using (var form = new Form { Size = new System.Drawing.Size(1280, 760) })
+            {
+                JobSiteAccountTests.SignIn("ann", "pw-501");
+                // Loaded at the main window's start; the import panel lists its recruiting states.
+                EVLAVAN.HR.Main.Threads.StaticData.List_RecruitManageStatus = EVLAVAN.HR.Main.Threads.StaticData.List_RecruitManageStatus ?? new List<EVLAVAN.HR.Main.usContrl.RecruitManagement.RecruitManageLeftMenu>();
+                var mask = new DSkinPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(mask);
+                form.Show();
+                string path = Workbook();
+                Assert.Equal(new List<string> { "应聘者", "人才库" }, new ExcelHelper(path).GetExcelSheetNames());
+                var import = ResumeExcelImport.GetInstance();
+                import.pnl_Mask = mask;
+                import.GetExcelColoumnMacthing(path, "应聘者", path, "简历表.xlsx");
+                Pump(() => Ui.Field<Control>(import, "ucExcelImport_My") != null);
+                var panel = Ui.Field<Control>(import, "ucExcelImport_My");
+                var matched = (List<ExcelMatchingModel>)Ui.Field<DSkinListBox>(panel, "listbox_success").DataSource;
+                var hand = (List<ExcelMatchingModel>)Ui.Field<DSkinListBox>(panel, "listbox_hand").DataSource;
+                Assert.Equal(new[] { "644_name", "644_cellphone", "644_cellphone2", "644_email" }, matched.Select(m => m.match_code));
+                Assert.Equal("爱好", hand.Single().source_name);
+
+                var folder = new FolderTreeNode_new { folderId = "31", cate = 1 };
+                import.RunExcelImport(Ui.Field<DataTable>(import, "dt_Excel"), folder, "", "", path, "简历表.xlsx", matched, FilesHelper.getMD5(path), null, null);
+                // The import ends by closing the import panel (after its last batch's answer).
+                Pump(() => Ui.Field<Control>(import, "ucExcelImport_My") == null);
+                var resumes = server.State()["resumes"];
+                Assert.Equal(new[] { "张三", "李四" }, resumes.Select(r => (string)r["name"]));
+                Assert.Equal("13900000001", (string)resumes[0]["custom"]["手机号2"]);
+                Assert.Equal(31, (int)resumes[0]["folder_id"]);
+                Assert.Null(resumes[0]["爱好"]);
+                File.Delete(path);
+            }
+        }
+    }
+}
