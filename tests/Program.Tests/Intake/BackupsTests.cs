@@ -20,21 +20,29 @@ namespace Program.Tests.Intake
             UserToken.TeamId = 74;
             string first = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N")), second = first + "-2";
             var backups = BackupsResumes.GetInstance();
-            backups.SetSavePath(first, 1);
-            var record = new RecodeBLL().GetBackupsRecode(74);
-            Assert.Equal(first, record.save_path);
-            Assert.Equal(1, record.is_auto);
+            try
+            {
+                backups.SetSavePath(first, 1);
+                var record = new RecodeBLL().GetBackupsRecode(74);
+                Assert.Equal(first, record.save_path);
+                Assert.Equal(1, record.is_auto);
 
-            record.vernum = 12;
-            record.finished_count = 3;
-            new RecodeBLL().Update(record);
-            backups.SetSavePath(second, 0);
-            record = new RecodeBLL().GetBackupsRecode(74);
-            Assert.Equal(second, record.save_path);
-            Assert.Equal(0, record.is_auto);
-            Assert.Equal(0, record.vernum);
-            Assert.Equal(0, record.finished_count);
-            Assert.Equal(second, backups.GetRecode().save_path);
+                record.vernum = 12;
+                record.finished_count = 3;
+                new RecodeBLL().Update(record);
+                backups.SetSavePath(second, 0);
+                record = new RecodeBLL().GetBackupsRecode(74);
+                Assert.Equal(second, record.save_path);
+                Assert.Equal(0, record.is_auto);
+                Assert.Equal(0, record.vernum);
+                Assert.Equal(0, record.finished_count);
+                Assert.Equal(second, backups.GetRecode().save_path);
+            }
+            finally
+            {
+                // Its thread ends (else it would log its abort to the stopped stand-in when the tests end).
+                backups.Stop();
+            }
         }
     }
 }

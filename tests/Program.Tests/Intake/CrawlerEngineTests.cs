@@ -19,12 +19,13 @@ namespace Program.Tests.Intake
             // The program registers its IPC channel at sign-in (LoginForm_new); the client side is enough here.
             if (!ChannelServices.RegisteredChannels.Any(c => c is IpcChannel || c is IpcClientChannel))
                 ChannelServices.RegisterChannel(new IpcClientChannel(), false);
+            // The local stores are opened before BaseDirectory changes (their folder is computed from it once).
+            var folders = FolderManage.GetInstance();
             // IpcApi starts BaseDirectory + the exe's name: the program's BaseDirectory ends with '/', xunit's
             // under Mono does not.
             var setup = (System.AppDomainSetup)typeof(System.AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(System.AppDomain.CurrentDomain);
             string appBase = setup.ApplicationBase;
             setup.ApplicationBase = appBase.TrimEnd('/') + "/";
-            var folders = FolderManage.GetInstance();
             typeof(FolderManage).GetField("_isSynchronDataAll", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(folders, true);
 
             try
