@@ -29,9 +29,9 @@ namespace Program.Tests.Account
         private static JObject Me(AccountServer server, string user, string password) =>
             JObject.Parse(UtilityHelper.DESDecrypst(server.Call("AccountLogin", user, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(UtilityHelper.DESEncrypt(password))))["result"].Value<string>()));
 
-        /// <summary>Job 86: the new avatar is kept (the next sign-in gives it) and can be fetched; a file that is no picture is refused.</summary>
+        /// <summary>Job 86: the new avatar is kept (the next sign-in gives it) and shows in the header; a file that is no picture is refused.</summary>
         [Fact]
-        public void AvatarIsKeptAndServed()
+        public void AvatarIsKeptAndShowsInTheHeader()
         {
             using (var server = new AccountServer())
             {
@@ -40,9 +40,19 @@ namespace Program.Tests.Account
                 var reply = server.Call("UploadHeadImg", Picture(server.Data, "a.png"));
                 string url = reply["data"]["url"].Value<string>();
                 Assert.Equal(url, Me(server, "ann", "pw-501")["avatar_url"].Value<string>());
-                using (var client = new WebClient())
-                using (var image = Image.FromStream(new MemoryStream(client.DownloadData(url))))
-                    Assert.Equal(8, image.Width);
+                // The main window's header (ucUserHead.BindData after the upload form's UpdateIHeadermage) shows it.
+                UserToken.HeadUrl = url;
+                using (var host = new System.Windows.Forms.Form())
+                {
+                    var head = new EVLAVAN.HR.Main.usContrl.ucUserHead();
+                    host.Controls.Add(head);
+                    host.Show();
+                    var picture = (System.Windows.Forms.PictureBox)typeof(EVLAVAN.HR.Main.usContrl.ucUserHead).GetField("pic_head", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(head);
+                    var before = picture.Image;
+                    head.BindData();
+                    for (int i = 0; i < 250 && picture.Image == before; i++, System.Threading.Thread.Sleep(20)) System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(8, picture.Image.Width);
+                }
             }
         }
 
