@@ -193,6 +193,8 @@ namespace EVLAVAN.HR.Main
                 // The panel is first shown from the upload thread; its handle is made here on the UI
                 // thread so that ShowBra's InvokeRequired holds under Mono too (hidden, it has none yet).
                 ucUploading_My.Handle.ToString();
+                // So is the resume detail, which loads a resume on a worker thread and invokes back.
+                ucResumeDetail_my.Handle.ToString();
 
                 Common.ResumeLocalUpload.GetInstance().ShowUploading(false);
                 // Passing null asks the handler to refresh the failed-upload state once at

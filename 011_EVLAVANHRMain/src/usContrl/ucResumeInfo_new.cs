@@ -282,6 +282,8 @@ namespace EVLAVAN.HR.Main.usContrl
             basePositionPromptHost.BorderStyle = BorderStyle.None;
             basePositionPromptHost.BackColor = Color.Transparent;
             basePositionPromptHost.Controls.Add(this.positionPrompt);
+            // The detail thread sets the prompt's creator through Invoke before the drop-down is first shown.
+            this.positionPrompt.Handle.ToString();
             ToolStripControlHost host1 = new System.Windows.Forms.ToolStripControlHost(basePositionPromptHost);
             // This line clears tStripDropDown's margin and padding again; tPositionDropDown's
             // margin and host1's padding are left as they are.

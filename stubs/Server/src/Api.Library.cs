@@ -77,7 +77,7 @@ namespace Server
                                            .OrderByDescending(r => (int)r["id"]).ToList();
             if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
             {
-                Add("searches", new JObject { ["keyword"] = keywords, ["str"] = keywords, ["condition"] = "" }, session);
+                Add("searches", new JObject { ["keyword"] = keywords, ["str"] = keywords, ["condition"] = "{}" }, session);
             }
             int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
             var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
