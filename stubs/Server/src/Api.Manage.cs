@@ -58,13 +58,15 @@ namespace Server
                 return new JObject { ["status"] = true, ["success"] = true, ["data"] = tpl["id"] };
             };
             calls["api/setemailcompany"] = SetEmailCompany;
+            // The position list and its progress list as Excel (the page's 职位管理 / 面试情况 exports).
+            calls["job/excel_export"] = calls["hr/progresslist/export"] = (f, s) => Export(OfTeam("jobtitles", s).OfType<JObject>(), s);
             calls["api/service_api_salary_opt_get"] = (f, s) =>
             {
                 var rule = OfTeam("salary_rules", s).OfType<JObject>().FirstOrDefault(r => (int)r["jid"] == Int(f, "id"));
                 var data = rule ?? new JObject { ["salary_min"] = 0, ["salary_max"] = 0, ["is_area_open"] = 0, ["is_type_open"] = 0, ["level_json"] = new JArray() };
                 data["id"] = Int(f, "id");
-                data["jt_name"] = data["jt_name"] ?? (string)Find("jobs", Int(f, "id"), s)?["name"] ?? "";
-                data["job_type"] = new JArray(OfTeam("jobs", s).Select(j => new JObject { ["id"] = j["id"], ["job"] = j["name"] }));
+                data["jt_name"] = data["jt_name"] ?? (string)Find("jobtitles", Int(f, "id"), s)?["name"] ?? "";
+                data["job_type"] = new JArray(OfTeam("jobtitles", s).Select(j => new JObject { ["id"] = j["id"], ["job"] = j["name"] }));
                 return new JObject { ["status"] = true, ["data"] = data };
             };
             calls["api/service_api_salary_opt_save"] = (f, s) =>
@@ -147,7 +149,7 @@ namespace Server
         private string RecruitPage()
         {
             var body = new System.Text.StringBuilder();
-            foreach (var list in new[] { "jobs", "collaborators", "emailtpls", "email_companies", "turns", "assessment_models" })
+            foreach (var list in new[] { "jobtitles", "collaborators", "emailtpls", "email_companies", "turns", "assessment_models" })
             {
                 body.Append("<h2>").Append(list).Append("</h2><ul>");
                 foreach (var item in store.List(list).OfType<JObject>())

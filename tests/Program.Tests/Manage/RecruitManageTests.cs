@@ -315,5 +315,40 @@ namespace Program.Tests.Manage
             Assert.True(Reply(areas)["result"].Value<bool>());
             Assert.Equal(new[] { "北京", "成都" }, server.State["salary_areas"]["1"].Select(a => (string)a["cname"]));
         }
+
+        [Fact]
+        public void PositionFormLoadsItsPageAndThePositionAndProgressListsExport()
+        {
+            page.UnbindClick += (type, state) => { };
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddJob", "", form =>
+            {
+                var edit = Control<EVLAVAN.HR.Main.WebUI.RecruitManagement.ucHtmlEidtPosition>(form, "ucHtmlEidtPosition1");
+                Assert.True(PageScript.Pump(() => edit.IsLodingFinish));
+                form.Close();
+            });
+            Assert.False(Reply(added)["result"].Value<bool>());
+
+            var job = new EVLAVAN.HR.Main.Model.JobTitle { name = "Java工程师", count = "2", department = "技术部", arrival_time = "2027-01-01", head = new[] { "1" }, tags = new List<string>() };
+            foreach (var field in typeof(EVLAVAN.HR.Main.Model.JobTitle).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(job) == null))
+                field.SetValue(job, "");
+            Assert.True(((JObject)PageFixture.WebApi("AddJobTitle", job))["ret"].Value<bool>());
+            string filter = "{\"count\":1,\"postIds\":\"\",\"corpId\":\"\",\"ajax\":\"\",\"timeType\":\"\",\"time\":\"\",\"joyType\":\"\",\"from\":\"\",\"status\":\"\",\"channel\":\"\",\"state\":\"\"}";
+            foreach (var export in new[] { new[] { "rcClient_ui_mng_PostExport", "ExportPost" }, new[] { "rcClient_ui_mng_ProgressExport", "ExportProgress" } })
+            {
+                string file = Path.Combine(server.Data, export[1] + ".xls");
+                Assert.Null(PageScript.Call(browser, export[0], filter, form =>
+                {
+                    // What the button runs once the save dialog gives the file.
+                    var run = form.GetType().GetMethod(export[1], System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    System.Threading.Tasks.Task.Run(() => run.Invoke(form, new object[] { file }));
+                }));
+                using (var stream = File.OpenRead(file))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                    int name = sheet.GetRow(0).Cells.FindIndex(c => c.StringCellValue == "name");
+                    Assert.Equal("Java工程师", sheet.GetRow(1).GetCell(name).StringCellValue);
+                }
+            }
+        }
     }
 }

@@ -192,8 +192,8 @@ namespace EVLAVAN.HR._2haoZP.Common
                     DateTime end = DateTime.Now;
                     //JSON文本转换成JObject
                     data = JObject.Parse(resultData);
-                    //特定的api结果code码，当作失败来处理
-                    if (data["code"] != null)
+                    //特定的api结果code码，当作失败来处理（"ok" 等文字 code 由调用方自己判断）
+                    if (data["code"] != null && data["code"].Type == JTokenType.Integer)
                     {
                         // Codes 98, 100, 97 and 103 are forced to success = false even if the
                         // server reported success. Each gets a fixed message, and all of them
