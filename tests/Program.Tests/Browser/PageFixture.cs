@@ -46,12 +46,23 @@ namespace Program.Tests.Browser
             {
                 string password = Convert.ToBase64String(Encoding.UTF8.GetBytes(UtilityHelper.DESEncrypt("hr123456")));
                 var login = (JObject)WebApi("AccountLogin", "hr", password);
+                if (login["result"] == null)
+                    throw new InvalidOperationException("sign-in refused: " + login);
                 UserToken.token = (string)JObject.Parse(UtilityHelper.DESDecrypst(login["result"].Value<string>()))["token"];
                 var team = (JObject)WebApi("ChangeGroup", "1");
+                if (team["data"] == null)
+                    throw new InvalidOperationException("team refused: " + team);
                 var user = JObject.Parse(UtilityHelper.DESDecrypst(team["data"].Value<string>()));
                 UserToken.UserId = (int)user["uid"];
                 UserToken.UserName = (string)user["username"];
                 UserToken.TeamId = (int)user["group_info"]["id"];
+                // The rights of this account (the program loads them once per sign-in).
+                Type authority = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Common.AuthorityManage");
+                object rights = authority.GetMethod("GetInstance", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                authority.GetMethod("UpdatePermission", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rights, null);
+                MethodInfo has = authority.GetMethod("IsPermission", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int i = 0; i < 100 && !(bool)has.Invoke(rights, new[] { Enum.ToObject(has.GetParameters()[0].ParameterType, 112) }); i++)
+                    Thread.Sleep(100);
             }
             catch
             {

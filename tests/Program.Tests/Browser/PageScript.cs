@@ -84,7 +84,7 @@ namespace Program.Tests.Browser
                 while (pending.Count > 0 || handled.Any(f => f.Visible))
                 {
                     if (watch.ElapsedMilliseconds > 70000)
-                        throw new TimeoutException(method + ": a dialog was awaited in vain");
+                        throw new TimeoutException(method + ": a dialog was awaited in vain (reply " + reply + ")");
                     Application.DoEvents();
                     Thread.Sleep(20);
                 }

@@ -111,31 +111,34 @@ namespace Program.Tests.Manage
         [Fact]
         public void RoundsAndEliminationReasonsAreSaved()
         {
+            // The team may have rounds already (other tests of the class): the new ones follow them.
+            int had = 0;
             string added = PageScript.Call(browser, "rcClient_ui_mng_AddTurn", "", form =>
             {
                 var list = Control<DSkinListBox>(form, "list_box");
                 Assert.True(PageScript.Pump(() => list.DataSource != null));
+                had = ((List<TurnsBaseModel>)list.DataSource).Count;
                 PageScript.Run(form, "btn_add_Click");
                 PageScript.Run(form, "btn_ok_Click");
                 Assert.Equal("面试轮次名称不能为空", Control<Control>(form, "lb_msg").Text);
                 PageScript.Run(form, "btn_add_Click");
                 var turns = (List<TurnsBaseModel>)list.DataSource;
-                turns[0].name = "一面";
-                turns[1].name = "二面";
+                turns[had].name = "一面";
+                turns[had + 1].name = "二面";
                 PageScript.Run(form, "btn_ok_Click");
             }, unsaved => unsaved.DialogResult = DialogResult.OK);
             Assert.True(Reply(added)["result"].Value<bool>());
-            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Select(t => (string)t["name"]));
+            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Skip(had).Select(t => (string)t["name"]));
 
-            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":2}", form =>
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":" + (had + 2) + "}", form =>
             {
                 var list = Control<DSkinListBox>(form, "list_box");
                 Assert.True(PageScript.Pump(() => list.DataSource != null));
-                ((List<TurnsBaseModel>)list.DataSource)[1].name = "终面";
+                ((List<TurnsBaseModel>)list.DataSource)[had + 1].name = "终面";
                 PageScript.Run(form, "btn_ok_Click");
             });
             Assert.True(Reply(edited)["result"].Value<bool>());
-            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Select(t => (string)t["name"]));
+            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Skip(had).Select(t => (string)t["name"]));
 
             StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu> { new RecruitManageLeftMenu { id = 7, name = "淘汰", type = 3, select = true } };
             string reasons = PageScript.Call(browser, "rcClient_ui_mng_AddLossReason", "", form =>
