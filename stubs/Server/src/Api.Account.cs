@@ -269,7 +269,7 @@ namespace Server
             }
         }
 
-        /// <summary>GET pages that are pictures: an uploaded picture, the WeChat QR code of a user. Null for other paths.</summary>
+        /// <summary>GET pages that are pictures: an uploaded picture, the WeChat QR code of a user (binding, or after a certification). Null for other paths.</summary>
         internal byte[] Picture(string path, string query)
         {
             if (path.StartsWith("pictures/"))
@@ -277,7 +277,7 @@ namespace Server
                 string file = FilePath("files", path);
                 return file != null && File.Exists(file) ? File.ReadAllBytes(file) : null;
             }
-            if (path.EndsWith("general/wexinlogin/login"))
+            if (path.EndsWith("general/wexinlogin/login") || path.EndsWith("office/getwechatqrcode"))
             {
                 using (var image = new Bitmap(160, 160))
                 using (var graphics = Graphics.FromImage(image))
