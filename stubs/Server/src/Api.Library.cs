@@ -40,6 +40,13 @@ namespace Server
                 }
                 return new JObject { ["result"] = true, ["success"] = true };
             };
+            // The evaluation's tone tags (feedback tags): one record a team, data = the tags as FrmVerbalTrick edits them.
+            calls["2hr/tag/list"] = (f, s) => new JObject { ["status"] = true, ["data"] = FeedbackTags(s) };
+            calls["2hr/tag/edit"] = (f, s) =>
+            {
+                FeedbackTags(s)["data"] = JToken.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
+                return new JObject { ["status"] = true, ["success"] = true };
+            };
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
@@ -82,6 +89,12 @@ namespace Server
             int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
             var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
             return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
+        }
+
+        private JObject FeedbackTags(JObject session)
+        {
+            var tags = OfTeam("feedback_tags", session).OfType<JObject>().FirstOrDefault();
+            return tags != null ? Find("feedback_tags", (int)tags["id"], session) : Add("feedback_tags", new JObject { ["data"] = new JArray(), ["remindList"] = new JArray() }, session);
         }
 
         /// <summary>The library's tags that a resume has (its tags: comma-separated tag ids).</summary>
