@@ -118,6 +118,10 @@ namespace Program.Tests.Browser
 
         public void Dispose()
         {
+            // The browser host the pages' controls started ends with the test too.
+            var host = (Process)typeof(BelriRio.IPC.MbServerAPI).GetField("pro", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            if (host != null && !host.HasExited)
+                host.Kill();
             server.Kill();
             server.WaitForExit(5000);
             try { Directory.Delete(Data, true); }
