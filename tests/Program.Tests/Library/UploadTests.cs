@@ -43,6 +43,7 @@ namespace Program.Tests.Library
                 Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
 
                 NetWork.IsNetWork = true;
+                STS.Expiration_Upload = null;
                 upload = new UploadResumes();
                 upload.Start();
                 sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -69,6 +70,8 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
+                STS.Expiration_Upload = null;
                 SignInTests.Stop(server, data);
             }
         }
