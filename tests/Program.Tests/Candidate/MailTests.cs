@@ -27,19 +27,19 @@ namespace Program.Tests.Candidate
         /// <summary>u1 of the test mail server as the sender: kept by the stand-in (EditOutbox) and in the local store under the id it gave.</summary>
         private int Outbox()
         {
-            var mailbox = BUserEmail.GetInstance().Query().FirstOrDefault(m => m.MailAddress == "u1@test.local");
-            if (mailbox != null)
+            if (server.Outbox > 0)
             {
-                return mailbox.id;
+                return server.Outbox;
             }
             MailServer mail = server.Mail;
             string password = UtilityHelper.DESEncrypt("secret", "");
             var saved = CandidateFixture.Api("EditOutbox", 0, "u1", "u1@test.local", password, "127.0.0.1", "0", mail.SmtpPort.ToString(), "127.0.0.1", "0", mail.Pop3Port.ToString(), "0", "0", "0", "0");
-            mailbox = new MUserEmail { id = saved["data"].Value<int>(), uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
+            var mailbox = new MUserEmail { id = saved["data"].Value<int>(), uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
                 Password = password, SmtpUrl = "127.0.0.1", SmtpPort = mail.SmtpPort, PopUrl = "127.0.0.1", PopPort = mail.Pop3Port, is_active = true };
+            BUserEmail.GetInstance().Delete(mailbox.id);   // a mailbox another test left under the same id
             BUserEmail.GetInstance().Add(mailbox);
             new EmailBLL().CreateEmailDataBase(mailbox);
-            return mailbox.id;
+            return server.Outbox = mailbox.id;
         }
 
         private static InterviewInfoModel Candidate(int id, string name, string email) => new InterviewInfoModel { id = id, name = name, email = email, dateline = "2030-01-02 10:00" };
