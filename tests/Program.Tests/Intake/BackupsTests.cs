@@ -17,6 +17,7 @@ namespace Program.Tests.Intake
         [Fact]
         public void FolderIsRecordedAndAnotherFolderStartsTheBackupAgain()
         {
+            int team = UserToken.TeamId;
             UserToken.TeamId = 74;
             string first = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N")), second = first + "-2";
             var backups = BackupsResumes.GetInstance();
@@ -42,6 +43,7 @@ namespace Program.Tests.Intake
             {
                 // Its thread ends (else it would log its abort to the stopped stand-in when the tests end).
                 backups.Stop();
+                UserToken.TeamId = team;
             }
         }
     }

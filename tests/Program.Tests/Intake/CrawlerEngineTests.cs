@@ -26,7 +26,9 @@ namespace Program.Tests.Intake
             var setup = (System.AppDomainSetup)typeof(System.AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(System.AppDomain.CurrentDomain);
             string appBase = setup.ApplicationBase;
             setup.ApplicationBase = appBase.TrimEnd('/') + "/";
-            typeof(FolderManage).GetField("_isSynchronDataAll", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(folders, true);
+            var synchronised = typeof(FolderManage).GetField("_isSynchronDataAll", BindingFlags.NonPublic | BindingFlags.Instance);
+            object wasSynchronised = synchronised.GetValue(folders);
+            synchronised.SetValue(folders, true);
 
             try
             {
@@ -41,6 +43,7 @@ namespace Program.Tests.Intake
             finally
             {
                 setup.ApplicationBase = appBase;
+                synchronised.SetValue(folders, wasSynchronised);
             }
         }
     }

@@ -73,6 +73,8 @@ namespace Program.Tests.Intake
                 Assert.Equal(new[] { "644_name", "644_cellphone", "644_cellphone2", "644_email" }, matched.Select(m => m.match_code));
                 Assert.Equal("爱好", hand.Single().source_name);
 
+                // Storage credentials are kept for the process: one of an earlier test's stand-in is not this one's.
+                EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = null;
                 var folder = new FolderTreeNode_new { folderId = "31", cate = 1 };
                 import.RunExcelImport(Ui.Field<DataTable>(import, "dt_Excel"), folder, "", "", path, "简历表.xlsx", matched, FilesHelper.getMD5(path), null, null);
                 // The import ends by closing the import panel (after its last batch's answer).
