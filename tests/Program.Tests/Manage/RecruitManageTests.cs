@@ -353,5 +353,44 @@ namespace Program.Tests.Manage
                 }
             }
         }
+
+        [Fact]
+        public void PipelineBoardOpensEvaluatesShowsRecordsAndExportsResumes()
+        {
+            Func<string, int> resume = name => ((JObject)PageFixture.WebApi("EditResume", 0, 0, "{\"name\":\"" + name + "\"}", 0, "", 0, 0, "0", "", "面试", "初试", "", "", 0, "", "", 0, ""))["data"].Value<int>();
+            int rid = resume("张三"), other = resume("李四");
+            var opened = new List<EVLAVAN.HR.Main.Model.OpenResumesEventArgs>();
+            page.OpenResumes += (sender, e) => opened.Add(e);
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_ResumeDetails", "{\"rid\":" + rid + ",\"rids\":\"" + rid + "," + other + "\"}"));
+            Assert.Equal(rid, opened.Single().rid);
+            Assert.Equal(new[] { rid, other }, opened.Single().rids);
+
+            var evaluated = new List<int>();
+            page.EvaluationClick += id => evaluated.Add(id);
+            Assert.True(Reply(PageScript.Call(browser, "rcClient_ui_mng_Evaluation", "{\"rid\":" + rid + "}"))["result"].Value<bool>());
+            Assert.Equal(new[] { rid }, evaluated);
+            Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_Evaluation", "{\"rid\":\"x\"}"))["result"].Value<bool>());
+
+            Assert.True(Reply(PageScript.Call(browser, "rcClient_ui_mng_OperateRecord", "{\"rid\":" + rid + "}", records =>
+            {
+                Assert.IsType<EVLAVAN.HR.Main.Forms.Resume.OperationRecordsForm>(records);
+                Assert.True(PageScript.Pump(() => PageScript.Field<object>(records, "dataList") != null));
+                records.Close();
+            }))["result"].Value<bool>());
+
+            string file = Path.Combine(server.Data, "pipeline.xls");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_RsExport", "{\"count\":2,\"fileName\":\"面试\",\"ProcessId\":\"\",\"q\":\"\",\"StageValue\":\"\",\"StageState\":\"\",\"Stage\":\"\",\"Order\":\"\"}", form =>
+            {
+                var run = form.GetType().GetMethod("ExportManage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                System.Threading.Tasks.Task.Run(() => run.Invoke(form, new object[] { file }));
+            }));
+            using (var stream = File.OpenRead(file))
+            {
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                int name = sheet.GetRow(0).Cells.FindIndex(c => c.StringCellValue == "name");
+                Assert.Equal(new[] { "张三", "李四" }, new[] { sheet.GetRow(1).GetCell(name).StringCellValue, sheet.GetRow(2).GetCell(name).StringCellValue });
+            }
+
+        }
     }
 }
