@@ -98,6 +98,31 @@ namespace Server
                 store.Map(table)[(string)s["gid"]] = rows;
                 return new JObject { ["status"] = true, ["msg"] = "" };
             };
+            // The companies whose jobs the team's person demand includes: added by the company's invitation code
+            // (a team of accounts.json, by its "code" or id).
+            calls["api/service_api_salary_include_get"] = (f, s) =>
+            {
+                var list = OfTeam("included_companies", s);
+                return new JObject { ["Issucc"] = true, ["Msg"] = "", ["Data"] = new JObject { ["Lists"] = list, ["max_limit"] = list.Count } };
+            };
+            calls["api/service_api_salary_include_add"] = (f, s) =>
+            {
+                string code = Get(f, "name").Trim();
+                var company = (store.Read("accounts.json")?["teams"] as JArray ?? new JArray()).OfType<JObject>()
+                    .FirstOrDefault(t => code.Length > 0 && ((string)t["code"] == code || (string)t["id"] == code) && (int)t["id"] != (int)s["gid"]);
+                if (company == null)
+                {
+                    return new JObject { ["success"] = false, ["message"] = "邀请码无效" };
+                }
+                if (OfTeam("included_companies", s).Any(c => (int)c["company_id"] == (int)company["id"]))
+                {
+                    return new JObject { ["success"] = false, ["message"] = "该公司已收录" };
+                }
+                Add("included_companies", new JObject { ["company_id"] = company["id"], ["company"] = company["name"], ["status_info"] = "已收录" }, s);
+                return new JObject { ["success"] = true, ["message"] = "" };
+            };
+            calls["api/service_api_salary_include_del"] = (f, s) =>
+                Find("included_companies", Int(f, "id"), s) == null ? new JObject { ["Issucc"] = false, ["Msg"] = "记录不存在" } : new JObject { ["Issucc"] = Remove("included_companies", Int(f, "id"), s)["success"], ["Msg"] = "" };
             calls["api/service_api_assessment_model_get"] = (f, s) =>
             {
                 var model = Find("assessment_models", Int(f, "id"), s);

@@ -392,5 +392,38 @@ namespace Program.Tests.Manage
             }
 
         }
+
+        /// <summary>Person demand's included companies (FrmApplyIncludedCompany; nothing in the program opens it, so the
+        /// form is shown as it is): a company is added by its invitation code (a wrong one is refused) and deleted.</summary>
+        [Fact]
+        public void IncludedCompanyIsAddedByItsInvitationCodeAndDeleted()
+        {
+            using (var companies = new EVLAVAN.HR.Main.Forms.PersonDemand.FrmApplyIncludedCompany())
+            {
+                companies.Show();
+                var list = Control<DSkinListBox>(companies, "list_includeCompany");
+                Func<List<EVLAVAN.HR.Main.Model.PersonDemand.IncludeCompanyModel>> shown = () => (List<EVLAVAN.HR.Main.Model.PersonDemand.IncludeCompanyModel>)list.DataSource;
+                Assert.True(PageScript.Pump(() => shown() != null));
+                int had = shown().Count;
+                using (var apply = new EVLAVAN.HR.Main.Forms.PersonDemand.FrmApplyIncluded())
+                {
+                    apply.Show();
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.Equal("请输入包含公司邀请码", Control<Control>(apply, "lb_msg").Text);
+                    Box(apply, "txt_code").Text = "999";
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.True(PageScript.Pump(() => Control<Control>(apply, "lb_msg").Text == "邀请码无效"));
+                    Box(apply, "txt_code").Text = "2";
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.True(PageScript.Pump(() => apply.DialogResult == DialogResult.OK));
+                }
+                PageScript.Run(companies, "BindData");
+                Assert.True(PageScript.Pump(() => shown().Count == had + 1));
+                var added = shown().Last();
+                Assert.Equal("招聘二组", added.company);
+                companies.GetType().GetMethod("Delete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(companies, new object[] { added.id });
+                Assert.True(PageScript.Pump(() => shown().Count == had));
+            }
+        }
     }
 }
