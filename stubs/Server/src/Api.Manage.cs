@@ -58,13 +58,15 @@ namespace Server
                 return new JObject { ["status"] = true, ["success"] = true, ["data"] = tpl["id"] };
             };
             calls["api/setemailcompany"] = SetEmailCompany;
+            // The position list and its progress list as Excel (the page's 职位管理 / 面试情况 exports).
+            calls["job/excel_export"] = calls["hr/progresslist/export"] = (f, s) => Export(OfTeam("jobtitles", s).OfType<JObject>(), s);
             calls["api/service_api_salary_opt_get"] = (f, s) =>
             {
                 var rule = OfTeam("salary_rules", s).OfType<JObject>().FirstOrDefault(r => (int)r["jid"] == Int(f, "id"));
                 var data = rule ?? new JObject { ["salary_min"] = 0, ["salary_max"] = 0, ["is_area_open"] = 0, ["is_type_open"] = 0, ["level_json"] = new JArray() };
                 data["id"] = Int(f, "id");
-                data["jt_name"] = data["jt_name"] ?? (string)Find("jobs", Int(f, "id"), s)?["name"] ?? "";
-                data["job_type"] = new JArray(OfTeam("jobs", s).Select(j => new JObject { ["id"] = j["id"], ["job"] = j["name"] }));
+                data["jt_name"] = data["jt_name"] ?? (string)Find("jobtitles", Int(f, "id"), s)?["name"] ?? "";
+                data["job_type"] = new JArray(OfTeam("jobtitles", s).Select(j => new JObject { ["id"] = j["id"], ["job"] = j["name"] }));
                 return new JObject { ["status"] = true, ["data"] = data };
             };
             calls["api/service_api_salary_opt_save"] = (f, s) =>
@@ -96,6 +98,31 @@ namespace Server
                 store.Map(table)[(string)s["gid"]] = rows;
                 return new JObject { ["status"] = true, ["msg"] = "" };
             };
+            // The companies whose jobs the team's person demand includes: added by the company's invitation code
+            // (a team of accounts.json, by its "code" or id).
+            calls["api/service_api_salary_include_get"] = (f, s) =>
+            {
+                var list = OfTeam("included_companies", s);
+                return new JObject { ["Issucc"] = true, ["Msg"] = "", ["Data"] = new JObject { ["Lists"] = list, ["max_limit"] = list.Count } };
+            };
+            calls["api/service_api_salary_include_add"] = (f, s) =>
+            {
+                string code = Get(f, "name").Trim();
+                var company = (store.Read("accounts.json")?["teams"] as JArray ?? new JArray()).OfType<JObject>()
+                    .FirstOrDefault(t => code.Length > 0 && ((string)t["code"] == code || (string)t["id"] == code) && (int)t["id"] != (int)s["gid"]);
+                if (company == null)
+                {
+                    return new JObject { ["success"] = false, ["message"] = "邀请码无效" };
+                }
+                if (OfTeam("included_companies", s).Any(c => (int)c["company_id"] == (int)company["id"]))
+                {
+                    return new JObject { ["success"] = false, ["message"] = "该公司已收录" };
+                }
+                Add("included_companies", new JObject { ["company_id"] = company["id"], ["company"] = company["name"], ["status_info"] = "已收录" }, s);
+                return new JObject { ["success"] = true, ["message"] = "" };
+            };
+            calls["api/service_api_salary_include_del"] = (f, s) =>
+                Find("included_companies", Int(f, "id"), s) == null ? new JObject { ["Issucc"] = false, ["Msg"] = "记录不存在" } : new JObject { ["Issucc"] = Remove("included_companies", Int(f, "id"), s)["success"], ["Msg"] = "" };
             calls["api/service_api_assessment_model_get"] = (f, s) =>
             {
                 var model = Find("assessment_models", Int(f, "id"), s);
@@ -147,7 +174,7 @@ namespace Server
         private string RecruitPage()
         {
             var body = new System.Text.StringBuilder();
-            foreach (var list in new[] { "jobs", "collaborators", "emailtpls", "email_companies", "turns", "assessment_models" })
+            foreach (var list in new[] { "jobtitles", "collaborators", "emailtpls", "email_companies", "turns", "assessment_models" })
             {
                 body.Append("<h2>").Append(list).Append("</h2><ul>");
                 foreach (var item in store.List(list).OfType<JObject>())
