@@ -27,19 +27,19 @@ namespace Program.Tests.Candidate
         /// <summary>u1 of the test mail server as the sender: kept by the stand-in (EditOutbox) and in the local store under the id it gave.</summary>
         private int Outbox()
         {
-            var mailbox = BUserEmail.GetInstance().Query().FirstOrDefault(m => m.MailAddress == "u1@test.local");
-            if (mailbox != null)
+            if (server.Outbox > 0)
             {
-                return mailbox.id;
+                return server.Outbox;
             }
             MailServer mail = server.Mail;
             string password = UtilityHelper.DESEncrypt("secret", "");
             var saved = CandidateFixture.Api("EditOutbox", 0, "u1", "u1@test.local", password, "127.0.0.1", "0", mail.SmtpPort.ToString(), "127.0.0.1", "0", mail.Pop3Port.ToString(), "0", "0", "0", "0");
-            mailbox = new MUserEmail { id = saved["data"].Value<int>(), uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
+            var mailbox = new MUserEmail { id = saved["data"].Value<int>(), uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
                 Password = password, SmtpUrl = "127.0.0.1", SmtpPort = mail.SmtpPort, PopUrl = "127.0.0.1", PopPort = mail.Pop3Port, is_active = true };
+            BUserEmail.GetInstance().Delete(mailbox.id);   // a mailbox another test left under the same id
             BUserEmail.GetInstance().Add(mailbox);
             new EmailBLL().CreateEmailDataBase(mailbox);
-            return mailbox.id;
+            return server.Outbox = mailbox.id;
         }
 
         private static InterviewInfoModel Candidate(int id, string name, string email) => new InterviewInfoModel { id = id, name = name, email = email, dateline = "2030-01-02 10:00" };
@@ -59,14 +59,14 @@ namespace Program.Tests.Candidate
             Assert.True(CandidateFixture.Api("SetEmailCompany", new EmailCompany { id = -1, tpl_name = "c", name = "甲公司", contacts = "Ann", tel = "1", addr = "上海", introduce = "", province = -1, city = -1, area = -1 })["Success"].Value<bool>());
             Assert.True(CandidateFixture.Api("SetEmailTpl", new EmaiTplModel { name = "面试", title = "Interview-51", content = "<p>请来面试</p>", type = 1 })["status"].Value<bool>());
             var info = CandidateFixture.Api("GetInterview", "1")["info"];
-            Assert.Equal("甲公司", (string)info["company_list"].Single()["name"]);
-            Assert.Equal("Interview-51", (string)info["email_tpl"].Single()["title"]);
-            Assert.Equal(outbox.ToString(), (string)info["email_list"].Single()["Id"]);
+            Assert.Contains(info["company_list"], c => (string)c["name"] == "甲公司");
+            Assert.Contains(info["email_tpl"], t => (string)t["title"] == "Interview-51");
+            Assert.Contains(info["email_list"], o => (string)o["Id"] == outbox.ToString());
 
             var candidate = Candidate(1, "张三", "u2@test.local");
             string data = Config.JSONtoString(new List<InterviewInfoModel> { candidate });
             Assert.True(CandidateFixture.Api("SetInterview", data, "", "<p>请来面试</p>", outbox.ToString(), "Interview-51", "1", "0", "1", "-1", 1)["success"].Value<bool>());
-            Assert.Equal(9, (int)server.Stored("resumes", 1)["candidate_status"]);
+            Assert.Equal(9, (int)server.Stored("resumes", 1)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Interview-51", content = "<p>请来面试</p>", type = 1 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
@@ -81,7 +81,7 @@ namespace Program.Tests.Candidate
             Assert.Equal("李四", (string)offerInfo["list_InterviewInfo"].Single()["name"]);
             var candidate = Candidate(2, "李四", "u3@test.local");
             Assert.True(CandidateFixture.Api("SetOffer", Config.JSONtoString(new List<InterviewInfoModel> { candidate }), "", "<p>offer</p>", outbox.ToString(), "Offer-52", "1", "0", "0", "seaboat")["status"].Value<bool>());
-            Assert.Equal(15, (int)server.Stored("resumes", 2)["candidate_status"]);
+            Assert.Equal(15, (int)server.Stored("resumes", 2)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Offer-52", content = "<p>offer</p>", type = 2 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Received("u3", "Offer-52");

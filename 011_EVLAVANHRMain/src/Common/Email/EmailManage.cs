@@ -86,7 +86,12 @@ namespace EVLAVAN.HR.Main.Common.Email
 
         private EmailManage()
         {
-            RemoteEmailClient.EmailReceiveRemid += (sender, e) => EmailReceiveRemid?.Invoke(this, e);
+            RemoteEmailClient.EmailReceiveRemid += (sender, e) =>
+            {
+                // The helper reports the end of each receive pass, with or without new mail.
+                ReceiveMailFinished?.Invoke(this, EventArgs.Empty);
+                EmailReceiveRemid?.Invoke(this, e);
+            };
             RemoteEmailClient.SyncReceiveEmail += RemoteEmailClient_SyncReceiveEmail;
             RemoteEmailClient.AddEmailId += (sender, e) => AddEmailTreeNode(BUserEmail.GetInstance().Query(e.email_id));
             RemoteEmailClient.GetUserEmail += (sender, e) => new EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
@@ -379,7 +384,7 @@ namespace EVLAVAN.HR.Main.Common.Email
             MailAccount account = new MailAccount();
             account.MailAddress = email.MailAddress;
             account.DisplayName = email.DisplayName;
-            account.Password = email.Password;
+            account.Password = UtilityHelper.DESDecrypst(email.Password, "");
             account.MailUserName = email.MailUserName;
             account.SmtpUrl = email.SmtpUrl;
             account.SmtpPort = email.SmtpPort;
