@@ -40,7 +40,7 @@ namespace Program.Tests.Browser
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
-            for (int i = 0; i < 100 && !Listening(); i++)
+            for (int i = 0; i < 300 && !Listening(); i++)
                 Thread.Sleep(100);
             try
             {
@@ -59,6 +59,8 @@ namespace Program.Tests.Browser
                 // The rights of this account (the program loads them once per sign-in).
                 Type authority = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Common.AuthorityManage");
                 object rights = authority.GetMethod("GetInstance", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                // The list is kept for the process: another test's account's rights go first, so the wait below is for hr's.
+                authority.GetField("_list_permission", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Collections.Generic.List<int>());
                 authority.GetMethod("UpdatePermission", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rights, null);
                 MethodInfo has = authority.GetMethod("IsPermission", BindingFlags.NonPublic | BindingFlags.Instance);
                 for (int i = 0; i < 100 && !(bool)has.Invoke(rights, new[] { Enum.ToObject(has.GetParameters()[0].ParameterType, 112) }); i++)
@@ -97,7 +99,8 @@ namespace Program.Tests.Browser
 
         static bool Listening()
         {
-            try { using (new TcpClient("127.0.0.1", 18721)) return true; }
+            // The stand-in opens its HTTP port after the push socket: wait for that one.
+            try { using (new TcpClient("127.0.0.1", 18720)) return true; }
             catch (SocketException) { return false; }
         }
 

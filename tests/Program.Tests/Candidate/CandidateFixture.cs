@@ -49,7 +49,7 @@ namespace Program.Tests.Candidate
             server.BeginOutputReadLine();
             try
             {
-                MailServer.WaitFor(() => { try { using (new TcpClient("127.0.0.1", 18721)) return true; } catch (SocketException) { return false; } });
+                MailServer.WaitFor(() => { try { using (new TcpClient("127.0.0.1", 18720)) return true; } catch (SocketException) { return false; } });
                 using (var form = new LoginForm_new(new string[0]))
                 {
                     _ = form.Handle;

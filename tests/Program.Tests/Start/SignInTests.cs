@@ -28,9 +28,10 @@ namespace Program.Tests.Start
                 "\"accounts\":[{\"uid\":501,\"username\":\"ann\",\"password\":\"pw-501\",\"gid\":7,\"teams\":[7]}]}");
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             var server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+            // The stand-in opens its HTTP port after the push socket: wait for that one.
+            for (int i = 0; i < 300; i++, Thread.Sleep(100))
             {
-                try { using (new TcpClient("127.0.0.1", 18721)) return server; }
+                try { using (new TcpClient("127.0.0.1", 18720)) return server; }
                 catch (SocketException) { }
             }
             server.Kill();
