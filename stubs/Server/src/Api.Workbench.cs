@@ -8,8 +8,37 @@ namespace Server
 {
     internal partial class Api
     {
+        /// <summary>Points a daily sign-in earns.</summary>
+        private const int SignPoints = 5;
+
         private void WorkbenchCalls()
         {
+            // Home (ucHomeMain_new): the notice bar and the user's sign-in state; Api/customer/sign signs in once a day.
+            calls["hr_api/v4/home/data"] = (f, s) =>
+            {
+                var signs = OfTeam("signs", s).Where(x => (int)x["uid"] == (int)s["uid"]).ToList();
+                return new JObject
+                {
+                    ["valid"] = true,
+                    ["data"] = new JObject
+                    {
+                        ["AgentProclamation"] = store.List("notices").LastOrDefault()?["subject"] ?? "",
+                        ["IsSign"] = signs.Any(x => (string)x["day"] == Today).ToString(),
+                        ["SignCount"] = signs.Count * SignPoints,
+                        ["UserPoint"] = SignPoints,
+                        ["Days"] = signs.Count,
+                    }
+                };
+            };
+            calls["api/customer/sign"] = (f, s) =>
+            {
+                if (OfTeam("signs", s).Any(x => (int)x["uid"] == (int)s["uid"] && (string)x["day"] == Today))
+                {
+                    return new JObject { ["success"] = false, ["message"] = "今天已经签到过了" };
+                }
+                Add("signs", new JObject { ["day"] = Today }, s);
+                return new JObject { ["success"] = true, ["message"] = "签到成功" };
+            };
             // Mail contacts (ContactsManage, FrmAddOrEditContact, ucHtmlEmailList): the user's own list.
             calls["hr/contacts/list"] = (f, s) => new JObject { ["code"] = "0000", ["data"] = new JArray(OfTeam("contacts", s).Where(c => (int)c["uid"] == (int)s["uid"])) };
             calls["hr/contacts/edit"] = ContactEdit;
@@ -34,6 +63,8 @@ namespace Server
                 return new JObject { ["status"] = true };
             };
         }
+
+        private static string Today => DateTime.Now.ToString("yyyy-MM-dd");
 
         /// <summary>hr/contacts/edit: adds (id 0) or updates a contact; the reply's data is its id.</summary>
         private JObject ContactEdit(Dictionary<string, string> form, JObject session)
