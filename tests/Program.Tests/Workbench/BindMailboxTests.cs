@@ -77,7 +77,7 @@ namespace Program.Tests.Workbench
             {
                 Assert.Equal(DialogResult.OK, right.DialogResult);
                 id = right.UserEmail.id;
-                Assert.Equal(mail.Pop3Port, BUserEmail.GetInstance().Query(id).PopPort);
+                Assert.Contains(BUserEmail.GetInstance().Query(), m => m.id == id && m.PopPort == mail.Pop3Port);
                 var outbox = server.State["outboxes"].Single(o => (int)o["id"] == id);
                 Assert.Equal("u1@test.local", (string)outbox["email"]);
             }
@@ -94,11 +94,11 @@ namespace Program.Tests.Workbench
                     PageScript.Field<SmTextBoxIcon>(form, "txt_EmailName").Text = "Ann";
                     PageScript.Run(form, "ucButton_Ok_Click");
                 }, prompt => prompt.DialogResult = DialogResult.OK);
-                Assert.Equal("Ann", BUserEmail.GetInstance().Query(id).DisplayName);
+                Assert.Contains(BUserEmail.GetInstance().Query(), m => m.id == id && m.DisplayName == "Ann");
                 Assert.Equal("Ann", (string)server.State["outboxes"].Single(o => (int)o["id"] == id)["name"]);
 
                 PageScript.Call(browser, "rcClient_ui_mng_DeletePeraonalMail", "{\"id\":" + id + "}", confirm => confirm.DialogResult = DialogResult.OK);
-                Assert.True(PageScript.Pump(() => BUserEmail.GetInstance().Query(id) == null));
+                Assert.True(PageScript.Pump(() => !BUserEmail.GetInstance().Query().Any(m => m.id == id && m.MailAddress == "u1@test.local")));
                 Assert.DoesNotContain(server.State["outboxes"], o => (int)o["id"] == id);
             }
         }

@@ -12,13 +12,14 @@ namespace Program.Tests.Workbench
     /// <summary>
     /// The workbench (工作台): its side tabs switch the page.
     /// </summary>
-    public class HomeTests : IClassFixture<PageFixture>, IDisposable
+    public class HomeTests : IDisposable
     {
         readonly FrmBase host = new FrmBaseForm { Width = 1000, Height = 700 };
         readonly ucWorkbench workbench = new ucWorkbench { Dock = DockStyle.Fill };
 
-        public HomeTests(PageFixture server)
+        public HomeTests()
         {
+            PageFixture.JoinBrowserHost();
             PageFixture.OnTestThread();
             host.Controls.Add(workbench);
             host.Show();

@@ -41,15 +41,21 @@ namespace Program.Tests.Workbench
         public void Dispose()
         {
             host.Dispose();
+            // The program's mailbox list is one per process: the other tests' senders stay as they were.
+            foreach (int id in mailboxes)
+                BUserEmail.GetInstance().Delete(id);
         }
 
+        readonly List<int> mailboxes = new List<int>();
+
         /// <summary>A bound mailbox (its mail tables made as binding makes them).</summary>
-        static int Mailbox()
+        int Mailbox()
         {
             int id = new Random().Next(100000, 999999);
             var mailbox = new MUserEmail { id = id, uid = UserToken.UserId, MailAddress = "u1@test.local", DisplayName = "u1", server_type = EnumEmail.ServerType.POP };
             BUserEmail.GetInstance().Add(mailbox);
             new EmailBLL().CreateEmailDataBase(mailbox);
+            mailboxes.Add(id);
             return id;
         }
 
