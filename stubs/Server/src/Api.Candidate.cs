@@ -1,5 +1,5 @@
 // Part of the server stand-in (see Program.cs): the calls of working a candidate: status, position, interview, offer, forward, schedule, call, report, scorecard, in the shape each caller in 011 reads.
-// A resume's stage is kept as candidate_status, its position as job_title_id (and procedure_title, the position's name).
+// A resume's stage is kept as procedure_status (as resumes/edit and the Excel import keep it), its position as job_title_id (and procedure_title, the position's name).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,12 +9,13 @@ namespace Server
 {
     internal partial class Api
     {
-        /// <summary>The recruitment process of a team whose config.json gives no task_status: stages (type 1), the
-        /// eliminating stage that asks a reason (type 3) and the actions of the detail bar (type 2; ids the client knows).</summary>
+        /// <summary>The recruitment process of a team whose config.json gives no task_status: groups (pid 0) and under them the stages
+        /// (type 1), the eliminating stage that asks a reason (type 3) and the actions of the detail bar (type 2; ids the client knows).</summary>
         private static readonly string DefaultProcess = @"[
-            {id:1,name:'初筛',type:1,sort:1},{id:5,name:'备选',type:1,sort:2},{id:9,name:'面试',type:1,sort:3},
-            {id:15,name:'Offer',type:1,sort:4},{id:16,name:'录用',type:1,sort:5},{id:12,name:'淘汰',type:3,sort:6},
-            {id:8,name:'安排面试',type:2,sort:7},{id:14,name:'发Offer',type:2,sort:8},{id:23,name:'转发',type:2,sort:9}]";
+            {id:101,name:'筛选',type:1,pid:0,sort:1},{id:102,name:'面试',type:1,pid:0,sort:2},{id:103,name:'录用',type:1,pid:0,sort:3},{id:104,name:'操作',type:2,pid:0,sort:4},
+            {id:1,name:'初筛',type:1,pid:101,sort:1},{id:5,name:'备选',type:1,pid:101,sort:2},{id:12,name:'淘汰',type:3,pid:101,sort:3},{id:9,name:'面试中',type:1,pid:102,sort:1},
+            {id:15,name:'Offer',type:1,pid:103,sort:1},{id:16,name:'录用',type:1,pid:103,sort:2},
+            {id:8,name:'安排面试',type:2,pid:104,sort:1},{id:14,name:'发Offer',type:2,pid:104,sort:2},{id:23,name:'转发',type:2,pid:104,sort:3}]";
 
         /// <summary>The HTTP port (Program), for the links the stand-in hands out.</summary>
         internal int HttpPort;
@@ -23,7 +24,7 @@ namespace Server
         {
             socketCalls["api/talentmanagement/getmanagestatus"] = (f, s) => Info("1.0.0.23", new JObject { ["success"] = true, ["data"] = new JObject { ["task_status"] = Process(s) } });
             calls["api/resume/setmanagestatus"] = SetManageStatus;
-            calls["api/delprocedure"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => { r["candidate_status"] = 0; Record((int)r["id"], 0, "移出招聘流程", s); return r; }).ToList(), 0);
+            calls["api/delprocedure"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => { r["procedure_status"] = 0; Record((int)r["id"], 0, "移出招聘流程", s); return r; }).ToList(), 0);
             calls["api/getprocedureinfo"] = ProcedureInfo;
             calls["api/talentmanagement/checkexistprocess"] = ExistProcess;
             calls["api/talentmanagement/checkexistjobtitle"] = (f, s) => { var list = Resumes(Get(f, "rids"), s); return Checked(list, list.Count(r => Job(r, s) != null)); };
@@ -32,25 +33,25 @@ namespace Server
             calls["api/setjobtitle"] = (f, s) => Checked(Resumes(Get(f, "id"), s).Select(r => SetJob(r, Int(f, "job_title_id"), s)).ToList(), 0);
             calls["resume/setresumeprocessjobtitle"] = ProcessJobTitle;
             calls["api/service_api_job_procedure_count"] = JobProcedureCount;
-            calls["hr/enterprise/get"] = Enterprise;
             calls["api/getsmsamount"] = (f, s) => new JObject { ["data"] = new JObject { ["errorCode"] = 0, ["Total"] = 0 }, ["result"] = new JObject { ["status"] = true, ["ttl_remain_sms"] = 0 } };
             calls["resume/interview"] = InterviewInfo;
             calls["api/setinterview"] = (f, s) => Invite(f, s, "interviews", 9, "发送面试邀请");
             calls["api/getofferinfo"] = OfferInfo;
             calls["api/setoffer"] = (f, s) => Invite(f, s, "offersent", 15, "发送Offer");
-            calls["api/setemailcompany"] = EmailCompany;
-            calls["api/getemailtpl"] = (f, s) => new JObject { ["status"] = true, ["data"] = new JObject { ["data"] = EmailTpls(s), ["tplType"] = JArray.Parse(EmailTplTypes) } };
-            calls["email/getemailtype"] = (f, s) => new JObject { ["status"] = true, ["data"] = JArray.Parse(EmailTplTypes), ["Success"] = true, ["Content"] = JArray.Parse(EmailTplTypes) };
-            calls["api/setemailtpl"] = EmailTplEdit;
             calls["email/getmailtemp"] = (f, s) => new JObject
             {
                 ["err"] = true, ["msg"] = "",
-                ["data"] = new JObject { ["product"] = new JArray(Resumes(Get(f, "rid"), s).Select(r => CandidateItem(r, s))), ["templet"] = EmailTpls(s), ["company"] = OfTeam("companies", s) },
+                ["data"] = new JObject { ["product"] = new JArray(Resumes(Get(f, "rid"), s).Select(r => CandidateItem(r, s))), ["templet"] = EmailTpls(s), ["company"] = OfTeam("email_companies", s) },
             };
             calls["email/getemailtempbyids"] = (f, s) => new JObject { ["err"] = true, ["msg"] = "", ["data"] = new JArray(EmailTpls(s).Where(t => (int)t["id"] == Int(f, "id"))) };
             calls["tbw/user/record"] = (f, s) => { Add("emailrecords", new JObject { ["data"] = Json(f, "data") }, s); return new JObject { ["success"] = true, ["status"] = true }; };
             calls["resume/forward/weixin"] = ForwardQrCode;
             calls["api/getshare"] = ShareOf;
+            calls["api/filterresumeids"] = (f, s) =>
+            {
+                var ids = new JArray(Resumes(Get(f, "fids"), s).Where(r => (int?)r["status"] != -1).Select(r => (int)r["id"]));
+                return new JObject { ["Result"] = true, ["result"] = true, ["success"] = true, ["Data"] = ids, ["data"] = ids, ["list"] = ids };
+            };
             socketCalls["api/share/getshare"] = (f, s) => Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) });
             socketCalls["api/share/cancelsharejl"] = (f, s) => { Remove("forwards", Int(f, "id"), s); return Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) }); };
             calls["calendar/getcalendartype"] = (f, s) => new JObject { ["status"] = true, ["data"] = CalendarTypes(s) };
@@ -61,7 +62,7 @@ namespace Server
             calls["hr_api/v4/call/check"] = CallCheck;
             calls["hr_api/v4/call/send"] = CallSend;
             calls["hr_api/v4/call/list"] = (f, s) => new JObject { ["success"] = true, ["data"] = OfTeam("calls", s) };
-            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JObject { ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) } };
+            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) };
             calls["api/service_api_resume_tpl_detail"] = ReportTplDetail;
             calls["api/service_api_resume_tpl_save"] = ReportTplSave;
             calls["api/service_api_resume_and_tpl_get"] = ResumeAndTpl;
@@ -82,10 +83,17 @@ namespace Server
                 stage["select"] = stage["select"] ?? true;
                 stage["leftOrRight"] = stage["leftOrRight"] ?? 1;
                 stage["isDefaultShow"] = stage["isDefaultShow"] ?? 1;
-                stage["count"] = resumes.Count(r => (int?)r["candidate_status"] == (int)stage["id"]);
+                stage["count"] = resumes.Count(r => Stage(r) == (int)stage["id"]);
+            }
+            foreach (JObject group in stages.Where(g => (int)g["pid"] == 0))
+            {
+                group["count"] = stages.Where(c => (int)c["pid"] == (int)group["id"]).Sum(c => (int)c["count"]);
             }
             return stages;
         }
+
+        /// <summary>The stage of a resume (procedure_status, text when resumes/edit or the Excel import set it), 0 when none.</summary>
+        private static int Stage(JToken resume) => int.TryParse((string)resume["procedure_status"], out int stage) ? stage : 0;
 
         /// <summary>The team's resumes among the ids given ("1,2,3").</summary>
         private List<JObject> Resumes(string ids, JObject session)
@@ -121,7 +129,7 @@ namespace Server
             var list = Resumes(Get(form, "rid"), session);
             foreach (var resume in list)
             {
-                resume["candidate_status"] = status;
+                resume["procedure_status"] = status;
                 resume["out_reason"] = Get(form, "out_reason");
                 resume["remark"] = Get(form, "remark");
                 Record((int)resume["id"], 0, "设置招聘进程：" + stage["name"] + (Get(form, "out_reason") != "" ? "（" + Get(form, "out_reason") + "）" : ""), session);
@@ -138,14 +146,14 @@ namespace Server
                 return Fail("简历不存在");
             }
             var job = Job(resume, session);
-            var data = new JObject { ["id"] = resume["id"], ["status"] = resume["candidate_status"] ?? 0, ["job_title"] = job?["id"] ?? 0, ["job_name"] = job?["name"] ?? "" };
+            var data = new JObject { ["id"] = resume["id"], ["status"] = Stage(resume), ["job_title"] = job?["id"] ?? 0, ["job_name"] = job?["name"] ?? "" };
             return new JObject { ["success"] = true, ["data"] = new JObject { ["data"] = data } };
         }
 
         /// <summary>CheckExistProcess: which of the resumes are in the process (have a stage).</summary>
         private JObject ExistProcess(Dictionary<string, string> form, JObject session)
         {
-            var inProcess = Resumes(Get(form, "rids"), session).Where(r => (int?)r["candidate_status"] > 0).ToList();
+            var inProcess = Resumes(Get(form, "rids"), session).Where(r => Stage(r) > 0).ToList();
             var ids = new JArray(inProcess.Select(r => (int)r["id"]));
             var jobIds = new JArray(inProcess.Select(r => (int?)r["job_title_id"] ?? 0).Where(j => j > 0).Distinct());
             return new JObject
@@ -161,6 +169,17 @@ namespace Server
 
         /// <summary>The position of a resume, null when it has none or the position is gone.</summary>
         private JObject Job(JObject resume, JObject session) => Find("jobtitles", (int?)resume["job_title_id"] ?? 0, session);
+
+        /// <summary>The position of a resume as the detail reads it (GetResumeInfo position), empty when it has none.</summary>
+        private JObject Position(JObject resume, JObject session)
+        {
+            var job = Job(resume, session);
+            return job == null ? new JObject() : new JObject
+            {
+                ["id"] = job["id"], ["name"] = job["name"], ["department"] = (string)Find("departments", (int?)job["department"] ?? 0, session)?["name"] ?? "",
+                ["add_time"] = job["dateline"], ["creator"] = (string)Account((int)job["uid"])?["nickname"] ?? "",
+            };
+        }
 
         private JObject SetJob(JObject resume, int jobId, JObject session)
         {
@@ -245,7 +264,7 @@ namespace Server
                 }
                 if (Int(form, "status") > 0)
                 {
-                    resume["candidate_status"] = Int(form, "status");
+                    resume["procedure_status"] = Int(form, "status");
                     resume["out_reason"] = Get(form, "operating_reason");
                     resume["remark"] = Get(form, "remark");
                 }
@@ -263,7 +282,7 @@ namespace Server
                 ["Data"] = new JObject
                 {
                     ["totalCount"] = Get(form, "rids").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length, ["passCount"] = list.Count,
-                    ["jobCount"] = list.Count(r => Job(r, session) != null), ["procedureCount"] = list.Count(r => (int?)r["candidate_status"] > 0),
+                    ["jobCount"] = list.Count(r => Job(r, session) != null), ["procedureCount"] = list.Count(r => Stage(r) > 0),
                 },
             };
         }
@@ -272,16 +291,13 @@ namespace Server
 
         #region interviews, offers and mail templates
 
-        /// <summary>The mail template types the server knows (type = EnumZpProcessState of the mail).</summary>
-        private const string EmailTplTypes = "[{type:1,name:'面试邀请'},{type:2,name:'录用通知'},{type:3,name:'拒绝通知'},{type:4,name:'体检通知'}]";
-
         /// <summary>A resume as the interview, offer and mail forms read a candidate (InterviewInfoModel).</summary>
         private JObject CandidateItem(JObject resume, JObject session)
         {
             var job = Job(resume, session);
             return new JObject
             {
-                ["id"] = resume["id"], ["name"] = resume["name"], ["mobile"] = resume["mobile"], ["email"] = resume["email"], ["status"] = resume["candidate_status"] ?? 0,
+                ["id"] = resume["id"], ["name"] = resume["name"], ["mobile"] = resume["mobile"], ["email"] = resume["email"], ["status"] = Stage(resume),
                 ["job_title"] = job?["id"], ["job_name"] = job?["name"] ?? "", ["job_desc"] = job?["desc"] ?? "", ["degree"] = resume["education"], ["wish"] = resume["ex_job_title"],
                 ["old_linkphone"] = resume["mobile"], ["dateline"] = "",
             };
@@ -308,7 +324,7 @@ namespace Server
             }
             var info = new JObject
             {
-                ["interview_list"] = list, ["company_list"] = OfTeam("companies", session), ["email_tpl"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 1)),
+                ["interview_list"] = list, ["company_list"] = OfTeam("email_companies", session), ["email_tpl"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 1)),
                 ["email_list"] = OutboxItems(session), ["sms_tpl"] = new JArray(), ["qrCode"] = "",
             };
             return new JObject { ["success"] = true, ["info"] = info };
@@ -319,7 +335,7 @@ namespace Server
         {
             var result = new JObject
             {
-                ["list_InterviewInfo"] = new JArray(Resumes(Get(form, "id"), session).Select(r => CandidateItem(r, session))), ["list_EmailCompany"] = OfTeam("companies", session),
+                ["list_InterviewInfo"] = new JArray(Resumes(Get(form, "id"), session).Select(r => CandidateItem(r, session))), ["list_EmailCompany"] = OfTeam("email_companies", session),
                 ["list_EmaiTplModel"] = new JArray(EmailTpls(session).Where(t => (int?)t["type"] == 2)), ["list_sendEmail"] = OutboxItems(session), ["list_sms"] = new JArray(), ["qrCodeImgFormat"] = "",
             };
             return new JObject { ["status"] = true, ["result"] = result };
@@ -345,7 +361,7 @@ namespace Server
                 ids.Add(sent["id"]);
                 if (resume != null)
                 {
-                    resume["candidate_status"] = status;
+                    resume["procedure_status"] = status;
                     Record((int)resume["id"], 0, what + "：" + Get(form, "subject"), session);
                 }
             }
@@ -354,52 +370,6 @@ namespace Server
                 ["success"] = true, ["status"] = true, ["describe"] = "",
                 ["result"] = new JObject { ["pesent"] = new JArray(), ["attachment"] = "" }, ["data"] = new JObject { ["tos_interview"] = new JArray(), ["interviewId"] = string.Join(",", ids) },
             };
-        }
-
-        /// <summary>hr/enterprise/get: the team's company, in the shapes of the interview, offer and certification forms.</summary>
-        private JObject Enterprise(Dictionary<string, string> form, JObject session)
-        {
-            string name = (string)Team((int)session["gid"])?["name"] ?? "";
-            return new JObject
-            {
-                ["status"] = true, ["success"] = true, ["name"] = name,
-                ["data"] = new JObject { ["status"] = 0, ["enterprise"] = new JObject { ["name"] = name, ["SMS_autograph"] = "", ["qfb"] = null }, ["images"] = new JArray() },
-            };
-        }
-
-        /// <summary>SetEmailCompany: adds (no id) or edits a company of the invitations.</summary>
-        private JObject EmailCompany(Dictionary<string, string> form, JObject session)
-        {
-            if (Get(form, "name").Trim().Length == 0)
-            {
-                return new JObject { ["Success"] = false, ["Message"] = "公司名称不能为空" };
-            }
-            var company = Int(form, "id") > 0 ? Find("companies", Int(form, "id"), session) : null;
-            company = company ?? Add("companies", new JObject { ["is_default"] = OfTeam("companies", session).Count == 0 ? 1 : 0, ["is_view"] = true }, session);
-            foreach (var item in form.Where(k => k.Key != "id" && k.Key != "signature" && k.Key != "timestamp"))
-            {
-                company[item.Key] = item.Value;
-            }
-            company["tpl_name"] = Get(form, "tpl_id");
-            return new JObject { ["Success"] = true, ["Data"] = company["id"] };
-        }
-
-        /// <summary>SetEmailTpl: adds (no id) or edits a mail template of the team.</summary>
-        private JObject EmailTplEdit(Dictionary<string, string> form, JObject session)
-        {
-            if (Get(form, "name").Trim().Length == 0 || Get(form, "title").Trim().Length == 0)
-            {
-                return new JObject { ["status"] = false, ["msg"] = "模板名称和标题不能为空" };
-            }
-            var tpl = Int(form, "id") > 0 ? Find("emailtpls", Int(form, "id"), session) : null;
-            tpl = tpl ?? Add("emailtpls", new JObject(), session);
-            foreach (var key in new[] { "name", "title", "content" })
-            {
-                tpl[key] = Get(form, key);
-            }
-            tpl["type"] = Int(form, "type");
-            tpl["is_default"] = Int(form, "is_default");
-            return new JObject { ["status"] = true, ["data"] = tpl["id"] };
         }
 
         #endregion
@@ -415,10 +385,20 @@ namespace Server
             ["password"] = forward["password"], ["count"] = 1, ["share_name"] = forward["share_name"], ["permission"] = forward["permission"],
         };
 
-        /// <summary>resume/forward/weixin: the forward is kept (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
+        /// <summary>resume/forward/weixin: the forward is kept, once a page code (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
         private JObject ForwardQrCode(Dictionary<string, string> form, JObject session)
         {
+            // The form asks again every two seconds while it is open: the forward of the same page code is updated, not added again.
+            string page = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
+            var same = page == "" ? null : store.List("forwards").OfType<JObject>().FirstOrDefault(f => (string)f["code"] == page && (int)f["gid"] == (int)session["gid"]);
+            same?.Remove();
             var reply = Forward(form, session);
+            if (same != null && (bool)reply["is_Success"])
+            {
+                var again = store.List("forwards").Last;
+                again["id"] = same["id"];
+                reply["data"] = ((int)same["id"]).ToString();
+            }
             if ((bool)reply["is_Success"])
             {
                 string code = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
@@ -536,7 +516,7 @@ namespace Server
 
         #region calls (the call service can't be had: the stand-in keeps the call and answers as the client reads)
 
-        /// <summary>call/check: info = authentication, killme (the caller: the user's mobile, "true" when none), attention (the resume's
+        /// <summary>call/check: info = authentication, killme (the caller: the number set by call/set, else the user's mobile, "true" when none), attention (the resume's
         /// number, "true" when it has none) and rest (the team's call minutes, call_minutes in accounts.json; no minutes are sold here).</summary>
         private JObject CallCheck(Dictionary<string, string> form, JObject session)
         {
@@ -545,7 +525,7 @@ namespace Server
             {
                 return new JObject { ["state"] = false, ["info"] = "简历不存在" };
             }
-            string caller = (string)Account((int)session["uid"])?["mobile"];
+            string caller = (string)store.Map("profiles")[(string)session["uid"]]?["call_phone"] ?? (string)Account((int)session["uid"])?["mobile"];
             string callee = (string)resume["mobile"];
             return new JObject
             {
@@ -575,7 +555,7 @@ namespace Server
 
         #region recommendation reports
 
-        /// <summary>The report template every team has (tpl id 0): ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
+        /// <summary>The report template every team starts with: ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
         private const string DefaultReportTpl = "<div class=\"d_title\">候选人推荐报告</div><p>姓名：${姓名}</p><p>性别：${性别}</p><p>学历：${学历}</p><p>手机：${手机}</p><p>邮箱：${邮箱}</p>" +
             "<p>求职意向：${求职意向}</p><for data-source=\"work\"><var data-change=\"work\"><p>${公司} ${职位}</p></var></for>";
 
@@ -584,8 +564,14 @@ namespace Server
             "{var_cn:'手机',var:'mobile',tab:'basic'},{var_cn:'邮箱',var:'email',tab:'basic'},{var_cn:'求职意向',var:'ex_job_title',tab:'basic'}," +
             "{var_cn:'公司',var:'company',tab:'work'},{var_cn:'职位',var:'job_title',tab:'work'}]";
 
-        private IEnumerable<JObject> ReportTpls(JObject session) =>
-            new[] { new JObject { ["id"] = 0, ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" } }.Concat(OfTeam("reporttpls", session).OfType<JObject>());
+        private IEnumerable<JObject> ReportTpls(JObject session)
+        {
+            if (OfTeam("reporttpls", session).Count == 0)
+            {
+                Add("reporttpls", new JObject { ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" }, session);
+            }
+            return OfTeam("reporttpls", session).OfType<JObject>();
+        }
 
         private JObject ReportTplDetail(Dictionary<string, string> form, JObject session)
         {
@@ -622,16 +608,16 @@ namespace Server
             return new JObject { ["id"] = resume["id"], ["basic"] = new JArray(basic), ["work"] = work };
         }
 
-        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid) and the resumes (rids) with the field matching.</summary>
+        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid; 0 asks for the resumes only) and the resumes (rids) with the field matching.</summary>
         private JObject ResumeAndTpl(Dictionary<string, string> form, JObject session)
         {
             var tpl = ReportTpls(session).FirstOrDefault(t => (int)t["id"] == Int(form, "tid"));
-            if (tpl == null)
+            if (tpl == null && Int(form, "tid") != 0)
             {
                 return new JObject { ["success"] = false, ["msg"] = "模板不存在" };
             }
             var list = new JArray(Resumes(Get(form, "rids"), session).Select(ReportResume));
-            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl, ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
+            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl ?? new JObject(), ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
         }
 
         /// <summary>SERVICE_API_RESUME_REPORT_SAVE: reports (rid, name, file_url, id 0 = new); data/custom = report id by resume id. The newest is the default.</summary>

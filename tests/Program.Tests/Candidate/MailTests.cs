@@ -59,14 +59,14 @@ namespace Program.Tests.Candidate
             Assert.True(CandidateFixture.Api("SetEmailCompany", new EmailCompany { id = -1, tpl_name = "c", name = "甲公司", contacts = "Ann", tel = "1", addr = "上海", introduce = "", province = -1, city = -1, area = -1 })["Success"].Value<bool>());
             Assert.True(CandidateFixture.Api("SetEmailTpl", new EmaiTplModel { name = "面试", title = "Interview-51", content = "<p>请来面试</p>", type = 1 })["status"].Value<bool>());
             var info = CandidateFixture.Api("GetInterview", "1")["info"];
-            Assert.Equal("甲公司", (string)info["company_list"].Single()["name"]);
-            Assert.Equal("Interview-51", (string)info["email_tpl"].Single()["title"]);
-            Assert.Equal(outbox.ToString(), (string)info["email_list"].Single()["Id"]);
+            Assert.Contains(info["company_list"], c => (string)c["name"] == "甲公司");
+            Assert.Contains(info["email_tpl"], t => (string)t["title"] == "Interview-51");
+            Assert.Contains(info["email_list"], o => (string)o["Id"] == outbox.ToString());
 
             var candidate = Candidate(1, "张三", "u2@test.local");
             string data = Config.JSONtoString(new List<InterviewInfoModel> { candidate });
             Assert.True(CandidateFixture.Api("SetInterview", data, "", "<p>请来面试</p>", outbox.ToString(), "Interview-51", "1", "0", "1", "-1", 1)["success"].Value<bool>());
-            Assert.Equal(9, (int)server.Stored("resumes", 1)["candidate_status"]);
+            Assert.Equal(9, (int)server.Stored("resumes", 1)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Interview-51", content = "<p>请来面试</p>", type = 1 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
@@ -81,7 +81,7 @@ namespace Program.Tests.Candidate
             Assert.Equal("李四", (string)offerInfo["list_InterviewInfo"].Single()["name"]);
             var candidate = Candidate(2, "李四", "u3@test.local");
             Assert.True(CandidateFixture.Api("SetOffer", Config.JSONtoString(new List<InterviewInfoModel> { candidate }), "", "<p>offer</p>", outbox.ToString(), "Offer-52", "1", "0", "0", "seaboat")["status"].Value<bool>());
-            Assert.Equal(15, (int)server.Stored("resumes", 2)["candidate_status"]);
+            Assert.Equal(15, (int)server.Stored("resumes", 2)["procedure_status"]);
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Offer-52", content = "<p>offer</p>", type = 2 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Received("u3", "Offer-52");

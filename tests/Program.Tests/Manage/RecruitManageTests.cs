@@ -111,31 +111,34 @@ namespace Program.Tests.Manage
         [Fact]
         public void RoundsAndEliminationReasonsAreSaved()
         {
+            // The team may have rounds already (other tests of the class): the new ones follow them.
+            int had = 0;
             string added = PageScript.Call(browser, "rcClient_ui_mng_AddTurn", "", form =>
             {
                 var list = Control<DSkinListBox>(form, "list_box");
                 Assert.True(PageScript.Pump(() => list.DataSource != null));
+                had = ((List<TurnsBaseModel>)list.DataSource).Count;
                 PageScript.Run(form, "btn_add_Click");
                 PageScript.Run(form, "btn_ok_Click");
                 Assert.Equal("面试轮次名称不能为空", Control<Control>(form, "lb_msg").Text);
                 PageScript.Run(form, "btn_add_Click");
                 var turns = (List<TurnsBaseModel>)list.DataSource;
-                turns[0].name = "一面";
-                turns[1].name = "二面";
+                turns[had].name = "一面";
+                turns[had + 1].name = "二面";
                 PageScript.Run(form, "btn_ok_Click");
             }, unsaved => unsaved.DialogResult = DialogResult.OK);
             Assert.True(Reply(added)["result"].Value<bool>());
-            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Select(t => (string)t["name"]));
+            Assert.Equal(new[] { "一面", "二面" }, server.State["turns"].Skip(had).Select(t => (string)t["name"]));
 
-            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":2}", form =>
+            string edited = PageScript.Call(browser, "rcClient_ui_mng_EditTurn", "{\"id\":" + (had + 2) + "}", form =>
             {
                 var list = Control<DSkinListBox>(form, "list_box");
                 Assert.True(PageScript.Pump(() => list.DataSource != null));
-                ((List<TurnsBaseModel>)list.DataSource)[1].name = "终面";
+                ((List<TurnsBaseModel>)list.DataSource)[had + 1].name = "终面";
                 PageScript.Run(form, "btn_ok_Click");
             });
             Assert.True(Reply(edited)["result"].Value<bool>());
-            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Select(t => (string)t["name"]));
+            Assert.Equal(new[] { "一面", "终面" }, server.State["turns"].Skip(had).Select(t => (string)t["name"]));
 
             StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu> { new RecruitManageLeftMenu { id = 7, name = "淘汰", type = 3, select = true } };
             string reasons = PageScript.Call(browser, "rcClient_ui_mng_AddLossReason", "", form =>
@@ -314,6 +317,80 @@ namespace Program.Tests.Manage
             }, confirm => confirm.DialogResult = DialogResult.OK);
             Assert.True(Reply(areas)["result"].Value<bool>());
             Assert.Equal(new[] { "北京", "成都" }, server.State["salary_areas"]["1"].Select(a => (string)a["cname"]));
+        }
+
+        [Fact]
+        public void PositionFormLoadsItsPageAndThePositionAndProgressListsExport()
+        {
+            page.UnbindClick += (type, state) => { };
+            string added = PageScript.Call(browser, "rcClient_ui_mng_AddJob", "", form =>
+            {
+                var edit = Control<EVLAVAN.HR.Main.WebUI.RecruitManagement.ucHtmlEidtPosition>(form, "ucHtmlEidtPosition1");
+                Assert.True(PageScript.Pump(() => edit.IsLodingFinish));
+                form.Close();
+            });
+            Assert.False(Reply(added)["result"].Value<bool>());
+
+            var job = new EVLAVAN.HR.Main.Model.JobTitle { name = "Java工程师", count = "2", department = "技术部", arrival_time = "2027-01-01", head = new[] { "1" }, tags = new List<string>() };
+            foreach (var field in typeof(EVLAVAN.HR.Main.Model.JobTitle).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(job) == null))
+                field.SetValue(job, "");
+            Assert.True(((JObject)PageFixture.WebApi("AddJobTitle", job))["ret"].Value<bool>());
+            string filter = "{\"count\":1,\"postIds\":\"\",\"corpId\":\"\",\"ajax\":\"\",\"timeType\":\"\",\"time\":\"\",\"joyType\":\"\",\"from\":\"\",\"status\":\"\",\"channel\":\"\",\"state\":\"\"}";
+            foreach (var export in new[] { new[] { "rcClient_ui_mng_PostExport", "ExportPost" }, new[] { "rcClient_ui_mng_ProgressExport", "ExportProgress" } })
+            {
+                string file = Path.Combine(server.Data, export[1] + ".xls");
+                Assert.Null(PageScript.Call(browser, export[0], filter, form =>
+                {
+                    // What the button runs once the save dialog gives the file.
+                    var run = form.GetType().GetMethod(export[1], System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    System.Threading.Tasks.Task.Run(() => run.Invoke(form, new object[] { file }));
+                }));
+                using (var stream = File.OpenRead(file))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                    int name = sheet.GetRow(0).Cells.FindIndex(c => c.StringCellValue == "name");
+                    Assert.Equal("Java工程师", sheet.GetRow(1).GetCell(name).StringCellValue);
+                }
+            }
+        }
+
+        [Fact]
+        public void PipelineBoardOpensEvaluatesShowsRecordsAndExportsResumes()
+        {
+            Func<string, int> resume = name => ((JObject)PageFixture.WebApi("EditResume", 0, 0, "{\"name\":\"" + name + "\"}", 0, "", 0, 0, "0", "", "面试", "初试", "", "", 0, "", "", 0, ""))["data"].Value<int>();
+            int rid = resume("张三"), other = resume("李四");
+            var opened = new List<EVLAVAN.HR.Main.Model.OpenResumesEventArgs>();
+            page.OpenResumes += (sender, e) => opened.Add(e);
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_ResumeDetails", "{\"rid\":" + rid + ",\"rids\":\"" + rid + "," + other + "\"}"));
+            Assert.Equal(rid, opened.Single().rid);
+            Assert.Equal(new[] { rid, other }, opened.Single().rids);
+
+            var evaluated = new List<int>();
+            page.EvaluationClick += id => evaluated.Add(id);
+            Assert.True(Reply(PageScript.Call(browser, "rcClient_ui_mng_Evaluation", "{\"rid\":" + rid + "}"))["result"].Value<bool>());
+            Assert.Equal(new[] { rid }, evaluated);
+            Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_Evaluation", "{\"rid\":\"x\"}"))["result"].Value<bool>());
+
+            Assert.True(Reply(PageScript.Call(browser, "rcClient_ui_mng_OperateRecord", "{\"rid\":" + rid + "}", records =>
+            {
+                Assert.IsType<EVLAVAN.HR.Main.Forms.Resume.OperationRecordsForm>(records);
+                Assert.True(PageScript.Pump(() => PageScript.Field<object>(records, "dataList") != null));
+                records.Close();
+            }))["result"].Value<bool>());
+
+            string file = Path.Combine(server.Data, "pipeline.xls");
+            Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_RsExport", "{\"count\":2,\"fileName\":\"面试\",\"ProcessId\":\"\",\"q\":\"\",\"StageValue\":\"\",\"StageState\":\"\",\"Stage\":\"\",\"Order\":\"\"}", form =>
+            {
+                var run = form.GetType().GetMethod("ExportManage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                System.Threading.Tasks.Task.Run(() => run.Invoke(form, new object[] { file }));
+            }));
+            using (var stream = File.OpenRead(file))
+            {
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                int name = sheet.GetRow(0).Cells.FindIndex(c => c.StringCellValue == "name");
+                Assert.Equal(new[] { "张三", "李四" }, new[] { sheet.GetRow(1).GetCell(name).StringCellValue, sheet.GetRow(2).GetCell(name).StringCellValue });
+            }
+
         }
     }
 }
