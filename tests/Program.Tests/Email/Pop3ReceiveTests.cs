@@ -84,7 +84,7 @@ namespace Program.Tests.Email
         }
 
         /// <summary>Ends the EASHelper processes started from this test folder.</summary>
-        private static void StopHelper()
+        internal static void StopHelper()
         {
             string helper = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EASHelper.exe");
             foreach (Process process in Process.GetProcesses())

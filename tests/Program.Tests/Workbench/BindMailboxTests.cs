@@ -64,6 +64,22 @@ namespace Program.Tests.Workbench
         [Fact]
         public void Pop3MailboxIsBoundAndAWrongPasswordIsRefusedWithTheServersAnswer()
         {
+            try
+            {
+                BindEditAndDelete();
+            }
+            finally
+            {
+                // Binding starts the mail helper.
+                Pop3ReceiveTests.StopHelper();
+            }
+        }
+
+        void BindEditAndDelete()
+        {
+            // The program starts with no mailbox: those other tests left in the process's list go (their ids are the stand-in's, as these are).
+            foreach (var left in BUserEmail.GetInstance().Query().ToList())
+                BUserEmail.GetInstance().Delete(left.id);
             using (FrmBindEmail_new wrong = Bind("u3", "wrong"))
             {
                 Assert.NotEqual(DialogResult.OK, wrong.DialogResult);

@@ -28,6 +28,8 @@ namespace Program.Tests.Workbench
         public void Dispose()
         {
             host.Dispose();
+            // The mail page's manager starts the mail helper.
+            Program.Tests.Email.Pop3ReceiveTests.StopHelper();
         }
 
         [Fact]

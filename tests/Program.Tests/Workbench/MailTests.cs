@@ -44,6 +44,7 @@ namespace Program.Tests.Workbench
             // The program's mailbox list is one per process: the other tests' senders stay as they were.
             foreach (int id in mailboxes)
                 BUserEmail.GetInstance().Delete(id);
+            Program.Tests.Email.Pop3ReceiveTests.StopHelper();
         }
 
         readonly List<int> mailboxes = new List<int>();
