@@ -60,6 +60,19 @@ namespace Server
             calls["api/setemailcompany"] = SetEmailCompany;
             // The position list and its progress list as Excel (the page's 职位管理 / 面试情况 exports).
             calls["job/excel_export"] = calls["hr/progresslist/export"] = (f, s) => Export(OfTeam("jobtitles", s).OfType<JObject>(), s);
+            // The job descriptions a position can import: the job-site jobs the team's crawler stored (jobs/add).
+            calls["search/thdjoblist"] = (f, s) =>
+            {
+                var found = OfTeam("jobs", s).OfType<JObject>().Where(j => ((string)j["job_name"] ?? "").Contains(Get(f, "job_name")) && ((string)j["company"] ?? "").Contains(Get(f, "company"))
+                    && ((string)j["city"] ?? "").Contains(Get(f, "city"))).ToList();
+                int page = Math.Max(Int(f, "p"), 1);
+                return new JObject { ["code"] = true, ["message"] = "", ["msg"] = new JObject { ["data"] = new JArray(found.Skip((page - 1) * 10).Take(10)), ["total"] = found.Count } };
+            };
+            calls["license/thdsearch"] = (f, s) => new JObject
+            {
+                ["code"] = true,
+                ["msg"] = new JArray(OfTeam("jobs", s).Select(j => (string)j["job_name"]).Where(n => n != null && n.Contains(Get(f, "word"))).Distinct().Select(n => new JObject { ["Id"] = n, ["Name"] = n })),
+            };
             calls["api/service_api_salary_opt_get"] = (f, s) =>
             {
                 var rule = OfTeam("salary_rules", s).OfType<JObject>().FirstOrDefault(r => (int)r["jid"] == Int(f, "id"));

@@ -425,5 +425,28 @@ namespace Program.Tests.Manage
                 Assert.True(PageScript.Pump(() => shown().Count == had));
             }
         }
+
+        [Fact]
+        public void JobDescriptionIsImportedFromTheStoredJobSiteJobs()
+        {
+            page.UnbindClick += (type, state) => { };
+            Assert.True((bool)PageFixture.WebApi("AddThdJob", "[{\"job_name\":\"前端工程师\",\"company\":\"甲公司\",\"city\":\"北京\",\"job_desc\":\"负责页面开发\",\"hire_num\":\"3人\",\"job_type\":\"全职\"}]"));
+            Form postEdit = null;
+            EVLAVAN.HR.Main.Model.ThdJobModel chosen = null;
+            string imported = PageScript.Call(browser, "rcClient_ui_mng_JobDescImport", "{}", form => postEdit = form, descriptions =>
+            {
+                var jobs = Control<DSkinListBox>(descriptions, "listBox_jobs");
+                Assert.True(PageScript.Pump(() => jobs.Items.Count == 1));
+                PageScript.Run(descriptions, "btn_import_Click");
+                Assert.NotEqual(DialogResult.OK, descriptions.DialogResult);
+                ((EVLAVAN.HR.Main.Template.tempThdJobList)jobs.Items[0]).rb_check.Checked = true;
+                PageScript.Run(descriptions, "btn_import_Click");
+                chosen = ((EVLAVAN.HR.Main.Forms.PersonDemand.FrmJobDesc)descriptions).selelctJob;
+                postEdit.BeginInvoke(new Action(postEdit.Close));
+            });
+            Assert.False(Reply(imported)["result"].Value<bool>());
+            Assert.Equal("前端工程师", chosen.job_name);
+            Assert.Equal("3", chosen.hire_num);
+        }
     }
 }

@@ -111,7 +111,7 @@ namespace DSkin.Controls
             if (data is DataRowView v) return v.Row.Table.Columns.Contains(field) ? v[field] : null;
             if (data is DataRow r) return r.Table.Columns.Contains(field) ? r[field] : null;
             if (data is IDictionary d) return d.Contains(field) ? d[field] : null;
-            return TypeDescriptor.GetProperties(data)[field]?.GetValue(data);
+            return TypeDescriptor.GetProperties(data).Find(field, true)?.GetValue(data);
         }
 
         void AddRowControl(DSkinGridListRow row)
