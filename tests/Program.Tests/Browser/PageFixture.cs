@@ -40,7 +40,7 @@ namespace Program.Tests.Browser
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
-            for (int i = 0; i < 100 && !Listening(); i++)
+            for (int i = 0; i < 300 && !Listening(); i++)
                 Thread.Sleep(100);
             try
             {
