@@ -20,6 +20,8 @@ namespace Program.Tests.Intake
             if (!ChannelServices.RegisteredChannels.Any(c => c is IpcChannel || c is IpcClientChannel))
                 ChannelServices.RegisterChannel(new IpcClientChannel(), false);
             // The local stores are opened before BaseDirectory changes (their folder is computed from it once).
+            var instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            bool existed = instance.GetValue(null) != null;
             var folders = FolderManage.GetInstance();
             // IpcApi starts BaseDirectory + the exe's name: the program's BaseDirectory ends with '/', xunit's
             // under Mono does not.
@@ -44,6 +46,8 @@ namespace Program.Tests.Intake
             {
                 setup.ApplicationBase = appBase;
                 synchronised.SetValue(folders, wasSynchronised);
+                // The folder manager is made for the signed-in user: a later test's sign-in makes its own.
+                if (!existed) instance.SetValue(null, null);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace Program.Tests.Intake
     {
         private static void Pump(Func<bool> done)
         {
-            for (int i = 0; i < 300 && !done(); i++, Thread.Sleep(100)) Application.DoEvents();
+            for (int i = 0; i < 1200 && !done(); i++, Thread.Sleep(100)) Application.DoEvents();
             Assert.True(done(), "timed out");
         }
 

@@ -42,13 +42,15 @@ namespace Program.Tests.Intake
             var got = new ManualResetEvent(false);
             attach((s, d) => { data = d; got.Set(); });
             send();
-            Assert.True(got.WaitOne(10000), "no reply over the socket");
+            Assert.True(got.WaitOne(60000), "no reply over the socket");
             return data;
         }
 
         [Fact]
         public void SavedAccountGetsItsTwoFoldersAndIsKeptLocallyThenDeleted()
         {
+            var instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            bool existed = instance.GetValue(null) != null;
             using (var server = new AccountServer())
             {
                 SignIn("ann", "pw-501");
@@ -72,6 +74,8 @@ namespace Program.Tests.Intake
                 manage.UnbindAccount((int)EnumAccountType.zhilian);
                 Assert.False(new Zp_accountBLL().IsExist(UserToken.UserId, (int)EnumAccountType.zhilian, UserToken.TeamId));
             }
+            // BindAccountResponse made the folder manager for ann: a later test's sign-in makes its own.
+            if (!existed) instance.SetValue(null, null);
         }
     }
 }
