@@ -59,7 +59,9 @@ namespace Program.Tests.Library
                 Assert.Equal("张三", resume.name);
                 Assert.Equal("13812345678", resume.mobile);
                 Assert.Equal("zhangsan@example.com", resume.email);
-                Assert.Equal(3, new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state);
+                UploadFileInfo uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
+                Assert.Equal(3, uploaded.state);
+                Assert.Equal(resume.id, uploaded.rid);
                 Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));
             }
             finally
