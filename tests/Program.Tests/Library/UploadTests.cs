@@ -43,6 +43,7 @@ namespace Program.Tests.Library
                 Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
 
                 NetWork.IsNetWork = true;
+                STS.Expiration_Upload = null;
                 upload = new UploadResumes();
                 upload.Start();
                 sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -58,7 +59,9 @@ namespace Program.Tests.Library
                 Assert.Equal("张三", resume.name);
                 Assert.Equal("13812345678", resume.mobile);
                 Assert.Equal("zhangsan@example.com", resume.email);
-                Assert.Equal(3, new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state);
+                UploadFileInfo uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
+                Assert.Equal(3, uploaded.state);
+                Assert.Equal(resume.id, uploaded.rid);
                 Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));
             }
             finally
@@ -69,6 +72,8 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
+                STS.Expiration_Upload = null;
                 SignInTests.Stop(server, data);
             }
         }
