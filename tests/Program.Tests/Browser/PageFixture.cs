@@ -36,6 +36,9 @@ namespace Program.Tests.Browser
             System.Web.HttpUtility.UrlEncode("a b");
             foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
                 ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
+            // An earlier test's stand-in may still be ending on the same ports.
+            for (int i = 0; i < 300 && Listening(); i++)
+                Thread.Sleep(100);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             server.OutputDataReceived += (s, e) => { };
