@@ -392,5 +392,61 @@ namespace Program.Tests.Manage
             }
 
         }
+
+        /// <summary>Person demand's included companies (FrmApplyIncludedCompany; nothing in the program opens it, so the
+        /// form is shown as it is): a company is added by its invitation code (a wrong one is refused) and deleted.</summary>
+        [Fact]
+        public void IncludedCompanyIsAddedByItsInvitationCodeAndDeleted()
+        {
+            using (var companies = new EVLAVAN.HR.Main.Forms.PersonDemand.FrmApplyIncludedCompany())
+            {
+                companies.Show();
+                var list = Control<DSkinListBox>(companies, "list_includeCompany");
+                Func<List<EVLAVAN.HR.Main.Model.PersonDemand.IncludeCompanyModel>> shown = () => (List<EVLAVAN.HR.Main.Model.PersonDemand.IncludeCompanyModel>)list.DataSource;
+                Assert.True(PageScript.Pump(() => shown() != null));
+                int had = shown().Count;
+                using (var apply = new EVLAVAN.HR.Main.Forms.PersonDemand.FrmApplyIncluded())
+                {
+                    apply.Show();
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.Equal("请输入包含公司邀请码", Control<Control>(apply, "lb_msg").Text);
+                    Box(apply, "txt_code").Text = "999";
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.True(PageScript.Pump(() => Control<Control>(apply, "lb_msg").Text == "邀请码无效"));
+                    Box(apply, "txt_code").Text = "2";
+                    PageScript.Run(apply, "btn_sure_Click");
+                    Assert.True(PageScript.Pump(() => apply.DialogResult == DialogResult.OK));
+                }
+                PageScript.Run(companies, "BindData");
+                Assert.True(PageScript.Pump(() => shown().Count == had + 1));
+                var added = shown().Last();
+                Assert.Equal("招聘二组", added.company);
+                companies.GetType().GetMethod("Delete", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(companies, new object[] { added.id });
+                Assert.True(PageScript.Pump(() => shown().Count == had));
+            }
+        }
+
+        [Fact]
+        public void JobDescriptionIsImportedFromTheStoredJobSiteJobs()
+        {
+            page.UnbindClick += (type, state) => { };
+            Assert.True((bool)PageFixture.WebApi("AddThdJob", "[{\"job_name\":\"前端工程师\",\"company\":\"甲公司\",\"city\":\"北京\",\"job_desc\":\"负责页面开发\",\"hire_num\":\"3人\",\"job_type\":\"全职\"}]"));
+            Form postEdit = null;
+            EVLAVAN.HR.Main.Model.ThdJobModel chosen = null;
+            string imported = PageScript.Call(browser, "rcClient_ui_mng_JobDescImport", "{}", form => postEdit = form, descriptions =>
+            {
+                var jobs = Control<DSkinListBox>(descriptions, "listBox_jobs");
+                Assert.True(PageScript.Pump(() => jobs.Items.Count == 1));
+                PageScript.Run(descriptions, "btn_import_Click");
+                Assert.NotEqual(DialogResult.OK, descriptions.DialogResult);
+                ((EVLAVAN.HR.Main.Template.tempThdJobList)jobs.Items[0]).rb_check.Checked = true;
+                PageScript.Run(descriptions, "btn_import_Click");
+                chosen = ((EVLAVAN.HR.Main.Forms.PersonDemand.FrmJobDesc)descriptions).selelctJob;
+                postEdit.BeginInvoke(new Action(postEdit.Close));
+            });
+            Assert.False(Reply(imported)["result"].Value<bool>());
+            Assert.Equal("前端工程师", chosen.job_name);
+            Assert.Equal("3", chosen.hire_num);
+        }
     }
 }
