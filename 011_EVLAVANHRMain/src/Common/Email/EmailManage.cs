@@ -90,7 +90,11 @@ namespace EVLAVAN.HR.Main.Common.Email
             {
                 // The helper reports the end of each receive pass, with or without new mail.
                 ReceiveMailFinished?.Invoke(this, EventArgs.Empty);
-                EmailReceiveRemid?.Invoke(this, e);
+                // Only a pass that brought new mail names its mailbox (a pass without new mail reports mailbox 0).
+                if (e.last_email != null && e.last_email.email_id > 0)
+                {
+                    EmailReceiveRemid?.Invoke(this, e);
+                }
             };
             RemoteEmailClient.SyncReceiveEmail += RemoteEmailClient_SyncReceiveEmail;
             RemoteEmailClient.AddEmailId += (sender, e) => AddEmailTreeNode(BUserEmail.GetInstance().Query(e.email_id));
