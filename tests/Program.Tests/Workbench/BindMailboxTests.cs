@@ -64,6 +64,22 @@ namespace Program.Tests.Workbench
         [Fact]
         public void Pop3MailboxIsBoundAndAWrongPasswordIsRefusedWithTheServersAnswer()
         {
+            try
+            {
+                BindEditAndDelete();
+            }
+            finally
+            {
+                // Binding starts the mail helper.
+                Pop3ReceiveTests.StopHelper();
+            }
+        }
+
+        void BindEditAndDelete()
+        {
+            // The program starts with no mailbox: those other tests left in the process's list go (their ids are the stand-in's, as these are).
+            foreach (var left in BUserEmail.GetInstance().Query().ToList())
+                BUserEmail.GetInstance().Delete(left.id);
             using (FrmBindEmail_new wrong = Bind("u3", "wrong"))
             {
                 Assert.NotEqual(DialogResult.OK, wrong.DialogResult);
@@ -77,7 +93,7 @@ namespace Program.Tests.Workbench
             {
                 Assert.Equal(DialogResult.OK, right.DialogResult);
                 id = right.UserEmail.id;
-                Assert.Equal(mail.Pop3Port, BUserEmail.GetInstance().Query(id).PopPort);
+                Assert.Contains(BUserEmail.GetInstance().Query(), m => m.id == id && m.PopPort == mail.Pop3Port);
                 var outbox = server.State["outboxes"].Single(o => (int)o["id"] == id);
                 Assert.Equal("u1@test.local", (string)outbox["email"]);
             }
@@ -94,11 +110,11 @@ namespace Program.Tests.Workbench
                     PageScript.Field<SmTextBoxIcon>(form, "txt_EmailName").Text = "Ann";
                     PageScript.Run(form, "ucButton_Ok_Click");
                 }, prompt => prompt.DialogResult = DialogResult.OK);
-                Assert.Equal("Ann", BUserEmail.GetInstance().Query(id).DisplayName);
+                Assert.Contains(BUserEmail.GetInstance().Query(), m => m.id == id && m.DisplayName == "Ann");
                 Assert.Equal("Ann", (string)server.State["outboxes"].Single(o => (int)o["id"] == id)["name"]);
 
                 PageScript.Call(browser, "rcClient_ui_mng_DeletePeraonalMail", "{\"id\":" + id + "}", confirm => confirm.DialogResult = DialogResult.OK);
-                Assert.True(PageScript.Pump(() => BUserEmail.GetInstance().Query(id) == null));
+                Assert.True(PageScript.Pump(() => !BUserEmail.GetInstance().Query().Any(m => m.id == id && m.MailAddress == "u1@test.local")));
                 Assert.DoesNotContain(server.State["outboxes"], o => (int)o["id"] == id);
             }
         }
