@@ -86,36 +86,30 @@ namespace Program.Tests.Shell
                 _ = login.Handle;
                 Assert.True((bool)typeof(LoginForm_new).GetMethod("SocketConectAndLogin", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { UserToken.token }));
             }
-            try
-            {
-                var pushed = new BlockingCollection<Tuple<int, string>>();
-                var notifi = new MessageNotifi();
-                notifi.GetNoticeNum += (sender, count, alternative, data) => pushed.Add(Tuple.Create(count, data));
-                using (var web = new WebClient())
-                    web.UploadValues("http://127.0.0.1:18720/admin/notice", new NameValueCollection { { "subject", "系统维护通知" }, { "url", "" } });
-                Assert.True(pushed.TryTake(out var notice, 10000));
-                var notices = Config.JSONStringToList<NoticesMsg>(notice.Item2);
-                Assert.Equal(notice.Item1, notices.Count);
-                Assert.True(notices.Last().msg_id > 0);
+            // The push socket ends with the class's stand-in (the client sees it close, as when the server goes away):
+            // SocketManage.Close would stop its client for the whole process, so no later sign-in could join the socket.
+            var pushed = new BlockingCollection<Tuple<int, string>>();
+            var notifi = new MessageNotifi();
+            notifi.GetNoticeNum += (sender, count, alternative, data) => pushed.Add(Tuple.Create(count, data));
+            using (var web = new WebClient())
+                web.UploadValues("http://127.0.0.1:18720/admin/notice", new NameValueCollection { { "subject", "系统维护通知" }, { "url", "" } });
+            Assert.True(pushed.TryTake(out var notice, 10000));
+            var notices = Config.JSONStringToList<NoticesMsg>(notice.Item2);
+            Assert.Equal(notice.Item1, notices.Count);
+            Assert.True(notices.Last().msg_id > 0);
 
-                using (var form = new Form())
-                {
-                    var list = new ucMessageList { MsgCount = notice.Item1.ToString() };
-                    int left = -1;
-                    list.MsgNumClick += n => left = n;
-                    form.Controls.Add(list);
-                    form.Show();
-                    list.BindData(notices);
-                    var rows = Controls.Ui.All(list).OfType<DSkinLabel>().Where(l => l.Tag is NoticesMsg).ToList();
-                    Assert.Equal(notices.Count, rows.Count);
-                    Controls.Ui.Click(rows[0]);
-                    Assert.Equal(notices.Count - 1, left);
-                }
-            }
-            finally
+            using (var form = new Form())
             {
-                // The push socket stays with this test: the next fixture's stand-in knows nothing of this session.
-                EVLAVAN.HR.Main.Common.SocketManage.GetInstance().Close();
+                var list = new ucMessageList { MsgCount = notice.Item1.ToString() };
+                int left = -1;
+                list.MsgNumClick += n => left = n;
+                form.Controls.Add(list);
+                form.Show();
+                list.BindData(notices);
+                var rows = Controls.Ui.All(list).OfType<DSkinLabel>().Where(l => l.Tag is NoticesMsg).ToList();
+                Assert.Equal(notices.Count, rows.Count);
+                Controls.Ui.Click(rows[0]);
+                Assert.Equal(notices.Count - 1, left);
             }
         }
     }
