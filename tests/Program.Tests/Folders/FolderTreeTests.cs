@@ -123,5 +123,28 @@ namespace Program.Tests.Folders
                 form.Close();
             }
         }
+        /// <summary>FrmSelectFolder (as the channel and account binding open it) asks for a folder until one is chosen,
+        /// then closes with it.</summary>
+        [Fact]
+        public void FolderPickerReturnsTheChosenFolder()
+        {
+            int id = (int)CandidateFixture.Api("CreatePersonalFolder", -1, "简历库", 9, Guid.NewGuid().ToString(), 501)["result"];
+            Call(FolderManage.GetInstance(), "UpdatePersonalFolder", new List<int> { 501 });
+            using (var form = new FrmSelectFolder())
+            {
+                form.Show();
+                var uc = (ucFolder)Get(form, "ucFolder1");
+                var tv = (DSkinTreeView)Get(uc, "tv_Chanel");
+                CandidateFixture.Pump(() => Node(tv, "简历库") != null);
+                Call(form, "btn_ok_Click", form, EventArgs.Empty);
+                Assert.True(((Control)Get(form, "lb_msg")).Visible);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+                tv.SelectedNode = Node(tv, "简历库");
+                Call(form, "btn_ok_Click", form, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(id, form.SelectFolder.folder.id);
+            }
+        }
     }
 }
