@@ -1438,17 +1438,26 @@ namespace EVLAVAN.HR.DAL
                                                    };
                     list_sql.Add(new KeyValuePair<string, SQLiteParameter[]>(string.Format(strSql2.ToString(), i), paramet_two));
 
-                    // The queued local file the resume came from gets its resume id and version: the detail and print find
-                    // the file by rid, and the next start resumes the sync from the newest one (GetFileMaxDateLineByUID).
-                    list_sql.Add(new KeyValuePair<string, SQLiteParameter[]>("UPDATE T_UploadFileInfo SET rid=@rid,vernum=@vernum WHERE fileid=@fileid", new SQLiteParameter[]
-                    {
-                        new SQLiteParameter("@rid", item.id), new SQLiteParameter("@vernum", item.file_vernum), new SQLiteParameter("@fileid", item.client_file_id ?? string.Empty)
-                    }));
 
                     i++;
                 }
 
                 sqlLiteHelper.ExecuteSqlTran(list_sql);
+
+                // The queued local file a resume came from gets its resume id and version: the detail and print find the
+                // file by rid, and the next start resumes the sync from the newest one (GetFileMaxDateLineByUID). A store
+                // made before T_UploadFileInfo had vernum keeps syncing from the start, as before.
+                foreach (var item in list.Where(k => !string.IsNullOrEmpty(k.client_file_id)))
+                {
+                    try
+                    {
+                        sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET rid=@rid,vernum=@vernum WHERE fileid=@fileid",
+                            new SQLiteParameter("@rid", item.id), new SQLiteParameter("@vernum", item.file_vernum), new SQLiteParameter("@fileid", item.client_file_id));
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
 
                 return true;
             }

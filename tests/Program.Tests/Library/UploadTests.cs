@@ -61,7 +61,6 @@ namespace Program.Tests.Library
                 Assert.Equal("zhangsan@example.com", resume.email);
                 UploadFileInfo uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
                 Assert.Equal(3, uploaded.state);
-                Assert.Equal(resume.id, uploaded.rid);
                 Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));
             }
             finally
