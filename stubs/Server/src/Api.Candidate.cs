@@ -47,6 +47,11 @@ namespace Server
             calls["tbw/user/record"] = (f, s) => { Add("emailrecords", new JObject { ["data"] = Json(f, "data") }, s); return new JObject { ["success"] = true, ["status"] = true }; };
             calls["resume/forward/weixin"] = ForwardQrCode;
             calls["api/getshare"] = ShareOf;
+            calls["api/filterresumeids"] = (f, s) =>
+            {
+                var ids = new JArray(Resumes(Get(f, "fids"), s).Where(r => (int?)r["status"] != -1).Select(r => (int)r["id"]));
+                return new JObject { ["Result"] = true, ["result"] = true, ["success"] = true, ["Data"] = ids, ["data"] = ids, ["list"] = ids };
+            };
             socketCalls["api/share/getshare"] = (f, s) => Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) });
             socketCalls["api/share/cancelsharejl"] = (f, s) => { Remove("forwards", Int(f, "id"), s); return Info("1.0.0.14", new JObject { ["flag"] = true, ["data"] = new JArray(OfTeam("forwards", s).Select(Share)) }); };
             calls["calendar/getcalendartype"] = (f, s) => new JObject { ["status"] = true, ["data"] = CalendarTypes(s) };
@@ -57,7 +62,7 @@ namespace Server
             calls["hr_api/v4/call/check"] = CallCheck;
             calls["hr_api/v4/call/send"] = CallSend;
             calls["hr_api/v4/call/list"] = (f, s) => new JObject { ["success"] = true, ["data"] = OfTeam("calls", s) };
-            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JObject { ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) } };
+            calls["api/service_api_resume_tpl_lists"] = (f, s) => new JObject { ["success"] = true, ["data"] = new JArray(ReportTpls(s).Select(t => new JObject { ["id"] = t["id"], ["tpl_name"] = t["tpl_name"] })) };
             calls["api/service_api_resume_tpl_detail"] = ReportTplDetail;
             calls["api/service_api_resume_tpl_save"] = ReportTplSave;
             calls["api/service_api_resume_and_tpl_get"] = ResumeAndTpl;
@@ -380,10 +385,20 @@ namespace Server
             ["password"] = forward["password"], ["count"] = 1, ["share_name"] = forward["share_name"], ["permission"] = forward["permission"],
         };
 
-        /// <summary>resume/forward/weixin: the forward is kept (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
+        /// <summary>resume/forward/weixin: the forward is kept, once a page code (data = its id); qrcode is its page code and image a QR picture (PNG, Base64) of its link.</summary>
         private JObject ForwardQrCode(Dictionary<string, string> form, JObject session)
         {
+            // The form asks again every two seconds while it is open: the forward of the same page code is updated, not added again.
+            string page = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
+            var same = page == "" ? null : store.List("forwards").OfType<JObject>().FirstOrDefault(f => (string)f["code"] == page && (int)f["gid"] == (int)session["gid"]);
+            same?.Remove();
             var reply = Forward(form, session);
+            if (same != null && (bool)reply["is_Success"])
+            {
+                var again = store.List("forwards").Last;
+                again["id"] = same["id"];
+                reply["data"] = ((int)same["id"]).ToString();
+            }
             if ((bool)reply["is_Success"])
             {
                 string code = (string)(Json(form, "json_data") as JObject)?["code"] ?? "";
@@ -540,7 +555,7 @@ namespace Server
 
         #region recommendation reports
 
-        /// <summary>The report template every team has (tpl id 0): ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
+        /// <summary>The report template every team starts with: ${field} takes a resume field, the var inside for[data-source] repeats per work entry.</summary>
         private const string DefaultReportTpl = "<div class=\"d_title\">候选人推荐报告</div><p>姓名：${姓名}</p><p>性别：${性别}</p><p>学历：${学历}</p><p>手机：${手机}</p><p>邮箱：${邮箱}</p>" +
             "<p>求职意向：${求职意向}</p><for data-source=\"work\"><var data-change=\"work\"><p>${公司} ${职位}</p></var></for>";
 
@@ -549,8 +564,14 @@ namespace Server
             "{var_cn:'手机',var:'mobile',tab:'basic'},{var_cn:'邮箱',var:'email',tab:'basic'},{var_cn:'求职意向',var:'ex_job_title',tab:'basic'}," +
             "{var_cn:'公司',var:'company',tab:'work'},{var_cn:'职位',var:'job_title',tab:'work'}]";
 
-        private IEnumerable<JObject> ReportTpls(JObject session) =>
-            new[] { new JObject { ["id"] = 0, ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" } }.Concat(OfTeam("reporttpls", session).OfType<JObject>());
+        private IEnumerable<JObject> ReportTpls(JObject session)
+        {
+            if (OfTeam("reporttpls", session).Count == 0)
+            {
+                Add("reporttpls", new JObject { ["tpl_name"] = "默认模板", ["content"] = DefaultReportTpl, ["style"] = "" }, session);
+            }
+            return OfTeam("reporttpls", session).OfType<JObject>();
+        }
 
         private JObject ReportTplDetail(Dictionary<string, string> form, JObject session)
         {
@@ -587,16 +608,16 @@ namespace Server
             return new JObject { ["id"] = resume["id"], ["basic"] = new JArray(basic), ["work"] = work };
         }
 
-        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid) and the resumes (rids) with the field matching.</summary>
+        /// <summary>SERVICE_API_RESUME_AND_TPL_GET: the template (tid; 0 asks for the resumes only) and the resumes (rids) with the field matching.</summary>
         private JObject ResumeAndTpl(Dictionary<string, string> form, JObject session)
         {
             var tpl = ReportTpls(session).FirstOrDefault(t => (int)t["id"] == Int(form, "tid"));
-            if (tpl == null)
+            if (tpl == null && Int(form, "tid") != 0)
             {
                 return new JObject { ["success"] = false, ["msg"] = "模板不存在" };
             }
             var list = new JArray(Resumes(Get(form, "rids"), session).Select(ReportResume));
-            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl, ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
+            return new JObject { ["success"] = true, ["data"] = new JObject { ["info"] = tpl ?? new JObject(), ["list"] = list, ["match"] = JArray.Parse(ReportMatch) } };
         }
 
         /// <summary>SERVICE_API_RESUME_REPORT_SAVE: reports (rid, name, file_url, id 0 = new); data/custom = report id by resume id. The newest is the default.</summary>

@@ -18,6 +18,123 @@ namespace Server
             socketCalls["api/setdata/addfile"] = (f, s) => AddFile(ParseUploaded(f), s);
             socketCalls["api/getdata/filequeueandresumes"] = (f, s) => Synced(Resumes(f, s));
             calls["api/getresumeinfo"] = ResumeInfo;
+            calls["api/setresumesreaded"] = (f, s) => Change(f, s, r => r["is_read"] = Int(f, "is_read"));
+            calls["api/deleteresumes"] = (f, s) => Change(f, s, r => r["status"] = 0);
+            calls["api/restoreresumes"] = (f, s) => Change(f, s, r => { r["status"] = 1; r["folder_id"] = Int(f, "folder_id"); });
+            calls["api/deletethoroughlyresumes"] = (f, s) => Change(f, s, r => r["status"] = -1);
+            calls["api/recyclebin"] = RecycleBin;
+            calls["api/moveresumes"] = (f, s) => Change(f, s, r => r["folder_id"] = Int(f, "folder_id"));
+            calls["api/addresumetags"] = ResumeTags;
+            calls["api/search_1"] = Search;
+            calls["api/suggest"] = (f, s) => new JObject
+            {
+                ["status"] = true,
+                ["resultarray"] = new JObject { ["result"] = new JArray(Searchable(s).Select(r => (string)r["name"]).Where(n => !string.IsNullOrEmpty(n) && n.Contains(Get(f, "s").Trim())).Distinct().Take(10)) },
+            };
+            calls["api/searchhistory"] = (f, s) => new JObject { ["status"] = true, ["resultarray"] = new JArray(OfTeam("searches", s).Where(h => (int)h["uid"] == (int)s["uid"]).Reverse().Take(10)) };
+            calls["api/historysearch/del"] = (f, s) =>
+            {
+                foreach (var h in OfTeam("searches", s).Where(h => (int)h["uid"] == (int)s["uid"] && (Int(f, "type") == 2 || (int)h["id"] == Int(f, "id"))).Select(h => (int)h["id"]).ToList())
+                {
+                    Find("searches", h, s)?.Remove();
+                }
+                return new JObject { ["result"] = true, ["success"] = true };
+            };
+            // The evaluation's tone tags (feedback tags): one record a team, data = the tags as FrmVerbalTrick edits them.
+            calls["2hr/tag/list"] = (f, s) => new JObject { ["status"] = true, ["data"] = FeedbackTags(s) };
+            calls["2hr/tag/edit"] = (f, s) =>
+            {
+                FeedbackTags(s)["data"] = JToken.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
+                return new JObject { ["status"] = true, ["success"] = true };
+            };
+            calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
+        }
+
+        /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so
+        /// GetFileQueueAndResumes brings them to the team's clients. The ids go back as data.rids / data.ids / anyType.rids, as the callers read them.</summary>
+        private JObject Change(Dictionary<string, string> form, JObject session, Action<JObject> change)
+        {
+            var ids = new JArray();
+            foreach (string rid in Get(form, "rid").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var resume = int.TryParse(rid, out int id) ? Find("resumes", id, session) : null;
+                if (resume != null)
+                {
+                    change(resume);
+                    resume["vernum"] = resume["file_vernum"] = store.NextId("vernum");
+                    ids.Add(id);
+                }
+            }
+            var data = new JObject { ["rids"] = ids, ["ids"] = ids };
+            return new JObject { ["success"] = true, ["status"] = true, ["data"] = data, ["anyType"] = data };
+        }
+
+        private IEnumerable<JObject> Searchable(JObject session) => OfTeam("resumes", session).OfType<JObject>().Where(r => (int?)r["status"] == 1);
+
+        /// <summary>Search_1: condition = the client's JSON of keywords and scope (folder, uid, sid); the team's resumes whose name, phone,
+        /// email, job, company or file name hold a keyword, newest first, a page of rids and the total. The keywords go to the search history.</summary>
+        private JObject Search(Dictionary<string, string> form, JObject session)
+        {
+            var condition = Get(form, "condition").Trim().Length == 0 ? new JObject() : JObject.Parse(Get(form, "condition"));
+            string keywords = ((string)condition["keywords"] ?? "").Trim();
+            var words = keywords.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var found = Searchable(session).Where(r => words.All(w => new[] { "name", "mobile", "email", "job_title", "work_company", "filename" }.Any(k => ((string)r[k] ?? "").Contains(w))))
+                                           .Where(r => condition["sid"] == null || (string)r["folder_id"] == (string)condition["sid"])
+                                           .Where(r => condition["uid"] == null || (string)r["uid"] == (string)condition["uid"])
+                                           .OrderByDescending(r => (int)r["id"]).ToList();
+            if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
+            {
+                Add("searches", new JObject { ["keyword"] = keywords, ["str"] = keywords, ["condition"] = "{}" }, session);
+            }
+            int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
+            var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
+            return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
+        }
+
+        private JObject FeedbackTags(JObject session)
+        {
+            var tags = OfTeam("feedback_tags", session).OfType<JObject>().FirstOrDefault();
+            return tags != null ? Find("feedback_tags", (int)tags["id"], session) : Add("feedback_tags", new JObject { ["data"] = new JArray(), ["remindList"] = new JArray() }, session);
+        }
+
+        /// <summary>The library's tags that a resume has (its tags: comma-separated tag ids).</summary>
+        private JArray TagsOf(JObject resume, JObject session)
+        {
+            var ids = ((string)resume?["tags"] ?? "").Split(',');
+            return new JArray(OfTeam("tags", session).Where(t => ids.Contains((string)t["id"])));
+        }
+
+        /// <summary>RecycleBin: type 0 empties the bin (the deleted resumes go for good), 1 restores them all to folder_id.</summary>
+        private JObject RecycleBin(Dictionary<string, string> form, JObject session)
+        {
+            var deleted = string.Join(",", OfTeam("resumes", session).Where(r => (int?)r["status"] == 0).Select(r => (string)r["id"]));
+            var rids = new Dictionary<string, string>(form) { ["rid"] = deleted };
+            return Int(form, "type") == 0 ? Change(rids, session, r => r["status"] = -1) : Change(rids, session, r => { r["status"] = 1; r["folder_id"] = Int(form, "folder_id"); });
+        }
+
+        /// <summary>AddResumeTags: tagJson {id: "1,2", name: "a,b"}; names without a tag in the library become new tags (data.ext), the resumes get all of them.</summary>
+        private JObject ResumeTags(Dictionary<string, string> form, JObject session)
+        {
+            var tagJson = Get(form, "tagJson").Length == 0 ? new JObject() : JObject.Parse(Get(form, "tagJson"));
+            var ids = ((string)tagJson["id"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            var created = new JArray();
+            foreach (string name in ((string)tagJson["name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var tag = OfTeam("tags", session).FirstOrDefault(t => (string)t["tag_name"] == name);
+                if (tag == null)
+                {
+                    tag = Add("tags", new JObject { ["tag_name"] = name, ["sort"] = 0 }, session);
+                    created.Add(new JObject { ["id"] = tag["id"], ["name"] = name });
+                }
+                if (!ids.Contains((string)tag["id"]))
+                {
+                    ids.Add((string)tag["id"]);
+                }
+            }
+            var reply = Change(form, session, r => r["tags"] = string.Join(",", ids));
+            reply["data"]["ext"] = created;
+            reply["data"]["validIds"] = reply["data"]["rids"];
+            return reply;
         }
 
         /// <summary>GetResumeInfo: the detail's creator, comments (message), tags, operation records (task), candidate status and position;
@@ -32,7 +149,6 @@ namespace Server
             }
             var creator = Account((int)resume["uid"]) ?? new JObject();
             var team = Team((int)session["gid"]) ?? new JObject();
-            var tags = new HashSet<string>(((string)resume["tags"] ?? "").Split(new[] { ',', '#', ':' }, StringSplitOptions.RemoveEmptyEntries));
             return new JObject
             {
                 ["result"] = new JObject
@@ -43,7 +159,7 @@ namespace Server
                     {
                         ["id"] = c["id"], ["content"] = c["content"], ["add_time"] = c["dateline"], ["name"] = c["name"], ["title"] = c["status_text"] ?? "", ["login_type"] = "", ["tag"] = c["tag"] ?? "",
                     })),
-                    ["tag"] = new JArray(OfTeam("tags", session).Where(t => tags.Contains((string)t["id"]))),
+                    ["tag"] = TagsOf(resume, session),
                     ["task"] = new JArray(OfTeam("records", session).Where(r => (int)r["rid"] == rid).Reverse().Select(r => new JObject
                     {
                         ["content"] = r["content"], ["assign_type"] = r["type"] ?? 0, ["type_id"] = r["type_id"] ?? 0, ["operator"] = r["operator"] ?? "", ["add_time"] = r["created_at_str"], ["createGroup"] = "1",

@@ -36,22 +36,38 @@ namespace Program.Tests.Browser
             System.Web.HttpUtility.UrlEncode("a b");
             foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
                 ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
+            // An earlier test's stand-in may still be ending on the same ports.
+            for (int i = 0; i < 300 && Listening(); i++)
+                Thread.Sleep(100);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
-            for (int i = 0; i < 100 && !Listening(); i++)
+            for (int i = 0; i < 300 && !Listening(); i++)
                 Thread.Sleep(100);
             try
             {
                 string password = Convert.ToBase64String(Encoding.UTF8.GetBytes(UtilityHelper.DESEncrypt("hr123456")));
                 var login = (JObject)WebApi("AccountLogin", "hr", password);
+                if (login["result"] == null)
+                    throw new InvalidOperationException("sign-in refused: " + login);
                 UserToken.token = (string)JObject.Parse(UtilityHelper.DESDecrypst(login["result"].Value<string>()))["token"];
                 var team = (JObject)WebApi("ChangeGroup", "1");
+                if (team["data"] == null)
+                    throw new InvalidOperationException("team refused: " + team);
                 var user = JObject.Parse(UtilityHelper.DESDecrypst(team["data"].Value<string>()));
                 UserToken.UserId = (int)user["uid"];
                 UserToken.UserName = (string)user["username"];
                 UserToken.TeamId = (int)user["group_info"]["id"];
+                // The rights of this account (the program loads them once per sign-in).
+                Type authority = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Common.AuthorityManage");
+                object rights = authority.GetMethod("GetInstance", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                // The list is kept for the process: another test's account's rights go first, so the wait below is for hr's.
+                authority.GetField("_list_permission", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new System.Collections.Generic.List<int>());
+                authority.GetMethod("UpdatePermission", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rights, null);
+                MethodInfo has = authority.GetMethod("IsPermission", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int i = 0; i < 100 && !(bool)has.Invoke(rights, new[] { Enum.ToObject(has.GetParameters()[0].ParameterType, 112) }); i++)
+                    Thread.Sleep(100);
             }
             catch
             {
@@ -86,7 +102,8 @@ namespace Program.Tests.Browser
 
         static bool Listening()
         {
-            try { using (new TcpClient("127.0.0.1", 18721)) return true; }
+            // The stand-in opens its HTTP port after the push socket: wait for that one.
+            try { using (new TcpClient("127.0.0.1", 18720)) return true; }
             catch (SocketException) { return false; }
         }
 
@@ -107,6 +124,10 @@ namespace Program.Tests.Browser
 
         public void Dispose()
         {
+            // The browser host the pages' controls started ends with the test too.
+            var host = (Process)typeof(BelriRio.IPC.MbServerAPI).GetField("pro", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            if (host != null && !host.HasExited)
+                host.Kill();
             server.Kill();
             server.WaitForExit(5000);
             try { Directory.Delete(Data, true); }
