@@ -53,7 +53,11 @@ namespace Program.Tests.Account
                 if (Listening())
                 {
                     Thread.Sleep(200);
-                    if (!server.HasExited) return;
+                    if (!server.HasExited)
+                    {
+                        Start.SignInTests.TakeStartData();
+                        return;
+                    }
                 }
             }
             throw new TimeoutException("server stand-in did not start on 18720");

@@ -47,6 +47,7 @@ namespace Program.Tests.Browser
                 Thread.Sleep(100);
             try
             {
+                Start.SignInTests.TakeStartData();
                 string password = Convert.ToBase64String(Encoding.UTF8.GetBytes(UtilityHelper.DESEncrypt("hr123456")));
                 var login = (JObject)WebApi("AccountLogin", "hr", password);
                 if (login["result"] == null)

@@ -50,6 +50,7 @@ namespace Program.Tests.Candidate
             try
             {
                 MailServer.WaitFor(() => { try { using (new TcpClient("127.0.0.1", 18720)) return true; } catch (SocketException) { return false; } });
+                Start.SignInTests.TakeStartData();
                 using (var form = new LoginForm_new(new string[0]))
                 {
                     _ = form.Handle;

@@ -31,11 +31,20 @@ namespace Program.Tests.Start
             // The stand-in opens its HTTP port after the push socket: wait for that one.
             for (int i = 0; i < 300; i++, Thread.Sleep(100))
             {
-                try { using (new TcpClient("127.0.0.1", 18720)) return server; }
+                try { using (new TcpClient("127.0.0.1", 18720)) { TakeStartData(); return server; } }
                 catch (SocketException) { }
             }
             server.Kill();
             throw new TimeoutException("server stand-in did not start");
+        }
+
+        /// <summary>The global config (its push socket list among it) that the login form's Load takes from the start data
+        /// before anyone signs in; signing in without the form shown needs it taken the same way.</summary>
+        internal static void TakeStartData()
+        {
+            var result = (JObject)typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod("GetStartData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "" });
+            if (result["success"].Value<bool>() && result["result"]["result"] != null)
+                UserToken.globalConfig = result["result"]["result"].ToObject<GlobalConfig>();
         }
 
         /// <summary>Types the account into the form and runs its login thread, as the login button does.</summary>
