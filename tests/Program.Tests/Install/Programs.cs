@@ -44,7 +44,13 @@ namespace Program.Tests.Install
 
         public static void Exits(Process process)
         {
-            using (process) Assert.True(process.WaitForExit(90000));
+            using (process)
+            {
+                // A program that does not end is ended here, so that it does not outlive its test.
+                bool exited = process.WaitForExit(90000);
+                if (!exited) process.Kill();
+                Assert.True(exited);
+            }
         }
 
         /// <summary>Clicks at (x, y) inside the topmost shown window of the given width.</summary>
