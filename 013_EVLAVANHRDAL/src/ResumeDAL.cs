@@ -592,6 +592,8 @@ namespace EVLAVAN.HR.DAL
             string sid = param.ContainsKey("serverID") ? param["serverID"] : param.ContainsKey("sid") ? param["sid"] : null;
             string sids = param.ContainsKey("serverIDs") ? param["serverIDs"] : param.ContainsKey("sids") ? param["sids"] : null;
             bool all = (param.ContainsKey("foderFlag") && param["foderFlag"] == "2") || (param.ContainsKey("files") && param["files"] == "2");
+            // The recycle bin (-9905, foderFlag/files 2) lists the deleted resumes of all folders, the other scopes the rest.
+            strResult.Append(all ? " and status=0" : " and status<>0");
             if (sid != null)
             {
                 strResult.Append(" and folder_id=" + ToSqlValue(sid));

@@ -1010,7 +1010,7 @@ namespace EVLAVAN.HR.Main.Common
                 type = 9,
                 type_select = 0,
                 cate = 0,
-                folderId = 0.ToString(),
+                folderId = "all_resume",
                 nor_icon = Resources.left_column_ic_delete_nor_2x,
                 sel_icon = Resources.left_column_ic_delete_sel_2x,
                 isFolder = true

@@ -231,7 +231,6 @@ namespace EVLAVAN.HR.Main.usContrl
             // 
             this.listBox_Resumes.AllowDrop = true;
             this.listBox_Resumes.BackColor = System.Drawing.Color.White;
-            this.listBox_Resumes.ContextMenuStrip = this.menu_Normal;
             this.listBox_Resumes.Dock = System.Windows.Forms.DockStyle.Top;
             this.listBox_Resumes.Name = "listBox_Resumes";
             this.listBox_Resumes.Size = new System.Drawing.Size(480, 470);

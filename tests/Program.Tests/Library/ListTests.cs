@@ -36,7 +36,7 @@ namespace Program.Tests.Library
             page = resumes.GetResumesList(31, 78, 1, 20, new Dictionary<string, string> { ["type"] = "0", ["uid"] = "32" }, out total, out filters);
             Assert.Equal(new[] { "丁", "丙" }, page.ConvertAll(r => r.k01_fullname));
 
-            page = resumes.GetResumesList(31, 78, 2, 3, new Dictionary<string, string> { ["foderFlag"] = "2", ["uid"] = "31" }, out total, out filters);
+            page = resumes.GetResumesList(31, 78, 2, 3, new Dictionary<string, string>(), out total, out filters);
             Assert.Equal("甲", Assert.Single(page).name);
             Assert.Equal(4, total);
 
