@@ -25,6 +25,14 @@ namespace EVLAVAN.HR.Model
             get { return this._id; }
         }
 
+        /// <summary>
+        /// 来源键：保存时记下的来源 id，再次打开时按它选中（FrmEmailSaveAs）
+        /// </summary>
+        public int baseKey
+        {
+            get { return this._id; }
+        }
+
         private int _uid;
         public int uid
         {

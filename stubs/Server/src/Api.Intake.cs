@@ -33,8 +33,18 @@ namespace Server
                 ["data"] = new JArray(OfTeam("folders", s).Where(x => (int)x["type"] == 2).Select(x => new JObject
                 { ["id"] = x["id"], ["uid"] = x["uid"], ["folder_name"] = x["folder_name"], ["pid"] = (int)x["pid"] == 0 ? -1 : (int)x["pid"], ["type"] = 2 })),
             };
+            var htmlParse = calls["html/parse"];
+            calls["html/parse"] = (f, s) => Get(f, "text").Length == 0 && Get(f, "file").Length > 0 ? ParseStoredFile(Get(f, "file")) : htmlParse(f, s);
             socketCalls["api/save_account"] = SaveAccount;
             socketCalls["api/delete_account"] = DeleteAccount;
+        }
+
+        /// <summary>html/parse of an uploaded resume file (a mail's attachment: file = its storage key, no page text), by the project's own parser (016).</summary>
+        private JObject ParseStoredFile(string key)
+        {
+            string file = FilePath("files", key);
+            var parsed = file != null && System.IO.File.Exists(file) ? EVLAVAN.HR.ParseEngine.ParseEngineManager.GetInstance().ParseByFilePath(file) : null;
+            return parsed == null ? new JObject { ["status"] = false, ["msg"] = "简历文件无法解析" } : new JObject { ["status"] = true, ["data"] = JObject.FromObject(parsed) };
         }
 
         /// <summary>Save_account: a job-site account of the user (one per site type) is kept, with its two folders under the

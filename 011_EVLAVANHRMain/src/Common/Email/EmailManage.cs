@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -510,6 +510,10 @@ namespace EVLAVAN.HR.Main.Common.Email
                     {
                         List_email_parsing.Add(new email_parsing { guid = resume.guid, email_id = resume.email_id, email_data_id = resume.email_data_id, robot_task_id = resume.robot_task_id, process_time_stamp = UserToken.ServerTimeNowLong });
                     }
+                    if (string.IsNullOrEmpty(resume.keyfile) && string.IsNullOrEmpty(resume.content))
+                    {
+                        AttachMailResume(resume);
+                    }
                     JObject parse = WebApi.GrabParse(resume.keyfile ?? string.Empty, resume.content ?? string.Empty);
                     if (parse != null && parse["status"] != null && parse["status"].Value<bool>() && parse["data"] != null)
                     {
@@ -533,6 +537,38 @@ namespace EVLAVAN.HR.Main.Common.Email
                     List_email_parsing.RemoveAll(k => k.guid == guid);
                 }
             }
+        }
+
+        /// <summary>
+        /// 邮件的第一个附件上传为简历文件（keyfile/filePath）；没有附件时解析邮件正文
+        /// </summary>
+        private void AttachMailResume(e_email_resume resume)
+        {
+            e_email_data mail = emailBLL.QueryEmailData(UserToken.UserId, resume.email_id, resume.email_data_id);
+            if (mail == null)
+            {
+                return;
+            }
+            // Attachment paths are relative to the parent of the program folder, as the mail page's download takes them.
+            string root = System.IO.Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName;
+            e_email_attch attch = string.IsNullOrEmpty(mail.attach_id) ? null : emailBLL.QueryEmailAttchs(UserToken.UserId, resume.email_id, mail.attach_id)
+                .FirstOrDefault(k => System.IO.File.Exists(System.IO.Path.Combine(root, k.file_path ?? string.Empty)));
+            string path = attch == null ? null : System.IO.Path.Combine(root, attch.file_path);
+            if (path == null)
+            {
+                resume.content = mail.content;
+                return;
+            }
+            WebApi.GetSTS(1);
+            string keyfile = string.Empty, resultMsg = string.Empty;
+            if (EVLAVAN.HR.Upload.FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload, path, attch.file_name, UserToken.UserId, UserToken.TeamId,
+                EVLAVAN.HR.Upload.EnumUploadType.简历上传通用路径, ref keyfile, ref resultMsg, UserToken.time_diff) == null)
+            {
+                WebApi.Log("EmailManage.AttachMailResume() 上传失败:" + resultMsg);
+                return;
+            }
+            resume.keyfile = keyfile;
+            emailBLL.UpdateEmailResumeFileData(resume.email_id, resume.id, path, keyfile);
         }
 
         /// <summary>
