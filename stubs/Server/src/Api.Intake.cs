@@ -35,6 +35,7 @@ namespace Server
             };
             var htmlParse = calls["html/parse"];
             calls["html/parse"] = (f, s) => Get(f, "text").Length == 0 && Get(f, "file").Length > 0 ? ParseStoredFile(Get(f, "file")) : htmlParse(f, s);
+            calls["api/http/checkresumerepeat"] = CheckResumeRepeat;
             socketCalls["api/save_account"] = SaveAccount;
             socketCalls["api/delete_account"] = DeleteAccount;
         }
@@ -45,6 +46,24 @@ namespace Server
             string file = FilePath("files", key);
             var parsed = file != null && System.IO.File.Exists(file) ? EVLAVAN.HR.ParseEngine.ParseEngineManager.GetInstance().ParseByFilePath(file) : null;
             return parsed == null ? new JObject { ["status"] = false, ["msg"] = "简历文件无法解析" } : new JObject { ["status"] = true, ["data"] = JObject.FromObject(parsed) };
+        }
+
+        /// <summary>api/http/checkResumeRepeat: the resume (ResumePath = an uploaded file's key, else ResumeText = Base64 of its page) is parsed as
+        /// html/parse does; repeat_data = the team's resumes with its mobile, or with its name where it has no mobile.</summary>
+        private JObject CheckResumeRepeat(Dictionary<string, string> form, JObject session)
+        {
+            JObject parse = calls["html/parse"](new Dictionary<string, string> { ["file"] = Get(form, "ResumePath"), ["text"] = Get(form, "ResumeText") }, session);
+            if (parse["status"]?.Value<bool>() != true)
+            {
+                return new JObject { ["status"] = false, ["msg"] = parse["msg"] };
+            }
+            string mobile = (string)parse["data"]["mobile"] ?? "", name = (string)parse["data"]["name"] ?? "";
+            var same = OfTeam("resumes", session).Where(r => (int?)r["status"] != -1 && (mobile.Length > 0 ? (string)r["mobile"] == mobile : name.Length > 0 && (string)r["name"] == name));
+            return new JObject
+            {
+                ["status"] = true,
+                ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["job_title"] = r["job_title"] })) },
+            };
         }
 
         /// <summary>Save_account: a job-site account of the user (one per site type) is kept, with its two folders under the

@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using BelriRio;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Main.Model;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Browser;
+using Xunit;
+
+namespace Program.Tests.Intake
+{
+    /// <summary>
+    /// Page capture (GrabResumeForm's 抓取): the resume page open in the in-app browser, served over HTTP on this machine,
+    /// is queued by ResumeGrabManage, parsed (html/parse), saved and recorded (r_grab_recode).
+    /// </summary>
+    public class PageCaptureTests : IClassFixture<PageFixture>, IDisposable
+    {
+        readonly PageFixture server;
+        readonly FrmBase host = new FrmBaseForm { Width = 900, Height = 600 };
+        readonly HttpListener site = new HttpListener();
+
+        public PageCaptureTests(PageFixture server)
+        {
+            this.server = server;
+            PageFixture.OnTestThread();
+            host.Show();
+        }
+
+        public void Dispose()
+        {
+            site.Close();
+            host.Dispose();
+        }
+
+        [Fact]
+        public void ResumePageOpenInTheBrowserIsParsedSavedAndRecorded()
+        {
+            byte[] page = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.html"));
+            site.Prefixes.Add("http://127.0.0.1:18733/");
+            site.Start();
+            new Thread(() =>
+            {
+                while (site.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext c = site.GetContext();
+                        c.Response.ContentType = "text/html; charset=gb2312";
+                        c.Response.OutputStream.Write(page, 0, page.Length);
+                        c.Response.Close();
+                    }
+                    catch (Exception) { }
+                }
+            }) { IsBackground = true }.Start();
+
+            var browser = new DSkinBlinkBrowserClient { Dock = DockStyle.Fill };
+            host.Controls.Add(browser);
+            browser.Url = "http://127.0.0.1:18733/resume/1";
+            Assert.True(PageScript.Pump(() => browser.IsLoadingCompleted && browser.Url.Contains("/resume/1")));
+
+            STS.Expiration_Upload = null;
+            ResumeGrabManage.GetInstance().mainCtrl = host;
+            var param = new ResumeGrabParameter { folderId = "31", cate = 3, source = 7, title = "张三的简历", procedure_title = "", procedure_status = "" };
+            string guid = Guid.NewGuid().ToString("N");
+            ResumeGrabManage.GetInstance().GetResume(browser, "", "", "Mozilla/5.0", param, guid);
+
+            Assert.True(PageScript.Pump(() => server.State["resumes"]?.Any(r => (string)r["name"] == "张三") == true), server.State.ToString());
+            JObject resume = (JObject)server.State["resumes"].Last(r => (string)r["name"] == "张三");
+            Assert.Equal("13812345678", (string)resume["mobile"]);
+            Assert.Equal(31, (int)resume["folder_id"]);
+            // 简历查重 of the same page finds the saved resume.
+            Assert.True(ResumeGrabManage.GetInstance().CheckResume(browser, "", "", "Mozilla/5.0", param, Guid.NewGuid().ToString("N"), out var repeats, out _, out _));
+            Assert.Equal((string)resume["id"], repeats.Single().id);
+            Assert.True(PageScript.Pump(() => new EVLAVAN.HR.BLL.RecodeBLL().GetLimit(UserToken.TeamId, UserToken.UserId).Any(r => r.guid == guid && r.rid == (int)resume["id"])));
+        }
+    }
+}
