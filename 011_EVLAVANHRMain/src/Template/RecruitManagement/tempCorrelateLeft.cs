@@ -31,12 +31,9 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
             try
             {
                 base.OnLoad(e);
-                dui_lab_department.Text = Eval("DepartmentName").ToString();
-                dui_lab_department.ToolTip = Eval("DepartmentName").ToString();
-
-                // bool.Parse throws unless ActiveEnum reads as "True" or "False"; the catch then
-                // skips the width and selection steps below.
-                bool isOpen = bool.Parse(Eval("ActiveEnum").ToString());
+                // The rows are the Department models that ucPosition binds: the name is their Name.
+                dui_lab_department.Text = Eval("Name").ToString();
+                dui_lab_department.ToolTip = Eval("Name").ToString();
 
                 // Unboxing cast: throws if IsSelected is null or not a bool.
                 bool isSelect = (bool)Eval("IsSelected");

@@ -30,22 +30,19 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
             {
                 base.OnLoad(e);
 
-                string jobTitle = EVLAVAN.HR.Common.ConvertObjectData.GetCnEnSubString(Eval("PositionName").ToString(), 20);
+                // The rows are the JobTitle models that ucPosition binds (name, add_time, id).
+                string jobTitle = EVLAVAN.HR.Common.ConvertObjectData.GetCnEnSubString(Eval("name").ToString(), 20);
                 dui_lab_department.Text = jobTitle;
 
-                string enPositionName = Eval("cn_PositionName").ToString();
-                string cnPositionName = Eval("PositionName").ToString();
-                cnPositionName = cnPositionName.Contains(enPositionName) ? cnPositionName.Replace(enPositionName, "").Replace("(", "").Replace(")", "") : cnPositionName;
-                string tooltipHtml = string.Format("中文名称:{0}<br/>英文名称:{1}<br>创建时间:{2}<br/>更新时间:{3}", enPositionName, cnPositionName, Eval("AddTime").ToString(), Eval("UpdateTime").ToString());
+                string tooltipHtml = string.Format("名称:{0}<br>创建时间:{1}", Eval("name"), Eval("add_time"));
                 dui_lab_department.ToolTip = tooltipHtml;
-                dui_lb_time.Text = "(" + Eval("AddTime").ToString() + ")";
+                dui_lb_time.Text = "(" + Eval("add_time") + ")";
                 dui_lb_time.ToolTip = tooltipHtml;
-                bool isPositonON = bool.Parse(Eval("ActiveEnum").ToString());
 
                 this.IsSelected = (bool)Eval("IsSelected");
 
                 this.Width = this.DSkinListBox.Width;
-                this.Tag = Eval("Id");
+                this.Tag = Eval("id");
 
                 if (this.IsSelected)
                 {

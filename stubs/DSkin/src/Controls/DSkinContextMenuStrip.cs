@@ -109,8 +109,8 @@ namespace DSkin.Controls
         public DSkin.ResizeGridLocation WhereIsResizeGrid { get; set; }
 
         /// <summary>
-        /// Mono's horizontal stack layout fails on drop-downs (they have no overflow button), so
-        /// the horizontal stack styles lay the items out as a vertical stack.
+        /// Mono's stack layouts, horizontal and vertical, fail on drop-downs (they have no overflow
+        /// button), so the stack styles keep the drop-down's own flow layout.
         /// </summary>
         public new ToolStripLayoutStyle LayoutStyle
         {
@@ -120,7 +120,7 @@ namespace DSkin.Controls
                 // Mono lays a drop-down out while it makes its flow settings, before it holds them: layout waits until they are set.
                 SuspendLayout();
                 base.LayoutStyle = value == ToolStripLayoutStyle.HorizontalStackWithOverflow || value == ToolStripLayoutStyle.StackWithOverflow
-                    ? ToolStripLayoutStyle.VerticalStackWithOverflow : value;
+                    ? ToolStripLayoutStyle.Flow : value;
                 ResumeLayout(false);
             }
         }
