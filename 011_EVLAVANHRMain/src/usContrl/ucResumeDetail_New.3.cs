@@ -498,9 +498,9 @@ namespace EVLAVAN.HR.Main.usContrl
                     }
                     statusResume.jobTitle = position.Job;
 
-                    // The value 5 is the Win32 SW_SHOW command, which brings this window back
-                    // after the modal dialog closes.
-                    ShowWindow(this.Handle, 5);
+                    // Shows this control again after the modal dialog closes (Win32 SW_SHOW, which
+                    // user32's ShowWindow is not there under Mono to give).
+                    this.Show();
                     string resname = string.Empty;
                     resname = "操作成功！";     
                     ShowSuccess(resname);

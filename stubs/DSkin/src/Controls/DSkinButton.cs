@@ -19,6 +19,8 @@ namespace DSkin.Controls
             host = new DuiHost(this);
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint
                 | ControlStyles.UserPaint, true);
+            // DSkin draws the elements on the button, so a click on one (its icon, its label) is the button's click.
+            host.Element.MouseClick += (s, e) => { if (e.OriginalSource != host.Element && e.Button == MouseButtons.Left) PerformClick(); };
         }
 
         public DuiControlCollection DUIControls => host.Controls;
