@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.usContrl.Common;
@@ -87,6 +88,26 @@ namespace Program.Tests.Candidate
             Assert.Equal("测试工程师", (string)server.Stored("resumes", 3)["procedure_title"]);
             var check = CandidateFixture.Api("CheckExistJobtitle", "2,3");
             Assert.Equal(2, check["Data"]["num"].Value<int>());
+        }
+
+        /// <summary>50 by 设置职位及状态: its position box opens on the team's departments and positions, named in their rows, and a picked position is the form's.</summary>
+        [Fact]
+        public void StatusFormPositionBoxListsAndPicksPositions()
+        {
+            using (var form = new FrmSetPositionStatus(new JobTitle()) { Rids = "1", Status = 1 })
+            {
+                form.Show();
+                var box = (ucSetPositionDropDown)form.GetType().GetField("ucSetPositionDropDown_my", Any).GetValue(form);
+                box.ShowDropDown();
+                var panel = (ucSetPosition)typeof(ucSetPositionDropDown).GetField("ucSetPosition_My", Any).GetValue(box);
+                var positions = typeof(ucSetPosition).GetField("ucPosition_select", Any).GetValue(panel);
+                var lists = new[] { "listBox_position_left", "listBox_position_right" }.Select(n => (DSkin.Controls.DSkinListBox)typeof(ucPosition).GetField(n, Any).GetValue(positions)).ToArray();
+                string Row(int list) => ((DSkin.DirectUI.DuiLabel)lists[list].Items[0].GetType().GetField("dui_lab_department", Any).GetValue(lists[list].Items[0])).Text;
+                CandidateFixture.Pump(() => lists.All(l => l.Items.Count > 0) && Row(0) == "研发部" && Row(1).StartsWith("测试工程师"));
+                Call(lists[1].Items[0], "tempCorrelateRight_MouseClick", null, null);
+                CandidateFixture.Pump(() => box.SelectCB?.name == "测试工程师");
+                box.CloseDropDown();
+            }
         }
     }
 }
