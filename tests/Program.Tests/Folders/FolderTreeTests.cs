@@ -145,6 +145,8 @@ namespace Program.Tests.Folders
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(id, form.SelectFolder.folder.id);
             }
+            // The folder cache is the process's: later tests of other teams start without this one.
+            BLocalFolder.GetInstance().RemoveFolder(new List<int> { id });
         }
     }
 }

@@ -121,6 +121,8 @@ namespace Program.Tests.Folders
             }
             Assert.Equal("共享C", (string)fx.Stored("folders", id)["folder_name"]);
             Assert.True(Sees("cat", "pw-503", "共享C"));
+            // The folder cache is the process's: later tests of other teams start without these.
+            EVLAVAN.HR.BLL.BLocalFolder.GetInstance().RemoveFolder(new System.Collections.Generic.List<int> { id, other });
         }
     }
 }
