@@ -62,6 +62,9 @@ namespace DSkin.Controls
 
         readonly Control[] edges = new Control[4];
 
+        /// <summary>A click on a Dui element drawn on the box.</summary>
+        internal void RaiseClick(MouseEventArgs e) { OnClick(e); OnMouseClick(e); }
+
         /// <summary>Allows or stops editing the text.</summary>
         public void BeginEdit(bool editable) => ReadOnly = !editable;
 

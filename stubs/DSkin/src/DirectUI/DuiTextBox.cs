@@ -96,10 +96,11 @@ namespace DSkin.DirectUI
             box.Focus();
         }
 
-        protected override void OnMouseDown(MouseEventArgs e)
+        /// <summary>A press on the element or on a Dui child over the box (a water text, a counter) puts the caret in the box.</summary>
+        protected override void OnMouseDown(DuiMouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (Enabled) box.Focus();
+            if (Enabled && !ReadOnly) box.Focus();
         }
 
         /// <summary>Places the inner box: the whole element when multiline, else centred vertically.</summary>

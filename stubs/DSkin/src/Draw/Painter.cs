@@ -53,7 +53,7 @@ namespace DSkin.Draw
         internal static Color ColorBehind(Control c)
         {
             for (Control p = c.Parent; p != null; p = p.Parent)
-                if (p.BackColor.A == 255) return p.BackColor;
+                if (p.BackColor.A == 255 || p is Form f && f.TopLevel) return Color.FromArgb(255, p.BackColor);
             return SystemColors.Control;
         }
 

@@ -150,6 +150,14 @@ namespace DSkin.Forms
             base.OnShown(e);
         }
 
+        /// <summary>DSkin's layered window lets the desktop show through a transparent form; a plain window
+        /// cannot, so its backdrop is the back colour made opaque (under the background image).</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            if (BackColor.A < 255 && TopLevel) e.Graphics.Clear(Color.FromArgb(255, BackColor));
+            base.OnPaintBackground(e);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
