@@ -21,14 +21,23 @@ namespace Program.Tests.Folders
     /// tree must agree after each step.
     /// </summary>
     [Collection("candidate")]
-    public class FolderTreeTests
+    public class FolderTreeTests : IDisposable
     {
         private readonly CandidateFixture fx;
 
+        private static readonly FieldInfo Instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
+
+        /// <summary>The folder manager is one for the process, made for whoever was signed in when it was first used
+        /// (another test's member and stand-in may have left it unsynced): each test makes its own for the fixture's member.</summary>
         public FolderTreeTests(CandidateFixture fx)
         {
             this.fx = fx;
+            Instance.SetValue(null, null);
+            CandidateFixture.Pump(() => FolderManage.GetInstance().IsSynchronDataAll);
         }
+
+        /// <summary>A later test's sign-in makes its own folder manager.</summary>
+        public void Dispose() => Instance.SetValue(null, null);
 
         private static object Get(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
