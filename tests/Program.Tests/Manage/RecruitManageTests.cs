@@ -393,6 +393,77 @@ namespace Program.Tests.Manage
 
         }
 
+        /// <summary>A resume with its original file in the stand-in's storage, synced to the local library as the sync thread
+        /// does (GetFileQueueAndResumes over the push socket), is moved to a personal folder picked in the board's folder
+        /// tree, downloaded as its original file and deleted from the board.</summary>
+        [Fact]
+        public void PipelineBoardMovesDownloadsAndDeletesALibraryResume()
+        {
+            string source = Path.Combine(server.Data, "张三简历.txt");
+            File.WriteAllText(source, "张三 13812345678");
+            Assert.True((bool)PageFixture.WebApi("GetSTS", 1));
+            string key = "", msg = "";
+            EVLAVAN.HR.Upload.FileDeal.PutObjectFromFile(EVLAVAN.HR.Common.Modl.STS.AccessKeyId_Upload, EVLAVAN.HR.Common.Modl.STS.AccessKeySecret_Upload, EVLAVAN.HR.Common.Modl.STS.SecurityToken_Upload,
+                source, "张三简历.txt", EVLAVAN.HR.Common.Modl.UserToken.UserId, EVLAVAN.HR.Common.Modl.UserToken.TeamId, EVLAVAN.HR.Upload.EnumUploadType.Local, ref key, ref msg, EVLAVAN.HR.Common.Modl.UserToken.time_diff);
+            Assert.NotEqual("", key);
+            var socket = SocketManage.GetInstance();
+            Assert.True(socket.AutoSocketConectAndLogin(EVLAVAN.HR.Common.Modl.UserToken.token));
+            var resumes = new EVLAVAN.HR.BLL.ResumeBLL();
+            var folderManager = typeof(FolderManage).GetField("uniqueInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            bool hadFolders = folderManager.GetValue(null) != null;
+            object sync = null;
+            try
+            {
+                // The uploaded file becomes a resume as the submit thread sends it (Add_file).
+                string fileId = Guid.NewGuid().ToString();
+                Assert.True((bool)PageFixture.WebApi("Add_file", new JArray(new JObject { ["file_id"] = fileId, ["key_file"] = key, ["file_name"] = "张三简历.txt", ["serverfolderid"] = "0", ["parse_result"] = new JObject { ["name"] = "张三" } }).ToString()));
+                int rid = 0;
+                Assert.True(PageScript.Pump(() => (rid = server.State["resumes"]?.Where(r => (string)r["client_file_id"] == fileId).Select(r => (int)r["id"]).FirstOrDefault() ?? 0) > 0));
+                sync = typeof(SocketManage).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                PageFixture.WebApi("GetFileQueueAndResumes", 50, 0, 0L);
+                Assert.True(PageScript.Pump(() => resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId) != null));
+
+                var folders = FolderManage.GetInstance();
+                var target = (EVLAVAN.HR.Model.MLocalFolder)typeof(FolderManage).GetMethod("CreatePersonalFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(folders, new object[] { folders.FindSystemMenu("-1"), "复试通过", null });
+                Assert.NotNull(target);
+                string moved = PageScript.Call(browser, "rcClient_ui_mng_RsMove", "{\"rid\":\"" + rid + "\"}", form =>
+                {
+                    var tree = Control<EVLAVAN.HR.Main.usContrl.Folder.ucFolder>(form, "ucFolder1");
+                    Assert.True(PageScript.Pump(() => folders.GetNodeById(PageScript.Field<DSkinTreeView>(tree, "tv_Chanel"), target.folderID) != null));
+                    tree.SetSelectFolder(folders.FindFolderTreeNode(target.folderID));
+                    PageScript.Run(form, "dSkinbtnSure_Click");
+                });
+                Assert.True(Reply(moved)["result"].Value<bool>());
+                Assert.Equal(target.id, (int)server.State["resumes"].Single(r => (int)r["id"] == rid)["folder_id"]);
+                Assert.Equal(target.id, resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId).folder_id);
+
+                string saved = Path.Combine(server.Data, "download");
+                Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_RsDownLoad", "{\"rid\":\"" + rid + "\"}", form =>
+                {
+                    Assert.True(PageScript.Pump(() => Control<Control>(form, "pnl_main").Visible));
+                    var type = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_resume_type");
+                    type.SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Id", "2", true);
+                    Control<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_save_path").Text = saved;
+                    PageScript.Run(form, "btn_ok_Click");
+                }));
+                Assert.Equal("张三 13812345678", File.ReadAllText(Path.Combine(saved, "张三简历.txt")));
+
+                Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_RsDelete", "{\"rid\":\"" + rid + "\"}"))["result"].Value<bool>());
+                Assert.True(PageScript.Pump(() => resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId) == null));
+                Assert.True(PageScript.Pump(() => (int)server.State["resumes"].Single(r => (int)r["id"] == rid)["status"] == 0));
+            }
+            finally
+            {
+                socket.Close();
+                // The folder manager made here is hr's: a later test's sign-in makes its own.
+                if (!hadFolders) folderManager.SetValue(null, null);
+                // The sync's cursor goes back to the start, as for a new sign-in: a later test's stand-in counts versions anew.
+                sync?.GetType().GetField("vernum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0);
+                sync?.GetType().GetField("rid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0L);
+            }
+        }
+
         /// <summary>Person demand's included companies (FrmApplyIncludedCompany; nothing in the program opens it, so the
         /// form is shown as it is): a company is added by its invitation code (a wrong one is refused) and deleted.</summary>
         [Fact]

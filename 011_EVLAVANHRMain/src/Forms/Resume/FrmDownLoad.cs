@@ -458,9 +458,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             if (item.file != null)
             {
                 string fileName = string.Empty;
-                if (item.filename == null)
+                if (string.IsNullOrEmpty(item.filename))
                 {
-                    // Without a stored name, the last path segment of the file key is used. For
+                    // Without a stored name (a resume's own row gives ''), the last path segment of the file key is used. For
                     // example, "a/b/cv.pdf" gives "cv.pdf".
                     fileName = item.file.Substring(item.file.LastIndexOf("/") + 1);
                 }
