@@ -335,6 +335,16 @@ namespace Program.Tests.Manage
             foreach (var field in typeof(EVLAVAN.HR.Main.Model.JobTitle).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(job) == null))
                 field.SetValue(job, "");
             Assert.True(((JObject)PageFixture.WebApi("AddJobTitle", job))["ret"].Value<bool>());
+            int jobId = (int)server.State["jobtitles"].Last()["id"];
+            // Editing a job of the list opens the edit page of that job.
+            Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_EditJob", "{\"id\":" + jobId + ",\"name\":\"Java工程师\"}", form =>
+            {
+                var edit = Control<EVLAVAN.HR.Main.WebUI.RecruitManagement.ucHtmlEidtPosition>(form, "ucHtmlEidtPosition1");
+                Assert.True(PageScript.Pump(() => edit.IsLodingFinish));
+                Assert.Equal("编辑职位", form.Text);
+                Assert.Contains("type=edit&job_id=" + jobId, PageScript.Field<DSkinBlinkBrowserClient>(edit, "mb_browser").Url);
+                form.Close();
+            }))["result"].Value<bool>());
             string filter = "{\"count\":1,\"postIds\":\"\",\"corpId\":\"\",\"ajax\":\"\",\"timeType\":\"\",\"time\":\"\",\"joyType\":\"\",\"from\":\"\",\"status\":\"\",\"channel\":\"\",\"state\":\"\"}";
             foreach (var export in new[] { new[] { "rcClient_ui_mng_PostExport", "ExportPost" }, new[] { "rcClient_ui_mng_ProgressExport", "ExportProgress" } })
             {

@@ -382,10 +382,11 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
 
             try
             {
-                // The parsed job object is not passed to the dialog, so the edit form opens the
-                // same way as for a new job.
+                // The parsed job is handed to the dialog, which opens the edit page of that job.
                 PositionManage ma = Config.JSONStringToT<PositionManage>(json);
                 FrmPostEdit frm = new FrmPostEdit();
+                frm.Flag = 2;
+                frm.Job_id = ma.id.ToString();
                 frm.UnbindClick += UnbindClick.Invoke;
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
