@@ -201,8 +201,7 @@ namespace Program.Tests.Manage
                 var types = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ucSelect_type");
                 Assert.True(PageScript.Pump(() => types.DataSource != null));
                 PageScript.Run(form, "ucSelect_type_ClickButton");
-                // The new type is in the list (the form then selects by the type's number as an index).
-                types.SetSelectItemByField<EVLAVAN.HR.Main.Model.EmaiTplType>("type", 4);
+                // The new type (number 4, third in the list) is selected.
                 Assert.Equal("笔试", ((EVLAVAN.HR.Main.Model.EmaiTplType)types.SelectObj).name);
                 Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
                 PageScript.Run(form, "btn_save_Click");

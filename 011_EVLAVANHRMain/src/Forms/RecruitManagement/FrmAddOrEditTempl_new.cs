@@ -1014,7 +1014,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 ucSelect_type.DataSource = frm.List_EmaiTplType;
                 // Editing the types marks the dialog as changed even if no template is saved.
                 _isChangedData = true;
-                ucSelect_type.SetSelectItem(frm.EditType, true);
+                ucSelect_type.SetSelectItem(frm.List_EmaiTplType.Find(k => k.type == frm.EditType), true);
             }
             frm.Dispose();
         }
