@@ -464,12 +464,46 @@ namespace Program.Tests.Manage
             }
             finally
             {
-                socket.Close();
+                // The push socket is left open (a closed one never connects again in this process); it drops when the fixture's stand-in ends.
                 // The folder manager made here is hr's: a later test's sign-in makes its own.
                 if (!hadFolders) folderManager.SetValue(null, null);
                 // The sync's cursor goes back to the start, as for a new sign-in: a later test's stand-in counts versions anew.
                 sync?.GetType().GetField("vernum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0);
                 sync?.GetType().GetField("rid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0L);
+            }
+        }
+
+        /// <summary>Importing job-site jobs: 导入职位 opens the job-site binding form, whose bind buttons show the team's stored
+        /// accounts (none here: both offer binding); the binding itself is a job-site login. Closed without binding, nothing is imported.</summary>
+        [Fact]
+        public void JobSiteJobImportOffersTheAccountBinding()
+        {
+            page.UnbindClick += (type, state) => { };
+            // The main window keeps the last job-site login results, which the binding form is handed.
+            var single = SingleResume.GetInstance();
+            var main = typeof(SingleResume).GetField("_mainForm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object had = main.GetValue(single);
+            var window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(EVLAVAN.HR.Main.MainForm));
+            GC.SuppressFinalize(window);
+            main.SetValue(single, had ?? window);
+            try
+            {
+                string imported = PageScript.Call(browser, "rcClient_ui_mng_ImportJob", "", import =>
+                {
+                    PageScript.Run(import, "btn_import_Click");
+                    Assert.NotEqual(DialogResult.OK, import.DialogResult);
+                    import.Close();
+                }, extend =>
+                {
+                    Assert.IsType<EVLAVAN.HR.Main.Forms.PersonDemand.FrmExtendJob>(extend);
+                    Assert.Equal(new[] { "绑定账户", "绑定账户" }, new[] { Control<Control>(extend, "btn_qcwy").Text, Control<Control>(extend, "btn_zlzp").Text });
+                    extend.Close();
+                });
+                Assert.False(Reply(imported)["result"].Value<bool>());
+            }
+            finally
+            {
+                main.SetValue(single, had);
             }
         }
 
