@@ -410,6 +410,8 @@ namespace Program.Tests.Manage
         {
             string source = Path.Combine(server.Data, "张三简历.txt");
             File.WriteAllText(source, "张三 13812345678");
+            // Storage credentials are kept for the process: this stand-in's are taken afresh.
+            EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
             Assert.True((bool)PageFixture.WebApi("GetSTS", 1));
             string key = "", msg = "";
             EVLAVAN.HR.Upload.FileDeal.PutObjectFromFile(EVLAVAN.HR.Common.Modl.STS.AccessKeyId_Upload, EVLAVAN.HR.Common.Modl.STS.AccessKeySecret_Upload, EVLAVAN.HR.Common.Modl.STS.SecurityToken_Upload,
@@ -464,6 +466,7 @@ namespace Program.Tests.Manage
             }
             finally
             {
+                EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
                 // The push socket is left open (a closed one never connects again in this process); it drops when the fixture's stand-in ends.
                 // The folder manager made here is hr's: a later test's sign-in makes its own.
                 if (!hadFolders) folderManager.SetValue(null, null);
