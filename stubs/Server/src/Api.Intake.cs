@@ -36,6 +36,8 @@ namespace Server
             var htmlParse = calls["html/parse"];
             calls["html/parse"] = (f, s) => Get(f, "text").Length == 0 && Get(f, "file").Length > 0 ? ParseStoredFile(Get(f, "file")) : htmlParse(f, s);
             calls["api/http/checkresumerepeat"] = CheckResumeRepeat;
+            var resumeEdit = calls["resumes/edit"];
+            calls["resumes/edit"] = (f, s) => resumeEdit(PhoneAsMobile(f), s);
             socketCalls["api/save_account"] = SaveAccount;
             socketCalls["api/delete_account"] = DeleteAccount;
         }
@@ -64,6 +66,26 @@ namespace Server
                 ["status"] = true,
                 ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["job_title"] = r["job_title"] })) },
             };
+        }
+
+        /// <summary>The no-phone forms (FrmEmailSaveAsNoPhone) send the number typed as the resume's "phone": it is the resume's mobile.</summary>
+        private static Dictionary<string, string> PhoneAsMobile(Dictionary<string, string> form)
+        {
+            JObject resume;
+            try
+            {
+                resume = JObject.Parse(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Get(form, "resume"))));
+            }
+            catch (Exception)
+            {
+                return form;
+            }
+            if (resume["phone"] == null || resume["phone"].Type != JTokenType.String || (string)resume["phone"] == "")
+            {
+                return form;
+            }
+            resume["mobile"] = resume["phone"];
+            return new Dictionary<string, string>(form) { ["resume"] = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(resume.ToString(Newtonsoft.Json.Formatting.None))) };
         }
 
         /// <summary>Save_account: a job-site account of the user (one per site type) is kept, with its two folders under the

@@ -44,7 +44,7 @@ namespace Program.Tests.Intake
         }
 
         [Fact]
-        public void MailWithResumeAttachmentIsSavedAsResumeInTheChosenFolder()
+        public void MailsAreSavedAsResumesFromTheirAttachmentOrBodyAndOneWithoutMobileThroughTheNoPhoneForm()
         {
             int id = new Random().Next(100000, 999999);
             var mailbox = new MUserEmail { id = id, uid = UserToken.UserId, MailAddress = "u1@test.local", DisplayName = "u1", server_type = EnumEmail.ServerType.POP };
@@ -88,6 +88,25 @@ namespace Program.Tests.Intake
             Assert.Equal(mails.QueryEmailResume(UserToken.UserId, UserToken.TeamId, id, mailId).rid, (string)resume["id"]);
             Assert.EndsWith("/resume.docx", (string)resume["file"]);
             File.Delete(Path.Combine(root, file));
+
+            // A mail without attachment is parsed from its body; lacking a mobile it waits (flag 3) for the no-phone form.
+            Assert.True(mails.AddPopData(new e_email_data { uid = UserToken.UserId, inbox_id = id.ToString(), server_id = "body", from_email = "lisi@example.com", display_name = "李四", subject = "求职",
+                content = "<p>姓名：李四</p><p>性别：女</p><p>学历：本科</p>", client_inbox = 1, agreement = 1, is_read = 0, date = 1797184900 }, new List<e_email_attch>(), id));
+            long bodyId = mails.QueryEmailDataLastOne(UserToken.UserId, id, "body").id;
+            rows = new JObject { ["dataList"] = new JArray(new JObject { ["id"] = bodyId, ["email_id"] = id }) };
+            PageScript.Call(browser, "rcClient_ui_mng_SaveToResumeList", rows.ToString(), form => PageScript.Run(form, "btn_Save_Click"));
+            Assert.True(PageScript.Pump(() => mails.QueryEmailResume(UserToken.UserId, UserToken.TeamId, id, bodyId)?.flag == 3));
+            rows["sort_keyword"] = 3;
+            PageScript.Call(browser, "rcClient_ui_mng_TableErrHandle", rows.ToString(), form =>
+            {
+                PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_Name").Text = "李四";
+                PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_mobile").Text = "13900000088";
+                PageScript.Run(form, "btn_confirm_Click");
+            });
+            Assert.Equal(1, mails.QueryEmailResume(UserToken.UserId, UserToken.TeamId, id, bodyId).flag);
+            resume = (JObject)server.State["resumes"].Last();
+            Assert.Equal("李四", (string)resume["name"]);
+            Assert.Equal("13900000088", (string)resume["mobile"]);
         }
     }
 }

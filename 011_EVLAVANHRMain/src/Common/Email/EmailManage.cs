@@ -523,7 +523,17 @@ namespace EVLAVAN.HR.Main.Common.Email
                     {
                         resume.submitData = parse["data"].ToString();
                         emailBLL.UpdateEmailResumeSubmit(resume.email_id, resume.id, resume.submitData);
-                        SaveResume(JsonConvert.DeserializeObject<GraspingParsingData>(resume.submitData), resume, 0, 0);
+                        GraspingParsingData data = JsonConvert.DeserializeObject<GraspingParsingData>(resume.submitData);
+                        // As the page capture queue does: a resume without name or mobile waits for FrmEmailSaveAsNoPhone (flag 3).
+                        if (data != null && (string.IsNullOrEmpty(data.name) || string.IsNullOrEmpty(data.mobile)))
+                        {
+                            emailBLL.UpdateEmailResumeFlag(resume.email_id, resume.id, 3, "简历缺少姓名或手机号");
+                            RaiseSaveComplete(resume.email_id, resume.id);
+                        }
+                        else
+                        {
+                            SaveResume(data, resume, 0, 0);
+                        }
                     }
                     else
                     {
