@@ -13,17 +13,18 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
-            if (ucConditionFolder_My != null)
+            // From the finalizer (disposing false) the child controls are not touched: they may be finalized already.
+            if (disposing && ucConditionFolder_My != null)
             {
                 ucConditionFolder_My.Dispose();
                 ucConditionFolder_My = null;
             }
-            if (pic_close != null)
+            if (disposing && pic_close != null)
             {
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;
