@@ -72,7 +72,7 @@ namespace DSkin.Controls
         {
             if (Checked && Parent != null)
                 foreach (Control c in Parent.Controls)
-                    if (c != this && c is DSkinRadioButton r) r.Checked = false;
+                    if (c != this && c is DSkinRadioButton r) r.CheckState = CheckState.Unchecked; // Mono's Checked setter raises no CheckStateChanged
             base.OnCheckedChanged(e);
         }
     }
