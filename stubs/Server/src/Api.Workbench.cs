@@ -27,8 +27,34 @@ namespace Server
                         ["SignCount"] = signs.Count * SignPoints,
                         ["UserPoint"] = SignPoints,
                         ["Days"] = signs.Count,
+                        ["PersonDemandCount"] = OfTeam("jobtitles", s).Count,
+                        ["CandidateCount"] = OfTeam("resumes", s).Count(r => Stage(r) > 0),
+                        ["TaskScheduleCount"] = PendingCalendars(s).Count(),
                     }
                 };
+            };
+            // Today's interviews and new hires (the candidate jobs' invitations) and the task list (date_plan).
+            calls["hr_api/v4/message/panel"] = (f, s) =>
+            {
+                var interviews = Today_("interviews", s).ToList();
+                return new JObject
+                {
+                    ["valid"] = true,
+                    ["value"] = new JObject
+                    {
+                        ["batchview"] = new JObject { ["resumes_info"] = interviews.Count, ["list"] = new JArray(interviews) },
+                        ["statuperson"] = new JArray(Today_("offersent", s)),
+                        ["date_plan"] = new JArray(DatePlan(Int(f, "task_select"), s)),
+                    }
+                };
+            };
+            calls["api/talentmanagement/getstatusresume"] = (f, s) =>
+            {
+                var filter = JObject.Parse("{" + Get(f, "filter") + "}");
+                var from = DateTime.TryParse((string)filter["offer_time"], out var a) ? a : DateTime.MinValue;
+                var to = DateTime.TryParse((string)filter["view_time"], out var b) ? b : DateTime.MaxValue;
+                var list = Invitations(Get(f, "status") == "80004" ? "interviews" : "offersent", s).Where(i => i.Item1 >= from && i.Item1 <= to).Select(i => i.Item2);
+                return new JObject { ["valid"] = true, ["value"] = new JObject { ["list"] = new JArray(list) } };
             };
             calls["api/customer/sign"] = (f, s) =>
             {
@@ -65,6 +91,38 @@ namespace Server
         }
 
         private static string Today => DateTime.Now.ToString("yyyy-MM-dd");
+
+        /// <summary>The user's schedules (calendar/editCalendar) still to come.</summary>
+        private IEnumerable<JToken> PendingCalendars(JObject session) =>
+            OfTeam("calendars", session).Where(c => (int)c["uid"] == (int)session["uid"] && (long.TryParse((string)c["calendar_time"], out long t) ? t : 0) >= Store.Now);
+
+        /// <summary>The invitations kept by SetInterview / SetOffer, each at the time its candidate was given (dateline), as StatusResume.</summary>
+        private IEnumerable<Tuple<DateTime, JObject>> Invitations(string list, JObject session)
+        {
+            foreach (var sent in OfTeam(list, session).OfType<JObject>())
+            {
+                if (!DateTime.TryParse((string)sent["candidate"]?["dateline"], out DateTime time))
+                {
+                    continue;
+                }
+                var resume = Find("resumes", (int?)sent["rid"] ?? 0, session);
+                long unix = new DateTimeOffset(time).ToUnixTimeSeconds();
+                yield return Tuple.Create(time, new JObject
+                {
+                    ["id"] = sent["id"], ["rid"] = sent["rid"], ["name"] = resume?["name"] ?? sent["candidate"]["name"], ["mobile"] = resume?["mobile"] ?? sent["candidate"]["mobile"],
+                    ["job_name"] = sent["candidate"]["job_name"], ["status"] = resume == null ? 0 : Stage(resume), ["view_time"] = unix.ToString(), ["offer_time"] = unix.ToString(),
+                });
+            }
+        }
+
+        /// <summary>Today's invitations of a list, by time.</summary>
+        private IEnumerable<JObject> Today_(string list, JObject session) =>
+            Invitations(list, session).Where(i => i.Item1.Date == DateTime.Today).OrderBy(i => i.Item1).Select(i => i.Item2);
+
+        /// <summary>The home task list: 1 the resumes the team received, 2 those the user saved; newest first.</summary>
+        private IEnumerable<JObject> DatePlan(int select, JObject session) =>
+            OfTeam("resumes", session).OfType<JObject>().Where(r => select != 2 || (int?)r["uid"] == (int)session["uid"]).Reverse().Take(20)
+                .Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["type"] = 0, ["task_select"] = select, ["task_time"] = DateTimeOffset.FromUnixTimeSeconds(long.TryParse((string)r["dateline"], out long t) ? t : 0).LocalDateTime.ToString("yyyy-MM-dd HH:mm") });
 
         /// <summary>hr/contacts/edit: adds (id 0) or updates a contact; the reply's data is its id.</summary>
         private JObject ContactEdit(Dictionary<string, string> form, JObject session)
