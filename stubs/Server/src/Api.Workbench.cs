@@ -65,6 +65,18 @@ namespace Server
                 Add("signs", new JObject { ["day"] = Today }, s);
                 return new JObject { ["success"] = true, ["message"] = "签到成功" };
             };
+            // Report exports (ucHtmlReport → FrmExport): the team's records of the report between its dates, as an .xls in the file storage.
+            foreach (var (name, list) in new[] { ("exportprogress", "resumes"), ("exportfunnel", "resumes"), ("exportworkload", "records"), ("exportworkloadresume", "records"),
+                ("exportsource", "resumes"), ("exportrequirement", "jobtitles"), ("exportresumeadd", "resumes"), ("exportresumesource", "resumes") })
+            {
+                calls["hr_api/v4/report/" + name] = (f, s) => Export(Between(OfTeam(list, s).OfType<JObject>(), f)
+                    .Where(r => list != "resumes" || (name != "exportprogress" && name != "exportfunnel") || Stage(r) > 0)
+                    .Where(r => Get(f, "uid") == "" || (string)r["uid"] == Get(f, "uid")), s);
+            }
+            // The workbench's pages (UrlManage.ReportUrl, ScheduleUrl, HomeApp): plain HTML listing what they show.
+            pages["web/report"] = () => ListPage("报表", "jobtitles", "resumes", "records");
+            pages["web/schedule"] = () => ListPage("日程", "calendars", "calendartypes");
+            pages["web/app"] = () => ListPage("应用", "included_companies");
             // Mail contacts (ContactsManage, FrmAddOrEditContact, ucHtmlEmailList): the user's own list.
             calls["hr/contacts/list"] = (f, s) => new JObject { ["code"] = "0000", ["data"] = new JArray(OfTeam("contacts", s).Where(c => (int)c["uid"] == (int)s["uid"])) };
             calls["hr/contacts/edit"] = ContactEdit;
@@ -91,6 +103,29 @@ namespace Server
         }
 
         private static string Today => DateTime.Now.ToString("yyyy-MM-dd");
+
+        /// <summary>Records made between the form's dates (start_date/end_date or time_from/time_to, the end day included).</summary>
+        private static IEnumerable<JObject> Between(IEnumerable<JObject> records, Dictionary<string, string> form)
+        {
+            long from = DateTime.TryParse(Get(form, "start_date") + Get(form, "time_from"), out DateTime a) ? new DateTimeOffset(a).ToUnixTimeSeconds() : 0;
+            long to = DateTime.TryParse(Get(form, "end_date") + Get(form, "time_to"), out DateTime b) ? new DateTimeOffset(b.Date.AddDays(1)).ToUnixTimeSeconds() : long.MaxValue;
+            return records.Where(r => long.TryParse((string)r["dateline"], out long t) && t >= from && t < to);
+        }
+
+        private string ListPage(string title, params string[] lists)
+        {
+            var body = new System.Text.StringBuilder();
+            foreach (var list in lists)
+            {
+                body.Append("<h2>").Append(list).Append("</h2><ul>");
+                foreach (var item in store.List(list).OfType<JObject>())
+                {
+                    body.Append("<li>").Append(System.Net.WebUtility.HtmlEncode((string)(item["name"] ?? item["details"] ?? item["content"]) ?? "")).Append("</li>");
+                }
+                body.Append("</ul>");
+            }
+            return "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>" + title + "</title></head><body>" + body + "</body></html>";
+        }
 
         /// <summary>The user's schedules (calendar/editCalendar) still to come.</summary>
         private IEnumerable<JToken> PendingCalendars(JObject session) =>
