@@ -46,6 +46,8 @@ namespace Program.Tests.Workbench
             authority.GetMethod("UpdatePermission", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rights, null);
             MethodInfo has = authority.GetMethod("IsPermission", BindingFlags.NonPublic | BindingFlags.Instance);
             CandidateFixture.Pump(() => (bool)has.Invoke(rights, new[] { Enum.ToObject(has.GetParameters()[0].ParameterType, 216) }));
+            // Storage credentials are kept for the process: one of an earlier test's stand-in is not this one's.
+            EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
             var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
             PageScript.Call(browser, "rcClient_ui_mng_DemandAnalysisReport", "{\"count\":1,\"beginTime\":\"2023-11-01\",\"endTime\":\"2023-11-30\"}",
                 export => PageScript.Run(export, "ucButton_OK_Click"),
