@@ -625,7 +625,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     Image nullImage=null;
                     string path=FolderManage.GetInstance().GetFolderPath(this._selectFolder, out nullImage);
                     string msg = "人才数据导出到Excel中后,你将可以使用Excel软件打开它们。是否继续？";
-                    FrmExport frm = new FrmExport(msg,FrmExport.ExporType.Resumedata,MessageBoxButtons.OKCancel,"导出","取消",string.Empty,MessageBoxIcon.Warning);
+                    FrmExport frm = new FrmExport(msg,FrmExport.ExporType.Resumedata,MessageBoxButtons.OKCancel,"导出",string.Empty,"取消",MessageBoxIcon.Warning);
                     // The export dialog is centred horizontally over this control and placed 30
                     // pixels below its top edge, in screen coordinates.
                     frm.Load+=(s,e1)=>{

@@ -45,7 +45,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         /// The dialog is built like a message box. The exportType argument fixes which export OK
         /// will run for the whole life of the dialog.
         /// </summary>
-        internal FrmExport(string Msg, ExporType exportType = ExporType.Resumedata, MessageBoxButtons buttons = MessageBoxButtons.OKCancel, string Title = "提示", string btnCancle = "取消", string btnSure = "确定", MessageBoxIcon msgIcon = MessageBoxIcon.Warning)
+        internal FrmExport(string Msg, ExporType exportType = ExporType.Resumedata, MessageBoxButtons buttons = MessageBoxButtons.OKCancel, string Title = "提示", string btnSure = "确定", string btnCancle = "取消", MessageBoxIcon msgIcon = MessageBoxIcon.Warning)
         {
             InitializeComponent();
             _exportType = exportType;

@@ -166,7 +166,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 string msg = string.Empty;
                 string path = FolderManage.GetInstance().GetFolderPath(selectFolder, out logo);
                 int maxCount = 5000;
-                Forms.Resume.FrmExport f = new Forms.Resume.FrmExport(msg, Forms.Resume.FrmExport.ExporType.Resumedata, MessageBoxButtons.OKCancel, "温馨提示", "取消", "确定", MessageBoxIcon.Warning);
+                Forms.Resume.FrmExport f = new Forms.Resume.FrmExport(msg, Forms.Resume.FrmExport.ExporType.Resumedata, MessageBoxButtons.OKCancel, "温馨提示", "确定", "取消", MessageBoxIcon.Warning);
                 // The same four values are set here and again below, so they hold both before the
                 // dialog is shown and when its Load runs.
                 f.Load += (o, e) =>
