@@ -219,9 +219,14 @@ namespace EVLAVAN.HR.Main.usContrl
             if (!this.DesignMode)
             {
                 this.ucResumeDetail_my.GetState += ucResumeDetail_my_GetState;
-                // The empty handler stays subscribed to AcceptTask.
+                // A selected row dragged with the left button (tempResumesList's TaskGrid_Move) starts
+                // the drag of the selected rows (MainForm: onto a folder of the tree).
                 this.listBox_Resumes.AcceptTask += (s, ex) =>
                 {
+                    if (ex.TaskName == "TaskGrid_Move" && DragItemClick != null)
+                    {
+                        DragItemClick(this.listBox_Resumes.SelectedItems, EventArgs.Empty);
+                    }
                 };
             }
         }

@@ -23,7 +23,11 @@ namespace Server
             calls["api/restoreresumes"] = (f, s) => Change(f, s, r => { r["status"] = 1; r["folder_id"] = Int(f, "folder_id"); });
             calls["api/deletethoroughlyresumes"] = (f, s) => Change(f, s, r => r["status"] = -1);
             calls["api/recyclebin"] = RecycleBin;
-            calls["api/moveresumes"] = (f, s) => Change(f, s, r => r["folder_id"] = Int(f, "folder_id"));
+            // MoveResumes: the ids moved go back; a resume already in the folder is left out (an empty list: all were there).
+            calls["api/moveresumes"] = (f, s) => Change(new Dictionary<string, string>(f)
+            {
+                ["rid"] = string.Join(",", Get(f, "rid").Split(',').Where(r => int.TryParse(r, out int id) && (int?)Find("resumes", id, s)?["folder_id"] != Int(f, "folder_id"))),
+            }, s, r => r["folder_id"] = Int(f, "folder_id"));
             calls["api/addresumetags"] = ResumeTags;
             calls["api/search_1"] = Search;
             calls["api/suggest"] = (f, s) => new JObject
