@@ -26,26 +26,26 @@ namespace Program.Tests.Library
             var resumes = new ResumeBLL();
             Assert.True(resumes.SynchronAll(new List<RecvFileQeue>
             {
-                new RecvFileQeue { id = 1, uid = 31, gid = 79, name = "甲", status = 1, cate = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "c1", file_vernum = 1, last_time = "2026-01-01" },
-                new RecvFileQeue { id = 2, uid = 31, gid = 79, name = "乙", status = 1, cate = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "c2", file_vernum = 2, last_time = "2026-01-02" },
+                new RecvFileQeue { id = 901, uid = 31, gid = 79, name = "甲", status = 1, cate = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "r901", file_vernum = 1, last_time = "2026-01-01" },
+                new RecvFileQeue { id = 902, uid = 31, gid = 79, name = "乙", status = 1, cate = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "r902", file_vernum = 2, last_time = "2026-01-02" },
             }));
             var folder = new Dictionary<string, string> { ["type"] = "0", ["uid"] = "31" };
             var bin = new Dictionary<string, string> { ["foderFlag"] = "2" };
 
             var deleted = new List<ResumeList>();
-            Assert.Equal(1, resumes.UpdateResumesState(new List<int> { 1, 2 }, 79, 31, 0, string.Empty, 3, 1, deleted, 1));
+            Assert.Equal(1, resumes.UpdateResumesState(new List<int> { 901, 902 }, 79, 31, 0, string.Empty, 3, 1, deleted, 1));
             Assert.Equal(2, deleted.Count);
             Assert.Empty(Names(resumes, folder));
             Assert.Equal(new[] { "乙", "甲" }, Names(resumes, new Dictionary<string, string>(bin)));
 
             // 还原 into folder 13: back in the lists, out of the bin; a second restore of the same resume changes nothing.
             var restored = new List<ResumeList>();
-            Assert.Equal(1, resumes.UpdateResumesState(new List<int> { 1 }, 79, 31, 0, "1", 3, 0, restored, 13));
+            Assert.Equal(1, resumes.UpdateResumesState(new List<int> { 901 }, 79, 31, 0, "1", 3, 0, restored, 13));
             Assert.Single(restored);
             Assert.Equal(new[] { "甲" }, Names(resumes, new Dictionary<string, string> { ["serverID"] = "13" }));
             Assert.Equal(new[] { "乙" }, Names(resumes, new Dictionary<string, string>(bin)));
             restored.Clear();
-            resumes.UpdateResumesState(new List<int> { 1 }, 79, 31, 0, "1", 3, 0, restored, 13);
+            resumes.UpdateResumesState(new List<int> { 901 }, 79, 31, 0, "1", 3, 0, restored, 13);
             Assert.Empty(restored);
 
             // 彻底删除 (of the signed-in team's resumes): gone from the bin and the store.
@@ -53,7 +53,7 @@ namespace Program.Tests.Library
             UserToken.TeamId = 79;
             try
             {
-                Assert.Equal(1, resumes.DeleteResumes(new List<string> { "2" }, 1));
+                Assert.Equal(1, resumes.DeleteResumes(new List<string> { "902" }, 1));
             }
             finally
             {
