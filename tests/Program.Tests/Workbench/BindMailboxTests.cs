@@ -1,13 +1,20 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DSkin.Controls;
 using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Model;
 using EVLAVAN.HR.Controls.TextBox;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
+using EVLAVAN.HR.Main.Forms.Email;
 using EVLAVAN.HR.Main.WebUI.Email;
+using EVLAVAN.HR.Main.usContrl.Common;
 using BelriRio;
 using Program.Tests.Browser;
 using Program.Tests.Email;
@@ -118,5 +125,44 @@ namespace Program.Tests.Workbench
                 Assert.DoesNotContain(server.State["outboxes"], o => (int)o["id"] == id);
             }
         }
-    }
+    
+        /// <summary>77: a received mail with an attachment is forwarded from the mail page (TransmitMails): the write form
+        /// fills the recipient box, the subject and the quoted body, and the mail reaches the recipient's mailbox with the
+        /// attachment. The sender is kept as the candidate tests keep theirs (the local server offers no SMTP login).</summary>
+        [Fact]
+        public void ForwardedMailArrivesWithItsAttachment()
+        {
+            int id = new Random().Next(100000, 999999);
+            var sender = new MUserEmail { id = id, uid = UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
+                SmtpUrl = "127.0.0.1", SmtpPort = mail.SmtpPort, PopUrl = "127.0.0.1", PopPort = mail.Pop3Port, is_active = true, server_type = EnumEmail.ServerType.POP };
+            BUserEmail.GetInstance().Add(sender);
+            new EmailBLL().CreateEmailDataBase(sender);
+            string file = Path.Combine(Path.GetTempPath(), "cv-" + id + ".txt");
+            File.WriteAllText(file, "curriculum vitae");
+            var bll = new EmailBLL();
+            Assert.True(bll.AddPopData(new e_email_data { uid = UserToken.UserId, inbox_id = id.ToString(), server_id = "s" + id, from_email = "u3@test.local", display_name = "u3", subject = "Offer" + id,
+                content = "<p>Hello</p>", attach_id = "a" + id, client_inbox = 1, agreement = 1, is_read = 0, date = 1797184800 },
+                new List<e_email_attch> { new e_email_attch { uid = UserToken.UserId, id = "f" + id, attach_id = "a" + id, file_name = "cv.txt", file_path = file } }, id));
+            using (var host = new FrmBaseForm { Width = 800, Height = 500 })
+            {
+                var page = new ucHtmlEmailList { Dock = DockStyle.Fill, MailLocation = EnumEmail.MailLocation.InboxEmail };
+                host.Controls.Add(page);
+                host.Show();
+                var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
+                var list = Newtonsoft.Json.Linq.JObject.Parse(PageScript.Call(browser, "rcClient_ui_mng_GetTableList", "{\"id\":" + id + ",\"type\":1}"));
+                var row = list["data"]["list"].Single(m => (string)m["subject"] == "Offer" + id);
+                PageScript.Call(browser, "rcClient_ui_mng_TransmitMails", "{\"dataList\":[{\"id\":" + row["id"] + ",\"email_id\":" + id + "}]}", form =>
+                {
+                    Assert.Equal("u3<u3@test.local>", PageScript.Field<ucTextBoxMailLable>(form, "txt_receiver").GetEmailString());
+                    Assert.Equal("Fwd:Offer" + id, PageScript.Field<Control>(form, "txt_theme").Text);
+                    PageScript.Run(form, "btn_send_Click");
+                });
+            }
+            MailServer.WaitFor(() => mail.Messages("u3").Any(m => m.Contains("Offer" + id)));
+            string sent = mail.Messages("u3").First(m => m.Contains("Offer" + id));
+            Assert.Contains("cv.txt", sent);
+            Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("curriculum vitae")), sent);
+            BUserEmail.GetInstance().Delete(id);
+        }
+}
 }

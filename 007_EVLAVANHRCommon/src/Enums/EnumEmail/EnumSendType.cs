@@ -19,10 +19,11 @@ namespace EVLAVAN.HR.Common.Enums
             Refuse = 9,
             Turn = 10,
             候选人简历 = 11,
-            REPLY = 12,
-            REEDIT = 13,
-            REPLYALL = 14,
-            TRANSMIT = 15
+            // The mail page's names for the write form's kinds (re-edit fills the form as written)
+            REPLY = reply,
+            REEDIT = write,
+            REPLYALL = replyAll,
+            TRANSMIT = relay
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the DSkin skin library: a flow layout panel with DSkin borders and Dui elements.
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DSkin.DirectUI;
 
@@ -19,6 +20,31 @@ namespace DSkin.Controls
         public DuiScrollBar VScrollBar { get; } = new DuiScrollBar();
         public Image RightBottom { get; set; }
         public bool BitmapCache { get; set; }
+
+        // DSkin draws a flow panel's Dui elements on the panel itself: its Controls list only the Windows
+        // Forms children it flows, and the elements keep their own Location or Dock. Here they are Mono's
+        // implicit children (shown, clicked, under the listed children, left out of Controls and the flow).
+        static readonly MethodInfo addImplicit = typeof(ControlCollection).GetMethod("AddImplicit", BindingFlags.Instance | BindingFlags.NonPublic);
+        static readonly MethodInfo removeImplicit = typeof(ControlCollection).GetMethod("RemoveImplicit", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        internal void AddElement(DuiBaseControl element)
+        {
+            addImplicit.Invoke(Controls, new object[] { element });
+            PerformLayout();
+        }
+
+        internal void RemoveElement(DuiBaseControl element) => removeImplicit.Invoke(Controls, new object[] { element });
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Rectangle r = ClientRectangle;
+            foreach (DuiBaseControl e in DUIControls)
+            {
+                if (e.Dock == DockStyle.Top && e.Visible) { e.SetBounds(r.X, r.Y, r.Width, e.Height); r.Y += e.Height; r.Height -= e.Height; }
+                else if (e.Dock == DockStyle.Fill) e.SetBounds(r.X, r.Y, r.Width, r.Height);
+            }
+        }
 
         protected override void OnPaintBackground(PaintEventArgs e)
         {

@@ -20,6 +20,7 @@ namespace DSkin.DirectUI
             item.OwnerCollection = this;
             // Dui elements sit under the owner's other child controls (DSkin paints them with the owner's
             // background), in their own order: the first is the topmost.
+            if (owner is DSkin.Controls.DSkinFlowLayoutPanel flow) { flow.AddElement(item); return; }
             owner.Controls.Add(item);
             owner.Controls.SetChildIndex(item, owner.Controls.Count - Count + index);
         }
@@ -34,7 +35,8 @@ namespace DSkin.DirectUI
         {
             DuiBaseControl item = this[index];
             item.OwnerCollection = null;
-            owner.Controls.Remove(item);
+            if (owner is DSkin.Controls.DSkinFlowLayoutPanel flow) flow.RemoveElement(item);
+            else owner.Controls.Remove(item);
             base.RemoveItem(index);
         }
 
