@@ -133,14 +133,14 @@ namespace Program.Tests.Workbench
         public void ForwardedMailArrivesWithItsAttachment()
         {
             int id = new Random().Next(100000, 999999);
-            var sender = new MUserEmail { id = id, uid = UserToken.UserId, DisplayName = "u1", MailAddress = "u1@test.local", MailUserName = "u1@test.local",
+            var sender = new MUserEmail { id = id, uid = UserToken.UserId, DisplayName = "u2", MailAddress = "u2@test.local", MailUserName = "u2@test.local",
                 SmtpUrl = "127.0.0.1", SmtpPort = mail.SmtpPort, PopUrl = "127.0.0.1", PopPort = mail.Pop3Port, is_active = true, server_type = EnumEmail.ServerType.POP };
             BUserEmail.GetInstance().Add(sender);
             new EmailBLL().CreateEmailDataBase(sender);
             string file = Path.Combine(Path.GetTempPath(), "cv-" + id + ".txt");
             File.WriteAllText(file, "curriculum vitae");
             var bll = new EmailBLL();
-            Assert.True(bll.AddPopData(new e_email_data { uid = UserToken.UserId, inbox_id = id.ToString(), server_id = "s" + id, from_email = "u3@test.local", display_name = "u3", subject = "Offer" + id,
+            Assert.True(bll.AddPopData(new e_email_data { uid = UserToken.UserId, inbox_id = id.ToString(), server_id = "s" + id, from_email = "u1@test.local", display_name = "u1", subject = "Offer" + id,
                 content = "<p>Hello</p>", attach_id = "a" + id, client_inbox = 1, agreement = 1, is_read = 0, date = 1797184800 },
                 new List<e_email_attch> { new e_email_attch { uid = UserToken.UserId, id = "f" + id, attach_id = "a" + id, file_name = "cv.txt", file_path = file } }, id));
             using (var host = new FrmBaseForm { Width = 800, Height = 500 })
@@ -153,13 +153,13 @@ namespace Program.Tests.Workbench
                 var row = list["data"]["list"].Single(m => (string)m["subject"] == "Offer" + id);
                 PageScript.Call(browser, "rcClient_ui_mng_TransmitMails", "{\"dataList\":[{\"id\":" + row["id"] + ",\"email_id\":" + id + "}]}", form =>
                 {
-                    Assert.Equal("u3<u3@test.local>", PageScript.Field<ucTextBoxMailLable>(form, "txt_receiver").GetEmailString());
+                    Assert.Equal("u1<u1@test.local>", PageScript.Field<ucTextBoxMailLable>(form, "txt_receiver").GetEmailString());
                     Assert.Equal("Fwd:Offer" + id, PageScript.Field<Control>(form, "txt_theme").Text);
                     PageScript.Run(form, "btn_send_Click");
                 });
             }
-            MailServer.WaitFor(() => mail.Messages("u3").Any(m => m.Contains("Offer" + id)));
-            string sent = mail.Messages("u3").First(m => m.Contains("Offer" + id));
+            MailServer.WaitFor(() => mail.Messages("u1").Any(m => m.Contains("Offer" + id)));
+            string sent = mail.Messages("u1").First(m => m.Contains("Offer" + id));
             Assert.Contains("cv.txt", sent);
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("curriculum vitae")), sent);
             BUserEmail.GetInstance().Delete(id);
