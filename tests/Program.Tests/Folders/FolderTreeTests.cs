@@ -21,14 +21,23 @@ namespace Program.Tests.Folders
     /// tree must agree after each step.
     /// </summary>
     [Collection("candidate")]
-    public class FolderTreeTests
+    public class FolderTreeTests : IDisposable
     {
         private readonly CandidateFixture fx;
 
+        private static readonly FieldInfo Instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
+
+        /// <summary>The folder manager is one for the process, made for whoever was signed in when it was first used
+        /// (another test's member and stand-in may have left it unsynced): each test makes its own for the fixture's member.</summary>
         public FolderTreeTests(CandidateFixture fx)
         {
             this.fx = fx;
+            Instance.SetValue(null, null);
+            CandidateFixture.Pump(() => FolderManage.GetInstance().IsSynchronDataAll);
         }
+
+        /// <summary>A later test's sign-in makes its own folder manager.</summary>
+        public void Dispose() => Instance.SetValue(null, null);
 
         private static object Get(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
@@ -122,6 +131,31 @@ namespace Program.Tests.Folders
                 Assert.Equal(start, BLocalFolder.GetInstance().QueryFolder(501, false).Count);
                 form.Close();
             }
+        }
+        /// <summary>FrmSelectFolder (as the channel and account binding open it) asks for a folder until one is chosen,
+        /// then closes with it.</summary>
+        [Fact]
+        public void FolderPickerReturnsTheChosenFolder()
+        {
+            int id = (int)CandidateFixture.Api("CreatePersonalFolder", -1, "简历库", 9, Guid.NewGuid().ToString(), 501)["result"];
+            Call(FolderManage.GetInstance(), "UpdatePersonalFolder", new List<int> { 501 });
+            using (var form = new FrmSelectFolder())
+            {
+                form.Show();
+                var uc = (ucFolder)Get(form, "ucFolder1");
+                var tv = (DSkinTreeView)Get(uc, "tv_Chanel");
+                CandidateFixture.Pump(() => Node(tv, "简历库") != null);
+                Call(form, "btn_ok_Click", form, EventArgs.Empty);
+                Assert.True(((Control)Get(form, "lb_msg")).Visible);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+                tv.SelectedNode = Node(tv, "简历库");
+                Call(form, "btn_ok_Click", form, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(id, form.SelectFolder.folder.id);
+            }
+            // The folder cache is the process's: later tests of other teams start without this one.
+            BLocalFolder.GetInstance().RemoveFolder(new List<int> { id });
         }
     }
 }

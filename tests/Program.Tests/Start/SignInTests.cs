@@ -28,13 +28,23 @@ namespace Program.Tests.Start
                 "\"accounts\":[{\"uid\":501,\"username\":\"ann\",\"password\":\"pw-501\",\"gid\":7,\"teams\":[7]}]}");
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             var server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+            // The stand-in opens its HTTP port after the push socket: wait for that one.
+            for (int i = 0; i < 300; i++, Thread.Sleep(100))
             {
-                try { using (new TcpClient("127.0.0.1", 18721)) return server; }
+                try { using (new TcpClient("127.0.0.1", 18720)) { TakeStartData(); return server; } }
                 catch (SocketException) { }
             }
             server.Kill();
             throw new TimeoutException("server stand-in did not start");
+        }
+
+        /// <summary>The global config (its push socket list among it) that the login form's Load takes from the start data
+        /// before anyone signs in; signing in without the form shown needs it taken the same way.</summary>
+        internal static void TakeStartData()
+        {
+            var result = (JObject)typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod("GetStartData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "" });
+            if (result["success"].Value<bool>() && result["result"]["result"] != null)
+                UserToken.globalConfig = result["result"]["result"].ToObject<GlobalConfig>();
         }
 
         /// <summary>Types the account into the form and runs its login thread, as the login button does.</summary>
