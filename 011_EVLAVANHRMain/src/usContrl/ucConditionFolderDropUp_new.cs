@@ -352,9 +352,9 @@ namespace EVLAVAN.HR.Main.usContrl
 
         protected override void Dispose(bool disposing)
         {
-            // The popup content is disposed together with this control, whatever the disposing
-            // flag is.
-            if (ucConditionFolder_My != null)
+            // The popup content is disposed together with this control; from the finalizer
+            // (disposing false) it is not touched, as it may be finalized already.
+            if (disposing && ucConditionFolder_My != null)
             {
                 ucConditionFolder_My.Dispose();
                 ucConditionFolder_My = null;
