@@ -488,6 +488,12 @@ namespace EVLAVAN.HR.Main
 
                 ucBottomTool_My.SetLoading( true );
                 ucResumesList_Detail.ClearListData();
+                // A delete that leaves no folder selected raises this with none: the list stays cleared.
+                if (selectFolder == null)
+                {
+                    IsShowNoData(true);
+                    return;
+                }
 
                 ucResumesList_Detail.Type = selectFolder.type_select;
                 ucResumesList_Detail.Source = selectFolder.source_id;
