@@ -24,7 +24,8 @@ namespace Server
             calls["hr_api/v4/folder/transtosharedir"] = ShareFromPersonal;
             calls["hr_api/v4/folder/moveallresume"] = MoveAllResume;
             var rename = calls["hr_api/v4/folder/renameshare"];
-            calls["hr_api/v4/folder/renameshare"] = (f, s) => SharedChanged(rename(f, s), s);
+            calls["hr_api/v4/folder/renameshare"] = (f, s) => NameTaken(f, s) ?? SharedChanged(rename(f, s), s);
+            calls["hr_api/v4/folder/rename"] = (f, s) => NameTaken(f, s) ?? rename(f, s);
             var delete = calls["hr_api/v4/folder/deleteshare"];
             calls["hr_api/v4/folder/deleteshare"] = (f, s) => SharedChanged(delete(f, s), s);
         }
@@ -43,6 +44,17 @@ namespace Server
                 folder["has_auth"] = Sees(folder, (int)session["uid"]);
             }
             return reply;
+        }
+
+        /// <summary>folder/rename and renameShare: a name that a folder beside it (same parent, kind and, for personal
+        /// folders, owner) already has is refused, in the shape the tree's rename reads (IsSuccess, ErrorMsg).</summary>
+        private JObject NameTaken(Dictionary<string, string> form, JObject session)
+        {
+            var folder = Find("folders", Int(form, "id"), session);
+            string name = Get(form, "folder_name").Trim();
+            bool taken = folder != null && OfTeam("folders", session).Any(f => (int)f["id"] != (int)folder["id"] && (int)f["type"] == (int)folder["type"]
+                && (int)f["pid"] == (int)folder["pid"] && ((int)folder["type"] != 1 || (int)f["uid"] == (int)folder["uid"]) && (string)f["folder_name"] == name);
+            return taken ? new JObject { ["IsSuccess"] = false, ["ErrorMsg"] = "文件夹名称已存在" } : null;
         }
 
         /// <summary>Tells the team's other clients (SocketManage 1.0.0.17) that the shared directories changed.</summary>

@@ -104,6 +104,13 @@ namespace Program.Tests.Folders
                 ((Control)Get(edit, "dui_TextBox")).Text = "Java";
                 Call(edit, "Rename");
                 CandidateFixture.Pump(() => Node(tv, "Java") != null);
+                // A name a folder beside it has is refused and kept nowhere.
+                Menu(uc, tv, "Java", "重命名");
+                edit = (DSkinTreeViewNodeTemplate)Node(tv, "Java").Item.Controls[0];
+                ((Control)Get(edit, "dui_TextBox")).Text = "新建文件夹";
+                Call(edit, "Rename");
+                Assert.Equal("Java", ((FolderTreeNode_new)Node(tv, "Java").Tag).folder.folderName);
+                Assert.Equal(new[] { "新建文件夹", "Java" }, Stored(-1).Skip(start));
 
                 // Up, down, up one level, delete.
                 Menu(uc, tv, "Java", "上移");
