@@ -13,12 +13,14 @@ namespace Program.Tests.Email
     /// <summary>
     /// Mail server for the tests, from Debian's packages: dovecot (POP3, IMAP, LMTP) and OpenSMTPD
     /// (SMTP, delivering to dovecot over LMTP), on free ports of 127.0.0.1 with a config in a temp
-    /// folder. Mailboxes u1..u4@test.local, password "secret".
+    /// folder. Mailboxes u1..u4@test.local, password "secret". OpenSMTPD offers SMTP AUTH only over
+    /// TLS, so dovecot's submission service (SubmissionPort) takes the logged-in sending, as a
+    /// mailbox provider's SMTP server does, and relays it to OpenSMTPD.
     /// </summary>
     public sealed class MailServer : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "mailtest-" + Guid.NewGuid().ToString("N"));
-        public readonly int Pop3Port = FreePort(), ImapPort = FreePort(), SmtpPort = FreePort();
+        public readonly int Pop3Port = FreePort(), ImapPort = FreePort(), SmtpPort = FreePort(), SubmissionPort = FreePort();
         private readonly Process smtpd;
 
         public MailServer()
@@ -31,7 +33,7 @@ namespace Program.Tests.Email
             File.WriteAllText(Dir + "/dovecot.conf", $@"base_dir = {Dir}/run
 state_dir = {Dir}/state
 log_path = {Dir}/dovecot.log
-protocols = pop3 imap lmtp
+protocols = pop3 imap lmtp submission
 listen = 127.0.0.1
 ssl = no
 disable_plaintext_auth = no
@@ -72,6 +74,14 @@ service lmtp {{
     mode = 0666
   }}
 }}
+service submission-login {{
+  inet_listener submission {{
+    port = {SubmissionPort}
+  }}
+}}
+hostname = test.local
+submission_relay_host = 127.0.0.1
+submission_relay_port = {SmtpPort}
 protocol lmtp {{
   postmaster_address = postmaster@test.local
 }}
@@ -83,7 +93,7 @@ match from any for domain ""test.local"" action ""d""
 ");
             Run("dovecot", "-c " + Dir + "/dovecot.conf");
             smtpd = Process.Start(new ProcessStartInfo("sh", $"-c 'exec smtpd -d -f {Dir}/smtpd.conf > {Dir}/smtpd.log 2>&1'") { UseShellExecute = false });
-            foreach (int port in new[] { Pop3Port, ImapPort, SmtpPort })
+            foreach (int port in new[] { Pop3Port, ImapPort, SmtpPort, SubmissionPort })
             {
                 WaitFor(() => { try { using (new TcpClient("127.0.0.1", port)) return true; } catch (SocketException) { return false; } });
             }

@@ -15,6 +15,7 @@ using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Forms.Email;
 using EVLAVAN.HR.Main.WebUI.Email;
 using EVLAVAN.HR.Main.usContrl.Common;
+using EVLAVAN.HR.Main.usContrl.Email;
 using BelriRio;
 using Program.Tests.Browser;
 using Program.Tests.Email;
@@ -41,7 +42,7 @@ namespace Program.Tests.Workbench
 
         /// <summary>Fills the form's manual settings as a user does, presses 下一步 and answers the
         /// send-test prompt (the local server offers no SMTP login) with its continue button.</summary>
-        FrmBindEmail_new Bind(string user, string password)
+        FrmBindEmail_new Bind(string user, string password, int smtpPort = 0)
         {
             var form = new FrmBindEmail_new();
             form.Show();
@@ -52,7 +53,7 @@ namespace Program.Tests.Workbench
             PageScript.Field<SmTextBoxIcon>(form, "txt_PopUrl").Text = "127.0.0.1";
             PageScript.Field<SmTextBoxIcon>(form, "txt_popOrImapSport").Text = mail.Pop3Port.ToString();
             PageScript.Field<SmTextBoxIcon>(form, "txt_SMTP").Text = "127.0.0.1";
-            PageScript.Field<SmTextBoxIcon>(form, "txt_SmtpPort").Text = mail.SmtpPort.ToString();
+            PageScript.Field<SmTextBoxIcon>(form, "txt_SmtpPort").Text = (smtpPort > 0 ? smtpPort : mail.SmtpPort).ToString();
             // The prompt is modal: the timer answers it from within its own message loop.
             using (var answer = new Timer { Interval = 200 })
             {
@@ -163,6 +164,52 @@ namespace Program.Tests.Workbench
             Assert.Contains("cv.txt", sent);
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("curriculum vitae")), sent);
             BUserEmail.GetInstance().Delete(id);
+        }
+
+        /// <summary>77: 写信 with a mailbox bound by 添加邮箱 (which logs in to send): recipient, subject, the body as the
+        /// editor's page hands it on (onChangeBrowser) and an attachment; 发送 delivers it to the recipient's mailbox (u1,
+        /// not bound here: the mail helper fetches a bound mailbox's mail off the server).</summary>
+        [Fact]
+        public void NewMailIsSentThroughTheBoundMailboxWithItsAttachment()
+        {
+            int id;
+            using (FrmBindEmail_new bound = Bind("u2", "secret", mail.SubmissionPort))
+            {
+                Assert.Equal(DialogResult.OK, bound.DialogResult);
+                id = bound.UserEmail.id;
+            }
+            string subject = "Interview " + id, file = Path.Combine(Path.GetTempPath(), "cv-" + id + ".doc");
+            File.WriteAllText(file, "curriculum vitae");
+            try
+            {
+                using (var form = new FrmWriteEmail { EmailType = EnumEmail.EnumSendType.New, InboxId = "", CurrentEmailId = id })
+                {
+                    form.Show();
+                    PageScript.Field<ucTextBoxMailLable>(form, "txt_receiver").SetValue("u1@test.local");
+                    PageScript.Field<Control>(form, "txt_theme").Text = subject;
+                    var attach = PageScript.Field<ucEmailAttachAdd>(form, "ucEmailAttachAdd_my");
+                    attach.List_attach = new List<e_email_attch> { new e_email_attch { file_name = "cv.doc", file_path = file } };
+                    attach.BindAttachList();
+                    PageScript.Field<Knote.Widgets.NewKEditor>(form, "uEdit").onChangeBrowser("<p>Please come on Monday</p>");
+                    PageScript.Run(form, "btn_send_Click");
+                    // The send ends by giving the button back on the form's thread.
+                    Control send = PageScript.Field<Control>(form, "btn_send");
+                    Assert.True(PageScript.Pump(() => form.DialogResult == DialogResult.OK && send.Enabled), send.Text);
+                }
+                MimeKit.MimeMessage Sent() => mail.Messages("u1").Select(m => MimeKit.MimeMessage.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(m))))
+                    .FirstOrDefault(m => m.Subject == subject);
+                MailServer.WaitFor(() => Sent() != null);
+                Assert.Contains("Please come on Monday", Sent().HtmlBody);
+                var cv = (MimeKit.MimePart)Sent().Attachments.Single();
+                Assert.Equal("cv.doc", cv.FileName);
+                using (var content = new StreamReader(cv.Content.Open()))
+                    Assert.Equal("curriculum vitae", content.ReadToEnd());
+            }
+            finally
+            {
+                BUserEmail.GetInstance().Delete(id);
+                Pop3ReceiveTests.StopHelper();
+            }
         }
 }
 }

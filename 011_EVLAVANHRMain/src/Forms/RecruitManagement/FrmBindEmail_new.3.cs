@@ -217,6 +217,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         userEmailNew.Password = pwd;
                         userEmailNew.SmtpUrl = mailAccount.SmtpUrl;
                         userEmailNew.SmtpSSL = mailAccount.SmtpSSL;
+                        userEmailNew.SmtpTLS = mailAccount.SmtpTLS;
+                        userEmailNew.SmtpAuth = mailAccount.SmtpAuth;
                         userEmailNew.SmtpPort = mailAccount.SmtpPort;
                         userEmailNew.PopPort = mailAccount.PopPort;
                         userEmailNew.PopSSL = mailAccount.PopSSL;
