@@ -11,7 +11,7 @@ namespace EVLAVAN.HR.Common.Enums
         个人简历 = 1,
         个人目录 = 1,
         Trash = 3,
-        FolderLocal = 4,
+        FolderLocal = 个人目录,
         FolderLinkedIn = 5,
         Job = 6,
         Resume = 7

@@ -417,6 +417,8 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                     {
                                                         bLocalFolder.updateFolderParentAndSort(folderFrom.folderId, folderParentId, maxSort, DateTime.Now);
                                                     }
+                                                    // The tree shows the folder under its new parent.
+                                                    EVLAVAN.HR.Main.Common.FolderManage.GetInstance().MoveFolder(folderFrom.id, folderTo.id);
                                                 }));
                                             }
                                             else
@@ -456,6 +458,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                                 {
                                                     bLocalFolder.updateFolderParentAndSort(folderFrom.folderId, folderParentId, maxSort, DateTime.Now);
                                                 }
+                                                EVLAVAN.HR.Main.Common.FolderManage.GetInstance().MoveFolder(folderFrom.id, folderTo.id);
                                             }
                                             #endregion
                                         }
