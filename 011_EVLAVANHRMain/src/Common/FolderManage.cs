@@ -1806,12 +1806,15 @@ namespace EVLAVAN.HR.Main.Common
 
         #region 文件夹移动、排序、删除
         /// <summary>
-        /// 个人文件夹与相邻文件夹交换位置（direction：1 上移，2 下移），服务器成功后更新本地排序号
+        /// 个人文件夹或共享目录与相邻的交换位置（direction：1 上移，2 下移），服务器成功后更新本地排序号
         /// </summary>
         internal bool UpOrDown_MoveFolder(FolderTreeNode_new folder, FolderTreeNode_new folderTo, int direction, out string errMsg)
         {
             errMsg = string.Empty;
-            JObject obj = WebApi.SortPersonalFolder(folder.folder.id, folderTo.folder.sort, folderTo.folder.id, folder.folder.sort);
+            // Shared directories are sorted by their own call.
+            JObject obj = folder.folder.type == (int)FolderType.ResumeShare
+                ? WebApi.SortShareDir(folder.folder.id, folderTo.folder.sort, folderTo.folder.id, folder.folder.sort)
+                : WebApi.SortPersonalFolder(folder.folder.id, folderTo.folder.sort, folderTo.folder.id, folder.folder.sort);
             if (!WebApi.CheckErrorForResult(obj))
             {
                 errMsg = obj == null || obj["errorMsg"] == null ? "操作失败" : obj["errorMsg"].ToString();

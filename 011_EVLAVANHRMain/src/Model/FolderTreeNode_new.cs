@@ -241,9 +241,8 @@ namespace EVLAVAN.HR.Main.Model
             if (_disposed) return;
 
 
-            // A folder_name change refreshes type, parent id, folder flag and both icons, but not
-            // name.
-            if (e.PropertyName == "folder_name")
+            // A type change refreshes type, parent id, folder flag and both icons.
+            if (e.PropertyName == "type")
             {
                 type = folder.type;
                 // A type-2 folder whose pid is -1 gets the parent id "-9903"; every other folder
@@ -254,7 +253,7 @@ namespace EVLAVAN.HR.Main.Model
                 nor_icon = folder.GetFolderIcon(true);
                 sel_icon = folder.GetFolderIcon(false);
             }
-            else if (e.PropertyName == "folder_name") 
+            else if (e.PropertyName == "folderName")
             {
                 name = folder.folder_name;
             }

@@ -179,6 +179,8 @@ namespace Server
             {
                 return reply;
             }
+            // It goes after the team's other top shared directories.
+            folder["sort"] = OfTeam("folders", session).Where(f => (int)f["type"] == 2 && (int)f["pid"] == -1).Select(f => (int)f["sort"]).DefaultIfEmpty(0).Max() + 1;
             folder["pid"] = -1;
             foreach (var f in OfTeam("folders", session).Where(f => ids.Contains((int)f["id"])))
             {

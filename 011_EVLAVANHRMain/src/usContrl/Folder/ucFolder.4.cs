@@ -566,6 +566,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             {
                                 // The move runs on a worker task, and afterwards the tree is
                                 // rebound on the UI thread.
+                                string errMsg;
+                                if (!FolderManage.GetInstance().UpOrDown_MoveFolder(folder, folderTo, 1, out errMsg)) { ShowWarn(errMsg); return; }
+                                FolderManage.GetInstance().SortFolder(folder.id, folderTo.id);
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
                                 this.Invoke(new MethodInvoker(BindFolderTree));
@@ -625,6 +628,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             Task t = new Task(() =>
                             {
                                 // Same steps as moving up, with the next sibling as the neighbour.
+                                string errMsg;
+                                if (!FolderManage.GetInstance().UpOrDown_MoveFolder(folder, folderTo, 2, out errMsg)) { ShowWarn(errMsg); return; }
+                                FolderManage.GetInstance().SortFolder(folder.id, folderTo.id);
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
                                 this.Invoke(new MethodInvoker(BindFolderTree));
