@@ -157,6 +157,8 @@ namespace Program.Tests.Folders
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
 
                 tv.SelectedNode = Node(tv, "简历库");
+                // The picker learns of the choice from the tree's selection event.
+                Assert.Equal(id, form.SelectFolder?.folder.id);
                 Call(form, "btn_ok_Click", form, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(id, form.SelectFolder.folder.id);

@@ -371,9 +371,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     }
                 }
 
-                // Folder ids must parse as integers here; an unparsable id or a null _selectFolder
-                // throws and only gets logged by the catch below.
-                if (_canntSelect != null && _canntSelect.Count > 0 && _canntSelect.Exists(p => p == (EnumFolderId)Int32.Parse(_selectFolder.id)))
+                // A system node's id is its EnumFolderId number, a folder's its client id (not a number), so the ids
+                // are compared as text; a null _selectFolder throws and only gets logged by the catch below.
+                if (_canntSelect != null && _canntSelect.Count > 0 && _canntSelect.Exists(p => ((int)p).ToString() == _selectFolder.id))
                 {
                     // Folders in _canntSelect cannot be selected, so the selection is cleared and
                     // no change event is raised.
