@@ -203,11 +203,11 @@ namespace EVLAVAN.HR.Main.Common
         }
 
         /// <summary>
-        /// 启动接收渠道客户端回调的 IPC 通道
+        /// 准备发送用户标识的 IPC 代理（回调通道在登录时已由 RemotingUtil 启动）
         /// </summary>
         public static void InitUid()
         {
-            new RemotingUtil().Start();
+            Connect();
         }
 
         /// <summary>
