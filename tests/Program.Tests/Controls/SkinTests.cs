@@ -48,5 +48,22 @@ namespace Program.Tests.Controls
                 Assert.Equal(Color.White.ToArgb(), shot.GetPixel(form.Width / 2, form.Height - 2).ToArgb());
             }
         }
+
+        /// <summary>The robot task forms' message label is 14 px high, less than a line of its font: its text shows.</summary>
+        [Fact]
+        public void MessageLabelShorterThanALineShowsItsText()
+        {
+            using (var form = new FrmSaveEmailTask())
+            using (var shot = new Bitmap(525, 14))
+            {
+                var msg = Ui.Field<DSkin.Controls.DSkinLabel>(form, "lb_msg");
+                msg.Text = "请输入任务名称";
+                msg.DrawToBitmap(shot, new Rectangle(0, 0, 525, 14));
+                bool red = false;
+                for (int x = 0; x < 525 && !red; x++)
+                    for (int y = 0; y < 14 && !red; y++) red = shot.GetPixel(x, y).R > 200 && shot.GetPixel(x, y).G < 150;
+                Assert.True(red);
+            }
+        }
     }
 }

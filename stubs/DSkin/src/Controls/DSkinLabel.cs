@@ -10,7 +10,14 @@ namespace DSkin.Controls
         readonly DuiHost host;
 
         /// <summary>Transparent by default: the text stands on what the parent paints (e.g. a form's caption).</summary>
-        public DSkinLabel() { host = new DuiHost(this); BackColor = Color.Transparent; }
+        public DSkinLabel()
+        {
+            host = new DuiHost(this); BackColor = Color.Transparent;
+            // DSkin draws a line cut by a label shorter than it (the forms' 14 px message labels);
+            // Mono's Label draws whole lines only, so its text format's LineLimit is dropped.
+            var format = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as StringFormat;
+            if (format != null) format.FormatFlags &= ~StringFormatFlags.LineLimit;
+        }
 
         public DuiControlCollection DUIControls => host.Controls;
         public DuiBaseControl InnerDuiControl => host.Element;
