@@ -25,6 +25,7 @@ namespace Server
             calls["task/taskswitch"] = TaskSwitch;
             calls["task/taskdelete"] = TaskDelete;
             calls["api/service_api_get_task_log_list"] = TaskLog;
+            calls["api/service_api_co_info"] = CoInfo;
             socketCalls["api/service_action_send_task_start_msg"] = (f, s) => null;
             calls["wx/status"] = (f, s) => Ok(new JObject { ["status"] = (int?)Profile(s)["bindwx"] ?? 0, ["nickname"] = Profile(s)["wx_nickname"] ?? "" });
             calls["wx/unbind"] = (f, s) => { Profile(s)["bindwx"] = 0; Profile(s)["wx_nickname"] = ""; return Ok(null); };
@@ -53,6 +54,17 @@ namespace Server
             calls["api/service_api_dd_setting_get"] = (f, s) => new JObject { ["success"] = true, ["items"] = DingTalk(s) };
             calls["api/service_api_dd_unbind"] = (f, s) => { DingTalk(s)["is_bind"] = 0; DingTalk(s)["nickname"] = ""; return Ok(null); };
             calls["api/service_api_dd_startupdd_set"] = (f, s) => { DingTalk(s)[Int(f, "type") == 1 ? "job_open" : "entry_open"] = Int(f, "flag") == 1 ? 1 : 0; return Ok(null); };
+        }
+
+        /// <summary>GetCoInfo: the team's name and logo ("coname"), or the forward task's templates ("resume_forward").</summary>
+        private JObject CoInfo(Dictionary<string, string> form, JObject session)
+        {
+            string name = (string)Team((int)session["gid"])?["name"] ?? "";
+            if (Get(form, "type") == "coname")
+                return new JObject { ["success"] = true, ["result"] = new JObject { ["coLogo"] = "", ["coname"] = name } };
+            var scene = new JObject { ["scene_name"] = "转发", ["title_tmp"] = "[" + name + "]转发简历", ["user_tmp"] = "", ["email_suffix"] = "", ["max_num"] = 20,
+                ["cont_tmp"] = "您好，" + name + "向您转发了简历，请查看附件。" };
+            return Ok(new JObject { ["company_name"] = name, ["logo_url"] = "", ["tmp_message"] = new JArray(), ["receiver"] = new JArray(), ["list"] = new JArray(scene) });
         }
 
         /// <summary>success/status/result in every spelling the callers read, with data.</summary>
