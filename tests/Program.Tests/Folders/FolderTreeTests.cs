@@ -60,7 +60,7 @@ namespace Program.Tests.Folders
         private static void Menu(ucFolder uc, DSkinTreeView tv, string folder, string item)
         {
             var node = Node(tv, folder);
-            for (var parent = node.ParentNode; parent != null; parent = parent.ParentNode) parent.Open();
+            for (var parent = node.ParentNode as DSkinTreeViewNode; parent != null; parent = parent.ParentNode as DSkinTreeViewNode) parent.Open();
             tv.SelectedNode = node;
             var confirm = new Timer { Interval = 200 };
             confirm.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.FrmMessageBox>().ToList().ForEach(f => f.DialogResult = DialogResult.OK);

@@ -10,6 +10,7 @@ using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Forms.BaseForm;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using DSkin.Controls;
+using EVLAVAN.HR.Main.Model.EmailTreeNode;
 using EVLAVAN.HR.Main.WebUI.Email;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json.Linq;
@@ -144,5 +145,37 @@ namespace Program.Tests.Workbench
             PageScript.Call(browser, "rcClient_ui_mng_DeleteContact", new JObject { ["id"] = stored["id"].ToString(), ["type"] = (int)EnumEmail.EnumContactsType.Member }.ToString());
             Assert.True(PageScript.Pump(() => !server.State["contacts"].Any()));
         }
-    }
+    
+        /// <summary>74: 下移 on a mailbox of the mail tree (its right-click menu) swaps it with the next one in the tree and in the
+        /// program's list; the tree's top-level nodes are held by the tree (ParentNode), as the menu's handlers expect.</summary>
+        [Fact]
+        public void MailboxIsMovedDownThroughTheTreesMenu()
+        {
+            var added = new[] { 1, 2 }.Select(n =>
+            {
+                int id = Mailbox();
+                MUserEmail mailbox = BUserEmail.GetInstance().Query(id);
+                mailbox.sort = 1000 + n;
+                EVLAVAN.HR.Main.Common.Email.EmailManage.GetInstance().AddEmailTreeNode(mailbox);
+                return mailbox;
+            }).ToList();
+            using (var left = new EVLAVAN.HR.Main.usContrl.Email.ucEmailLeft())
+            {
+                host.Controls.Add(left);
+                left.BringToFront();
+                var tree = PageScript.Field<DSkinTreeView>(left, "tv_email");
+                DSkinTreeViewNode first = null;
+                Assert.True(PageScript.Pump(() => (first = tree.Nodes.FirstOrDefault(n => (n.Tag as EmailTreeNode)?.data?.id == added[0].id)) != null));
+                int index = tree.Nodes.IndexOf(first);
+                Assert.Equal(added[1].id, (tree.Nodes[index + 1].Tag as EmailTreeNode).data.id);
+                tree.SelectedNode = first;
+                left.GetType().GetMethod("tv_email_NodeClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(left, new object[] { tree, new DSkinTreeViewNodeClickEventArgs(first, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+                PageScript.Field<ContextMenuStrip>(left, "dMenu_Left").Close();
+                PageScript.Run(left, "下移_Click", PageScript.Field<ToolStripMenuItem>(left, "下移"));
+                Assert.True(PageScript.Pump(() => tree.Nodes.IndexOf(first) == index + 1));
+                Assert.Equal(1002, BUserEmail.GetInstance().Query(added[0].id).sort);
+            }
+        }
+}
 }

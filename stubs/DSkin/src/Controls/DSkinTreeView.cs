@@ -11,7 +11,13 @@ using DSkin.Draw;
 
 namespace DSkin.Controls
 {
-    public class DSkinTreeView : DuiListBox
+    /// <summary>What holds tree nodes: a node, or the tree for its top-level nodes.</summary>
+    public interface IDSkinTreeViewNodeParent
+    {
+        DSkin.Common.Collection<DSkinTreeViewNode> Nodes { get; }
+    }
+
+    public class DSkinTreeView : DuiListBox, IDSkinTreeViewNodeParent
     {
         /// <summary>The control's own MouseEnter (the list is a control, so its handlers take EventArgs).</summary>
         public new event EventHandler MouseEnter
@@ -71,7 +77,7 @@ namespace DSkin.Controls
         public void ExpandNode(DSkinTreeViewNode node)
         {
             var parents = new List<DSkinTreeViewNode>();
-            for (DSkinTreeViewNode p = node.ParentNode; p != null; p = p.ParentNode) parents.Add(p);
+            for (DSkinTreeViewNode p = node.Parent; p != null; p = p.Parent) parents.Add(p);
             SetOpened(parents, true);
         }
 
@@ -165,7 +171,7 @@ namespace DSkin.Controls
         }
     }
 
-    public class DSkinTreeViewNode
+    public class DSkinTreeViewNode : IDSkinTreeViewNodeParent
     {
         internal bool opened;
         NodeItem item;
@@ -174,15 +180,17 @@ namespace DSkin.Controls
         public DSkinTreeViewNode()
         {
             Nodes = new DSkin.Common.Collection<DSkinTreeViewNode>();
-            Nodes.ItemAdded += (s, e) => { e.Item.ParentNode = this; TreeView?.Rebuild(); };
-            Nodes.ItemRemoved += (s, e) => { e.Item.ParentNode = null; TreeView?.Rebuild(); };
+            Nodes.ItemAdded += (s, e) => { e.Item.Parent = this; TreeView?.Rebuild(); };
+            Nodes.ItemRemoved += (s, e) => { e.Item.Parent = null; TreeView?.Rebuild(); };
         }
 
         public DSkin.Common.Collection<DSkinTreeViewNode> Nodes { get; }
-        public DSkinTreeViewNode ParentNode { get; private set; }
-        public DSkinTreeView TreeView => ParentNode != null ? ParentNode.TreeView : Tree;
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        DSkin.Common.Collection<DSkinTreeViewNode> Siblings => ParentNode != null ? ParentNode.Nodes : Tree?.Nodes;
+        internal DSkinTreeViewNode Parent { get; private set; }
+        /// <summary>The node that holds this one or, for a top-level node, its tree (the callers cast it to a node where they need one).</summary>
+        public IDSkinTreeViewNodeParent ParentNode => (IDSkinTreeViewNodeParent)Parent ?? Tree;
+        public DSkinTreeView TreeView => Parent != null ? Parent.TreeView : Tree;
+        public int Level => Parent == null ? 0 : Parent.Level + 1;
+        DSkin.Common.Collection<DSkinTreeViewNode> Siblings => ParentNode?.Nodes;
         /// <summary>The sibling before this node, or null.</summary>
         public DSkinTreeViewNode PrevNode { get { var s = Siblings; int i = s == null ? -1 : s.IndexOf(this); return i > 0 ? s[i - 1] : null; } }
         /// <summary>The sibling after this node, or null.</summary>
