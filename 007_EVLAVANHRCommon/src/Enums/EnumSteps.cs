@@ -26,7 +26,7 @@ namespace EVLAVAN.HR.Common.Enums
         secondStetp = SecondStep,
         firstStep = FirstStep,
         Success = 20,
-        InterviewInvitationList = 21,
+        InterviewInvitationList = FirstStep,
         Step_One = 22,
         Second = 23,
         Start = 24,

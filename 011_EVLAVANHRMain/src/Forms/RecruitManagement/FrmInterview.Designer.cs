@@ -656,6 +656,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.AccessibleName = "EVLAVAN_Main_DoubleClickPanel_content";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "安排面试";
+            this.Load += this.frmInvitation_Load;
             this.FormClosed += this.FrmInterview_FormClosed;
             this.ResumeLayout(false);
         }

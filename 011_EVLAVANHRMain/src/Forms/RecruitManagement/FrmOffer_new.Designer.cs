@@ -636,6 +636,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.Name = "FrmOffer_new";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "发送录用通知";
+            this.Load += this.frmInvitation_Load;
             this.FormClosed += this.FrmInterview_FormClosed;
             this.ResumeLayout(false);
         }

@@ -325,10 +325,13 @@ namespace DSkin.DirectUI
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); OnFocusedChanged(e); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); OnFocusedChanged(e); }
 
+        /// <summary>As a user control's Load on Windows, the element's Load follows its form's Load: Mono makes the children's
+        /// windows while the form is shown, before the form's Load, so an element made then waits for it.</summary>
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            TriggerLoad();
+            if (FindForm() is DSkin.Forms.DSkinForm form && !form.Loaded) form.AfterLoad(TriggerLoad);
+            else TriggerLoad();
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)

@@ -27,14 +27,21 @@ namespace DSkin.Forms
         }
 
         bool loaded;
+        List<Action> afterLoad;
 
-        /// <summary>Load is raised once, as on Windows (Mono raises it again when ShowInTaskbar changes).</summary>
+        /// <summary>Load is raised once, as on Windows (Mono raises it again when ShowInTaskbar changes); the Dui elements
+        /// that waited for it load after it.</summary>
         protected override void OnLoad(EventArgs e)
         {
             if (loaded) return;
             loaded = true;
             base.OnLoad(e);
+            afterLoad?.ForEach(a => a());
+            afterLoad = null;
         }
+
+        internal bool Loaded => loaded;
+        internal void AfterLoad(Action a) => (afterLoad = afterLoad ?? new List<Action>()).Add(a);
 
         public DuiControlCollection DUIControls => host.Controls;
         public DuiBaseControl InnerDuiControl => host.Element;
