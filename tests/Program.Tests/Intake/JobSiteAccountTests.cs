@@ -51,7 +51,8 @@ namespace Program.Tests.Intake
         {
             var instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
             bool existed = instance.GetValue(null) != null;
-            using (var server = new AccountServer())
+            // Folder ids of its own: another test's local folder with the same server id would be kept as it is.
+            using (var server = new AccountServer("{\"ids\":{\"folders\":9100}}"))
             {
                 SignIn("ann", "pw-501");
                 Assert.Equal(7, UserToken.TeamId);
