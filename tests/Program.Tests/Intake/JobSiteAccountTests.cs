@@ -75,8 +75,9 @@ namespace Program.Tests.Intake
                 manage.UnbindAccount((int)EnumAccountType.zhilian);
                 Assert.False(new Zp_accountBLL().IsExist(UserToken.UserId, (int)EnumAccountType.zhilian, UserToken.TeamId));
             }
-            // BindAccountResponse made the folder manager for ann: a later test's sign-in makes its own.
+            // BindAccountResponse made the folder manager for ann and her two local folders: later tests start without them.
             if (!existed) instance.SetValue(null, null);
+            BLocalFolder.GetInstance().RemoveFolder(new System.Collections.Generic.List<int> { 9101, 9102 });
         }
     }
 }
