@@ -40,6 +40,42 @@ namespace Server
             calls["resumes/edit"] = (f, s) => resumeEdit(PhoneAsMobile(f), s);
             socketCalls["api/save_account"] = SaveAccount;
             socketCalls["api/delete_account"] = DeleteAccount;
+            // My channels (the channel node of the folder tree, FrmMyChannel's page): the team's channels in their order.
+            calls["hr_api/v4/source/userlist"] = (f, s) => new JObject { ["success"] = true, ["result"] = new JArray(OfTeam("channels", s).OrderBy(c => (int?)c["sort"] ?? 0)) };
+            pages["web/channel"] = () => ListPage("我的渠道", "channels");
+            // The page's add: its script (the real site's) posts the channel here and hands the reply's result to rcClient_ui_AddChannelSuccess.
+            calls["hr_api/v4/source/add"] = AddChannel;
+            calls["hr_api/v4/source/del"] = (f, s) => Find("channels", Int(f, "channel_id"), s) == null ? Fail("渠道不存在") : Remove("channels", Int(f, "channel_id"), s);
+            calls["thd/movechannel"] = (f, s) =>
+            {
+                // 上移 / 下移: the two channels swap their places.
+                JObject from = Find("channels", Int(f, "source_id"), s), to = Find("channels", Int(f, "target_id"), s);
+                if (from == null || to == null)
+                {
+                    return Fail("渠道不存在");
+                }
+                from["sort"] = Int(f, "target_sort");
+                to["sort"] = Int(f, "source_sort");
+                return new JObject { ["success"] = true, ["status"] = true };
+            };
+        }
+
+        /// <summary>A channel of the team (name, url; source_id: the resume source its resumes get), placed last; a name it already has is refused.</summary>
+        private JObject AddChannel(Dictionary<string, string> form, JObject session)
+        {
+            string name = Get(form, "name").Trim();
+            if (name.Length == 0 || OfTeam("channels", session).Any(c => (string)c["name"] == name))
+            {
+                return Fail(name.Length == 0 ? "请输入渠道名称" : "渠道已存在");
+            }
+            var channels = OfTeam("channels", session);
+            var channel = Add("channels", new JObject
+            {
+                ["name"] = name, ["url"] = Get(form, "url"), ["source_id"] = Int(form, "source_id"), ["account_status"] = 0, ["folder_id"] = 0,
+                ["sort"] = channels.Count == 0 ? 1 : channels.Max(c => (int?)c["sort"] ?? 0) + 1,
+            }, session);
+            channel["channel_id"] = Int(form, "channel_id") > 0 ? Int(form, "channel_id") : (int)channel["id"];
+            return new JObject { ["success"] = true, ["status"] = true, ["result"] = channel };
         }
 
         /// <summary>html/parse of an uploaded resume file (a mail's attachment: file = its storage key, no page text), by the project's own parser (016).</summary>
