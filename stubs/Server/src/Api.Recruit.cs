@@ -205,7 +205,8 @@ namespace Server
                     samePhone.Add(row["line"]);
                     continue;
                 }
-                var resume = new JObject { ["status"] = 1, ["is_read"] = 0, ["k18_parse"] = 0, ["filename"] = Get(form, "file_name"), ["file"] = Get(form, "file") };
+                // A sheet's row is the resume's fields already: nothing is left to parse (k18_parse 1, as the list shows parsed ones).
+                var resume = new JObject { ["status"] = 1, ["is_read"] = 0, ["k18_parse"] = 1, ["filename"] = Get(form, "file_name"), ["file"] = Get(form, "file") };
                 CopyFields(row, resume);
                 resume["custom"] = new JObject(row.Properties().Where(p => p.Name.StartsWith("custom_")).Select(p => new JProperty(p.Name.Substring(7), p.Value)));
                 foreach (var key in new[] { "cate", "procedure_title", "procedure_status", "out_reason", "remark" })
