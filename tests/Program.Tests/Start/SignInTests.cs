@@ -42,6 +42,8 @@ namespace Program.Tests.Start
         /// before anyone signs in; signing in without the form shown needs it taken the same way.</summary>
         internal static void TakeStartData()
         {
+            // The storage credentials the process keeps for an hour are an earlier stand-in's (its downloads would be refused): a new one's are taken.
+            STS.Expiration_Upload = STS.Expiration_Download = null;
             var result = (JObject)typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod("GetStartData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "" });
             if (result["success"].Value<bool>() && result["result"]["result"] != null)
                 UserToken.globalConfig = result["result"]["result"].ToObject<GlobalConfig>();

@@ -42,6 +42,12 @@ namespace Program.Tests.Store
             {
                 Directory.Delete(data, true);
             }
+            // The local folders are kept in the process's list, not in a file: they go with the files.
+            const System.Reflection.BindingFlags statics = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            var folders = (System.Collections.Generic.List<EVLAVAN.HR.Model.MLocalFolder>)typeof(EVLAVAN.HR.DAL.DLocalFolder).GetField("_list_MLocalFolder", statics).GetValue(null);
+            if (folders != null)
+                lock (typeof(EVLAVAN.HR.DAL.DLocalFolder).GetField("locker", statics).GetValue(null))
+                    folders.Clear();
         }
     }
 
