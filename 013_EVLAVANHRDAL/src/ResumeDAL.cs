@@ -809,6 +809,29 @@ namespace EVLAVAN.HR.DAL
                 srtSql_param.Append(GetWhere("financing_ex_scale", param["financing_ex_scale"]));
             }
 
+            // The filter panel's keys (ucCondition_new): work city, residence, the member who added it, tags (any of the ids);
+            // the list's read state (ucIcoSearchCondition_new: 2 unread, 1 read, both or none: all).
+            if (param.ContainsKey("city") && param["city"] != string.Empty)
+            {
+                srtSql_param.Append(GetWhere("ex_city", param["city"]));
+            }
+            if (param.ContainsKey("live_city") && param["live_city"] != string.Empty)
+            {
+                srtSql_param.Append(GetWhere("city", param["live_city"]));
+            }
+            if (param.ContainsKey("Q_TEAMUSER") && param["Q_TEAMUSER"] != string.Empty)
+            {
+                srtSql_param.Append(" and uid in (" + ToIdList(param["Q_TEAMUSER"]) + ")");
+            }
+            if (param.ContainsKey("datas.tag_list.tag_name") && param["datas.tag_list.tag_name"] != string.Empty)
+            {
+                srtSql_param.Append(" and (" + string.Join(" or ", ToIdList(param["datas.tag_list.tag_name"]).Split(',').Select(t => "(',' || tags || ',') like '%," + t + ",%'")) + ")");
+            }
+            if (param.ContainsKey("已读状态") && (param["已读状态"] == "1" || param["已读状态"] == "2"))
+            {
+                srtSql_param.Append(" and is_read=" + (param["已读状态"] == "2" ? "0" : "1"));
+            }
+
             return srtSql_param;
         }
 

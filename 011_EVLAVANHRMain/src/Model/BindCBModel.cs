@@ -10,6 +10,9 @@ namespace EVLAVAN.HR.Main.Model
 
         public string Name { get; set; }
 
+        /// <summary>The text the filter panel's lists show (their DataMember "TextValue").</summary>
+        public string TextValue { get { return Name; } }
+
         public string Remarks { get; set; }
 
         public bool IsCheck { get; set; }

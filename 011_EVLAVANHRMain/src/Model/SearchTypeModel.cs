@@ -32,6 +32,8 @@ namespace EVLAVAN.HR.Main.Model
         public int index { get; set; }
         public int id { get; set; }
         public string name { get; set; }
+        /// <summary>The text the filter panel's lists show (their DataMember "TextValue").</summary>
+        public string TextValue { get { return name; } }
         /// <summary>
         /// 是否选中
         /// </summary>

@@ -565,9 +565,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     {
                         foreach (Tag tag in list_tag)
                         {
-                            // Only id and name are filled, while the list box displays the "value"
-                            // member.
-                            list.Add(new ConditionItem { id = tag.id, name = tag.tag_name });
+                            list.Add(new ConditionItem { id = tag.id, name = tag.tag_name, value = tag.tag_name });
                         }
                     }
                     _list_Tag = list;
@@ -602,15 +600,18 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 else
                 {
-                    // Only the 城市 and 居住地 types store the list. Any other type still rebinds with
-                    // whatever lists are already held.
+                    // The list's work cities (源头渠道城市来源) fill the city list, its residences (期望城市) the live list.
                     switch (cityType)
                     {
                         case EnumCityType.城市:
+                        case EnumCityType.源头渠道城市来源:
                             _list_City = list;
+                            cityType = EnumCityType.CityState;
                             break;
                         case EnumCityType.居住地:
+                        case EnumCityType.期望城市:
                             _list_live = list;
+                            cityType = EnumCityType.LiveState;
                             break;
                     }
                     BindCity(cityType);

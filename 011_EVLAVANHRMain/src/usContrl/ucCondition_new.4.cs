@@ -268,7 +268,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     if (_list_SearchCondition != null && _list_SearchCondition.Count > 0)
                     {
                         // Only the first "tag" condition is examined.
-                        List<SearchCondition> list = _list_SearchCondition.Where(t => t.conditionName == "tag").ToList();
+                        List<SearchCondition> list = _list_SearchCondition.Where(t => t.conditionName == "datas.tag_list.tag_name").ToList();
                         if (list != null && list.Count > 0)
                         {
                             SearchCondition searchCondition = list.First();

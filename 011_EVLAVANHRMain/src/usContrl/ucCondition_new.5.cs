@@ -28,10 +28,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 // passed on.
                 ConditionItem tag = template.RowData as ConditionItem;
                 if (_list_SearchCondition == null) _list_SearchCondition = new List<SearchCondition>();
-                string outerHTML = "";
-                // An empty string is passed as the outer HTML; ItemSelectChange receives the
-                // control itself, so the condition list is created first in case it is still null.
-                ItemSelectChange(e.Control, tag, outerHTML);
+                // The tags' condition key, as BindTags reads the selection back.
+                ItemSelectChange(e.Control, tag, "datas.tag_list.tag_name");
             }
             catch (System.Exception ex)
             {

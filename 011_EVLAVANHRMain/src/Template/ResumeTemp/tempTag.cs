@@ -153,6 +153,8 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
             this.btn.MouseEnter += new System.EventHandler<System.Windows.Forms.MouseEventArgs>(this.btn_MouseEnter);
             this.btn.MouseLeave += new System.EventHandler(this.btn_MouseLeave);
             this.btn.MouseClick += new System.EventHandler<DSkin.DirectUI.DuiMouseEventArgs>(this.btn_MouseClick);
+            // The button's click toggles the tag (btn_MouseClick); the list does not select it a second time.
+            this.btn.MouseEventBubble = false;
 
             this.Controls.Add(this.btn);
 
