@@ -51,7 +51,8 @@ namespace Program.Tests.Intake
         {
             var instance = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
             bool existed = instance.GetValue(null) != null;
-            using (var server = new AccountServer())
+            // Folder ids of its own: another test's local folder with the same server id would be kept as it is.
+            using (var server = new AccountServer("{\"ids\":{\"folders\":9100}}"))
             {
                 SignIn("ann", "pw-501");
                 Assert.Equal(7, UserToken.TeamId);
@@ -74,8 +75,9 @@ namespace Program.Tests.Intake
                 manage.UnbindAccount((int)EnumAccountType.zhilian);
                 Assert.False(new Zp_accountBLL().IsExist(UserToken.UserId, (int)EnumAccountType.zhilian, UserToken.TeamId));
             }
-            // BindAccountResponse made the folder manager for ann: a later test's sign-in makes its own.
+            // BindAccountResponse made the folder manager for ann and her two local folders: later tests start without them.
             if (!existed) instance.SetValue(null, null);
+            BLocalFolder.GetInstance().RemoveFolder(new System.Collections.Generic.List<int> { 9101, 9102 });
         }
     }
 }
