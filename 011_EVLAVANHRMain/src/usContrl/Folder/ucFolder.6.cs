@@ -232,17 +232,19 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 this.dSkinPen_SelectFolder.Dispose();
                 this.dSkinPen_SelectFolder = null;
             }
-            if (this.dMenu_LeftAddFolder != null)
+            // The menus are disposed only when the control is, not from its finalizer: under Mono their layout
+            // then reaches a display that is going away.
+            if (disposing && this.dMenu_LeftAddFolder != null)
             {
                 this.dMenu_LeftAddFolder.Dispose();
                 this.dMenu_LeftAddFolder = null;
             }
-            if (this.dMenu_ChannelList != null)
+            if (disposing && this.dMenu_ChannelList != null)
             {
                 this.dMenu_ChannelList.Dispose();
                 this.dMenu_ChannelList = null;
             }
-            if (this.dMenu_LeftShareDir != null)
+            if (disposing && this.dMenu_LeftShareDir != null)
             {
                 this.dMenu_LeftShareDir.Dispose();
                 this.dMenu_LeftShareDir = null;
