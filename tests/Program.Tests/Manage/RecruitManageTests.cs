@@ -201,8 +201,7 @@ namespace Program.Tests.Manage
                 var types = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ucSelect_type");
                 Assert.True(PageScript.Pump(() => types.DataSource != null));
                 PageScript.Run(form, "ucSelect_type_ClickButton");
-                // The new type is in the list (the form then selects by the type's number as an index).
-                types.SetSelectItemByField<EVLAVAN.HR.Main.Model.EmaiTplType>("type", 4);
+                // The new type (number 4, third in the list) is selected.
                 Assert.Equal("笔试", ((EVLAVAN.HR.Main.Model.EmaiTplType)types.SelectObj).name);
                 Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
                 PageScript.Run(form, "btn_save_Click");
@@ -335,6 +334,16 @@ namespace Program.Tests.Manage
             foreach (var field in typeof(EVLAVAN.HR.Main.Model.JobTitle).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(job) == null))
                 field.SetValue(job, "");
             Assert.True(((JObject)PageFixture.WebApi("AddJobTitle", job))["ret"].Value<bool>());
+            int jobId = (int)server.State["jobtitles"].Last()["id"];
+            // Editing a job of the list opens the edit page of that job.
+            Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_EditJob", "{\"id\":" + jobId + ",\"name\":\"Java工程师\"}", form =>
+            {
+                var edit = Control<EVLAVAN.HR.Main.WebUI.RecruitManagement.ucHtmlEidtPosition>(form, "ucHtmlEidtPosition1");
+                Assert.True(PageScript.Pump(() => edit.IsLodingFinish));
+                Assert.Equal("编辑职位", form.Text);
+                Assert.Contains("type=edit&job_id=" + jobId, PageScript.Field<DSkinBlinkBrowserClient>(edit, "mb_browser").Url);
+                form.Close();
+            }))["result"].Value<bool>());
             string filter = "{\"count\":1,\"postIds\":\"\",\"corpId\":\"\",\"ajax\":\"\",\"timeType\":\"\",\"time\":\"\",\"joyType\":\"\",\"from\":\"\",\"status\":\"\",\"channel\":\"\",\"state\":\"\"}";
             foreach (var export in new[] { new[] { "rcClient_ui_mng_PostExport", "ExportPost" }, new[] { "rcClient_ui_mng_ProgressExport", "ExportProgress" } })
             {
@@ -391,6 +400,114 @@ namespace Program.Tests.Manage
                 Assert.Equal(new[] { "张三", "李四" }, new[] { sheet.GetRow(1).GetCell(name).StringCellValue, sheet.GetRow(2).GetCell(name).StringCellValue });
             }
 
+        }
+
+        /// <summary>A resume with its original file in the stand-in's storage, synced to the local library as the sync thread
+        /// does (GetFileQueueAndResumes over the push socket), is moved to a personal folder picked in the board's folder
+        /// tree, downloaded as its original file and deleted from the board.</summary>
+        [Fact]
+        public void PipelineBoardMovesDownloadsAndDeletesALibraryResume()
+        {
+            string source = Path.Combine(server.Data, "张三简历.txt");
+            File.WriteAllText(source, "张三 13812345678");
+            // Storage credentials are kept for the process: this stand-in's are taken afresh.
+            EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
+            Assert.True((bool)PageFixture.WebApi("GetSTS", 1));
+            string key = "", msg = "";
+            EVLAVAN.HR.Upload.FileDeal.PutObjectFromFile(EVLAVAN.HR.Common.Modl.STS.AccessKeyId_Upload, EVLAVAN.HR.Common.Modl.STS.AccessKeySecret_Upload, EVLAVAN.HR.Common.Modl.STS.SecurityToken_Upload,
+                source, "张三简历.txt", EVLAVAN.HR.Common.Modl.UserToken.UserId, EVLAVAN.HR.Common.Modl.UserToken.TeamId, EVLAVAN.HR.Upload.EnumUploadType.Local, ref key, ref msg, EVLAVAN.HR.Common.Modl.UserToken.time_diff);
+            Assert.NotEqual("", key);
+            var socket = SocketManage.GetInstance();
+            Assert.True(socket.AutoSocketConectAndLogin(EVLAVAN.HR.Common.Modl.UserToken.token));
+            var resumes = new EVLAVAN.HR.BLL.ResumeBLL();
+            var folderManager = typeof(FolderManage).GetField("uniqueInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            bool hadFolders = folderManager.GetValue(null) != null;
+            object sync = null;
+            try
+            {
+                // The uploaded file becomes a resume as the submit thread sends it (Add_file).
+                string fileId = Guid.NewGuid().ToString();
+                Assert.True((bool)PageFixture.WebApi("Add_file", new JArray(new JObject { ["file_id"] = fileId, ["key_file"] = key, ["file_name"] = "张三简历.txt", ["serverfolderid"] = "0", ["parse_result"] = new JObject { ["name"] = "张三" } }).ToString()));
+                int rid = 0;
+                Assert.True(PageScript.Pump(() => (rid = server.State["resumes"]?.Where(r => (string)r["client_file_id"] == fileId).Select(r => (int)r["id"]).FirstOrDefault() ?? 0) > 0));
+                sync = typeof(SocketManage).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                PageFixture.WebApi("GetFileQueueAndResumes", 50, 0, 0L);
+                Assert.True(PageScript.Pump(() => resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId) != null));
+
+                var folders = FolderManage.GetInstance();
+                var target = (EVLAVAN.HR.Model.MLocalFolder)typeof(FolderManage).GetMethod("CreatePersonalFolder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(folders, new object[] { folders.FindSystemMenu("-1"), "复试通过", null });
+                Assert.NotNull(target);
+                string moved = PageScript.Call(browser, "rcClient_ui_mng_RsMove", "{\"rid\":\"" + rid + "\"}", form =>
+                {
+                    var tree = Control<EVLAVAN.HR.Main.usContrl.Folder.ucFolder>(form, "ucFolder1");
+                    Assert.True(PageScript.Pump(() => folders.GetNodeById(PageScript.Field<DSkinTreeView>(tree, "tv_Chanel"), target.folderID) != null));
+                    tree.SetSelectFolder(folders.FindFolderTreeNode(target.folderID));
+                    PageScript.Run(form, "dSkinbtnSure_Click");
+                });
+                Assert.True(Reply(moved)["result"].Value<bool>());
+                Assert.Equal(target.id, (int)server.State["resumes"].Single(r => (int)r["id"] == rid)["folder_id"]);
+                Assert.Equal(target.id, resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId).folder_id);
+
+                string saved = Path.Combine(server.Data, "download");
+                Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_RsDownLoad", "{\"rid\":\"" + rid + "\"}", form =>
+                {
+                    Assert.True(PageScript.Pump(() => Control<Control>(form, "pnl_main").Visible));
+                    var type = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_resume_type");
+                    type.SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Id", "2", true);
+                    Control<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_save_path").Text = saved;
+                    PageScript.Run(form, "btn_ok_Click");
+                }));
+                Assert.Equal("张三 13812345678", File.ReadAllText(Path.Combine(saved, "张三简历.txt")));
+
+                Assert.False(Reply(PageScript.Call(browser, "rcClient_ui_mng_RsDelete", "{\"rid\":\"" + rid + "\"}"))["result"].Value<bool>());
+                Assert.True(PageScript.Pump(() => resumes.GetResume(rid, EVLAVAN.HR.Common.Modl.UserToken.TeamId) == null));
+                Assert.True(PageScript.Pump(() => (int)server.State["resumes"].Single(r => (int)r["id"] == rid)["status"] == 0));
+            }
+            finally
+            {
+                EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
+                // The push socket is left open (a closed one never connects again in this process); it drops when the fixture's stand-in ends.
+                // The folder manager made here is hr's: a later test's sign-in makes its own.
+                if (!hadFolders) folderManager.SetValue(null, null);
+                // The sync's cursor goes back to the start, as for a new sign-in: a later test's stand-in counts versions anew.
+                sync?.GetType().GetField("vernum", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0);
+                sync?.GetType().GetField("rid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(sync, 0L);
+            }
+        }
+
+        /// <summary>Importing job-site jobs: 导入职位 opens the job-site binding form, whose bind buttons show the team's stored
+        /// accounts (none here: both offer binding); the binding itself is a job-site login. Closed without binding, nothing is imported.</summary>
+        [Fact]
+        public void JobSiteJobImportOffersTheAccountBinding()
+        {
+            page.UnbindClick += (type, state) => { };
+            // The main window keeps the last job-site login results, which the binding form is handed.
+            var single = SingleResume.GetInstance();
+            var main = typeof(SingleResume).GetField("_mainForm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object had = main.GetValue(single);
+            var window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(EVLAVAN.HR.Main.MainForm));
+            GC.SuppressFinalize(window);
+            main.SetValue(single, had ?? window);
+            try
+            {
+                string imported = PageScript.Call(browser, "rcClient_ui_mng_ImportJob", "", import =>
+                {
+                    PageScript.Run(import, "btn_import_Click");
+                    Assert.NotEqual(DialogResult.OK, import.DialogResult);
+                    import.Close();
+                }, extend =>
+                {
+                    Assert.IsType<EVLAVAN.HR.Main.Forms.PersonDemand.FrmExtendJob>(extend);
+                    Assert.Equal(new[] { "绑定账户", "绑定账户" }, new[] { Control<Control>(extend, "btn_qcwy").Text, Control<Control>(extend, "btn_zlzp").Text });
+                    extend.Close();
+                });
+                Assert.False(Reply(imported)["result"].Value<bool>());
+            }
+            finally
+            {
+                main.SetValue(single, had);
+            }
         }
 
         /// <summary>Person demand's included companies (FrmApplyIncludedCompany; nothing in the program opens it, so the
