@@ -603,6 +603,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     {
                         this.Invoke((MethodInvoker)delegate
                         {
+                            ucResumeList_my_DataBinded();
                         });
                     }
                 }

@@ -266,6 +266,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 						// offer data returns.
 						Action value = delegate ()
 						{
+							// On the list step the offer list itself is loaded (GetResumeData).
+							if (this.pnl_content_1.Visible)
+							{
+								this.GetResumeData();
+								return;
+							}
 							BindingList<InterviewInfoModel> list_InterviewInfo = this.GetInterviewInfoModel(this._rid);
 							// Rows are added only while step two is visible. If the step is not
 							// shown yet, nothing is bound and the fetched data is only kept in the

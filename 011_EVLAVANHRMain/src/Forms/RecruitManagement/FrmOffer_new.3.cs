@@ -557,9 +557,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 if (this.list_Source != null && this.list_Source.Count > 0)
                 {
-                    // This returns true if at least one row has a null or empty Position; it does
-                    // not require every row to be empty. A null list or an empty list gives false.
-                    var result = list_Source.Where(p => string.IsNullOrEmpty(p.Position));
+                    // This returns true if at least one row has no position (job_name, which 选择职位
+                    // sets); it does not require every row to be empty. A null list or an empty list gives false.
+                    var result = list_Source.Where(p => string.IsNullOrEmpty(p.job_name));
                     if (result != null && result.Count() > 0)
                     {
                         return true;

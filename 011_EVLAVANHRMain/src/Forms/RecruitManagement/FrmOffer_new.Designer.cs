@@ -163,6 +163,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_position
             // 
             this.btn_position.Name = "btn_position";
+            this.btn_position.Text = "选择职位";
             this.btn_position.Location = new System.Drawing.Point(100, 10);
             this.btn_position.Size = new System.Drawing.Size(200, 30);
             this.btn_position.Click += this.btn_position_Click;
@@ -177,6 +178,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // 
             this.ucDuiDateTimePicker1.Name = "ucDuiDateTimePicker1";
             this.ucDuiDateTimePicker1.Size = new System.Drawing.Size(200, 30);
+            this.ucDuiDateTimePicker1.SelectTimeClick += this.duiDateTime_SetTime_SelectTime;
             // 
             // baseCtrl_invterview
             // 
@@ -216,6 +218,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_save
             // 
             this.btn_save.Name = "btn_save";
+            this.btn_save.Text = "保存";
             this.btn_save.Location = new System.Drawing.Point(530, 14);
             this.btn_save.Size = new System.Drawing.Size(100, 32);
             this.btn_save.Click += this.btn_save_Click;
@@ -229,6 +232,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_send
             // 
             this.btn_send.Name = "btn_send";
+            this.btn_send.Text = "发送";
             this.btn_send.Location = new System.Drawing.Point(640, 14);
             this.btn_send.Size = new System.Drawing.Size(100, 32);
             this.btn_send.Click += this.btn_send_Click;
@@ -340,6 +344,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_close
             // 
             this.btn_close.Name = "btn_close";
+            this.btn_close.Text = "关闭";
             this.btn_close.Location = new System.Drawing.Point(640, 14);
             this.btn_close.Size = new System.Drawing.Size(100, 32);
             this.btn_close.Click += this.btn_close_Click;
@@ -398,6 +403,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_preview
             // 
             this.btn_preview.Name = "btn_preview";
+            this.btn_preview.Text = "预览";
             this.btn_preview.Location = new System.Drawing.Point(420, 14);
             this.btn_preview.Size = new System.Drawing.Size(100, 32);
             this.btn_preview.Click += this.btn_preview_Click;
@@ -459,7 +465,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // cb_email
             // 
             this.cb_email.Name = "cb_email";
-            this.cb_email.Location = new System.Drawing.Point(20, 10);
+            this.cb_email.Location = new System.Drawing.Point(540, 14);
+            this.cb_email.AutoSize = true;
+            this.cb_email.Text = "邮件";
+            this.cb_email.Tag = "email";
+            this.cb_email.Checked = true;
             this.cb_email.CheckStateChanged += this.cb_email_CheckStateChanged;
             // 
             // dSkinLabel7
@@ -477,7 +487,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // cb_SMS
             // 
             this.cb_SMS.Name = "cb_SMS";
-            this.cb_SMS.Location = new System.Drawing.Point(140, 10);
+            this.cb_SMS.Location = new System.Drawing.Point(620, 14);
+            this.cb_SMS.AutoSize = true;
+            this.cb_SMS.Text = "短信";
+            this.cb_SMS.Tag = "sms";
             this.cb_SMS.CheckStateChanged += this.cb_SMS_CheckStateChanged;
             // 
             // baseCtrl_sms
@@ -543,6 +556,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_previous
             // 
             this.btn_previous.Name = "btn_previous";
+            this.btn_previous.Text = "上一步";
             this.btn_previous.Location = new System.Drawing.Point(530, 14);
             this.btn_previous.Size = new System.Drawing.Size(100, 32);
             this.btn_previous.Click += this.btn_previous_Click;
@@ -550,6 +564,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // btn_next
             // 
             this.btn_next.Name = "btn_next";
+            this.btn_next.Text = "下一步";
             this.btn_next.Location = new System.Drawing.Point(640, 14);
             this.btn_next.Size = new System.Drawing.Size(100, 32);
             this.btn_next.Click += this.btn_next_Click;
@@ -570,14 +585,16 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.baseCtrl_sms.DUIControls.Add(this.dui_cb_tiaoshu);
             this.baseCtrl_sms.DUIControls.Add(this.dui_cb_shengyu);
             this.pnl_content_2_top.Controls.Add(this.baseCtrl_sms);
-            this.pnl_content_2_top.Controls.Add(this.cb_SMS);
+            this.pnl_content_1_top1.Controls.Add(this.cb_SMS);
             this.pnl_content_2_top.Controls.Add(this.lb_info);
             this.pnl_content_2_top.Controls.Add(this.dSkinLabel7);
-            this.pnl_content_2_top.Controls.Add(this.cb_email);
+            this.pnl_content_1_top1.Controls.Add(this.cb_email);
             this.pnl_content_1_top2.Controls.Add(this.dSkinBaseControl3);
             this.pnl_content_1_top2.Controls.Add(this.dSkinLabel6);
             this.pnl_content_1_top2.Controls.Add(this.dSkinLabel2);
             this.pnl_content_1_top2.Controls.Add(this.dSkinBaseControl2);
+            // The list fills what the docked bars leave: added first, it is docked last.
+            this.pnl_content_1.Controls.Add(this.gridList_resume);
             this.pnl_content_1.Controls.Add(this.pnl_content_1_top1);
             this.pnl_content_1.Controls.Add(this.pnl_content_1_top2);
             this.pnl_top.Controls.Add(this.pic_step3);
@@ -619,7 +636,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.pnl_content_1.Controls.Add(this.pnl_content_bottom);
             this.pnl_content.Controls.Add(this.pnl_content_3);
             this.pnl_content.Controls.Add(this.pnl_content_2);
-            this.pnl_content_1.Controls.Add(this.gridList_resume);
             this.pnl_content_1_top2.Controls.Add(this.baseCtrl_invterview);
             this.btn_SetTime.DUIControls.Add(this.ucDuiDateTimePicker1);
             this.pnl_content_1_top1.Controls.Add(this.btn_SetTime);

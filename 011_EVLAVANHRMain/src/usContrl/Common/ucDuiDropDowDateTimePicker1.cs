@@ -339,6 +339,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             ucCtrl = new System.Windows.Forms.UserControl();
             ucCtrl.BorderStyle = BorderStyle.None;
             ucCtrl.Controls.Add(monthCalendar1);
+            ucCtrl.Size = monthCalendar1.Size;
             ToolStripControlHost ts = new ToolStripControlHost(ucCtrl);
             // The chained assignment zeroes padding and margin on both the drop-down and the host,
             // so the drop-down fits the calendar with no gap.
@@ -353,6 +354,9 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 
             this.ToolStripDropDown.BorderColor = System.Drawing.Color.FromArgb(217, 217, 217);
             this.ToolStripDropDown.Items.Add(ts);
+            // Under Mono the calendar's font-scaled parts outgrow it: once shown, the calendar, its host and the drop-down take the size they need.
+            this.ToolStripDropDown.Opened += (s0, e0) => this.ToolStripDropDown.MinimumSize = this.ToolStripDropDown.Size = monthCalendar1.Size = ucCtrl.Size =
+                monthCalendar1.Controls.Cast<Control>().Where(c => c.Visible).Aggregate(monthCalendar1.Size, (z, c) => new System.Drawing.Size(Math.Max(z.Width, c.Right), Math.Max(z.Height, c.Bottom)));
             // Closing also closes the calendar's own time drop-down, so it does not stay open
             // after the picker closes.
             this.ToolStripDropDown.Closing += new ToolStripDropDownClosingEventHandler(ucDuiDateTimePicker1_Closing);

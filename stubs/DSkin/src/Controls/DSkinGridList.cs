@@ -175,6 +175,7 @@ namespace DSkin.Controls
                     if (template != null)
                     {
                         var t = (DSkinGirdListCellTemplate)Activator.CreateInstance(template);
+                        t.Dock = DockStyle.None;   // a template's Fill fills its cell, whose bounds LayoutCells gives
                         t.DSkinGridListCell = cell;
                         t.Value = cell.Value;
                         cell.View = t;
