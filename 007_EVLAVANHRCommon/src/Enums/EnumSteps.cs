@@ -28,7 +28,7 @@ namespace EVLAVAN.HR.Common.Enums
         Success = 20,
         InterviewInvitationList = FirstStep,
         Step_One = 22,
-        Second = 23,
+        Second = secend_page,
         Start = 24,
         Two = 25,
         Three = 26,

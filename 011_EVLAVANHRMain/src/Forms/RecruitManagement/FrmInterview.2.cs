@@ -200,17 +200,18 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                     return;
                 }
-                // Marshals to the UI thread because this may be called from a worker thread; both
-                // branches are empty, so the call currently only waits for the UI thread.
+                // Marshals to the UI thread because this may be called from a worker thread.
                 this.Invoke((MethodInvoker)delegate
                 {
                     if (enumSteps == EnumSteps.Second)
                     {
-
+                        pnl_content_1.Visible = false;
+                        pnl_content_2.Visible = true;
                     }
                     else
                     {
-
+                        pnl_content_2.Visible = false;
+                        pnl_content_1.Visible = true;
                     }
                 });
             }

@@ -47,12 +47,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                     BeginInvoke(new MethodInvoker(() =>
                     {
-                        string name = j["data"]["enterprise"]["name"].Value<string>();
-                        SMS_autograph = j["data"]["enterprise"]["SMS_autograph"].Value<string>();
+                        // The reply is the certification record FrmEnterprCer submits and reads: data.enterprise is the
+                        // company's name, the text-message signature and record stand beside it (none before certification).
+                        string name = (string)j["data"]["enterprise"];
+                        SMS_autograph = (string)j["data"]["SMS_autograph"];
                         ucCustomEmailTemplate_my.SMS_autograph = SMS_autograph;
                         // A null qfb means the enterprise has no text-message record; that path
                         // stores status 3 and leaves lb_info and cb_SMS untouched.
-                        Model.SMS qfb = j["data"]["enterprise"]["qfb"].ToObject<Model.SMS>();
+                        Model.SMS qfb = j["data"]["qfb"]?.ToObject<Model.SMS>();
 
                         if (qfb != null)
                         {
