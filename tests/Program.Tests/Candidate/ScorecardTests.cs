@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Program.Tests.Candidate
 {
-    /// <summary>Job 59: the scorecard is filled in the server's assessment page (its script is not run here); the page's bound
-    /// call after a submit ends the assessment form with OK.</summary>
+    /// <summary>Job 59: the interview tab's page asks for a scorecard (rcClient_ui_mng_AddInterviewAssessment): the assessment form
+    /// opens on the server's assessment page, which is filled there (its script is not run here); the page's bound call after the
+    /// submit ends the form with OK and the interview page is answered with success.</summary>
     [Collection("candidate")]
     public class ScorecardTests
     {
@@ -19,15 +20,21 @@ namespace Program.Tests.Candidate
         }
 
         [Fact]
-        public void AssessmentPageEndsItsFormWithOkAfterTheSubmit()
+        public void ScorecardAskedByTheInterviewPageIsSubmittedInItsFormAndAnswered()
         {
-            using (var form = new FrmAssessmentSubmit { url_param = "rid=1" })
+            using (var host = new Form())
             {
-                form.Show();
-                var page = PageScript.Field<ucHtmlAssessmentSubmit>(form, "ucHtmlAssessmentSubmit_my");
-                var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
-                PageScript.Call(browser, "rcClient_ui_mng_AssessmentClose", "{\"data\":1}");
-                Assert.Equal(DialogResult.OK, form.DialogResult);
+                var interview = new ucHtmlInterview { Dock = DockStyle.Fill };
+                host.Controls.Add(interview);
+                host.Show();
+                string reply = PageScript.Call(PageScript.Field<DSkinBlinkBrowserClient>(interview, "mb_browser"), "rcClient_ui_mng_AddInterviewAssessment", "{\"rid\":\"1\"}",
+                    form =>
+                    {
+                        var submit = Assert.IsType<FrmAssessmentSubmit>(form);
+                        var page = PageScript.Field<ucHtmlAssessmentSubmit>(submit, "ucHtmlAssessmentSubmit_my");
+                        PageScript.Call(PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser"), "rcClient_ui_mng_AssessmentClose", "{\"data\":1}");
+                    });
+                Assert.True((bool)Newtonsoft.Json.Linq.JObject.Parse(reply)["result"]);
             }
         }
     }
