@@ -286,6 +286,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // tabBar_interview
             // 
             this.tabBar_interview.Name = "tabBar_interview";
+            this.tabBar_interview.TabControl = this.tbCtrl_Main;
             this.tabBar_interview.Location = new System.Drawing.Point(20, 40);
             this.tabBar_interview.Size = new System.Drawing.Size(300, 36);
             this.tabBar_interview.TabControlSelectedIndexChanged += this.tabBar_interview_TabControlSelectedIndexChanged;
@@ -293,10 +294,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // tabItem_email
             // 
             this.tabItem_email.Name = "tabItem_email";
+            this.tabItem_email.Text = "邮件";
             // 
             // tabItem_SMS
             // 
             this.tabItem_SMS.Name = "tabItem_SMS";
+            this.tabItem_SMS.Text = "短信";
             // 
             // tbCtrl_Main
             // 
