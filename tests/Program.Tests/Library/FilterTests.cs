@@ -46,7 +46,10 @@ namespace Program.Tests.Library
 
             var saved = new List<SearchCondition> { new SearchCondition { conditionName = "已读状态", conditionList = new List<ConditionItem> { new ConditionItem { id = 2, name = "未读简历", IsSelect = true } } } };
             new CacheBLL().AddUserTempData(31, "SearchCondition", new JavaScriptSerializer().Serialize(saved));
-            var back = new JavaScriptSerializer().Deserialize<List<SearchCondition>>(new CacheBLL().GetUserTempData(31, "SearchCondition"));
+            // The insert goes through the store's write queue.
+            string stored = "";
+            for (int i = 0; i < 300 && (stored = new CacheBLL().GetUserTempData(31, "SearchCondition")) == ""; i++) System.Threading.Thread.Sleep(100);
+            var back = new JavaScriptSerializer().Deserialize<List<SearchCondition>>(stored);
             Assert.Equal("已读状态", Assert.Single(back).conditionName);
             Assert.Equal(2, Assert.Single(back[0].conditionList).id);
         }
