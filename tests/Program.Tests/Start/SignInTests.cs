@@ -44,9 +44,33 @@ namespace Program.Tests.Start
         {
             // The storage credentials the process keeps for an hour are an earlier stand-in's (its downloads would be refused): a new one's are taken.
             STS.Expiration_Upload = STS.Expiration_Download = null;
+            if (!unloadWaits)
+            {
+                unloadWaits = true;
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => WaitForBackgroundWork();
+            }
             var result = (JObject)typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi").GetMethod("GetStartData", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "" });
             if (result["success"].Value<bool>() && result["result"]["result"] != null)
                 UserToken.globalConfig = result["result"]["result"].ToObject<GlobalConfig>();
+        }
+
+        private static bool unloadWaits;
+
+        /// <summary>A request that the program's background work (folder, channel and crawler start-up after a sign-in or a
+        /// binding) makes while the test domain unloads never ends under Mono (its HTTP scheduler waits on the thread pool
+        /// that the unload stops), and the runner hangs: the domain unloads once the pool has been idle for a second (30 s at most).</summary>
+        private static void WaitForBackgroundWork()
+        {
+            var limit = Stopwatch.StartNew();
+            var idle = Stopwatch.StartNew();
+            while (idle.ElapsedMilliseconds < 1000 && limit.ElapsedMilliseconds < 30000)
+            {
+                ThreadPool.GetMaxThreads(out int max, out _);
+                ThreadPool.GetAvailableThreads(out int free, out _);
+                if (free < max)
+                    idle.Restart();
+                Thread.Sleep(50);
+            }
         }
 
         /// <summary>Types the account into the form and runs its login thread, as the login button does.</summary>
