@@ -32,7 +32,7 @@ namespace EVLAVAN.HR.Main
             {
                 components.Dispose();
             }
-            if (this.menu_Copy != null)
+            if (disposing && this.menu_Copy != null)
             {
                 this.menu_Copy.Dispose();
                 this.menu_Copy = null;

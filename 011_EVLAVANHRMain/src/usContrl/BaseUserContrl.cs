@@ -393,9 +393,9 @@ namespace EVLAVAN.HR.Main.usContrl
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            // An open popup is closed before it is disposed, and then the host is released. This
-            // runs whatever the value of disposing, and before the base releases the control.
-            if (popup != null)
+            // An open popup is closed before it is disposed, and then the host is released, before the
+            // base releases the control; not from the finalizer (disposing false), as they may be finalized already.
+            if (disposing && popup != null)
             {
                 if (popup.IsOpen)
                 {
@@ -406,7 +406,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 popup = null;
             }
 
-            if (this.uc != null)
+            if (disposing && this.uc != null)
             {
                 this.uc.Dispose();
                 this.uc = null;

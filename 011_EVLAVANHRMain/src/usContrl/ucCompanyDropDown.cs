@@ -351,17 +351,17 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             // The list and its host are created in OnLoad, not in InitializeComponent, so they are
             // disposed here by hand.
-            if (this.ucCompanyDropDownList_My != null)
+            if (disposing && this.ucCompanyDropDownList_My != null)
             {
                 this.ucCompanyDropDownList_My.Dispose();
                 this.ucCompanyDropDownList_My = null;
             }
-            if (this.pic_close != null)
+            if (disposing && this.pic_close != null)
             {
                 this.pic_close.Dispose();
                 this.pic_close = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 this.ucCtrl.Dispose();
                 this.ucCtrl = null;

@@ -340,7 +340,7 @@ namespace EVLAVAN.HR.Main.usContrl
         #region Dispose(bool disposing)
         protected override void Dispose(bool disposing)
         {
-            if (this.pic_close != null)
+            if (disposing && this.pic_close != null)
             {
                 this.pic_close.Dispose();
                 this.pic_close = null;
@@ -350,13 +350,13 @@ namespace EVLAVAN.HR.Main.usContrl
 
             // The tree and its wrapper are created in OnLoad outside the Controls collection, so
             // they are disposed here by hand.
-            if (this.ucConditionFolder_My != null)
+            if (disposing && this.ucConditionFolder_My != null)
             {
                 this.ucConditionFolder_My.Dispose();
                 this.ucConditionFolder_My = null;
             }
 
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

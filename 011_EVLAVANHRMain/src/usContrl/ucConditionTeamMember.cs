@@ -401,12 +401,12 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             // The hosted list and its container are disposed before the base. Nulling them makes a
             // repeated Dispose skip them.
-            if (ucSelectTemplDropDownList_My != null)
+            if (disposing && ucSelectTemplDropDownList_My != null)
             {
                 ucSelectTemplDropDownList_My.Dispose();
                 this.ucSelectTemplDropDownList_My = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 this.ucCtrl.Dispose();
                 this.ucCtrl = null;

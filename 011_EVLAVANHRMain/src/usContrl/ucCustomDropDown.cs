@@ -346,17 +346,17 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (this.pic_close != null)
+            if (disposing && this.pic_close != null)
             {
                 this.pic_close.Dispose();
                 this.pic_close = null;
             }
-            if (this.ucCustomDropDownList_My != null)
+            if (disposing && this.ucCustomDropDownList_My != null)
             {
                 this.ucCustomDropDownList_My.Dispose();
                 this.ucCustomDropDownList_My = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

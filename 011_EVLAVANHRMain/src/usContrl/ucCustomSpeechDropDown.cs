@@ -406,22 +406,22 @@ namespace EVLAVAN.HR.Main.usContrl
         #region 释放资源
         /// <summary>
         /// Disposes the popup's list and host, which are not child controls of this combo. They are
-        /// released whatever the value of disposing.
+        /// released when disposing, not from the finalizer.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             #region 资源释放
-            if (pic_close != null)
+            if (disposing && pic_close != null)
             {
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (ucCustomDropDownList_My != null)
+            if (disposing && ucCustomDropDownList_My != null)
             {
                 ucCustomDropDownList_My.Dispose();
                 ucCustomDropDownList_My = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

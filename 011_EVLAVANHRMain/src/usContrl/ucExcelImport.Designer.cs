@@ -10,12 +10,12 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 components.Dispose();
             }
-            if (this.ucMenuExcelFields_My != null)
+            if (disposing && this.ucMenuExcelFields_My != null)
             {
                 this.ucMenuExcelFields_My.Dispose();
                 this.ucMenuExcelFields_My = null;
             }
-            if (this.ucContextMenuStrip_My != null)
+            if (disposing && this.ucContextMenuStrip_My != null)
             {
                 this.ucContextMenuStrip_My.Dispose();
                 this.ucContextMenuStrip_My = null;

@@ -460,14 +460,14 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // The child controls are disposed and set to null whatever the value of disposing is,
-            // before the base dispose runs.
-            if (ucInterviewerDropDownList_My != null)
+            // When disposing (not from the finalizer), the child controls are disposed and set to
+            // null before the base dispose runs.
+            if (disposing && ucInterviewerDropDownList_My != null)
             {
                 ucInterviewerDropDownList_My.Dispose();
                 ucInterviewerDropDownList_My = null;
             }
-            if (pic_close != null)
+            if (disposing && pic_close != null)
             {
                 pic_close.Dispose();
                 pic_close = null;
@@ -477,12 +477,12 @@ namespace EVLAVAN.HR.Main.usContrl
                 ucCtrl.Dispose();
                 ucCtrl = null;
             }
-            if (lb_txt != null)
+            if (disposing && lb_txt != null)
             {
                 lb_txt.Dispose();
                 lb_txt = null;
             }
-            if (pop != null)
+            if (disposing && pop != null)
             {
                 pop.Dispose();
                 pop = null;

@@ -460,7 +460,7 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             // menu_AddJl is disposed whether or not disposing is true. Setting it to null stops a
             // second Dispose call from disposing it again.
-            if (this.menu_AddJl != null)
+            if (disposing && this.menu_AddJl != null)
             {
                 this.menu_AddJl.Dispose();
                 this.menu_AddJl = null;

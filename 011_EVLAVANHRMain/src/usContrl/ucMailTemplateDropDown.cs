@@ -431,17 +431,17 @@ namespace EVLAVAN.HR.Main.usContrl
         protected override void Dispose(bool disposing)
         {
             // The list and its host are created only in OnLoad, so they may still be null here.
-            if (ucMailTemplateDropDownList_My != null)
+            if (disposing && ucMailTemplateDropDownList_My != null)
             {
                 ucMailTemplateDropDownList_My.Dispose();
                 ucMailTemplateDropDownList_My = null;
             }
-            if (pic_close != null)
+            if (disposing && pic_close != null)
             {
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

@@ -325,9 +325,9 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 components.Dispose();
             }
-            // The context menu is released whatever the disposing flag is. Setting it to null
+            // The context menu is released when disposing, not from the finalizer. Setting it to null
             // makes a second Dispose call skip it.
-            if (this.ucContextMenuStrip_My != null)
+            if (disposing && this.ucContextMenuStrip_My != null)
             {
                 ucContextMenuStrip_My.Dispose();
                 ucContextMenuStrip_My = null;

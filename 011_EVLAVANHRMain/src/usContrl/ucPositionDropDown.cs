@@ -403,17 +403,17 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             // The list lives in a ToolStripControlHost outside this control's Controls, so it is
             // disposed here by hand; fields are set to null so a second Dispose skips them.
-            if (null != ucPositionDropDownList_My)
+            if (disposing && null != ucPositionDropDownList_My)
             {
                 ucPositionDropDownList_My.Dispose();
                 ucPositionDropDownList_My = null;
             }
-            if (null != pic_close)
+            if (disposing && null != pic_close)
             {
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (this.ucCtrl != null)
+            if (disposing && this.ucCtrl != null)
             {
                 this.ucCtrl.Dispose();
                 this.ucCtrl = null;

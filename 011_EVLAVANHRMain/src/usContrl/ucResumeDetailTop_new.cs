@@ -1483,7 +1483,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // AuthorityManage is a singleton, so the handler is removed here. Otherwise it would
             // keep a reference to this control after it is disposed.
             AuthorityManage.GetInstance().UserPermissionChange -= AuthorityManage_UserPermissionChange;
-            if (this.ucContextMenuStrip_My != null)
+            if (disposing && this.ucContextMenuStrip_My != null)
             {
                 // The menu is disposed and cleared here, and the null checks elsewhere rely on
                 // that.

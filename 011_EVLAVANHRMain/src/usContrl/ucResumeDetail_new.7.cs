@@ -17,13 +17,13 @@ namespace EVLAVAN.HR.Main.usContrl
             // the closed panel stays alive and keeps receiving permission changes.
             EVLAVAN.HR.Main.Common.AuthorityManage.GetInstance().UserPermissionChange -= AuthorityManage_UserPermissionChange;
 
-            if (menu_Copy != null)
+            if (disposing && menu_Copy != null)
             {
                 menu_Copy.Dispose();
                 // Cleared so a second Dispose call skips these parts.
                 menu_Copy = null;
             }
-            if (_ucOriginalResume != null)
+            if (disposing && _ucOriginalResume != null)
             {
                 _ucOriginalResume.Dispose();
                 _ucOriginalResume = null;

@@ -1280,33 +1280,33 @@ namespace EVLAVAN.HR.Main.usContrl
             }
             // The pop-ups and menu are created outside the designer's components container, so
             // they are disposed here by hand.
-            if (this.toolTip != null)
+            if (disposing && this.toolTip != null)
             {
                 this.toolTip.Dispose();
                 this.toolTip = null;
             }
-            if (this.resumeSourcePrompt != null)
+            if (disposing && this.resumeSourcePrompt != null)
             {
                 this.resumeSourcePrompt.Dispose();
                 this.resumeSourcePrompt = null;
             }
-            if (this.tStripDropDown != null)
+            if (disposing && this.tStripDropDown != null)
             {
                 this.tStripDropDown.Dispose();
                 this.tStripDropDown = null;
             }
 
-            if (this.positionPrompt != null)
+            if (disposing && this.positionPrompt != null)
             {
                 this.positionPrompt.Dispose();
                 this.positionPrompt = null;
             }
-            if (this.tPositionDropDown != null)
+            if (disposing && this.tPositionDropDown != null)
             {
                 this.tPositionDropDown.Dispose();
                 this.tPositionDropDown = null;
             }
-            if (this.ucContextMenuStrip_My != null)
+            if (disposing && this.ucContextMenuStrip_My != null)
             {
                 this.ucContextMenuStrip_My.Dispose();
                 this.ucContextMenuStrip_My = null;

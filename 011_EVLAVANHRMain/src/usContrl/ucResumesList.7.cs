@@ -755,44 +755,44 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            // The context menus and tip forms are released on every call, even when disposing is
-            // false, and set to null so a second Dispose call skips them.
+            // The context menus and tip forms are released when disposing (not from the finalizer),
+            // and set to null so a second Dispose call skips them.
             if (disposing && (components != null))
             {
                 components.Dispose();
             }
 
-            if (menu_analysis != null)
+            if (disposing && menu_analysis != null)
             {
                 menu_analysis.Dispose();
                 menu_analysis = null;
             }
 
-            if (menu_Normal != null)
+            if (disposing && menu_Normal != null)
             {
                 menu_Normal.Dispose();
                 menu_Normal = null;
             }
 
-            if (menu_Recycle != null)
+            if (disposing && menu_Recycle != null)
             {
                 menu_Recycle.Dispose();
                 menu_Recycle = null;
             }
 
-            if (this.toolTipfm != null)
+            if (disposing && this.toolTipfm != null)
             {
                 this.toolTipfm.Dispose();
                 this.toolTipfm = null;
             }
 
-            if (this.mobileTipfm != null)
+            if (disposing && this.mobileTipfm != null)
             {
                 this.mobileTipfm.Dispose();
                 this.mobileTipfm = null;
             }
 
-            if (ucContextMenuStrip_My != null)
+            if (disposing && ucContextMenuStrip_My != null)
             {
                 ucContextMenuStrip_My.Dispose();
                 ucContextMenuStrip_My = null;

@@ -415,22 +415,22 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         /// <summary>
-        /// These child controls are disposed regardless of the disposing flag; each field is set to
+        /// These child controls are disposed when disposing (not from the finalizer); each field is set to
         /// null so a repeated Dispose call skips it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (pic_close != null)
+            if (disposing && pic_close != null)
             {
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (ucSelectTemplDropDownList_My != null)
+            if (disposing && ucSelectTemplDropDownList_My != null)
             {
                 ucSelectTemplDropDownList_My.Dispose();
                 ucSelectTemplDropDownList_My = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

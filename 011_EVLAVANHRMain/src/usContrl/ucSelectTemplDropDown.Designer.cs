@@ -355,17 +355,17 @@ public class ucSelectTemplDropDown : DuiComboBox
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (pic_close != null)
+        if (disposing && pic_close != null)
         {
             pic_close.Dispose();
             pic_close = null;
         }
-        if (ucSelectTemplDropDownList_My != null)
+        if (disposing && ucSelectTemplDropDownList_My != null)
         {
             ucSelectTemplDropDownList_My.Dispose();
             ucSelectTemplDropDownList_My = null;
         }
-        if (ucCtrl != null)
+        if (disposing && ucCtrl != null)
         {
             ucCtrl.Dispose();
             ucCtrl = null;

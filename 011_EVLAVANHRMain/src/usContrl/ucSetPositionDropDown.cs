@@ -339,17 +339,17 @@ namespace EVLAVAN.HR.Main.usContrl
 		{
 			// Child parts are released before the base call, and each field is nulled so a second
 			// Dispose does nothing.
-			if (pic_close != null)
+			if (disposing && pic_close != null)
 			{
 				((Component)pic_close).Dispose();
 				pic_close = null;
 			}
-			if (ucSetPosition_My != null)
+			if (disposing && ucSetPosition_My != null)
 			{
 				((Component)ucSetPosition_My).Dispose();
 				ucSetPosition_My = null;
 			}
-			if (ucCtrl != null)
+			if (disposing && ucCtrl != null)
 			{
 				ucCtrl.Dispose();
 				ucCtrl = null;

@@ -146,8 +146,8 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 components.Dispose();
             }
-            // The popup is disposed even when disposing is false.
-            if (this.animationPopup != null)
+            // The popup is disposed when disposing, not from the finalizer.
+            if (disposing && this.animationPopup != null)
             {
                 this.animationPopup.Dispose();
                 this.animationPopup.Closed -= new EventHandler(animationPopup_Closed);

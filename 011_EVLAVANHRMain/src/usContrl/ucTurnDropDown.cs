@@ -371,7 +371,7 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (ucTurnDropDownList_My != null)
+            if (disposing && ucTurnDropDownList_My != null)
             {
                 this.ucTurnDropDownList_My.Dispose();
                 this.ucTurnDropDownList_My = null;
@@ -381,7 +381,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if (this.ucCtrl != null)
+            if (disposing && this.ucCtrl != null)
             {
                 this.ucCtrl.Dispose();
                 this.ucCtrl = null;

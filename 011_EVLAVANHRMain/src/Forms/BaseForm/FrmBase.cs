@@ -92,7 +92,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // Removed unconditionally, including on finalizer calls, so the filter list never
             // keeps a reference to a disposed window.
             Application.RemoveMessageFilter(this);
-            if (this.popup != null)
+            // The popup and the parts below are not touched from the finalizer (disposing false): they may be finalized already.
+            if (disposing && this.popup != null)
             {
                 if (this.popup.IsOpen)
                 {
@@ -101,12 +102,12 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 this.popup.Dispose();
                 this.popup = null;
             }
-            if (this.uc != null)
+            if (disposing && this.uc != null)
             {
                 this.uc.Dispose();
                 this.uc = null;
             }
-            if (this.ucTopFloatingTips_Msg != null)
+            if (disposing && this.ucTopFloatingTips_Msg != null)
             {
                 this.ucTopFloatingTips_Msg.Dispose();
                 this.ucTopFloatingTips_Msg = null;

@@ -1413,7 +1413,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 printDocument1 = null;
             }
 
-            if (mb_browser != null)
+            if (disposing && mb_browser != null)
             {
                 mb_browser.PrintToPdf -= mb_browser_OnPrintToPdf;
                 mb_browser.LoadingFinish -= mb_browser_LoadingFinish;
@@ -1434,7 +1434,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             }
 
             // The preview control is detached from the document before it is disposed.
-            if (printPreviewControl1 != null)
+            if (disposing && printPreviewControl1 != null)
             {
                 printPreviewControl1.Document = null;
                 printPreviewControl1.Controls.Clear();

@@ -540,7 +540,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 
             #region 自定义
 
-            if (this.ucContextMenuStrip_My != null)
+            if (disposing && this.ucContextMenuStrip_My != null)
             {
                 // The handler is detached before disposal so the menu keeps no reference to this
                 // form. Each field is set to null so a second Dispose call skips it.
@@ -549,31 +549,31 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 this.ucContextMenuStrip_My = null;
             }
 
-            if (this.timer1 != null)
+            if (disposing && this.timer1 != null)
             {
                 this.timer1.Dispose();
                 this.timer1 = null;
             }
 
-            if (this.menuStripTab != null)
+            if (disposing && this.menuStripTab != null)
             {
                 this.menuStripTab.Dispose();
                 this.menuStripTab = null;
             }
 
-            if (this.tempTabItem != null)
+            if (disposing && this.tempTabItem != null)
             {
                 this.tempTabItem.Dispose();
                 this.tempTabItem = null;
             }
 
-            if (this.toolTip != null)
+            if (disposing && this.toolTip != null)
             {
                 this.toolTip.Dispose();
                 this.toolTip = null;
             }
 
-            if (this._ucSearchOption != null)
+            if (disposing && this._ucSearchOption != null)
             {
                 this._ucSearchOption.Dispose();
                 this._ucSearchOption = null;

@@ -18,12 +18,12 @@ namespace EVLAVAN.HR.Main.Forms.Email
                 components.Dispose();
             }
 
-            if (_writeMailDropDownList != null)
+            if (disposing && _writeMailDropDownList != null)
             {
                 this._writeMailDropDownList.Dispose();
                 _writeMailDropDownList = null;
             }
-            if (writeDropEmail != null)
+            if (disposing && writeDropEmail != null)
             {
                 this.writeDropEmail.Dispose();
                 writeDropEmail = null;

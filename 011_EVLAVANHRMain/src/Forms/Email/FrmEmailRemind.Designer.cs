@@ -10,7 +10,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
             {
                 components.Dispose();
             }
-            if (animationPopup != null)
+            if (disposing && animationPopup != null)
             {
                 animationPopup.Closed -= new System.EventHandler(animationPopup_Closed);
                 animationPopup.Dispose();

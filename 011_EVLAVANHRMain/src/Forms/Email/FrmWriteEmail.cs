@@ -1613,12 +1613,12 @@ namespace EVLAVAN.HR.Main.Forms.Email
             }
             // The drop-down user controls live in ToolStrip hosts rather than in the form's
             // control tree, so they are disposed here by hand.
-            if (_ucMailDropDownList != null)
+            if (disposing && _ucMailDropDownList != null)
             {
                 _ucMailDropDownList.Dispose();
                 _ucMailDropDownList = null;
             }
-            if (_writeMailDropDownList != null)
+            if (disposing && _writeMailDropDownList != null)
             {
                 _writeMailDropDownList.Dispose();
                 _writeMailDropDownList = null;

@@ -17,12 +17,12 @@ namespace EVLAVAN.HR.Main.Forms.Email
             {
                 components.Dispose();
             }
-            if (_ucMailDropDownList != null)
+            if (disposing && _ucMailDropDownList != null)
             {
                 _ucMailDropDownList.Dispose();
                 _ucMailDropDownList = null;
             }
-            if (_writeMailDropDownList != null)
+            if (disposing && _writeMailDropDownList != null)
             {
                 _writeMailDropDownList.Dispose();
                 _writeMailDropDownList = null;

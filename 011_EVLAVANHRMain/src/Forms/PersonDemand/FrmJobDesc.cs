@@ -593,12 +593,12 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
 
             // The drop-down and its list are not held in components, so they are disposed here.
             // Setting them to null makes a second Dispose call skip them.
-            if (_ucSearchJobDropDownList != null)
+            if (disposing && _ucSearchJobDropDownList != null)
             {
                 _ucSearchJobDropDownList.Dispose();
                 _ucSearchJobDropDownList = null;
             }
-            if (searchDropDown != null)
+            if (disposing && searchDropDown != null)
             {
                 searchDropDown.Dispose();
                 searchDropDown = null;

@@ -511,42 +511,42 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			{
 				this.components.Dispose();
 			}
-			if (this.dSkinLinearGradientBrush1 != null)
+			if (disposing && this.dSkinLinearGradientBrush1 != null)
 			{
 				this.dSkinLinearGradientBrush1.Dispose();
 				this.dSkinLinearGradientBrush1 = null;
 			}
-			if (this.timer1 != null)
+			if (disposing && this.timer1 != null)
 			{
 				this.timer1.Dispose();
 				this.timer1 = null;
 			}
-			if (this.ucInterviewContextMenuStrip_my != null)
+			if (disposing && this.ucInterviewContextMenuStrip_my != null)
 			{
 				this.ucInterviewContextMenuStrip_my.Dispose();
 				this.ucInterviewContextMenuStrip_my = null;
 			}
-			if (this.noData != null)
+			if (disposing && this.noData != null)
 			{
 				this.noData.Dispose();
 				this.noData = null;
 			}
-			if (this.ucEditInfo_my != null)
+			if (disposing && this.ucEditInfo_my != null)
 			{
 				this.ucEditInfo_my.Dispose();
 				this.ucEditInfo_my = null;
 			}
-			if (this.frmToolTip != null)
+			if (disposing && this.frmToolTip != null)
 			{
 				this.frmToolTip.Dispose();
 				this.frmToolTip = null;
 			}
-			if (this.frmCerToolTip != null)
+			if (disposing && this.frmCerToolTip != null)
 			{
 				this.frmCerToolTip.Dispose();
 				this.frmCerToolTip = null;
 			}
-			if (this.dropDownList_Turns != null)
+			if (disposing && this.dropDownList_Turns != null)
 			{
 				this.dropDownList_Turns.Dispose();
 				this.dropDownList_Turns = null;

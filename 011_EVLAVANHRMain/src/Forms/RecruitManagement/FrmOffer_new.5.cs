@@ -384,42 +384,42 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             // These members are released whether or not disposing is true, and each is nulled so a
             // second Dispose call skips it.
-            if (dSkinLinearGradientBrush1 != null)
+            if (disposing && dSkinLinearGradientBrush1 != null)
             {
                 dSkinLinearGradientBrush1.Dispose();
                 this.dSkinLinearGradientBrush1 = null;
             }
-            if (timer1 != null)
+            if (disposing && timer1 != null)
             {
                 timer1.Dispose();
                 this.timer1 = null;
             }
 
-            if (ucInterviewContextMenuStrip_my != null)
+            if (disposing && ucInterviewContextMenuStrip_my != null)
             {
                 ucInterviewContextMenuStrip_my.Dispose();
                 this.ucInterviewContextMenuStrip_my = null;
             }
 
-            if (noData != null)
+            if (disposing && noData != null)
             {
                 noData.Dispose();
                 this.noData = null;
             }
 
-            if (ucEditInfo_my != null)
+            if (disposing && ucEditInfo_my != null)
             {
                 ucEditInfo_my.Dispose();
                 ucEditInfo_my = null;
             }
 
-            if (frmToolTip != null)
+            if (disposing && frmToolTip != null)
             {
                 frmToolTip.Dispose();
                 frmToolTip = null;
             }
 
-            if (frmCerToolTip != null)
+            if (disposing && frmCerToolTip != null)
             {
                 frmCerToolTip.Dispose();
                 frmCerToolTip = null;

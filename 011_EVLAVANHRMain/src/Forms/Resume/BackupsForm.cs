@@ -172,7 +172,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             {
                 components.Dispose();
             }
-            if (animationPopup != null)
+            if (disposing && animationPopup != null)
             {
                 // Unhooks Closed first so disposing the popup cannot call Close on a form that is
                 // already being disposed.

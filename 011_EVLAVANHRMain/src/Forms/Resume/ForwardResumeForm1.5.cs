@@ -391,27 +391,27 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             }
             // The drop-down lists are disposed and then set to null, so a second Dispose call
             // skips them.
-            if (_ucMailCCDropDownList != null)
+            if (disposing && _ucMailCCDropDownList != null)
             {
                 _ucMailCCDropDownList.Dispose();
                 _ucMailCCDropDownList = null;
             }
-            if (dropEmail != null)
+            if (disposing && dropEmail != null)
             {
                 dropEmail.Dispose();
                 dropEmail = null;
             }
-            if (writeDropEmail != null)
+            if (disposing && writeDropEmail != null)
             {
                 writeDropEmail.Dispose();
                 writeDropEmail = null;
             }
-            if (_ucMailDropDownList != null)
+            if (disposing && _ucMailDropDownList != null)
             {
                 _ucMailDropDownList.Dispose();
                 _ucMailDropDownList = null;
             }
-            if (_writeMailDropDownList != null)
+            if (disposing && _writeMailDropDownList != null)
             {
                 _writeMailDropDownList.Dispose();
                 _writeMailDropDownList = null;

@@ -320,7 +320,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
             // The timer is created in code, not added to components, so it has to be disposed here
             // separately.
-            if (timer1 != null)
+            if (disposing && timer1 != null)
             {
                 timer1.Dispose();
                 timer1 = null;

@@ -21,7 +21,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 components.Dispose();
             }
 
-            if (listBox_Email != null)
+            if (disposing && listBox_Email != null)
             {
                 listBox_Email.Dispose();
                 listBox_Email = null;

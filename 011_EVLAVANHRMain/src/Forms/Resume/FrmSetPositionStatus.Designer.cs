@@ -16,7 +16,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             {
                 components.Dispose();
             }
-            if (ucSetContextMenuStrip_my != null)
+            if (disposing && ucSetContextMenuStrip_my != null)
             {
                 ucSetContextMenuStrip_my.Dispose();
                 ucSetContextMenuStrip_my = null;

@@ -485,7 +485,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 components.Dispose();
             }
 
-            if (noData != null)
+            if (disposing && noData != null)
             {
                 noData.Dispose();
                 noData = null;
@@ -498,7 +498,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 ucNew_ResumeDetail = null;
             }
           
-            if (ucResumeDetail_my != null)
+            if (disposing && ucResumeDetail_my != null)
             {
                 ucResumeDetail_my.Dispose();
                 ucResumeDetail_my = null;

@@ -80,18 +80,18 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             {
                 components.Dispose();
             }
-            if (noData != null)
+            if (disposing && noData != null)
             {
                 noData.Dispose();
                 noData = null;
             }
-            if (_ucSearchOption != null)
+            if (disposing && _ucSearchOption != null)
             {
                 _ucSearchOption.OnAccurateSearch -= ShowAccurateSearch;
                 _ucSearchOption.Dispose();
                 _ucSearchOption = null;
             }
-            if (_ucSearchOptionName != null)
+            if (disposing && _ucSearchOptionName != null)
             {
                 _ucSearchOptionName.OnAccurateSearchName -= ShowAccurateSearchName;
                 _ucSearchOptionName.Dispose();

@@ -847,7 +847,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             }
             // The suggestion list is added to Controls, but is disposed and cleared explicitly
             // here as well.
-            if (_ucTags != null)
+            if (disposing && _ucTags != null)
             {
                 _ucTags.Dispose();
                 _ucTags = null;

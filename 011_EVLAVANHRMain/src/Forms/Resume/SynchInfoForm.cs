@@ -211,7 +211,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
             // Unhooks Closed before disposing the popup so a late event cannot call Close on this
             // form.
-            if (this.animationPopup != null)
+            if (disposing && this.animationPopup != null)
             {
                 this.animationPopup.Closed -= animationPopup_Closed;
                 this.animationPopup.Dispose();

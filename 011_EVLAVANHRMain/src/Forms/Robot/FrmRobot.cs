@@ -473,8 +473,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 this.components.Dispose();
             }
-            // The menu is disposed and set to null even when disposing is false.
-            if (this.cm_robot != null)
+            // The menu is disposed and set to null when disposing, not from the finalizer.
+            if (disposing && this.cm_robot != null)
             {
                 this.cm_robot.Dispose();
                 this.cm_robot = null;

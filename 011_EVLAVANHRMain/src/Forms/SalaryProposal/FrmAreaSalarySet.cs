@@ -1278,12 +1278,12 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
             }
             // The two shared dropdowns are never added to a control collection, so they are
             // disposed here by hand.
-            if (this._ucDropDownProv != null)
+            if (disposing && this._ucDropDownProv != null)
             {
                 this._ucDropDownProv.Dispose();
                 this._ucDropDownProv = null;
             }
-            if (this._ucDropDownCity != null)
+            if (disposing && this._ucDropDownCity != null)
             {
                 this._ucDropDownCity.Dispose();
                 this._ucDropDownCity = null;

@@ -593,7 +593,7 @@ namespace EVLAVAN.HR.Main.Forms.Team
 			}
 			// menu_Team is a context menu that is not added to components, so it is disposed
 			// explicitly and set to null so that a second Dispose call skips it.
-			if (menu_Team != null)
+			if (disposing && menu_Team != null)
 			{
 				menu_Team.Dispose();
 				menu_Team = null;

@@ -14,7 +14,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
             {
                 mb_browser.Dispose();
             }
-            if (ucContextMenuStrip_My != null)
+            if (disposing && ucContextMenuStrip_My != null)
             {
                 ucContextMenuStrip_My.Dispose();
                 ucContextMenuStrip_My = null;

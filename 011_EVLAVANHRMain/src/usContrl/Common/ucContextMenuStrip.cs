@@ -244,7 +244,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         protected override void Dispose(bool disposing)
         {
             // The status control is disposed and cleared before the base class disposes the strip.
-            if (ucStatus != null)
+            if (disposing && ucStatus != null)
             {
                 ucStatus.Dispose();
                 ucStatus = null;              

@@ -354,7 +354,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (smDuiDropDownListInner != null)
+            if (disposing && smDuiDropDownListInner != null)
             {
                 smDuiDropDownListInner.Dispose();
                 smDuiDropDownListInner = null;

@@ -284,11 +284,11 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         }
 
         /// <summary>
-        /// The inner list is disposed even on the finalizer path, where disposing is false.
+        /// The inner list is disposed with the control, not on the finalizer path (disposing false).
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (this.smDuiDropDownListInner != null)
+            if (disposing && this.smDuiDropDownListInner != null)
             {
                 this.smDuiDropDownListInner.Dispose();
                 this.smDuiDropDownListInner = null;

@@ -464,22 +464,22 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;
             }
-            if (pic != null)
+            if (disposing && pic != null)
             {
                 pic.Dispose();
                 pic = null;
             }
-            if (monthCalendar1 != null)
+            if (disposing && monthCalendar1 != null)
             {
                 monthCalendar1.Dispose();
                 monthCalendar1 = null;
             }
-            if (ucSelectTime1 != null)
+            if (disposing && ucSelectTime1 != null)
             {
                 ucSelectTime1.Dispose();
                 ucSelectTime1 = null;

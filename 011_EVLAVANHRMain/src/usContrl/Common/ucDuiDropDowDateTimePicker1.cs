@@ -516,13 +516,13 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         {
             // Owned pieces are disposed and cleared before the base, and the null checks let this
             // run more than once.
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;
             }
 
-            if (pic != null)
+            if (disposing && pic != null)
             {
                 pic.Dispose();
                 pic = null;

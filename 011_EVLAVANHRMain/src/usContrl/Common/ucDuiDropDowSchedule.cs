@@ -546,17 +546,17 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         protected override void Dispose(bool disposing)
         {
             // Each field is set to null after disposal, so a second Dispose call skips it.
-            if (this.ucCtrl != null)
+            if (disposing && this.ucCtrl != null)
             {
                 this.ucCtrl.Dispose();
                 this.ucCtrl = null;
             }
-            if (this.pic != null)
+            if (disposing && this.pic != null)
             {
                 this.pic.Dispose();
                 this.pic = null;
             }
-            if (this._smCalendar != null)
+            if (disposing && this._smCalendar != null)
             {
                 this._smCalendar.Dispose();
                 this._smCalendar = null;

@@ -208,7 +208,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         {
             // The hosted list is disposed and released before the base class cleans up the menu
             // items.
-            if (ucInterviewerDropDownList_my != null)
+            if (disposing && ucInterviewerDropDownList_my != null)
             {
                 ucInterviewerDropDownList_my.Dispose();
                 ucInterviewerDropDownList_my = null;

@@ -205,7 +205,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         {
             // The hosted field panel is disposed here and the field is cleared, so a second
             // Dispose call skips it.
-            if (this.ucStatus != null)
+            if (disposing && this.ucStatus != null)
             {
                 this.ucStatus.Dispose();
                 this.ucStatus = null;

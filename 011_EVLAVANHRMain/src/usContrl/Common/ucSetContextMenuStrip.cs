@@ -185,7 +185,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 
         protected override void Dispose(bool disposing)
         {
-            if (ucStatus != null)
+            if (disposing && ucStatus != null)
             {
                 ucStatus.RecruitManageStatus_Click -= ucStatus_RecruitManageStatus_Click;
                 ucStatus.Dispose();

@@ -300,7 +300,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
             }
             // The button is created outside the designer container, so it is released here on its
             // own.
-            if (btn_AddAttach != null)
+            if (disposing && btn_AddAttach != null)
             {
                 btn_AddAttach.Dispose();
                 btn_AddAttach = null;

@@ -227,33 +227,34 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             }
             //移除用户权限更改事件通知
             AuthorityManage.GetInstance().UserPermissionChange -= AuthorityManage_UserPermissionChange;
-            if (this.dSkinPen_SelectFolder != null)
+            // From the finalizer (disposing false) the menus and pens are not touched: they may be finalized already.
+            if (disposing && this.dSkinPen_SelectFolder != null)
             {
                 this.dSkinPen_SelectFolder.Dispose();
                 this.dSkinPen_SelectFolder = null;
             }
-            if (this.dMenu_LeftAddFolder != null)
+            if (disposing && this.dMenu_LeftAddFolder != null)
             {
                 this.dMenu_LeftAddFolder.Dispose();
                 this.dMenu_LeftAddFolder = null;
             }
-            if (this.dMenu_ChannelList != null)
+            if (disposing && this.dMenu_ChannelList != null)
             {
                 this.dMenu_ChannelList.Dispose();
                 this.dMenu_ChannelList = null;
             }
-            if (this.dMenu_LeftShareDir != null)
+            if (disposing && this.dMenu_LeftShareDir != null)
             {
                 this.dMenu_LeftShareDir.Dispose();
                 this.dMenu_LeftShareDir = null;
             }
             // Each field is set to null after Dispose, so a second Dispose call skips it.
-            if (this.oldNode != null)
+            if (disposing && this.oldNode != null)
             {
                 this.oldNode.Dispose();
                 this.oldNode = null;
             }
-            if (this.ucSelectTemplDropDownList_My != null)
+            if (disposing && this.ucSelectTemplDropDownList_My != null)
             {
                 this.ucSelectTemplDropDownList_My.Dispose();
                 this.ucSelectTemplDropDownList_My = null;

@@ -571,12 +571,12 @@ namespace EVLAVAN.HR.Main.usContrl.Home
             // These two controls are created in code and not registered in components, so they are
             // disposed of here on their own; the fields are nulled so a second Dispose call skips
             // them.
-            if (_ucSearchItem != null)
+            if (disposing && _ucSearchItem != null)
             {
                 _ucSearchItem.Dispose();
                 _ucSearchItem = null;
             }
-            if (noData != null)
+            if (disposing && noData != null)
             {
                 noData.Dispose();
                 noData = null;

@@ -977,27 +977,27 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             }
             // The hosted lists, drop-downs and tooltip are not in components, so they are disposed
             // here by hand and nulled so a second Dispose skips them.
-            if (_ucMailDropDownList != null)
+            if (disposing && _ucMailDropDownList != null)
             {
                 _ucMailDropDownList.Dispose();
                 _ucMailDropDownList = null;
             }
-            if (_writeMailDropDownList != null)
+            if (disposing && _writeMailDropDownList != null)
             {
                 _writeMailDropDownList.Dispose();
                 _writeMailDropDownList = null;
             }
-            if (dropEmail != null)
+            if (disposing && dropEmail != null)
             {
                 dropEmail.Dispose();
                 dropEmail = null;
             }
-            if (writeDropEmail != null)
+            if (disposing && writeDropEmail != null)
             {
                 writeDropEmail.Dispose();
                 writeDropEmail = null;
             }
-            if (frmToolTip != null)
+            if (disposing && frmToolTip != null)
             {
                 frmToolTip.Dispose();
                 frmToolTip = null;

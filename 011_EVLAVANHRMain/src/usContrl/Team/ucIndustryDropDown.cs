@@ -260,12 +260,12 @@ namespace EVLAVAN.HR.Main.usContrl.Team
             }
             // The hosted list and its container are created outside the designer's components, so
             // they are disposed here and set to null so later handlers skip them.
-            if (ucIndustryDropDownList != null)
+            if (disposing && ucIndustryDropDownList != null)
             {
                 ucIndustryDropDownList.Dispose();
                 ucIndustryDropDownList = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

@@ -251,7 +251,7 @@ namespace EVLAVAN.HR.Main.usContrl.Team
             }
             // menu_Team is not in components, so it is disposed here on its own and set to null so
             // this runs once.
-            if (this.menu_Team != null)
+            if (disposing && this.menu_Team != null)
             {
                 this.menu_Team.Dispose();
                 this.menu_Team = null;

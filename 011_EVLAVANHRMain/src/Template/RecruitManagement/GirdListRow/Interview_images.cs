@@ -163,17 +163,17 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
             {
                 this.components.Dispose();
             }
-            if (this.popup != null)
+            if (disposing && this.popup != null)
             {
                 this.popup.Dispose();
                 this.popup = null;
             }
-            if (ucCtrl != null)
+            if (disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;
             }
-            if (this.ucSelectTemplDropDownList_My != null)
+            if (disposing && this.ucSelectTemplDropDownList_My != null)
             {
                 this.ucSelectTemplDropDownList_My.Dispose();
                 this.ucSelectTemplDropDownList_My = null;
