@@ -58,8 +58,9 @@ namespace Server
         internal void Save()
         {
             File.WriteAllText(statePath + ".tmp", state.ToString());
-            File.Copy(statePath + ".tmp", statePath, true);
-            File.Delete(statePath + ".tmp");
+            // Renamed into place, so a reader never sees a half-written file.
+            if (File.Exists(statePath)) File.Replace(statePath + ".tmp", statePath, null);
+            else File.Move(statePath + ".tmp", statePath);
         }
 
         internal static long Now => DateTimeOffset.UtcNow.ToUnixTimeSeconds();
