@@ -233,6 +233,8 @@ namespace EVLAVAN.HR.Main.usContrl
             this.listBox_Resumes.BackColor = System.Drawing.Color.White;
             this.listBox_Resumes.Dock = System.Windows.Forms.DockStyle.Top;
             this.listBox_Resumes.Name = "listBox_Resumes";
+            // Normal mode (_mode 1 from the constructor, so Mode = 1 changes nothing): several rows may be selected.
+            this.listBox_Resumes.SelectionMode = DSkin.Controls.SelectionModes.MultiExtended;
             this.listBox_Resumes.Size = new System.Drawing.Size(480, 470);
             this.listBox_Resumes.DragEnter += this.listBox_Resumes_DragEnter;
             this.listBox_Resumes.ItemClick += this.listBox_Resumes_ItemClick;

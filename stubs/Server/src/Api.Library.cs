@@ -51,6 +51,13 @@ namespace Server
                 FeedbackTags(s)["data"] = JToken.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
                 return new JObject { ["status"] = true, ["success"] = true };
             };
+            // ModifySource: the resumes (rid, comma-separated) get the team's source; the ids changed go back as data.success (none: an unknown source).
+            calls["tbw/person/modifysource"] = (f, s) =>
+            {
+                var reply = Change(OfTeam("sources", s).Any(o => (int)o["id"] == Int(f, "source")) ? f : new Dictionary<string, string>(), s, r => r["source"] = Int(f, "source"));
+                reply["data"]["success"] = reply["data"]["rids"];
+                return reply;
+            };
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
