@@ -35,7 +35,7 @@ namespace Program.Tests.Candidate
             File.WriteAllText(Path.Combine(Data, "accounts.json"), "{\"teams\":[{\"id\":7,\"name\":\"T7\",\"type\":1,\"uid\":501,\"call_minutes\":30}]," +
                 "\"accounts\":[{\"uid\":501,\"username\":\"ann\",\"password\":\"pw-501\",\"nickname\":\"Ann\",\"mobile\":\"13900000000\",\"email\":\"u1@test.local\",\"gid\":7,\"teams\":[7],\"per_list\":[101,102,103,104,105,106,107,110,111,112,113,201,202,203,204,205,206,207,208,209,210,211,212,213,214,215,216,217,218,219,220,222,223,224,225,226,227,228,229,230,232,233]}]}");
             File.WriteAllText(Path.Combine(Data, "state.json"), "{\"ids\":{\"resumes\":3,\"jobtitles\":1,\"departments\":1}," +
-                "\"departments\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"研发部\"}],\"jobtitles\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"测试工程师\",\"department\":1,\"dateline\":1700000000}]," +
+                "\"departments\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"研发部\"}],\"sources\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"智联招聘\",\"sort\":1}],\"jobtitles\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"测试工程师\",\"department\":1,\"dateline\":1700000000}]," +
                 "\"resumes\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"张三\",\"mobile\":\"13800000001\",\"email\":\"u2@test.local\",\"education\":\"本科\",\"status\":1,\"job_title_id\":1}," +
                 "{\"id\":2,\"gid\":7,\"uid\":501,\"name\":\"李四\",\"mobile\":\"13800000002\",\"email\":\"u3@test.local\",\"status\":1,\"job_title_id\":1}," +
                 "{\"id\":3,\"gid\":7,\"uid\":501,\"name\":\"王五\",\"mobile\":\"\",\"email\":\"\",\"status\":1}]}");

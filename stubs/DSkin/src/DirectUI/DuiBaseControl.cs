@@ -142,12 +142,16 @@ namespace DSkin.DirectUI
         public event EventHandler IsSelectedChanged;
         public event EventHandler<AcceptTaskEventArgs> AcceptTask;
 
-        /// <summary>Raises Load once; DSkin does it when the element first shows.</summary>
+        /// <summary>Raises Load: DSkin does it when the element first shows, and the code calls it again to reload an element whose data it changed.</summary>
         public void TriggerLoad()
         {
-            if (loaded) return;
             loaded = true;
             OnLoad(EventArgs.Empty);
+        }
+
+        void FirstLoad()
+        {
+            if (!loaded) TriggerLoad();
         }
 
         protected virtual void OnLoad(EventArgs e) { }
@@ -330,8 +334,8 @@ namespace DSkin.DirectUI
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (FindForm() is DSkin.Forms.DSkinForm form && !form.Loaded) form.AfterLoad(TriggerLoad);
-            else TriggerLoad();
+            if (FindForm() is DSkin.Forms.DSkinForm form && !form.Loaded) form.AfterLoad(FirstLoad);
+            else FirstLoad();
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)
