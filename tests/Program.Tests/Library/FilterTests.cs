@@ -46,6 +46,8 @@ namespace Program.Tests.Library
 
             var saved = new List<SearchCondition> { new SearchCondition { conditionName = "已读状态", conditionList = new List<ConditionItem> { new ConditionItem { id = 2, name = "未读简历", IsSelect = true } } } };
             new CacheBLL().AddUserTempData(31, "SearchCondition", new JavaScriptSerializer().Serialize(saved));
+            // The cache writes through its queue: the value is read once it is there.
+            Program.Tests.Candidate.CandidateFixture.Pump(() => new CacheBLL().GetUserTempData(31, "SearchCondition") != string.Empty, 5);
             var back = new JavaScriptSerializer().Deserialize<List<SearchCondition>>(new CacheBLL().GetUserTempData(31, "SearchCondition"));
             Assert.Equal("已读状态", Assert.Single(back).conditionName);
             Assert.Equal(2, Assert.Single(back[0].conditionList).id);
