@@ -47,12 +47,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                     BeginInvoke(new MethodInvoker(() =>
                     {
-                        string name = j["data"]["enterprise"]["name"].Value<string>();
-                        SMS_autograph = j["data"]["enterprise"]["SMS_autograph"].Value<string>();
+                        // The reply is the certification record FrmEnterprCer submits and reads: data.enterprise is the
+                        // company's name, the text-message signature and record stand beside it (none before certification).
+                        string name = (string)j["data"]["enterprise"];
+                        SMS_autograph = (string)j["data"]["SMS_autograph"];
                         ucCustomEmailTemplate_my.SMS_autograph = SMS_autograph;
                         // A null qfb means the enterprise has no text-message record; that path
                         // stores status 3 and leaves lb_info and cb_SMS untouched.
-                        Model.SMS qfb = j["data"]["enterprise"]["qfb"].ToObject<Model.SMS>();
+                        Model.SMS qfb = j["data"]["qfb"]?.ToObject<Model.SMS>();
 
                         if (qfb != null)
                         {
@@ -384,42 +386,42 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             // These members are released whether or not disposing is true, and each is nulled so a
             // second Dispose call skips it.
-            if (dSkinLinearGradientBrush1 != null)
+            if (disposing && dSkinLinearGradientBrush1 != null)
             {
                 dSkinLinearGradientBrush1.Dispose();
                 this.dSkinLinearGradientBrush1 = null;
             }
-            if (timer1 != null)
+            if (disposing && timer1 != null)
             {
                 timer1.Dispose();
                 this.timer1 = null;
             }
 
-            if (ucInterviewContextMenuStrip_my != null)
+            if (disposing && ucInterviewContextMenuStrip_my != null)
             {
                 ucInterviewContextMenuStrip_my.Dispose();
                 this.ucInterviewContextMenuStrip_my = null;
             }
 
-            if (noData != null)
+            if (disposing && noData != null)
             {
                 noData.Dispose();
                 this.noData = null;
             }
 
-            if (ucEditInfo_my != null)
+            if (disposing && ucEditInfo_my != null)
             {
                 ucEditInfo_my.Dispose();
                 ucEditInfo_my = null;
             }
 
-            if (frmToolTip != null)
+            if (disposing && frmToolTip != null)
             {
                 frmToolTip.Dispose();
                 frmToolTip = null;
             }
 
-            if (frmCerToolTip != null)
+            if (disposing && frmCerToolTip != null)
             {
                 frmCerToolTip.Dispose();
                 frmCerToolTip = null;

@@ -227,13 +227,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             }
             //移除用户权限更改事件通知
             AuthorityManage.GetInstance().UserPermissionChange -= AuthorityManage_UserPermissionChange;
-            if (this.dSkinPen_SelectFolder != null)
+            // From the finalizer (disposing false) the menus and pens are not touched: they may be finalized already.
+            if (disposing && this.dSkinPen_SelectFolder != null)
             {
                 this.dSkinPen_SelectFolder.Dispose();
                 this.dSkinPen_SelectFolder = null;
             }
-            // The menus are disposed only when the control is, not from its finalizer: under Mono their layout
-            // then reaches a display that is going away.
             if (disposing && this.dMenu_LeftAddFolder != null)
             {
                 this.dMenu_LeftAddFolder.Dispose();
@@ -250,12 +249,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 this.dMenu_LeftShareDir = null;
             }
             // Each field is set to null after Dispose, so a second Dispose call skips it.
-            if (this.oldNode != null)
+            if (disposing && this.oldNode != null)
             {
                 this.oldNode.Dispose();
                 this.oldNode = null;
             }
-            if (this.ucSelectTemplDropDownList_My != null)
+            if (disposing && this.ucSelectTemplDropDownList_My != null)
             {
                 this.ucSelectTemplDropDownList_My.Dispose();
                 this.ucSelectTemplDropDownList_My = null;
