@@ -1829,13 +1829,15 @@ namespace EVLAVAN.HR.Main.Common
         }
 
         /// <summary>
-        /// 个人文件夹升一级：成为父文件夹 folderP 的同级，排在最后
+        /// 个人文件夹或共享目录升一级：成为父文件夹 folderP 的同级，排在最后
         /// </summary>
         internal bool UpLevel_MoveFolder(FolderTreeNode_new folder, FolderTreeNode_new folderP, out string errMsg)
         {
             errMsg = string.Empty;
             int sort = bLocalFolder.GetMaxSort(folderP.folder.folderParentId, folderP.folder.type);
-            JObject obj = WebApi.MovePersonalFolder(folder.folder.id, folderP.folder.pid, sort);
+            JObject obj = folder.folder.type == (int)FolderType.ResumeShare
+                ? WebApi.MoveShareDir(folder.folder.id, folderP.folder.pid, sort)
+                : WebApi.MovePersonalFolder(folder.folder.id, folderP.folder.pid, sort);
             if (!WebApi.CheckErrorForResult(obj))
             {
                 errMsg = obj == null || obj["errorMsg"] == null ? "操作失败" : obj["errorMsg"].ToString();

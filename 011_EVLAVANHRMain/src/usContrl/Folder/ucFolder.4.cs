@@ -515,8 +515,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 {
                                     Task t = new Task(() =>
                                     {
+                                        // As for a personal folder: it becomes a sibling of its parent, on the server first.
+                                        string errMsg;
+                                        if (!FolderManage.GetInstance().UpLevel_MoveFolder(folder, folderP2, out errMsg)) { ShowWarn(errMsg); return; }
                                         this.BeginInvoke(new MethodInvoker(() =>
                                         {
+                                            MoveFolder(folder, folderP2, false);
                                         }));
                                     });
                                     t.Start();
