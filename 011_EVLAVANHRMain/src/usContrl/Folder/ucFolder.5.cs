@@ -139,7 +139,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                             // The deleted folder is removed first, then both root
                                             // folders are cleared and reloaded from the saved
                                             // selection, and the next selection is applied last.
-                                            this.DeleteFolder(folderNew.folderId);
+                                            FolderManage.GetInstance().DeleteFolder(folderNew.folderId);// from every tree, as a personal folder
                                             this.ClearMyFolder();
                                             //选中上级目录
                                             SetSelectFolder(parentNode == null ? null : parentNode.Tag as FolderTreeNode_new);
