@@ -69,14 +69,19 @@ namespace Program.Tests.Intake
             ResumeGrabManage.GetInstance().mainCtrl = host;
             var param = new ResumeGrabParameter { folderId = "31", cate = 3, source = 7, title = "张三的简历", procedure_title = "", procedure_status = "" };
             string guid = Guid.NewGuid().ToString("N");
-            ResumeGrabManage.GetInstance().GetResume(browser, "", "", "Mozilla/5.0", param, guid);
+            // On a pool thread, as the grab control runs it: the page's HTML comes back through the UI thread's messages.
+            var grab = System.Threading.Tasks.Task.Run(() => ResumeGrabManage.GetInstance().GetResume(browser, "", "", "Mozilla/5.0", param, guid));
+            Assert.True(PageScript.Pump(() => grab.IsCompleted));
 
             Assert.True(PageScript.Pump(() => server.State["resumes"]?.Any(r => (string)r["name"] == "张三") == true), server.State.ToString());
             JObject resume = (JObject)server.State["resumes"].Last(r => (string)r["name"] == "张三");
             Assert.Equal("13812345678", (string)resume["mobile"]);
             Assert.Equal(31, (int)resume["folder_id"]);
             // 简历查重 of the same page finds the saved resume.
-            Assert.True(ResumeGrabManage.GetInstance().CheckResume(browser, "", "", "Mozilla/5.0", param, Guid.NewGuid().ToString("N"), out var repeats, out _, out _));
+            System.Collections.Generic.List<GraspingRepeat> repeats = null;
+            var check = System.Threading.Tasks.Task.Run(() => { bool found = ResumeGrabManage.GetInstance().CheckResume(browser, "", "", "Mozilla/5.0", param, Guid.NewGuid().ToString("N"), out var list, out _, out _); repeats = list; return found; });
+            Assert.True(PageScript.Pump(() => check.IsCompleted));
+            Assert.True(check.Result);
             Assert.Equal((string)resume["id"], repeats.Single().id);
             Assert.True(PageScript.Pump(() => new EVLAVAN.HR.BLL.RecodeBLL().GetLimit(UserToken.TeamId, UserToken.UserId).Any(r => r.guid == guid && r.rid == (int)resume["id"])));
         }
