@@ -128,7 +128,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
 
                 // DataMember is set before DataSource, and each source id is bound as a string so
                 // SetSource can match it with source_id+"".
-                ddl_Source.DataMember = "ddl_Source";
+                ddl_Source.DataMember = "Name";
                 ddl_Source.DataSource = list_source;
                 if (StaticData.List_RecruitManageStatus != null)
                 {
