@@ -36,6 +36,8 @@ namespace Server
             var htmlParse = calls["html/parse"];
             calls["html/parse"] = (f, s) => Get(f, "text").Length == 0 && Get(f, "file").Length > 0 ? ParseStoredFile(Get(f, "file")) : htmlParse(f, s);
             calls["api/http/checkresumerepeat"] = CheckResumeRepeat;
+            // The job sites' page scripts and capture settings are the real service's: the stand-in has none (the capture takes the page's HTML).
+            calls["api/getjs"] = (f, s) => new JObject { ["success"] = true, ["retcode"] = false, ["results"] = new JArray(), ["data"] = new JArray(), ["body"] = new JArray() };
             var resumeEdit = calls["resumes/edit"];
             calls["resumes/edit"] = (f, s) => resumeEdit(PhoneAsMobile(f), s);
             socketCalls["api/save_account"] = SaveAccount;
@@ -87,7 +89,7 @@ namespace Server
         }
 
         /// <summary>api/http/checkResumeRepeat: the resume (ResumePath = an uploaded file's key, else ResumeText = Base64 of its page) is parsed as
-        /// html/parse does; repeat_data = the team's resumes with its mobile, or with its name where it has no mobile.</summary>
+        /// html/parse does; repeat_data = the team's resumes with its mobile (similarity 100%), or with its name where it has no mobile.</summary>
         private JObject CheckResumeRepeat(Dictionary<string, string> form, JObject session)
         {
             JObject parse = calls["html/parse"](new Dictionary<string, string> { ["file"] = Get(form, "ResumePath"), ["text"] = Get(form, "ResumeText") }, session);
@@ -100,7 +102,12 @@ namespace Server
             return new JObject
             {
                 ["status"] = true,
-                ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["job_title"] = r["job_title"] })) },
+                // similarity: 100% for the same mobile (a repeat), less for the same name only (a similar resume).
+                ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject
+                {
+                    ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["age"] = r["age"], ["job_year"] = r["job_year"], ["education"] = r["education"],
+                    ["ex_city"] = r["city"], ["job_title"] = r["job_title"], ["company"] = r["work_company"], ["similarity"] = mobile.Length > 0 ? "100%" : "50%",
+                })) },
             };
         }
 

@@ -194,11 +194,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // BeginInvoke throws when there is no window handle. Calls made during or after
             // disposal are dropped here.
             if (IsHandleCreated == false || this.Disposing || this.IsDisposed) return;
-            this.BeginInvoke(new MethodInvoker(() =>
-            {
-
-
-            }));
+            // The capture is queued: the mask that btn_grab_Click put up comes down.
+            this.BeginInvoke(new MethodInvoker(CancelMask));
         }
 
         #region 蒙版

@@ -163,6 +163,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 			// The singleton manager's queue event and each tab's AddQueueInfoed (in AddBrowser)
 			// both route to the same handler.
 			ResumeGrabManage.GetInstance().AddQueueInfoed += _ucBrowser_AddQueueInfoed;
+			BindGrabRecord();
 		}
 
 		public ucResumeGrab GetBrowser

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DSkin.Controls;
 
@@ -158,6 +159,18 @@ namespace DSkin.DirectUI
         {
             if (wait || !IsHandleCreated) task();
             else BeginInvoke(task);
+        }
+
+        /// <summary>DSkin queues an element's work on the UI thread: one whose own window isn't made yet (in a list
+        /// not shown, or not yet in a list) queues on the nearest parent that has one, else on an open form.</summary>
+        public new IAsyncResult BeginInvoke(Delegate method)
+        {
+            for (Control c = base.Parent; !IsHandleCreated && c != null; c = c.Parent)
+            {
+                if (c.IsHandleCreated) return c.BeginInvoke(method);
+            }
+            Form form = IsHandleCreated ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+            return form != null ? form.BeginInvoke(method) : base.BeginInvoke(method);
         }
 
         /// <summary>Hands a task to the nearest parent element or host list that listens for tasks, and
