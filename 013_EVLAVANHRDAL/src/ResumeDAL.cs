@@ -1567,7 +1567,9 @@ namespace EVLAVAN.HR.DAL
             StringBuilder strSql = new StringBuilder(@"select count(0) from local_to_resume_attr_table where gid=@gid and data_source is null and dateline is null and  resume_id is not null  group by resume_id,vernum");
             SQLiteParameter[] pars = { new SQLiteParameter("@gid", gid) };
 
-            return int.Parse(sqlLiteHelper.GetSingle(strSql.ToString(), pars).ToString());
+            // With no group (nothing to back up) no row comes back: the count is 0.
+            object single = sqlLiteHelper.GetSingle(strSql.ToString(), pars);
+            return single == null ? 0 : int.Parse(single.ToString());
         }
 
         /// <summary>
@@ -1581,7 +1583,8 @@ namespace EVLAVAN.HR.DAL
             StringBuilder strSql = new StringBuilder(@"select count(0) from local_to_resume_attr_table where gid=@gid and data_source is null and dateline is null and  resume_id is not null  and vernum!=@vernum group by resume_id,vernum");
             SQLiteParameter[] pars = { new SQLiteParameter("@gid", gid), new SQLiteParameter("@vernum", vernum) };
 
-            return int.Parse(sqlLiteHelper.GetSingle(strSql.ToString(), pars).ToString());
+            object single = sqlLiteHelper.GetSingle(strSql.ToString(), pars);
+            return single == null ? 0 : int.Parse(single.ToString());
         }
 
         public DataSet GetJobTitle(int gid)

@@ -38,6 +38,9 @@ namespace Program.Tests.Intake
                 Assert.Equal(0, record.vernum);
                 Assert.Equal(0, record.finished_count);
                 Assert.Equal(second, backups.GetRecode().save_path);
+                // A team with nothing to back up: the backup pass counts none (and goes on waiting).
+                Assert.Equal(0, new ResumeBLL().GetResumeBackupsCount(74));
+                Assert.Equal(0, new ResumeBLL().GetResumeBackupsCountNot(74, 0));
             }
             finally
             {
