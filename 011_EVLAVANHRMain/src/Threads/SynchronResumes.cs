@@ -688,10 +688,36 @@ namespace EVLAVAN.HR.Main.Threads
 
         #region api for email
 
+        /// <summary>
+        /// 邮箱账号保存在服务端（发件箱），启动时取回到本地账号列表，建好邮件库并交给收信助手
+        /// </summary>
         private void SynchronUserEmail()
         {
             try
             {
+                JArray list = WebApi.GetUserOutbox()?["data"] as JArray;
+                if (list == null)
+                {
+                    return;
+                }
+                EmailBLL emailBLL = new EmailBLL();
+                foreach (JObject k in list.OfType<JObject>().Where(k => !BUserEmail.GetInstance().Exists(k["id"].Value<int>())))
+                {
+                    // The fields are those the bind form saves (WebApi.EditOutbox); the form always logs in to send.
+                    MUserEmail m = new MUserEmail
+                    {
+                        id = k["id"].Value<int>(), uid = UserToken.UserId, DisplayName = (string)k["name"], MailAddress = (string)k["email"], MailUserName = (string)k["email"],
+                        Password = (string)k["password"], SmtpUrl = (string)k["host"], SmtpPort = Common.ConfigAccountBLL.ToInt(k["port"], 25), SmtpSSL = (string)k["ssl"] == "1", SmtpAuth = true,
+                        PopUrl = (string)k["receive_host"], PopPort = Common.ConfigAccountBLL.ToInt(k["receive_port"], 110), PopSSL = (string)k["receive_ssl"] == "1",
+                        server_type = (EVLAVAN.HR.Common.Enums.EnumEmail.ServerType)Common.ConfigAccountBLL.ToInt(k["receive_type"], 1), is_Timeing_Receive = (string)k["is_receive"] == "1",
+                        Interval_Time = Common.ConfigAccountBLL.ToInt(k["receive_time"], 0), server_Backup = (EVLAVAN.HR.Common.Enums.EnumEmail.BackupType)Common.ConfigAccountBLL.ToInt(k["hold_time"], 0),
+                        sort = Common.ConfigAccountBLL.ToInt(k["sort"], 0), IsDefault = Common.ConfigAccountBLL.ToInt(k["is_default"], 0) == 1, is_active = true, IsAuth = true,
+                        ErrorMessage = string.Empty, ReceiveTime = DateTime.Now.AddYears(-99)
+                    };
+                    BUserEmail.GetInstance().Add(m);
+                    emailBLL.CreateEmailDataBase(m);
+                }
+                new EVLAVAN.HR.Email.IPC.EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
             }
             catch (Exception e)
             {

@@ -398,7 +398,8 @@ namespace Server
             return new JObject { ["state"] = true, ["success"] = true, ["data"] = record["id"] };
         }
 
-        /// <summary>user/outbox/edit: adds (id 0) or updates the user's outbox; the password is not kept.</summary>
+        /// <summary>user/outbox/edit: adds (id 0) or updates the user's outbox; the password is kept as the client sends it (encrypted), so
+        /// that the client takes its mailboxes back from user/outbox/get at the next start.</summary>
         private JObject OutboxEdit(Dictionary<string, string> form, JObject session)
         {
             if (Get(form, "email").Trim().Length == 0)
@@ -410,7 +411,7 @@ namespace Server
             {
                 outbox = Add("outboxes", new JObject { ["is_default"] = Outboxes(session).Count == 0 ? 1 : 0, ["is_active"] = 1, ["is_auto"] = 0 }, session);
             }
-            foreach (var item in form.Where(k => k.Key != "password" && k.Key != "id" && k.Key != "signature"))
+            foreach (var item in form.Where(k => k.Key != "id" && k.Key != "signature"))
             {
                 outbox[item.Key] = item.Value;
             }
