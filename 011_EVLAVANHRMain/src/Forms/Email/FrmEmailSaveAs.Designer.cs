@@ -16,7 +16,8 @@ namespace EVLAVAN.HR.Main.Forms.Email
             {
                 components.Dispose();
             }
-            if(ucContextMenuStrip_My != null)
+            // From the finalizer (disposing false) the menu is not touched: it may be finalized already.
+            if(disposing && ucContextMenuStrip_My != null)
             {
                 ucContextMenuStrip_My.Dispose();
                 ucContextMenuStrip_My = null;
