@@ -403,6 +403,7 @@ namespace EVLAVAN.HR.Main.usContrl
             this.menu_Normal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.新窗口打开,
             this.编辑简历ToolStripMenuItem,
+            this.重新解析ToolStripMenuItem,
             this.标记为已读,
             this.toolStripSeparator1,
             this.设置招聘进程,
@@ -478,7 +479,6 @@ namespace EVLAVAN.HR.Main.usContrl
             this.重新解析,
             this.编辑简历,
             this.toolStripSeparator5,
-            this.重新解析ToolStripMenuItem,
             this.toolStripSeparator6});
             this.menu_analysis.Name = "menu_analysis";
             this.重新解析.Text = "重新解析";

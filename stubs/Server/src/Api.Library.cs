@@ -51,6 +51,7 @@ namespace Server
                 FeedbackTags(s)["data"] = JToken.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
                 return new JObject { ["status"] = true, ["success"] = true };
             };
+            calls["api/singleparse"] = SingleParse;
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
@@ -183,6 +184,29 @@ namespace Server
                 resume["folder_type"] = 0;
             }
             return reply;
+        }
+
+        /// <summary>SingleParse (重新解析): the resume's stored file (rid DES-encrypted) is parsed again by the project's own parser (016);
+        /// the parsed fields replace the resume's, which gets a new version (synced back), and go back DES-encrypted as resume (last_title: its job).</summary>
+        private JObject SingleParse(Dictionary<string, string> form, JObject session)
+        {
+            var resume = int.TryParse(EVLAVAN.HR.Common.UtilityHelper.DESDecrypst(Get(form, "rid")), out int rid) ? Find("resumes", rid, session) : null;
+            string file = resume == null ? null : FilePath("files", (string)resume["file"] ?? "");
+            var parsed = file != null && File.Exists(file) ? EVLAVAN.HR.ParseEngine.ParseEngineManager.GetInstance().ParseByFilePath(file) : null;
+            if (parsed == null)
+            {
+                return new JObject { ["success"] = false, ["msg"] = "简历文件无法解析" };
+            }
+            var result = JObject.FromObject(parsed);
+            foreach (var field in ParsedFields.Where(f => result[f] != null && result[f].Type != JTokenType.Null))
+            {
+                resume[field] = result[field];
+            }
+            resume["k18_parse"] = 1;
+            resume["vernum"] = resume["file_vernum"] = store.NextId("vernum");
+            var reply = (JObject)resume.DeepClone();
+            reply["last_title"] = resume["job_title"];
+            return new JObject { ["success"] = true, ["resume"] = EVLAVAN.HR.Common.UtilityHelper.DESEncrypt(reply.ToString(Formatting.None)) };
         }
 
         /// <summary>Add_file items the client did not parse (client_parse off) are parsed here from the stored file by the project's own parser (016).</summary>

@@ -142,10 +142,9 @@ namespace DSkin.DirectUI
         public event EventHandler IsSelectedChanged;
         public event EventHandler<AcceptTaskEventArgs> AcceptTask;
 
-        /// <summary>Raises Load once; DSkin does it when the element first shows.</summary>
+        /// <summary>Raises Load: DSkin does it when the element first shows, and again at each call (the templates bind their row again).</summary>
         public void TriggerLoad()
         {
-            if (loaded) return;
             loaded = true;
             OnLoad(EventArgs.Empty);
         }
@@ -328,7 +327,7 @@ namespace DSkin.DirectUI
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            TriggerLoad();
+            if (!loaded) TriggerLoad();
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)
