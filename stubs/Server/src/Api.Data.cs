@@ -284,7 +284,7 @@ namespace Server
 
         private JObject CommentAdd(Dictionary<string, string> form, JObject session)
         {
-            if (Get(form, "content").Trim().Length == 0)
+            if (Get(form, "content").Trim().Length == 0 && Get(form, "tag").Trim().Length == 0)
             {
                 return Fail("评价内容不能为空");
             }

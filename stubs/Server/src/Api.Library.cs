@@ -44,12 +44,14 @@ namespace Server
                 }
                 return new JObject { ["result"] = true, ["success"] = true };
             };
-            // The evaluation's tone tags (feedback tags): one record a team, data = the tags as FrmVerbalTrick edits them.
-            calls["2hr/tag/list"] = (f, s) => new JObject { ["status"] = true, ["data"] = FeedbackTags(s) };
+            // The evaluation's tone tags (feedback tags): one record a team; FrmVerbalTrick sends its ten names in label order and reads
+            // ok, sort and tag; the evaluation form reads status, name and style_id (the tone's icon, kept as the comment's color).
+            calls["2hr/tag/list"] = (f, s) => new JObject { ["status"] = true, ["ok"] = true, ["data"] = FeedbackTags(s) };
             calls["2hr/tag/edit"] = (f, s) =>
             {
-                FeedbackTags(s)["data"] = JToken.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
-                return new JObject { ["status"] = true, ["success"] = true };
+                var names = JArray.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data"));
+                FeedbackTags(s)["data"] = new JArray(names.Select((n, i) => new JObject { ["sort"] = i + 1, ["style_id"] = i + 1, ["tag"] = n, ["name"] = n }));
+                return new JObject { ["status"] = true, ["ok"] = true, ["success"] = true };
             };
             calls["api/singleparse"] = SingleParse;
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
