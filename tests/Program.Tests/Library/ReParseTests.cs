@@ -30,8 +30,8 @@ namespace Program.Tests.Library
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.docx"), Path.Combine(data, "files", "r", "a.docx"));
             File.WriteAllText(Path.Combine(data, "state.json"), new JObject
             {
-                ["ids"] = new JObject { ["resumes"] = 911, ["vernum"] = 1 },
-                ["resumes"] = new JArray(new JObject { ["id"] = 911, ["gid"] = 7, ["uid"] = 501, ["name"] = "a", ["file"] = "r/a.docx", ["status"] = 1, ["k18_parse"] = 1, ["vernum"] = 1, ["file_vernum"] = 1 }),
+                ["ids"] = new JObject { ["resumes"] = 961, ["vernum"] = 1 },
+                ["resumes"] = new JArray(new JObject { ["id"] = 961, ["gid"] = 7, ["uid"] = 501, ["name"] = "a", ["file"] = "r/a.docx", ["status"] = 1, ["k18_parse"] = 1, ["vernum"] = 1, ["file_vernum"] = 1 }),
             }.ToString());
             Process server = SignInTests.Start(data);
             try
@@ -42,10 +42,10 @@ namespace Program.Tests.Library
                     SignInTests.SignIn(form, "ann", "pw-501");
                 }
                 var resumes = new ResumeBLL();
-                Assert.True(resumes.SynchronAll(new List<RecvFileQeue> { new RecvFileQeue { id = 911, uid = 31, gid = 7, name = "a", status = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "p1", file_vernum = 1, last_time = "2026-01-01" } }));
-                Assert.Equal(1, resumes.GetResumeAndFile("911", 7)[0].k18_parse);
+                Assert.True(resumes.SynchronAll(new List<RecvFileQeue> { new RecvFileQeue { id = 961, uid = 31, gid = 7, name = "a", status = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "p1", file_vernum = 1, last_time = "2026-01-01" } }));
+                Assert.Equal(1, resumes.GetResumeAndFile("961", 7)[0].k18_parse);
 
-                var row = new ResumeList { id = 911, name = "a", k18_parse = 0 };
+                var row = new ResumeList { id = 961, name = "a", k18_parse = 0 };
                 using (var list = new ucResumesList())
                 {
                     typeof(ucResumesList).GetMethod("SingleParse", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new object[] { new tempResumesList { RowData = row }, row } });
