@@ -100,7 +100,7 @@ namespace Server
             return new JObject
             {
                 ["status"] = true,
-                ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["job_title"] = r["job_title"] })) },
+                ["data"] = new JObject { ["time_diff"] = 0, ["repeat_data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["sex"] = r["sex"], ["job_title"] = r["job_title"], ["similarity"] = Similarity(parse["data"], r) })) },
             };
         }
 

@@ -211,6 +211,13 @@ namespace Server
             return new JObject { ["success"] = true, ["resume"] = EVLAVAN.HR.Common.UtilityHelper.DESEncrypt(reply.ToString(Formatting.None)) };
         }
 
+        /// <summary>简历查重's similarity of a stored resume to the parsed one: the share of its given name, mobile and email that are the same ("100%": a repeat).</summary>
+        private static string Similarity(JToken parsed, JToken resume)
+        {
+            var given = new[] { "name", "mobile", "email" }.Where(k => !string.IsNullOrEmpty((string)parsed[k])).ToList();
+            return (given.Count == 0 ? 0 : given.Count(k => (string)parsed[k] == (string)resume[k]) * 100 / given.Count) + "%";
+        }
+
         /// <summary>Add_file items the client did not parse (client_parse off) are parsed here from the stored file by the project's own parser (016).</summary>
         private Dictionary<string, string> ParseUploaded(Dictionary<string, string> form)
         {

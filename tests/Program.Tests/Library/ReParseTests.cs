@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Modl;
@@ -49,6 +50,9 @@ namespace Program.Tests.Library
                 using (var list = new ucResumesList())
                 {
                     typeof(ucResumesList).GetMethod("SingleParse", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new object[] { new tempResumesList { RowData = row }, row } });
+                    // The list's detail, filter and other panels are made with it but placed by MainForm: they go with the test.
+                    foreach (var panel in typeof(ucResumesList).GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => typeof(IDisposable).IsAssignableFrom(f.FieldType)))
+                        ((IDisposable)panel.GetValue(list))?.Dispose();
                 }
                 Assert.Equal("张三", row.name);
                 Assert.Equal(1, row.k18_parse);
