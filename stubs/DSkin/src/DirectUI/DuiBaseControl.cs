@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DSkin.Controls;
 
@@ -142,11 +143,16 @@ namespace DSkin.DirectUI
         public event EventHandler IsSelectedChanged;
         public event EventHandler<AcceptTaskEventArgs> AcceptTask;
 
-        /// <summary>Raises Load: DSkin does it when the element first shows, and again at each call (the templates bind their row again).</summary>
+        /// <summary>Raises Load: DSkin does it when the element first shows, and the code calls it again to reload an element whose data it changed.</summary>
         public void TriggerLoad()
         {
             loaded = true;
             OnLoad(EventArgs.Empty);
+        }
+
+        void FirstLoad()
+        {
+            if (!loaded) TriggerLoad();
         }
 
         protected virtual void OnLoad(EventArgs e) { }
@@ -157,6 +163,18 @@ namespace DSkin.DirectUI
         {
             if (wait || !IsHandleCreated) task();
             else BeginInvoke(task);
+        }
+
+        /// <summary>DSkin queues an element's work on the UI thread: one whose own window isn't made yet (in a list
+        /// not shown, or not yet in a list) queues on the nearest parent that has one, else on an open form.</summary>
+        public new IAsyncResult BeginInvoke(Delegate method)
+        {
+            for (Control c = base.Parent; !IsHandleCreated && c != null; c = c.Parent)
+            {
+                if (c.IsHandleCreated) return c.BeginInvoke(method);
+            }
+            Form form = IsHandleCreated ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+            return form != null ? form.BeginInvoke(method) : base.BeginInvoke(method);
         }
 
         /// <summary>Hands a task to the nearest parent element or host list that listens for tasks, and
@@ -329,9 +347,8 @@ namespace DSkin.DirectUI
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (loaded) return;
-            if (FindForm() is DSkin.Forms.DSkinForm form && !form.Loaded) form.AfterLoad(() => { if (!loaded) TriggerLoad(); });
-            else TriggerLoad();
+            if (FindForm() is DSkin.Forms.DSkinForm form && !form.Loaded) form.AfterLoad(FirstLoad);
+            else FirstLoad();
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)
