@@ -54,6 +54,13 @@ namespace Server
                 return new JObject { ["status"] = true, ["ok"] = true, ["success"] = true };
             };
             calls["api/singleparse"] = SingleParse;
+            // ModifySource: the resumes (rid, comma-separated) get the team's source; the ids changed go back as data.success (none: an unknown source).
+            calls["tbw/person/modifysource"] = (f, s) =>
+            {
+                var reply = Change(OfTeam("sources", s).Any(o => (int)o["id"] == Int(f, "source")) ? f : new Dictionary<string, string>(), s, r => r["source"] = Int(f, "source"));
+                reply["data"]["success"] = reply["data"]["rids"];
+                return reply;
+            };
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
         }
 
@@ -209,13 +216,6 @@ namespace Server
             var reply = (JObject)resume.DeepClone();
             reply["last_title"] = resume["job_title"];
             return new JObject { ["success"] = true, ["resume"] = EVLAVAN.HR.Common.UtilityHelper.DESEncrypt(reply.ToString(Formatting.None)) };
-        }
-
-        /// <summary>简历查重's similarity of a stored resume to the parsed one: the share of its given name, mobile and email that are the same ("100%": a repeat).</summary>
-        private static string Similarity(JToken parsed, JToken resume)
-        {
-            var given = new[] { "name", "mobile", "email" }.Where(k => !string.IsNullOrEmpty((string)parsed[k])).ToList();
-            return (given.Count == 0 ? 0 : given.Count(k => (string)parsed[k] == (string)resume[k]) * 100 / given.Count) + "%";
         }
 
         /// <summary>Add_file items the client did not parse (client_parse off) are parsed here from the stored file by the project's own parser (016).</summary>
