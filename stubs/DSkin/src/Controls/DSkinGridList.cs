@@ -267,7 +267,9 @@ namespace DSkin.Controls
     public class DSkinGirdListCellTemplate : DuiBaseControl
     {
         object value;
+        bool changing;
 
+        /// <summary>A value set while ValueChanged runs (a template writing back what it shows) is kept without raising it again.</summary>
         public object Value
         {
             get => value;
@@ -275,7 +277,10 @@ namespace DSkin.Controls
             {
                 if (Equals(this.value, value)) return;
                 this.value = value;
-                OnValueChanged(EventArgs.Empty);
+                if (changing) return;
+                changing = true;
+                try { OnValueChanged(EventArgs.Empty); }
+                finally { changing = false; }
             }
         }
 
