@@ -515,8 +515,12 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 {
                                     Task t = new Task(() =>
                                     {
+                                        // As for a personal folder: it becomes a sibling of its parent, on the server first.
+                                        string errMsg;
+                                        if (!FolderManage.GetInstance().UpLevel_MoveFolder(folder, folderP2, out errMsg)) { ShowWarn(errMsg); return; }
                                         this.BeginInvoke(new MethodInvoker(() =>
                                         {
+                                            MoveFolder(folder, folderP2, false);
                                         }));
                                     });
                                     t.Start();
@@ -566,6 +570,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             {
                                 // The move runs on a worker task, and afterwards the tree is
                                 // rebound on the UI thread.
+                                string errMsg;
+                                if (!FolderManage.GetInstance().UpOrDown_MoveFolder(folder, folderTo, 1, out errMsg)) { ShowWarn(errMsg); return; }
+                                FolderManage.GetInstance().SortFolder(folder.id, folderTo.id);
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
                                 this.Invoke(new MethodInvoker(BindFolderTree));
@@ -625,6 +632,9 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             Task t = new Task(() =>
                             {
                                 // Same steps as moving up, with the next sibling as the neighbour.
+                                string errMsg;
+                                if (!FolderManage.GetInstance().UpOrDown_MoveFolder(folder, folderTo, 2, out errMsg)) { ShowWarn(errMsg); return; }
+                                FolderManage.GetInstance().SortFolder(folder.id, folderTo.id);
                                 FolderManage.GetInstance().MoveFolder(folderTo.folder.id.ToString(), folder.folder.pid.ToString());
 
                                 this.Invoke(new MethodInvoker(BindFolderTree));
