@@ -657,7 +657,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
 
         private void BindSendEmialDropDown(List<MUserEmail> list)
         {
-            this.ddl_SendEmail.DataMember = "email";
+            this.ddl_SendEmail.DataMember = "MailAddress";
             this.ddl_SendEmail.DataSource = list;
             if (list != null && list.Count > 0)
             {
