@@ -20,6 +20,14 @@ namespace EVLAVAN.HR.Main
         }
 
         /// <summary>
+        /// 以提示图片显示消息；取消按钮的文字在前（只有确定按钮时，显示的是后一个文字）
+        /// </summary>
+        public FrmMessageBox(string Msg, MessageBoxButtons buttons, EVLAVAN.HR.Main.Common.ImageResourceEnum image, string btnCancle, string btnSure, MessageBoxIcon msgIcon)
+            : this(Msg, buttons, Properties.Resources.警告提示, btnSure, btnCancle, msgIcon)
+        {
+        }
+
+        /// <summary>
         /// 以指定颜色和图标显示消息
         /// </summary>
         public FrmMessageBox(string Msg, MessageBoxButtons buttons, string Title, string errorColer, Image flagImage, MessageBoxIcon msgIcon, string btnSure = "确定")
