@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
@@ -99,10 +99,12 @@ namespace EVLAVAN.HR.Main
                             List<Model.WebMode.Resp.TeamMsgRecodeResp> list_new = ChatService.GetInstance().GetMemberTeam_New();
                             // With an empty list the loading item stays in the menu and
                             // isGetTeaming is cleared so a later click can retry. With a non-empty
-                            // list isGetTeaming stays true, so later clicks inside the 60 second
-                            // window only reopen the menu.
+                            // list the time is kept, so later clicks inside the 60 second window
+                            // only reopen the menu.
                             if (list_new.Count > 0)
                             {
+                                time_GetGroupList = DateTime.Now;
+                                isGetTeaming = false;
                                 BeginInvoke(new Action(() =>
                                     {
                                         menu_Team.Items.Remove(toolStrip_Loading);

@@ -284,12 +284,13 @@ namespace Server
         /// <summary>GET pages that are pictures: an uploaded picture, the WeChat QR code of a user (binding, or after a certification). Null for other paths.</summary>
         internal byte[] Picture(string path, string query)
         {
-            if (path.StartsWith("pictures/"))
+            if (path.StartsWith("pictures/") && path != "pictures/none")
             {
                 string file = FilePath("files", path);
                 return file != null && File.Exists(file) ? File.ReadAllBytes(file) : null;
             }
-            if (path.EndsWith("general/wexinlogin/login") || path.EndsWith("office/getwechatqrcode"))
+            // pictures/none: the icon of a team that has none (FrmJoinTeam draws it), a blank picture.
+            if (path == "pictures/none" || path.EndsWith("general/wexinlogin/login") || path.EndsWith("office/getwechatqrcode"))
             {
                 using (var image = new Bitmap(160, 160))
                 using (var graphics = Graphics.FromImage(image))
@@ -297,7 +298,7 @@ namespace Server
                 {
                     graphics.Clear(Color.White);
                     var bits = System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(query ?? ""));
-                    for (int i = 0; i < 128; i++)
+                    for (int i = 0; i < 128 && path != "pictures/none"; i++)
                     {
                         if ((bits[i / 8] >> (i % 8) & 1) == 1)
                         {
@@ -418,7 +419,7 @@ namespace Server
                 return new JObject { ["result"] = false, ["code"] = "", ["data"] = "团队名称已存在" };
             }
             int gid = teams.Select(t => (int)t["id"]).DefaultIfEmpty(0).Max() + 1;
-            teams.Add(new JObject { ["id"] = gid, ["name"] = name, ["type"] = 1, ["uid"] = uid, ["member_limit"] = 5, ["industry"] = Get(form, "industry"), ["code"] = (100000 + gid * 7919 % 900000).ToString() });
+            teams.Add(new JObject { ["id"] = gid, ["name"] = name, ["type"] = 1, ["uid"] = uid, ["member_limit"] = 5, ["industry"] = Int(form, "industry"), ["code"] = (100000 + gid * 7919 % 900000).ToString() });
             ((JArray)((JArray)file["accounts"]).First(a => (int)a["uid"] == uid)["teams"]).Add(gid);
             Write(file);
             return new JObject { ["result"] = true, ["code"] = "", ["user_id"] = gid, ["data"] = "创建成功" };
