@@ -1073,30 +1073,30 @@ namespace EVLAVAN.HR.Controls.DirectUI
 
             // _control points to the same object as monthCalendar1 or ucSelectTime1, depending on
             // the mode.
-            if (monthCalendar1 != null)
+            if (disposing && monthCalendar1 != null)
             {
                 monthCalendar1.Dispose();
                 monthCalendar1 = null;
             }
 
-            if (uc != null)
+            if (disposing && uc != null)
             {
                 uc.Dispose();
                 uc = null;
             }
 
-            if (popup != null)
+            if (disposing && popup != null)
             {
                 popup.Dispose();
                 popup = null;
             }
 
-            if (_control != null)
+            if (disposing && _control != null)
             {
                 _control.Dispose();
                 _control = null;
             }
-            if (ucSelectTime1 != null)
+            if (disposing && ucSelectTime1 != null)
             {
                 ucSelectTime1.Dispose();
                 ucSelectTime1 = null;

@@ -1062,23 +1062,23 @@ namespace EVLAVAN.HR.Controls.DirectUI
                 components.Dispose();
             }
 
-            // Owned objects are released whatever the value of disposing: the inner control first,
-            // then the popup, then its host container.
+            // Owned objects are released when disposing (from the finalizer they are not touched, as they
+            // may be finalized already): the inner control first, then the popup, then its host container.
             _selectObj = null;
 
-            if (_control != null)
+            if (disposing && _control != null)
             {
                 _control.Dispose();
                 _control = null;
             }
 
-            if (popup != null)
+            if (disposing && popup != null)
             {
                 popup.Dispose();
                 popup = null;
             }
 
-            if (uc != null)
+            if (disposing && uc != null)
             {
                 uc.Dispose();
                 uc = null;

@@ -1364,20 +1364,20 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             {
                 this.components.Dispose();
             }
-            // The selection is dropped and the inner control, popup and host are released even
-            // when disposing is false.
+            // The selection is dropped; the inner control, popup and host are released when disposing
+            // (from the finalizer they are not touched, as they may be finalized already).
             _selectObj = null;
-            if (this._control != null)
+            if (disposing && this._control != null)
             {
                 this._control.Dispose();
                 this._control = null;
             }
-            if (this.popup != null)
+            if (disposing && this.popup != null)
             {
                 this.popup.Dispose();
                 this.popup = null;
             }
-            if (this.uc != null)
+            if (disposing && this.uc != null)
             {
                 this.uc.Dispose();
                 this.uc = null;

@@ -1498,19 +1498,19 @@ namespace EVLAVAN.HR.Controls.DirectUI
                 components.Dispose();
             }
             // The popup, its host UserControl and the list are not in components, so they are
-            // released here on every Dispose call and the fields cleared so a repeat call does
+            // released here when disposing (not from the finalizer, as they may be finalized already) and the fields cleared so a repeat call does
             // nothing.
-            if (popup != null)
+            if (disposing && popup != null)
             {
                 popup.Dispose();
                 popup = null;
             }
-            if (uc != null)
+            if (disposing && uc != null)
             {
                 uc.Dispose();
                 uc = null;
             }
-            if (_control != null)
+            if (disposing && _control != null)
             {
                 _control.Dispose();
                 _control = null;

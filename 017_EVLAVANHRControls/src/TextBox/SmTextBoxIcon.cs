@@ -1060,20 +1060,20 @@ namespace EVLAVAN.HR.Controls.TextBox
 			{
 				components.Dispose();
 			}
-			// The popup, its host and the list are disposed on every Dispose call, even when
-			// disposing is false. Null checks and resetting the fields make a repeat call do
+			// The popup, its host and the list are disposed when disposing (not from the finalizer,
+			// as they may be finalized already). Null checks and resetting the fields make a repeat call do
 			// nothing.
-			if (popup != null)
+			if (disposing && popup != null)
 			{
 				popup.Dispose();
 				popup = null;
 			}
-			if (uc != null)
+			if (disposing && uc != null)
 			{
 				uc.Dispose();
 				uc = null;
 			}
-			if (_control != null)
+			if (disposing && _control != null)
 			{
 				_control.Dispose();
 				_control = null;
