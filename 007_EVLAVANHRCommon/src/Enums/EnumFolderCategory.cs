@@ -33,8 +33,8 @@ namespace EVLAVAN.HR.Common.Enums
         Customize = 25,
         SystemKeepLots = 26,
         Public = 人才库,
-        compositeFolder = 28,
-        nomalFolder = 29,
+        compositeFolder = 人才库,
+        nomalFolder = 简历精灵临时存储,
         NoramlFolder = 30,
         TeamFolder = 31,
         Shared = 人才库
