@@ -29,7 +29,8 @@ CREATE TABLE IF NOT EXISTS T_UploadFileInfo (
   gid INTEGER, folderid TEXT, md5_value TEXT, re_type INTEGER, state INTEGER, serverfolderid INTEGER,
   cate INTEGER, source_path TEXT, addTime INTEGER, dateline INTEGER, thd_procedure_id TEXT,
   thd_procedure_status TEXT, thd_source_id TEXT, thd_out_reason TEXT, thd_remark TEXT,
-  thd_resume_id TEXT, thd_account TEXT, thd_type INTEGER, thd_update_time INTEGER, vernum INTEGER
+  thd_resume_id TEXT, thd_account TEXT, thd_type INTEGER, thd_update_time INTEGER, vernum INTEGER,
+  file_add_time INTEGER, source INTEGER, source_url TEXT, real_source INTEGER, upload_type INTEGER
 );
 CREATE TABLE IF NOT EXISTS EVLAVAN_UploadFileInfo_Ex (
   fileid TEXT, file_name TEXT, extension TEXT, rid INTEGER, uid INTEGER, gid INTEGER, folderid TEXT,

@@ -1478,6 +1478,10 @@ namespace EVLAVAN.HR.DAL
                     {
                         sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET rid=@rid,vernum=@vernum WHERE fileid=@fileid",
                             new SQLiteParameter("@rid", item.id), new SQLiteParameter("@vernum", item.file_vernum), new SQLiteParameter("@fileid", item.client_file_id));
+                        // Its original-file tab is titled by the upload date and shown by the source (ucResumeDetail_new.LoadOrilFile).
+                        sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET file_add_time=@file_add_time,source=@source,source_url=@source_url,real_source=@real_source,upload_type=@upload_type WHERE fileid=@fileid",
+                            new SQLiteParameter("@file_add_time", item.file_add_time), new SQLiteParameter("@source", item.source ?? 0), new SQLiteParameter("@source_url", item.source_url),
+                            new SQLiteParameter("@real_source", item.real_source ?? 0), new SQLiteParameter("@upload_type", item.upload_type), new SQLiteParameter("@fileid", item.client_file_id));
                     }
                     catch (Exception)
                     {

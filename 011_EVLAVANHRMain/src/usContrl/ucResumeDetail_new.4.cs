@@ -98,6 +98,8 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 this.Invoke(new MethodInvoker(delegate
                 {
+                    IniteResume();
+                    SetResumeData();
                 }));
 
             }

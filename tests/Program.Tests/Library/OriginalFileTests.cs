@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.usContrl;
+using EVLAVAN.HR.Model;
+using Program.Tests.Candidate;
+using Program.Tests.Start;
+using Xunit;
+
+namespace Program.Tests.Library
+{
+    /// <summary>
+    /// Original file (job 21): a PDF uploaded from the local upload and synced back is shown in the resume detail's
+    /// original-file tab: the tab is titled by its extension and upload date, the file is fetched from the storage
+    /// into userfiles, and the embedded browser is pointed at it.
+    /// </summary>
+    [Collection("Store")]
+    public class OriginalFileTests
+    {
+        [Fact]
+        public void UploadedPdfIsFetchedAndItsPathReachesTheOriginalFileBrowser()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "original-" + Guid.NewGuid().ToString("N"));
+            Process server = SignInTests.Start(data);
+            UploadResumes upload = null;
+            object sync = null;
+            try
+            {
+                using (var form = new LoginForm_new(new string[0]))
+                {
+                    _ = form.Handle;
+                    SignInTests.SignIn(form, "ann", "pw-501");
+                }
+                string file = Path.Combine(data, "简历.pdf");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.pdf"), file);
+                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.pdf", extension = ".pdf", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m21" };
+                Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
+
+                NetWork.IsNetWork = true;
+                STS.Expiration_Upload = null;
+                upload = new UploadResumes();
+                upload.Start();
+                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                sync.GetType().GetMethod("Start").Invoke(sync, null);
+                UploadFileInfo uploaded = null;
+                for (int i = 0; i < 90 && (uploaded == null || uploaded.rid == 0); i++, Thread.Sleep(1000))
+                {
+                    uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
+                }
+                Assert.NotEqual(0, uploaded.rid);
+
+                using (var host = new Form())
+                {
+                    var detail = new ucResumeDetail_new();
+                    host.Controls.Add(detail);
+                    _ = host.Handle;
+                    _ = detail.Handle;
+                    detail.BindData(uploaded.rid, EnumMode.Write);
+                    var browser = Controls.Ui.Field<BelriRio.DSkinBlinkBrowserClient>(detail, "brows_Source");
+                    CandidateFixture.Pump(() => !string.IsNullOrEmpty(browser.Url), 60);
+                    string local = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "userfiles", queued.client_file_id + ".pdf");
+                    Assert.True(File.Exists(local));
+                    Assert.EndsWith(local.ToLower(), browser.Url);
+                    Assert.StartsWith(".pdf，", Controls.Ui.Field<Control>(detail, "tabItem_originalFile").Text);
+                }
+            }
+            finally
+            {
+                upload?.Stop();
+                sync?.GetType().GetMethod("Stop").Invoke(sync, null);
+                upload?.threadUploadData.Join(15000);
+                upload?.threadSubmitData.Join(15000);
+                ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                STS.Expiration_Upload = null;
+                SignInTests.Stop(server, data);
+            }
+        }
+    }
+}
