@@ -35,10 +35,10 @@ namespace EVLAVAN.HR.BLL
                 // Works on a copy so the caller's list is never changed by the RemoveAll below.
                 models.AddRange(list.ToList());
 
-                // Reads existing tables whose names start with "e_email_"; each mailbox is
-                // expected to own one table named "e_email_" plus its id, e.g. id 42 gives
-                // "e_email_42".
-                DataSet ds = emailDAL.GetMaster("e_email_");
+                // Reads existing tables whose names start with "t_email_data_"; each mailbox owns
+                // one named "t_email_data_" plus its id (CreateEmailDataBase), e.g. id 42 gives
+                // "t_email_data_42".
+                DataSet ds = emailDAL.GetMaster("t_email_data_");
                 if (ds != null && ds.Tables != null && ds.Tables.Count > 0)
                 {
                     foreach (DataRow item in ds.Tables[0].Rows)
@@ -46,7 +46,7 @@ namespace EVLAVAN.HR.BLL
                         // Drops every mailbox whose table already exists, so only missing tables
                         // get created and rerunning this does not recreate existing ones. If the
                         // lookup returns nothing, every mailbox is treated as missing.
-                        models.RemoveAll(k => "e_email_" + k.id == item["TABLE_NAME"].ToString());
+                        models.RemoveAll(k => "t_email_data_" + k.id == item["name"].ToString());
                     }
                 }
 

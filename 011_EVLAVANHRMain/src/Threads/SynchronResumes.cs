@@ -700,7 +700,7 @@ namespace EVLAVAN.HR.Main.Threads
                 {
                     return;
                 }
-                EmailBLL emailBLL = new EmailBLL();
+                List<MUserEmail> added = new List<MUserEmail>();
                 foreach (JObject k in list.OfType<JObject>().Where(k => !BUserEmail.GetInstance().Exists(k["id"].Value<int>())))
                 {
                     // The fields are those the bind form saves (WebApi.EditOutbox); the form always logs in to send.
@@ -715,8 +715,10 @@ namespace EVLAVAN.HR.Main.Threads
                         ErrorMessage = string.Empty, ReceiveTime = DateTime.Now.AddYears(-99)
                     };
                     BUserEmail.GetInstance().Add(m);
-                    emailBLL.CreateEmailDataBase(m);
+                    added.Add(m);
                 }
+                // Mail tables are made only for mailboxes this machine has none for.
+                new EmailBLL().InitDataBase(added, out added);
                 new EVLAVAN.HR.Email.IPC.EmailServerAPI().InitDataBase(BUserEmail.GetInstance().Query());
             }
             catch (Exception e)
