@@ -80,6 +80,7 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                UploadTests.Forget(sync);
                 STS.Expiration_Upload = null;
                 SignInTests.Stop(server, data);
             }

@@ -23,6 +23,23 @@ namespace Program.Tests.Library
     [Collection("Store")]
     public class UploadTests
     {
+        /// <summary>The resume sync is one for the process and its threads start once: a stopped one is dropped, with its
+        /// handlers of the push socket's replies, so that a later test's sign-in starts its own.</summary>
+        internal static void Forget(object sync)
+        {
+            if (sync == null)
+                return;
+            var socket = EVLAVAN.HR.Main.Common.SocketManage.GetInstance();
+            foreach (FieldInfo field in socket.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+            {
+                var handlers = (Delegate)field.GetValue(socket);
+                foreach (Delegate handler in handlers?.GetInvocationList().Where(h => h.Target == sync) ?? Enumerable.Empty<Delegate>())
+                    handlers = Delegate.Remove(handlers, handler);
+                field.SetValue(socket, handlers);
+            }
+            sync.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
         [Fact]
         public void QueuedFileIsStoredAddedParsedAndListedWithItsNamePhoneAndEmail()
         {
@@ -49,17 +66,20 @@ namespace Program.Tests.Library
                 sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
                 sync.GetType().GetMethod("Start").Invoke(sync, null);
 
+                // Another upload test of the collection may have left its resume in the list: this file's is waited for.
                 List<ResumeList> listed = null;
-                for (int i = 0; i < 90 && listed == null; i++, Thread.Sleep(1000))
+                UploadFileInfo uploaded = null;
+                for (int i = 0; i < 90 && (listed == null || uploaded == null || !listed.Any(r => r.id == uploaded.rid)); i++, Thread.Sleep(1000))
                 {
+                    uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
                     listed = new ResumeBLL().GetResumesList(UserToken.UserId, UserToken.TeamId, 1, 20, new Dictionary<string, string> { ["uid"] = UserToken.UserId.ToString() }, out int total, out System.Data.DataTable filters);
                 }
                 Assert.NotNull(listed);
-                ResumeList resume = Assert.Single(listed);
+                ResumeList resume = Assert.Single(listed, r => r.id == uploaded.rid);
                 Assert.Equal("张三", resume.name);
                 Assert.Equal("13812345678", resume.mobile);
                 Assert.Equal("zhangsan@example.com", resume.email);
-                UploadFileInfo uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
+                uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
                 Assert.Equal(3, uploaded.state);
                 Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));
             }
@@ -71,6 +91,7 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                Forget(sync);
                 // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
                 STS.Expiration_Upload = null;
                 SignInTests.Stop(server, data);
