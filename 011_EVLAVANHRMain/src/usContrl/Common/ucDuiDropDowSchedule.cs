@@ -357,6 +357,9 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             ucCtrl = new UserControl();
             ucCtrl.BorderStyle = BorderStyle.None;
             ucCtrl.Controls.Add(_smCalendar);
+            // The host takes the calendar's size; Mono's drop-down lays a larger item out of view.
+            ucCtrl.Size = _smCalendar.Size;
+            this.ToolStripDropDown.AutoSize = false;
 
             ToolStripControlHost ctrlHost = new ToolStripControlHost(ucCtrl);
             // Zeroes all paddings and margins first. The next line then sets the host's negative
