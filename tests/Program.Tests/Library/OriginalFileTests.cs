@@ -71,6 +71,7 @@ namespace Program.Tests.Library
                     Assert.True(File.Exists(local));
                     Assert.EndsWith(local.ToLower(), browser.Url);
                     Assert.StartsWith(".pdf，", Controls.Ui.Field<Control>(detail, "tabItem_originalFile").Text);
+                    File.Delete(local);
                 }
             }
             finally
@@ -81,6 +82,9 @@ namespace Program.Tests.Library
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
                 STS.Expiration_Upload = null;
+                // The sync's threads start once a process: a later test gets a new one, and no row of this stand-in's.
+                sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                ReUploadTests.Clear("local_to_resume_table", "local_to_resume_attr_table");
                 SignInTests.Stop(server, data);
             }
         }
