@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS local_folder_table (id INTEGER PRIMARY KEY, is_add IN
 CREATE TABLE IF NOT EXISTS local_set_table (xtype INTEGER, gid INTEGER, c_timestamp INTEGER);
 CREATE TABLE IF NOT EXISTS levelFolder (folderID TEXT, serverID INTEGER);
 CREATE TABLE IF NOT EXISTS T_UploadFileInfo (
-  fileid TEXT PRIMARY KEY, file_name TEXT, extension TEXT, keyFile TEXT, rid INTEGER, uid INTEGER,
+  fileid TEXT PRIMARY KEY ON CONFLICT REPLACE, file_name TEXT, extension TEXT, keyFile TEXT, rid INTEGER, uid INTEGER,
   gid INTEGER, folderid TEXT, md5_value TEXT, re_type INTEGER, state INTEGER, serverfolderid INTEGER,
   cate INTEGER, source_path TEXT, addTime INTEGER, dateline INTEGER, thd_procedure_id TEXT,
   thd_procedure_status TEXT, thd_source_id TEXT, thd_out_reason TEXT, thd_remark TEXT,

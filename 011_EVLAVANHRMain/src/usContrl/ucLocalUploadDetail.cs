@@ -78,6 +78,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     }
                     break;
                 case "重新上传":
+                case "ResumeReUpload": // the failed row's link (tempLocalUploadDetail) sends this task
                     UploadFileInfoBLL bll = new UploadFileInfoBLL();
                     var fileinfo = bll.GetFile(rowData.fileid, UserToken.UserId, UserToken.TeamId);
                     if (fileinfo != null)

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using EVLAVAN.HR.BLL;
+using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Model;
+using Program.Tests.Start;
+using Xunit;
+
+namespace Program.Tests.Library
+{
+    /// <summary>
+    /// Re-upload (job 37): a queued file deleted before the upload thread reaches it is tried once more and then
+    /// marked failed (-1); queued again under its own file id, as the re-upload window does, it replaces the failed
+    /// row and is uploaded.
+    /// </summary>
+    [Collection("Store")]
+    public class ReUploadTests
+    {
+        [Fact]
+        public void MissingFileEndsFailedAndItsReUploadReplacesTheRowAndIsStored()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "reupload-" + Guid.NewGuid().ToString("N"));
+            Process server = SignInTests.Start(data);
+            UploadResumes upload = null;
+            try
+            {
+                using (var form = new LoginForm_new(new string[0]))
+                {
+                    _ = form.Handle;
+                    SignInTests.SignIn(form, "ann", "pw-501");
+                }
+                string file = Path.Combine(data, "简历.txt");
+                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.txt", extension = ".txt", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m37" };
+                var bll = new UploadFileInfoBLL();
+                Assert.True(bll.InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
+
+                NetWork.IsNetWork = true;
+                STS.Expiration_Upload = null;
+                int failed = 0;
+                upload = new UploadResumes();
+                upload.UploadFiled += s => failed++;
+                upload.Start();
+                Func<int> state = () => bll.GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state;
+                for (int i = 0; i < 60 && failed == 0; i++) Thread.Sleep(500);
+                Assert.Equal(-1, state());
+                Assert.Equal(1, failed);
+
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
+                Assert.True(bll.InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
+                upload.ContinueUpload();
+                for (int i = 0; i < 120 && state() <= 0; i++) Thread.Sleep(500);
+                Assert.True(state() >= 1);
+                Assert.Single(bll.GetFiles("0", UserToken.TeamId));
+            }
+            finally
+            {
+                upload?.Stop();
+                upload?.threadUploadData.Join(15000);
+                upload?.threadSubmitData.Join(15000);
+                STS.Expiration_Upload = null;
+                Clear();
+                SignInTests.Stop(server, data);
+            }
+        }
+
+        /// <summary>Empties the upload queue and the given tables, so that the next test's sync and list start empty.</summary>
+        internal static void Clear(params string[] tables)
+        {
+            using (var connection = new System.Data.SQLite.SQLiteConnection("Data Source=" + Store.StoreFixture.DataFile("Evlavan.db")))
+            {
+                connection.Open();
+                foreach (string table in tables.Concat(new[] { "T_UploadFileInfo" }))
+                    using (var command = new System.Data.SQLite.SQLiteCommand("DELETE FROM " + table, connection))
+                        command.ExecuteNonQuery();
+            }
+        }
+    }
+}
