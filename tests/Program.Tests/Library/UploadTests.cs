@@ -71,6 +71,8 @@ namespace Program.Tests.Library
                 upload?.threadUploadData.Join(15000);
                 upload?.threadSubmitData.Join(15000);
                 ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+                // The sync's threads start once a process: a later test gets a new one.
+                sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
                 // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
                 STS.Expiration_Upload = null;
                 SignInTests.Stop(server, data);
