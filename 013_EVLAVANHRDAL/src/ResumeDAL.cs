@@ -1061,9 +1061,9 @@ namespace EVLAVAN.HR.DAL
             // In the union, resume rows use their own id as folder_id and attachment rows use
             // resume_id. A single IN test on folder_id therefore returns each resume together with
             // its files. The type column is 1 for a resume body and 0 for an attachment.
-            strSql.Append(@"SELECT 1 as type ,CAST(file AS BLOB) as file,'' as filename,'0#100' as content_type,id as id ,folder_type,id as folder_id,gid,k18_parse from local_to_resume_table ");
+            strSql.Append(@"SELECT 1 as type ,CAST(file AS BLOB) as file,'' as filename,'0#100' as content_type,id as id ,folder_type,id as folder_id,gid from local_to_resume_table ");
             strSql.Append(@" union all ");
-            strSql.Append(@"select 0 as type,file,filename,content_type,id as id,0 as folder_type,resume_id as folder_id,gid,0 as k18_parse  from local_to_file_table ");
+            strSql.Append(@"select 0 as type,file,filename,content_type,id as id,0 as folder_type,resume_id as folder_id,gid  from local_to_file_table ");
             strSql.Append(@") ");
 
             // The outer filter applies to both branches of the union. Rows whose folder_id is 0

@@ -231,9 +231,9 @@ namespace EVLAVAN.HR.DAL
         /// <returns></returns>
         public DataSet GetWaitingFile(string uid, int gid)
         {            
-            // Waiting rows (state 0) and files whose first upload failed (state 2, tried once more) are returned, ordered by rid. No try block here, so
+            // Only waiting rows (state 0) are returned, ordered by rid. No try block here, so
             // query errors reach the caller.
-            string sql = "select * from T_UploadFileInfo where 1=1 and uid=@uid and gid=@gid and state in(0,2) order by rid";
+            string sql = "select * from T_UploadFileInfo where 1=1 and uid=@uid and gid=@gid and state=0 order by rid";
 
             SQLiteParameter[] parameters = {
 				    new SQLiteParameter("@uid",uid),

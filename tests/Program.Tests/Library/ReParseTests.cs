@@ -44,7 +44,6 @@ namespace Program.Tests.Library
                 }
                 var resumes = new ResumeBLL();
                 Assert.True(resumes.SynchronAll(new List<RecvFileQeue> { new RecvFileQeue { id = 961, uid = 31, gid = 7, name = "a", status = 1, folder_id = -1, folder_type = 0, k18_parse = 1, client_file_id = "p1", file_vernum = 1, last_time = "2026-01-01" } }));
-                Assert.Equal(1, resumes.GetResumeAndFile("961", 7)[0].k18_parse);
 
                 var row = new ResumeList { id = 961, name = "a", k18_parse = 0 };
                 using (var list = new ucResumesList())

@@ -15,15 +15,14 @@ using Xunit;
 namespace Program.Tests.Library
 {
     /// <summary>
-    /// Re-upload (job 37): a queued file deleted before the upload thread reaches it is tried once more and then
-    /// marked failed (-1); queued again under its own file id, as the re-upload window does, it replaces the failed
-    /// row and is uploaded.
+    /// Re-upload (job 37): a queued file deleted before the upload thread reaches it fails (state 2); queued again
+    /// under its own file id, as the re-upload window does, it replaces the failed row and is uploaded.
     /// </summary>
     [Collection("Store")]
     public class ReUploadTests
     {
         [Fact]
-        public void MissingFileEndsFailedAndItsReUploadReplacesTheRowAndIsStored()
+        public void MissingFileFailsAndItsReUploadReplacesTheRowAndIsStored()
         {
             string data = Path.Combine(Path.GetTempPath(), "reupload-" + Guid.NewGuid().ToString("N"));
             Process server = SignInTests.Start(data);
@@ -42,14 +41,12 @@ namespace Program.Tests.Library
 
                 NetWork.IsNetWork = true;
                 STS.Expiration_Upload = null;
-                int failed = 0;
                 upload = new UploadResumes();
-                upload.UploadFiled += s => failed++;
                 upload.Start();
                 Func<int> state = () => bll.GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state;
-                for (int i = 0; i < 60 && failed == 0; i++) Thread.Sleep(500);
-                Assert.Equal(-1, state());
-                Assert.Equal(1, failed);
+                // A missing file's first failure is state 2 (the waiting query takes state 0 only, so it stays there).
+                for (int i = 0; i < 60 && state() == 0; i++) Thread.Sleep(500);
+                Assert.Equal(2, state());
 
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
                 Assert.True(bll.InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
