@@ -25,11 +25,12 @@ CREATE TABLE IF NOT EXISTS local_folder_table (id INTEGER PRIMARY KEY, is_add IN
 CREATE TABLE IF NOT EXISTS local_set_table (xtype INTEGER, gid INTEGER, c_timestamp INTEGER);
 CREATE TABLE IF NOT EXISTS levelFolder (folderID TEXT, serverID INTEGER);
 CREATE TABLE IF NOT EXISTS T_UploadFileInfo (
-  fileid TEXT PRIMARY KEY, file_name TEXT, extension TEXT, keyFile TEXT, rid INTEGER, uid INTEGER,
+  fileid TEXT PRIMARY KEY ON CONFLICT REPLACE, file_name TEXT, extension TEXT, keyFile TEXT, rid INTEGER, uid INTEGER,
   gid INTEGER, folderid TEXT, md5_value TEXT, re_type INTEGER, state INTEGER, serverfolderid INTEGER,
   cate INTEGER, source_path TEXT, addTime INTEGER, dateline INTEGER, thd_procedure_id TEXT,
   thd_procedure_status TEXT, thd_source_id TEXT, thd_out_reason TEXT, thd_remark TEXT,
-  thd_resume_id TEXT, thd_account TEXT, thd_type INTEGER, thd_update_time INTEGER, vernum INTEGER
+  thd_resume_id TEXT, thd_account TEXT, thd_type INTEGER, thd_update_time INTEGER, vernum INTEGER,
+  file_add_time INTEGER, source INTEGER, source_url TEXT, real_source INTEGER, upload_type INTEGER
 );
 CREATE TABLE IF NOT EXISTS EVLAVAN_UploadFileInfo_Ex (
   fileid TEXT, file_name TEXT, extension TEXT, rid INTEGER, uid INTEGER, gid INTEGER, folderid TEXT,
