@@ -702,7 +702,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         /// </summary>
         private void BindSendEmialDropDown(List<MUserEmail> list)
         {
-            ddl_SendEmail.DataMember = "email";
+            ddl_SendEmail.DataMember = "MailAddress";
             ddl_SendEmail.DataSource = list;
             if (list != null && list.Count > 0)
             {
