@@ -35,22 +35,9 @@ namespace Program.Tests.Library
             object sync = null;
             try
             {
-                using (var form = new LoginForm_new(new string[0]))
-                {
-                    _ = form.Handle;
-                    SignInTests.SignIn(form, "ann", "pw-501");
-                }
-                string file = Path.Combine(data, "简历.pdf");
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.pdf"), file);
-                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.pdf", extension = ".pdf", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m21" };
-                Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
-
-                NetWork.IsNetWork = true;
-                STS.Expiration_Upload = null;
-                upload = new UploadResumes();
-                upload.Start();
-                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-                sync.GetType().GetMethod("Start").Invoke(sync, null);
+                var queued = UploadTests.SignInAndQueue(data, ".pdf", "m21", true);
+                upload = UploadTests.StartUpload();
+                sync = UploadTests.StartSync();
                 UploadFileInfo uploaded = null;
                 for (int i = 0; i < 90 && (uploaded == null || uploaded.rid == 0); i++, Thread.Sleep(1000))
                 {
@@ -76,14 +63,8 @@ namespace Program.Tests.Library
             }
             finally
             {
-                upload?.Stop();
-                sync?.GetType().GetMethod("Stop").Invoke(sync, null);
-                upload?.threadUploadData.Join(15000);
-                upload?.threadSubmitData.Join(15000);
-                ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
-                STS.Expiration_Upload = null;
-                // The sync's threads start once a process: a later test gets a new one, and no row of this stand-in's.
-                sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                UploadTests.StopThreads(upload, sync);
+                // A later test gets no row of this stand-in's.
                 ReUploadTests.Clear("local_to_resume_table", "local_to_resume_attr_table");
                 SignInTests.Stop(server, data);
             }

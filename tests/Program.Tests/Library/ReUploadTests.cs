@@ -29,26 +29,15 @@ namespace Program.Tests.Library
             UploadResumes upload = null;
             try
             {
-                using (var form = new LoginForm_new(new string[0]))
-                {
-                    _ = form.Handle;
-                    SignInTests.SignIn(form, "ann", "pw-501");
-                }
-                string file = Path.Combine(data, "简历.txt");
-                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.txt", extension = ".txt", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m37" };
+                var queued = UploadTests.SignInAndQueue(data, ".txt", "m37", false);
                 var bll = new UploadFileInfoBLL();
-                Assert.True(bll.InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
-
-                NetWork.IsNetWork = true;
-                STS.Expiration_Upload = null;
-                upload = new UploadResumes();
-                upload.Start();
+                upload = UploadTests.StartUpload();
                 Func<int> state = () => bll.GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId).state;
                 // A missing file's first failure is state 2 (the waiting query takes state 0 only, so it stays there).
                 for (int i = 0; i < 60 && state() == 0; i++) Thread.Sleep(500);
                 Assert.Equal(2, state());
 
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), queued.source_path);
                 Assert.True(bll.InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
                 upload.ContinueUpload();
                 for (int i = 0; i < 120 && state() <= 0; i++) Thread.Sleep(500);
@@ -57,10 +46,7 @@ namespace Program.Tests.Library
             }
             finally
             {
-                upload?.Stop();
-                upload?.threadUploadData.Join(15000);
-                upload?.threadSubmitData.Join(15000);
-                STS.Expiration_Upload = null;
+                UploadTests.StopThreads(upload, null);
                 Clear();
                 SignInTests.Stop(server, data);
             }

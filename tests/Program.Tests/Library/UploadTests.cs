@@ -32,22 +32,9 @@ namespace Program.Tests.Library
             object sync = null;
             try
             {
-                using (var form = new LoginForm_new(new string[0]))
-                {
-                    _ = form.Handle;
-                    SignInTests.SignIn(form, "ann", "pw-501");
-                }
-                string file = Path.Combine(data, "简历.txt");
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
-                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.txt", extension = ".txt", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m1" };
-                Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
-
-                NetWork.IsNetWork = true;
-                STS.Expiration_Upload = null;
-                upload = new UploadResumes();
-                upload.Start();
-                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-                sync.GetType().GetMethod("Start").Invoke(sync, null);
+                var queued = SignInAndQueue(data, ".txt", "m1", true);
+                upload = StartUpload();
+                sync = StartSync();
 
                 List<ResumeList> listed = null;
                 for (int i = 0; i < 90 && listed == null; i++, Thread.Sleep(1000))
@@ -65,18 +52,58 @@ namespace Program.Tests.Library
             }
             finally
             {
-                // The threads end before the stand-in does, so that none is left calling it while the domain unloads.
-                upload?.Stop();
-                sync?.GetType().GetMethod("Stop").Invoke(sync, null);
-                upload?.threadUploadData.Join(15000);
-                upload?.threadSubmitData.Join(15000);
-                ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
-                // The sync's threads start once a process: a later test gets a new one.
-                sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-                // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
-                STS.Expiration_Upload = null;
+                StopThreads(upload, sync);
                 SignInTests.Stop(server, data);
             }
+        }
+
+        /// <summary>Signs ann in and queues a file as the local upload does: the sample resume of the extension given,
+        /// copied into the data folder, or (copy false) a file that isn't there.</summary>
+        internal static MDistinguish SignInAndQueue(string data, string extension, string md5, bool copy)
+        {
+            using (var form = new LoginForm_new(new string[0]))
+            {
+                _ = form.Handle;
+                SignInTests.SignIn(form, "ann", "pw-501");
+            }
+            string file = Path.Combine(data, "简历" + extension);
+            if (copy)
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume" + extension), file);
+            var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历" + extension, extension = extension, uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = md5 };
+            Assert.True(new UploadFileInfoBLL().InsertIntoUploadFileInfo(new List<MDistinguish> { queued }, "", "", "", "", ""));
+            return queued;
+        }
+
+        /// <summary>The upload and submit threads, as the main window starts them.</summary>
+        internal static UploadResumes StartUpload()
+        {
+            NetWork.IsNetWork = true;
+            STS.Expiration_Upload = null;
+            var upload = new UploadResumes();
+            upload.Start();
+            return upload;
+        }
+
+        /// <summary>The resume sync (SynchronResumes, internal), as the main window starts it.</summary>
+        internal static object StartSync()
+        {
+            object sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            sync.GetType().GetMethod("Start").Invoke(sync, null);
+            return sync;
+        }
+
+        /// <summary>Ends the threads before the stand-in does, so that none is left calling it while the domain unloads.</summary>
+        internal static void StopThreads(UploadResumes upload, object sync)
+        {
+            upload?.Stop();
+            sync?.GetType().GetMethod("Stop").Invoke(sync, null);
+            upload?.threadUploadData.Join(15000);
+            upload?.threadSubmitData.Join(15000);
+            ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
+            // The sync's threads start once a process: a later test gets a new one.
+            sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
+            STS.Expiration_Upload = null;
         }
     }
 }
