@@ -152,7 +152,7 @@ namespace EVLAVAN.HR.Main.Template
         private void lb_todo_MouseClick(object sender, DuiMouseEventArgs e)
         {
             // lb_todo is shown only for flags 0, 3 and 4, so this fires only from those states.
-            this.SendTask("resume", _rowData);
+            this.SendTask("taskToEditData", _rowData);
         }
 
         private void lb_title_MouseClick(object sender, DuiMouseEventArgs e)
@@ -161,7 +161,7 @@ namespace EVLAVAN.HR.Main.Template
             // and hover colour set for that state.
             if (_rowData.flag == 2)
             {
-                this.SendTask("dialog_share", _rowData);
+                this.SendTask("taskCheckExsisit", _rowData);
             }
         }
 
@@ -210,12 +210,12 @@ namespace EVLAVAN.HR.Main.Template
 
         private void btn_clear_MouseClick(object sender, DuiMouseEventArgs e)
         {
-            base.SendTask("delete", _rowData);
+            base.SendTask("taskDelete", _rowData);
         }
 
         private void btn_feedback_MouseClick(object sender, DuiMouseEventArgs e)
         {
-            base.SendTask("feedback", _rowData);
+            base.SendTask("IgnoreSource", _rowData);
         }
 
         protected override void Dispose(bool disposing)

@@ -9,6 +9,9 @@ using BelriRio;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Forms.BaseForm;
+using EVLAVAN.HR.Main.Forms.Resume;
+using EVLAVAN.HR.Main.Template;
+using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Main.Model;
 using Newtonsoft.Json.Linq;
 using Program.Tests.Browser;
@@ -84,6 +87,31 @@ namespace Program.Tests.Intake
             Assert.True(check.Result);
             Assert.Equal((string)resume["id"], repeats.Single().id);
             Assert.True(PageScript.Pump(() => new EVLAVAN.HR.BLL.RecodeBLL().GetLimit(UserToken.TeamId, UserToken.UserId).Any(r => r.guid == guid && r.rid == (int)resume["id"])));
+        }
+
+        [Fact]
+        public void CaptureWithoutPhoneLeftPendingOpensTheNoPhoneFormFromItsLink()
+        {
+            var record = new ucResumeGrabRecord { Dock = DockStyle.Fill };
+            host.Controls.Add(record);
+            var info = new ResumeGrabQueueInfo { guid = Guid.NewGuid().ToString("N"), flag = 3, time = 1800000000, param = new ResumeGrabParameter { channel_name = "内推" }, submitData = "{\"name\":\"王芳\",\"mobile\":\"\"}" };
+            record.DataSource = new System.ComponentModel.BindingList<ResumeGrabQueueInfo> { info };
+            var pending = PageScript.Field<DSkin.Controls.DSkinListBox>(record, "listbox_todo");
+            Assert.True(PageScript.Pump(() => pending.Items.Count == 1));
+            string name = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<GrabResumeNoPhone>().FirstOrDefault(f => f.Visible);
+                    name = form == null ? name : PageScript.Field<DSkin.DirectUI.DuiLabel>(form, "duiLabel_FullName").Text;
+                    form?.Close();
+                };
+                timer.Start();
+                // 立即查看 (管理 for a failed one) of the pending row: the list opens the form that adds the missing phone.
+                PageScript.Run(pending.Items[0], "lb_todo_MouseClick");
+            }
+            Assert.Equal("王芳", name);
         }
     }
 }
