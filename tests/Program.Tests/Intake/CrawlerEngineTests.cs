@@ -35,7 +35,12 @@ namespace Program.Tests.Intake
             try
             {
                 // An unreachable engine reads as "not stopped" (false); the engine's own flag says stopped.
-                Assert.True(IpcApi.GetIsStop_Z());
+                // The engine serves its object a moment after its start (the client waits 2 s, a busy machine longer).
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                bool stopped;
+                while (!(stopped = IpcApi.GetIsStop_Z()) && watch.ElapsedMilliseconds < 15000)
+                    System.Threading.Thread.Sleep(200);
+                Assert.True(stopped);
                 IpcApi.StopZ("test");
                 Assert.True(IpcApi.GetIsStop_51());
                 Assert.True(EVLAVAN.HR.Common.ProcessHelper.RunningInstance("EVLAVAN.HR.ParseEngine.exe"));

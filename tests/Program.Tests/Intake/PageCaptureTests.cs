@@ -97,7 +97,8 @@ namespace Program.Tests.Intake
             var info = new ResumeGrabQueueInfo { guid = Guid.NewGuid().ToString("N"), flag = 3, time = 1800000000, param = new ResumeGrabParameter { channel_name = "内推" }, submitData = "{\"name\":\"王芳\",\"mobile\":\"\"}" };
             record.DataSource = new System.ComponentModel.BindingList<ResumeGrabQueueInfo> { info };
             var pending = PageScript.Field<DSkin.Controls.DSkinListBox>(record, "listbox_todo");
-            Assert.True(PageScript.Pump(() => pending.Items.Count == 1));
+            // The list takes the rows' tasks once it has loaded.
+            Assert.True(PageScript.Pump(() => pending.Items.Count == 1 && PageScript.Field<Delegate>(pending, "AcceptTask") != null));
             string name = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
