@@ -385,6 +385,14 @@ namespace EVLAVAN.HR.BLL
         }
 
         /// <summary>
+        /// 查询某发送状态的最新一封邮件
+        /// </summary>
+        public e_email_data GetEmailDataBySendFlag(int uid, int email_id, int send_flag)
+        {
+            return emailDAL.GetEmailDataBySendFlag(uid, email_id, send_flag);
+        }
+
+        /// <summary>
         /// time is passed through as a long; how it is read is left to the DAL.
         /// </summary>
         public List<email_delete_server> QueryEmailDataDeleteServer(int uid, int email_id, long time)

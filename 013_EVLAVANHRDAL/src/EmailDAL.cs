@@ -1113,9 +1113,9 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("select a.id,a.uid,a.email_id,a.to_email,a.display_name,a.server_id,a.inbox_id,a.from_email,a.cc,a.bcc,a.subject,a.date,");
             strSql.Append("a.attach_id,a.content,a.encode,a.client_inbox,a.agreement,a.create_time,a.is_read,a.remark,a.send_flag,a.client_label,a.send_error");
             strSql.Append(" from t_email_data_{0} a ");
-            // Only send_flag 0 (queued, as every writer stores it) counts as waiting. The highest
-            // id is taken, so the most recently inserted pending message is sent first.
-            strSql.Append(" where uid=@uid and send_flag=0 ORDER BY id desc limit 1;");
+            // Only send_flag 1 counts as waiting. The highest id is taken, so the most recently
+            // inserted pending message is sent first.
+            strSql.Append(" where uid=@uid and send_flag=1 ORDER BY id desc limit 1;");
             List<SQLiteParameter> parameters = new List<SQLiteParameter>();
             parameters.Add(new SQLiteParameter("@uid", uid));
 
@@ -1132,6 +1132,25 @@ namespace EVLAVAN.HR.DAL
                 {
                     return null;
                 }
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 获得某发送状态（写信、转发、模板邮件存入待发的为 0）的最新一条邮件
+        /// </summary>
+        public e_email_data GetEmailDataBySendFlag(int uid, int email_id, int send_flag)
+        {
+            string sql = "select id,uid,email_id,to_email,display_name,server_id,inbox_id,from_email,cc,bcc,subject,date,attach_id,content,encode,client_inbox,agreement,create_time,is_read,remark,send_flag,client_label,send_error"
+                + " from t_email_data_{0} where uid=@uid and send_flag=@send_flag ORDER BY id desc limit 1;";
+            SQLiteParameter[] parameters = { new SQLiteParameter("@uid", uid), new SQLiteParameter("@send_flag", send_flag) };
+            try
+            {
+                DataSet result = sqlLiteHelper.Query(string.Format(sql, email_id), parameters);
+                return result != null && result.Tables[0].Rows.Count > 0 ? SysHelper.ConvertTo<e_email_data>(result.Tables[0]).First() : null;
             }
             catch
             {
@@ -1378,7 +1397,6 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("(email_data_id,uid,gid,email_id,channel,channel_name,source,cate,folder_id,procedure_title,procedure_title_text,procedure_status,procedure_status_text,out_reason,remark,flag,robot_task_id,guid) ");
             strSql.Append("VALUES ");
             strSql.Append("(@email_data_id,@uid,@gid,@email_id,@channel,@channel_name,@source,@cate,@folder_id,@procedure_title,@procedure_title_text,@procedure_status,@procedure_status_text,@out_reason,@remark,@flag,@robot_task_id,@guid); ");
-            strSql.Append("select last_insert_rowid();");
             SQLiteParameter[] parameters = {
                     new SQLiteParameter("@email_data_id",info.email_data_id),
                     new SQLiteParameter("@uid",info.uid),
@@ -1402,8 +1420,10 @@ namespace EVLAVAN.HR.DAL
 
             try
             {
-                // Returns the new row's id; any exception returns 0.
+                // Whatever GetSingle returns is converted to int, and any exception returns 0.
                 object obj = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), info.email_id), parameters);
+                // The insert gives back no value; the callers queue the new row by its id, found by the row's guid.
+                obj = obj ?? sqlLiteHelper.GetSingle(string.Format("select id from t_email_resume_{0} where guid=@guid", info.email_id), new SQLiteParameter("@guid", info.guid));
                 return Convert.ToInt32(obj);
             }
             catch

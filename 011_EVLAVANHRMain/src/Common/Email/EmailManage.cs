@@ -306,7 +306,7 @@ namespace EVLAVAN.HR.Main.Common.Email
                     }
                     long lastId = -1;
                     e_email_data data;
-                    while (!isStop && (data = emailBLL.GetEmailDataWaitingToSend(UserToken.UserId, email_id)) != null && data.id != lastId)
+                    while (!isStop && (data = emailBLL.GetEmailDataBySendFlag(UserToken.UserId, email_id, 0)) != null && data.id != lastId)
                     {
                         lastId = data.id;
                         SendOne(email, data);
