@@ -124,9 +124,8 @@ namespace EVLAVAN.HR.BLL
             // A null or tableless result gives an empty list, never null.
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0] != null)
             {
-                // Field<string> returns null for a DBNull server_id, so the list may hold null
-                // entries.
-                list = ds.Tables[0].AsEnumerable().Select(k => k.Field<string>("server_id")).ToList();
+                // Attachment rows carry no server_id; a null would make the receive's match (item.Contains) throw.
+                list = ds.Tables[0].AsEnumerable().Select(k => k.Field<string>("server_id")).Where(k => k != null).ToList();
             }
             return list;
         }

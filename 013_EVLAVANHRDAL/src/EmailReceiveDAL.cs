@@ -358,8 +358,7 @@ namespace EVLAVAN.HR.DAL
         public DataSet GetAllServerId(int email_id)
         {
             StringBuilder strSql = new StringBuilder();
-            // Attachment rows carry no server_id.
-            strSql.Append("select server_id from email{0}_data where server_id is not null");
+            strSql.Append("select server_id from email{0}_data ");
             // Empty parameter array; the query needs no bound values.
             SQLiteParameter[] parameters = { };
 
