@@ -13,7 +13,13 @@ namespace DSkin.Controls
 
         public DSkinTabBar()
         {
-            Items.ItemAdded += (s, e) => { if (e.Item is DSkinTabItem t) t.Bar = this; LayoutContent(); };
+            Items.ItemAdded += (s, e) =>
+            {
+                if (e.Item is DSkinTabItem t) t.Bar = this;
+                // As its tab control, a bar with tabs has its first tab selected until another is chosen.
+                if (selectedIndex < 0 && e.Item is DSkinTabItem) { selectedIndex = Items.IndexOf(e.Item); e.Item.IsSelected = true; }
+                LayoutContent();
+            };
             Items.ItemRemoved += (s, e) => LayoutContent();
         }
 
