@@ -62,6 +62,15 @@ namespace Server
                 return reply;
             };
             calls["tbw/calendar/tags"] = (f, s) => new JObject { ["success"] = true, ["data"] = TagsOf(Find("resumes", Int(f, "rid"), s), s) };
+            // The assessment download (FrmDownLoad): for each resume of rids that has interview assessments (the team's "assessments":
+            // rid, job_id, job_name, which the assessment page's script sends), one list of them; a resume without any is left out.
+            calls["api/service_api_assessment_download"] = (f, s) => new JObject
+            {
+                ["result"] = true,
+                ["list"] = new JArray(Get(f, "rids").Split(',').Select(id => new JArray(OfTeam("assessments", s).Where(a => (string)a["rid"] == id.Trim())
+                    .Select(a => new JObject { ["rid"] = a["rid"], ["resume_name"] = Find("resumes", (int)a["rid"], s)?["name"], ["job_id"] = a["job_id"], ["job_name"] = a["job_name"] })))
+                    .Where(l => l.Count > 0)),
+            };
         }
 
         /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so
