@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 namespace EVLAVAN.HR.Model
 {
 	/// <summary>
@@ -148,15 +149,14 @@ namespace EVLAVAN.HR.Model
 			get{return _tags;}
 		}
 		/// <summary>
-		/// tags 中的标签数组（每项含 UserName、TagId）；tags 不是 JSON 数组时为空数组（列表逐条读取）
+		/// tags 中的标签数组（每项含 UserName、TagId）：tags 存的是团队的标签ID（逗号分隔），每项记为当前用户的（列表逐条读取）
 		/// </summary>
 		public Newtonsoft.Json.Linq.JArray cTags
 		{
 			get
 			{
-				if (string.IsNullOrEmpty(_tags) || !_tags.TrimStart().StartsWith("[")) return new Newtonsoft.Json.Linq.JArray();
-				try { return Newtonsoft.Json.Linq.JArray.Parse(_tags); }
-				catch (Newtonsoft.Json.JsonException) { return new Newtonsoft.Json.Linq.JArray(); }
+				return new Newtonsoft.Json.Linq.JArray((_tags ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+					.Select(id => new Newtonsoft.Json.Linq.JObject { ["UserName"] = EVLAVAN.HR.Common.Modl.UserToken.UserName, ["TagId"] = id.Trim() }));
 			}
 		}
 		public int is_read

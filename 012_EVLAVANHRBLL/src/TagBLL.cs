@@ -77,15 +77,15 @@ namespace EVLAVAN.HR.BLL
         }
 
         /// <summary>
-        /// 由标签ID列表取得当前公司的标签名，逗号分隔
+        /// 由标签ID列表取得当前公司现有的标签ID，逗号分隔（列表行 k01_tags 按ID读取）
         /// </summary>
         /// <param name="tagIds">标签ID</param>
-        /// <returns>标签名</returns>
+        /// <returns>标签ID</returns>
         public string GetTag(List<Newtonsoft.Json.Linq.JToken> tagIds)
         {
             if (tagIds == null || tagIds.Count == 0) return string.Empty;
             List<Tag> tags = tagDAL.GetTagList(EVLAVAN.HR.Common.Modl.UserToken.TeamId, string.Join(",", tagIds));
-            return string.Join(",", tags.ConvertAll(t => t.tag_name));
+            return string.Join(",", tags.ConvertAll(t => t.id.ToString()));
         }
 
         /// <summary>
