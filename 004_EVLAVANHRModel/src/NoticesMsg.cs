@@ -1,14 +1,25 @@
+using EVLAVAN.HR.Common;
+
 namespace EVLAVAN.HR.Model
 {
     /// <summary>
-    /// 系统通知消息
+    /// A plain data record for one notice; every property is an unvalidated auto-property, so
+    /// subject and url may be null or empty.
     /// </summary>
     public class NoticesMsg
     {
         /// <summary>
-        /// 通知Id
+        /// 自编主键
         /// </summary>
         public int id { get; set; }
+        /// <summary>
+        /// 通知标题
+        /// </summary>
+        public string subject { get; set; }
+        /// <summary>
+        /// 通知链接
+        /// </summary>
+        public string url { get; set; }
 
         /// <summary>
         /// 消息Id

@@ -73,7 +73,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 lb.AutoSize = false;
                 lb.Size = new Size(Width - 30, 32);
                 lb.Cursor = Cursors.Hand;
-                lb.Text = "消息 " + msg.msg_id;
+                lb.Text = msg.subject;
                 lb.Tag = msg;
                 lb.Click += (s, e) =>
                 {

@@ -108,6 +108,7 @@ namespace Program.Tests.Shell
                 list.BindData(notices);
                 var rows = Controls.Ui.All(list).OfType<DSkinLabel>().Where(l => l.Tag is NoticesMsg).ToList();
                 Assert.Equal(notices.Count, rows.Count);
+                Assert.Equal("系统维护通知", rows.Last().Text);
                 Controls.Ui.Click(rows[0]);
                 Assert.Equal(notices.Count - 1, left);
             }
