@@ -9,10 +9,11 @@ namespace DSkin.Controls
     {
         readonly DuiHost host;
 
-        /// <summary>Transparent by default: the text stands on what the parent paints (e.g. a form's caption).</summary>
+        /// <summary>Transparent by default: the text stands on what the parent paints (e.g. a form's caption).
+        /// Sized to its text by default, as the designer files imply (they set AutoSize = false on the fixed ones).</summary>
         public DSkinLabel()
         {
-            host = new DuiHost(this); BackColor = Color.Transparent;
+            host = new DuiHost(this); BackColor = Color.Transparent; AutoSize = true;
             // DSkin draws a line cut by a label shorter than it (the forms' 14 px message labels);
             // Mono's Label draws whole lines only, so its text format's LineLimit is dropped.
             var format = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as StringFormat;
