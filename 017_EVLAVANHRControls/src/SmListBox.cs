@@ -397,8 +397,8 @@ namespace EVLAVAN.HR.Controls
             }
 
             // The button is not in the components container and may sit outside Items, so it is
-            // disposed explicitly.
-            if (this.SmListBox_btn_More != null)
+            // disposed explicitly when disposing.
+            if (disposing && this.SmListBox_btn_More != null)
             {
                 this.SmListBox_btn_More.Dispose();
                 this.SmListBox_btn_More = null;

@@ -472,7 +472,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 pic_close.Dispose();
                 pic_close = null;
             }
-            if(ucCtrl != null)
+            if(disposing && ucCtrl != null)
             {
                 ucCtrl.Dispose();
                 ucCtrl = null;

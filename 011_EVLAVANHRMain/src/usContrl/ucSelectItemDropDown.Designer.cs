@@ -376,9 +376,9 @@ namespace EVLAVAN.HR.Main.usContrl
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            if (pic_close != null) { pic_close.Dispose(); pic_close = null; }
-            if (ucSelectItemDropDownList_My != null) { ucSelectItemDropDownList_My.Dispose(); ucSelectItemDropDownList_My = null; }
-            if (ucCtrl != null) { ucCtrl.Dispose(); ucCtrl = null; }
+            if (disposing && pic_close != null) { pic_close.Dispose(); pic_close = null; }
+            if (disposing && ucSelectItemDropDownList_My != null) { ucSelectItemDropDownList_My.Dispose(); ucSelectItemDropDownList_My = null; }
+            if (disposing && ucCtrl != null) { ucCtrl.Dispose(); ucCtrl = null; }
 
             base.Dispose(disposing);
         }

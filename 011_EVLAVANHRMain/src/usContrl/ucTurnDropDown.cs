@@ -376,7 +376,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 this.ucTurnDropDownList_My.Dispose();
                 this.ucTurnDropDownList_My = null;
             }
-            if (pic_close!=null)
+            if (disposing && pic_close!=null)
             {
                 pic_close.Dispose();
                 pic_close = null;

@@ -344,7 +344,7 @@ namespace EVLAVAN.HR.Controls.DirectUI
 			{
 				components.Dispose();
 			}
-			if (_addButton != null)
+			if (disposing && _addButton != null)
 			{
 				_addButton.Dispose();
 				_addButton = null;

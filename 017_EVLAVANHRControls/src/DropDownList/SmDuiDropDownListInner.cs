@@ -563,8 +563,8 @@ namespace EVLAVAN.HR.Controls.DropDownList
             }
 
             // The default entry is owned by this panel and kept across rebinds, so it is disposed
-            // here.
-            if (contrl != null) //释放控件
+            // here when disposing (not from the finalizer).
+            if (disposing && contrl != null) //释放控件
             {
                 this.contrl.Dispose();
                 this.contrl = null;

@@ -474,7 +474,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
             {
                 components.Dispose();
             }
-            if (contrl != null)
+            if (disposing && contrl != null)
             {
                 contrl.Dispose();
                 contrl = null;
@@ -483,7 +483,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
             {
                 selectObjList.Clear();
             }
-            this.list_data.Dispose();
+            if (disposing) this.list_data.Dispose();
 
             base.Dispose(disposing);
         }

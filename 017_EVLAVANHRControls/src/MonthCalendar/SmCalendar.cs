@@ -1265,14 +1265,14 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             }
 
             // The list and drop-down are created in code, not registered with components, so they
-            // are released here. The handler is detached before the list is disposed.
-            if (_smDuiDropDownListInner != null)
+            // are released here when disposing. The handler is detached before the list is disposed.
+            if (disposing && _smDuiDropDownListInner != null)
             {
                 _smDuiDropDownListInner.DropDownListSelectChange -= new EventHandler<DropDownListSelectChangeEventArgs>(this.ucDropDownList_SelectChange);
                 _smDuiDropDownListInner.Dispose(); _smDuiDropDownListInner = null;
             }
 
-            if (timeDropDown != null)
+            if (disposing && timeDropDown != null)
             {
                 timeDropDown.Items.Clear(); _timeDropDown.Dispose(); _timeDropDown = null;
             }

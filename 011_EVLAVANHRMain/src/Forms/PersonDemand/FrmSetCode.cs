@@ -876,9 +876,9 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                 components.Dispose();
             }
             // The two dropdowns are never added to a Controls collection, so they are disposed
-            // here by hand.
-            if (_ucDropDownCheckBox != null) { _ucDropDownCheckBox.Dispose(); _ucDropDownCheckBox = null; }
-            if (_ucDropDownSingle != null) { _ucDropDownSingle.Dispose(); _ucDropDownSingle = null; }
+            // here by hand, when disposing (not from the finalizer).
+            if (disposing && _ucDropDownCheckBox != null) { _ucDropDownCheckBox.Dispose(); _ucDropDownCheckBox = null; }
+            if (disposing && _ucDropDownSingle != null) { _ucDropDownSingle.Dispose(); _ucDropDownSingle = null; }
            
             base.Dispose(disposing);
         }

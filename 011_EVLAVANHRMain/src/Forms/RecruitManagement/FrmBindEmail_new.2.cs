@@ -297,9 +297,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			if (disposing && (components != null)) {
 				components.Dispose();
 			}
-			// listBox_Email is disposed here on every call and set to null, so a second Dispose
-			// skips it.
-			if (listBox_Email != null) {
+			// listBox_Email is disposed here when disposing (not from the finalizer) and set to null,
+			// so a second Dispose skips it.
+			if (disposing && listBox_Email != null) {
 				listBox_Email.Dispose();
 				listBox_Email = null;
 			}

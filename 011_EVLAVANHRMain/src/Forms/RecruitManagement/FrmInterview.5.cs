@@ -551,8 +551,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				this.dropDownList_Turns.Dispose();
 				this.dropDownList_Turns = null;
 			}
-			// Grid rows are disposed one by one before the base disposal runs.
-			if (this.gridList_resume != null && this.gridList_resume.Rows.Count > 0)
+			// Grid rows are disposed one by one (when disposing) before the base disposal runs.
+			if (disposing && this.gridList_resume != null && this.gridList_resume.Rows.Count > 0)
 			{
 				for (int i = 0; i < this.gridList_resume.Rows.Count; i++)
 				{

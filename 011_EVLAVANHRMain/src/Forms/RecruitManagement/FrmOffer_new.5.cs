@@ -427,8 +427,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 frmCerToolTip = null;
             }
 
-            // Grid rows are disposed one by one before the base call tears down the grid itself.
-            if (this.gridList_resume != null && this.gridList_resume.Rows.Count > 0)
+            // Grid rows are disposed one by one (when disposing) before the base call tears down the grid itself.
+            if (disposing && this.gridList_resume != null && this.gridList_resume.Rows.Count > 0)
             {
                 for (int i = 0; i < this.gridList_resume.Rows.Count; i++)
                 {

@@ -338,8 +338,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         #region 窗体关闭
 
         /// <summary>
-        /// The context menu is disposed here as well as through components, and the field is nulled
-        /// so a second Dispose call skips it.
+        /// The context menu is disposed here as well as through components (when disposing, not from
+        /// the finalizer), and the field is nulled so a second Dispose call skips it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -348,7 +348,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 components.Dispose();
             }
 
-            if ((ucContextMenuStrip_My) != null)
+            if (disposing && (ucContextMenuStrip_My) != null)
             {
                 ucContextMenuStrip_My.Dispose();
                 ucContextMenuStrip_My = null;

@@ -554,22 +554,22 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         }
 
         /// <summary>
-        /// Both hosted panels are disposed here, including the one created in OnLoad.
+        /// Both hosted panels are disposed here when disposing, including the one created in OnLoad.
         /// </summary>
         protected override void Dispose( bool disposing )
         {
-            if ( this.pic != null )
+            if ( disposing && this.pic != null )
             {
                 this.pic.Dispose();
                 this.pic = null;
             }
-            if ( this.monthCalendar1 != null )
+            if ( disposing && this.monthCalendar1 != null )
             {
                 monthCalendar1.Dispose();
                 this.monthCalendar1 = null;
             }
 
-            if ( this.ucSelectTime1 != null )
+            if ( disposing && this.ucSelectTime1 != null )
             {
                 this.ucSelectTime1.Dispose();
                 this.ucSelectTime1 = null;

@@ -532,7 +532,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 pic = null;
             }
 
-            if(monthCalendar1 != null)
+            if(disposing && monthCalendar1 != null)
             {
                 monthCalendar1.Dispose();
                 monthCalendar1 = null;

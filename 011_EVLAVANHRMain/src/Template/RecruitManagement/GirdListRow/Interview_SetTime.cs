@@ -160,8 +160,8 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
             components.Dispose();
         }
         // The calendar is created in code, not by the designer, so it is not in components and is
-        // released here.
-        if (this.monthCalendar1 != null)
+        // released here when disposing.
+        if (disposing && this.monthCalendar1 != null)
             {
                 this.monthCalendar1.Dispose();
                 this.monthCalendar1 = null;
