@@ -30,27 +30,38 @@ namespace Program.Tests.Email
             this.server = server;
         }
 
+        private readonly int id = new Random().Next(100000, 999999);
+        private readonly AutoResetEvent synced = new AutoResetEvent(false);
+        private readonly ManualResetEvent asked = new ManualResetEvent(false);
+
         [Fact]
         public void HelperReceivesNewMailsWithAttachmentAndInlineImageAndLaterOnlyTheNewOne()
         {
             StopHelper();
+            EventHandler<SyncReceiveEmailEventArgs> onSynced = (s, e) => { if (e.email_id == id) synced.Set(); };
+            EventHandler onAsked = (s, e) => asked.Set();
+            RemoteEmailClient.SyncReceiveEmail += onSynced;
+            RemoteEmailClient.GetUserEmail += onAsked;
             try
             {
                 Receive();
             }
             finally
             {
+                RemoteEmailClient.SyncReceiveEmail -= onSynced;
+                RemoteEmailClient.GetUserEmail -= onAsked;
                 StopHelper();
             }
         }
 
         private void Receive()
         {
-            int id = new Random().Next(100000, 999999);
-            AutoResetEvent synced = new AutoResetEvent(false);
-            RemoteEmailClient.SyncReceiveEmail += (s, e) => { if (e.email_id == id) synced.Set(); };
             RemotingUtil.CreateRemoteEmailClient();
             EmailServerAPI api = new EmailServerAPI();
+            // The helper asks the program for its mailboxes once, as it starts. The program's mail manager, made by an
+            // earlier test, answers with the program's own list, which replaces the helper's: this test's mailbox is
+            // handed over after that answer (handed over before it, it was dropped and never received).
+            Assert.True(asked.WaitOne(60000));
             MUserEmail account = new MUserEmail
             {
                 id = id, uid = 7, MailAddress = "u2@test.local", MailUserName = "u2@test.local", Password = UtilityHelper.DESEncrypt("secret"),
