@@ -20,10 +20,17 @@ namespace Program.Tests.Workbench
     {
         readonly FrmBase host = new FrmBaseForm { Width = 1000, Height = 700 };
         readonly ucHtmlReport page = new ucHtmlReport { Dock = DockStyle.Fill };
-        readonly string file = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N") + ".xls");
+        readonly string file = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N"), "report.xls");
+        // Mono's save dialog opens in the folder its dialogs last used, kept in ~/.mono/mwf_config for every run of this
+        // user, and refuses to save while that folder is missing: it opens in the file's own (empty) folder, and the
+        // setting is put back after.
+        static readonly Type config = typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig");
+        readonly object lastFolder = config.GetMethod("GetValue").Invoke(null, new object[] { "FileDialog", "LastFolder" });
 
         public ReportTests(CandidateFixture server)
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            config.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
             PageFixture.JoinBrowserHost();
             PageFixture.OnTestThread();
             host.Controls.Add(page);
@@ -33,7 +40,8 @@ namespace Program.Tests.Workbench
         public void Dispose()
         {
             host.Dispose();
-            File.Delete(file);
+            config.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", lastFolder ?? Environment.CurrentDirectory });
+            Directory.Delete(Path.GetDirectoryName(file), true);
         }
 
         /// <summary>71: the demand report of the month of the team's position is exported to an .xls listing it.</summary>
@@ -49,9 +57,6 @@ namespace Program.Tests.Workbench
             // Storage credentials are kept for the process: one of an earlier test's stand-in is not this one's.
             EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
             var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
-            // Mono's save dialog opens in the folder its dialogs last used (kept in ~/.mono/mwf_config for every run of
-            // this user) and refuses to save while that folder is missing: it is set to the file's folder.
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
             PageScript.Call(browser, "rcClient_ui_mng_DemandAnalysisReport", "{\"count\":1,\"beginTime\":\"2023-11-01\",\"endTime\":\"2023-11-30\"}",
                 export => PageScript.Run(export, "ucButton_OK_Click"),
                 save =>
