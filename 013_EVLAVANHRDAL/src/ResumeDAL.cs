@@ -409,8 +409,9 @@ namespace EVLAVAN.HR.DAL
             // The second statement counts the rows of all pages, the third gives the values the filter panel offers.
             StringBuilder srtSql_from = new StringBuilder(@"SELECT count(*) FROM local_to_resume_table WHERE 1=1");
             StringBuilder srtSql_where = new StringBuilder(@"SELECT source AS SearchId,source_name AS SearchName,work_company AS OrgName,job_title AS JobTitle,ex_city AS WorkCity,city AS ResidenceCity FROM local_to_resume_table WHERE 1=1");
-            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
-            StringBuilder srtSql_param = GetParam(uid, gid, param);
+            List<SQLiteParameter> pars = new List<SQLiteParameter>();
+            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param, pars);
+            StringBuilder srtSql_param = GetParam(uid, gid, param, pars);
 
             StringBuilder srtSql_sort = GetSort(pagesize, from, param);
 
@@ -428,11 +429,11 @@ namespace EVLAVAN.HR.DAL
             // one more table on page 1 than on later pages.
             if (page == 1)
             {
-                list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").Append(srtSql_where).Append(";").ToString());
+                list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").Append(srtSql_where).Append(";").ToString(), pars.ToArray());
             }
             else
             {
-                list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").ToString());
+                list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").ToString(), pars.ToArray());
             }
 
             return list;
@@ -445,14 +446,15 @@ namespace EVLAVAN.HR.DAL
         public DataSet GetResumesList(int uid, int gid, Dictionary<string, string> param)
         {
             StringBuilder srtSql_where = new StringBuilder(@"SELECT * FROM local_to_resume_table WHERE 1=1");
-            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
-            StringBuilder srtSql_param = GetParam(uid, gid, param);
+            List<SQLiteParameter> pars = new List<SQLiteParameter>();
+            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param, pars);
+            StringBuilder srtSql_param = GetParam(uid, gid, param, pars);
 
             srtSql_where.Append(srtSql_folder_param);
 
             DataSet list = new DataSet();
 
-            list = sqlLiteHelper.Query(srtSql_where.ToString());
+            list = sqlLiteHelper.Query(srtSql_where.ToString(), pars.ToArray());
             return list;
         }
 
@@ -513,8 +515,9 @@ namespace EVLAVAN.HR.DAL
 
             StringBuilder strSql_field = new StringBuilder(@"SELECT CAST(file AS BLOB) as resume,* FROM local_to_resume_table WHERE 1=1");
             StringBuilder srtSql_from = new StringBuilder(@"SELECT count(*) FROM local_to_resume_table WHERE 1=1");
-            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param);
-            StringBuilder srtSql_param = GetParam(uid, gid, param);
+            List<SQLiteParameter> pars = new List<SQLiteParameter>();
+            StringBuilder srtSql_folder_param = GetFolderParam(uid, gid, param, pars);
+            StringBuilder srtSql_param = GetParam(uid, gid, param, pars);
             StringBuilder srtSql_sort = GetSort(pagesize, from, param);
 
             srtSql_from.Append(srtSql_folder_param).Append(srtSql_param);
@@ -522,7 +525,7 @@ namespace EVLAVAN.HR.DAL
 
             // Two statements run in one call: the page of rows and then the statement over the
             // same filter. The DataSet holds one table for each.
-            DataSet list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").ToString());
+            DataSet list = sqlLiteHelper.Query(strSql_field.Append(";").Append(srtSql_from).Append(";").ToString(), pars.ToArray());
 
             return list;
         }
@@ -531,7 +534,7 @@ namespace EVLAVAN.HR.DAL
         /// 获取目录条件
         /// </summary>
         /// <returns></returns>
-        private StringBuilder GetFolderParam(int uid, int gid, Dictionary<string, string> param)
+        private StringBuilder GetFolderParam(int uid, int gid, Dictionary<string, string> param, List<SQLiteParameter> pars)
         {
             StringBuilder strResult = new StringBuilder();
             strResult.Append(" and status<>-1 and folder_status<>-1 and gid=" + gid.ToString() + "");
@@ -596,15 +599,15 @@ namespace EVLAVAN.HR.DAL
             strResult.Append(all ? " and status=0" : " and status<>0");
             if (sid != null)
             {
-                strResult.Append(" and folder_id=" + ToSqlValue(sid));
+                strResult.Append(" and folder_id=" + ToParamList(sid, pars));
             }
             else if (sids != null && !all)
             {
-                strResult.Append(sids.Trim() == string.Empty ? " and 1!=1" : " and folder_id in (" + ToIdList(sids) + ")");
+                strResult.Append(sids.Trim() == string.Empty ? " and 1!=1" : " and folder_id in (" + ToParamList(sids, pars) + ")");
             }
             else if (param.ContainsKey("uid") && !all)
             {
-                strResult.Append(" and uid=" + ToSqlValue(param["uid"]));
+                strResult.Append(" and uid=" + ToParamList(param["uid"], pars));
             }
             #endregion
 
@@ -692,7 +695,7 @@ namespace EVLAVAN.HR.DAL
         /// 获取条件
         /// </summary>
         /// <returns></returns>
-        private StringBuilder GetParam(int uid, int gid, Dictionary<string, string> param)
+        private StringBuilder GetParam(int uid, int gid, Dictionary<string, string> param, List<SQLiteParameter> pars)
         {
             StringBuilder srtSql_param = new StringBuilder();
 
@@ -821,15 +824,15 @@ namespace EVLAVAN.HR.DAL
             }
             if (param.ContainsKey("Q_TEAMUSER") && param["Q_TEAMUSER"] != string.Empty)
             {
-                srtSql_param.Append(" and uid in (" + ToIdList(param["Q_TEAMUSER"]) + ")");
+                srtSql_param.Append(" and uid in (" + ToParamList(param["Q_TEAMUSER"], pars) + ")");
             }
             if (param.ContainsKey("datas.tag_list.tag_name") && param["datas.tag_list.tag_name"] != string.Empty)
             {
-                srtSql_param.Append(" and (" + string.Join(" or ", ToIdList(param["datas.tag_list.tag_name"]).Split(',').Select(t => "(',' || tags || ',') like '%," + t + ",%'")) + ")");
+                srtSql_param.Append(" and (" + string.Join(" or ", ToIdList(param["datas.tag_list.tag_name"]).Split(',').Select(t => "(',' || tags || ',') like " + AddParam(pars, "%," + t + ",%"))) + ")");
             }
             if (param.ContainsKey("已读状态") && (param["已读状态"] == "1" || param["已读状态"] == "2"))
             {
-                srtSql_param.Append(" and is_read=" + (param["已读状态"] == "2" ? "0" : "1"));
+                srtSql_param.Append(" and is_read=" + AddParam(pars, param["已读状态"] == "2" ? 0 : 1));
             }
 
             return srtSql_param;
@@ -970,6 +973,24 @@ namespace EVLAVAN.HR.DAL
                 parts[i] = long.Parse(parts[i].Trim(), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
             }
             return string.Join(",", parts);
+        }
+
+        /// <summary>
+        /// 参数化的ID集：每个ID（经 ToIdList 检查）作为一个参数加入 pars，返回参数名 "@p0,@p1…"
+        /// </summary>
+        private static string ToParamList(string ids, List<SQLiteParameter> pars)
+        {
+            return string.Join(",", ToIdList(ids).Split(',').Select(id => AddParam(pars, long.Parse(id, CultureInfo.InvariantCulture))));
+        }
+
+        /// <summary>
+        /// 把值作为参数加入 pars，返回参数名（@p 加序号，同一语句中不重复）
+        /// </summary>
+        private static string AddParam(List<SQLiteParameter> pars, object value)
+        {
+            string name = "@p" + pars.Count;
+            pars.Add(new SQLiteParameter(name, value));
+            return name;
         }
 
         /// <summary>

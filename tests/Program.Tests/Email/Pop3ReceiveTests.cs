@@ -74,7 +74,7 @@ namespace Program.Tests.Email
             string image = ((string)offer["content"]).Split('"')[1];
             Assert.StartsWith("file://" + Path.Combine(bin, "attach", "email", "7"), image);
             Assert.Equal(Convert.FromBase64String("iVBORw0KGgo="), File.ReadAllBytes(image.Substring(7)));
-            DataRow attachment = Query($"select remark from email{id}_data where subject is null and attach_id='{offer["attach_id"]}'").Single();
+            DataRow attachment = Query($"select remark from email{id}_data where subject is null and attach_id=@attach_id", new SQLiteParameter("@attach_id", offer["attach_id"])).Single();
             Assert.Equal("curriculum vitae", File.ReadAllText(Path.Combine(bin, "attach", "email", "7", (string)attachment["remark"])).Trim());
 
             server.Deliver("u2", MailServer.Message("Third", "<p>three</p>"));
@@ -106,12 +106,14 @@ namespace Program.Tests.Email
         }
 
         /// <summary>Rows of the helper's mail store (data/Cache/EmailReceive.db beside the program folder).</summary>
-        private static DataRow[] Query(string sql)
+        private static DataRow[] Query(string sql, params SQLiteParameter[] pars)
         {
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(bin, "data", "Cache", "EmailReceive.db")))
             {
                 DataTable table = new DataTable();
-                new SQLiteDataAdapter(sql, connection).Fill(table);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(sql, connection);
+                adapter.SelectCommand.Parameters.AddRange(pars);
+                adapter.Fill(table);
                 return table.Rows.Cast<DataRow>().ToArray();
             }
         }
