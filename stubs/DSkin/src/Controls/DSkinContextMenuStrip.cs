@@ -130,5 +130,18 @@ namespace DSkin.Controls
             base.OnPaint(e);
             using (var p = new Pen(BorderColor)) e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
         }
+
+        /// <summary>
+        /// Mono's Show makes a drop-down take every key press (menu mode) until it closes. One that does not
+        /// close itself (AutoClose false) is a suggestion list under a text box, which keeps the typing: the
+        /// keyboard is given back (the method is Mono's own; .NET has none).
+        /// </summary>
+        protected override void OnOpened(System.EventArgs e)
+        {
+            if (!AutoClose)
+                typeof(ToolStripManager).GetMethod("SetActiveToolStrip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    ?.Invoke(null, new object[] { null, false });
+            base.OnOpened(e);
+        }
     }
 }
