@@ -8,7 +8,7 @@ namespace EVLAVAN.HR.Model
     public class email_function
     {
         /// <summary>
-        /// 解析地址串（“名称 &lt;地址&gt;”或纯地址，以逗号或分号分隔）
+        /// 解析地址串（“名称 &lt;地址&gt;”、收信存下的“名称|地址”或纯地址，以逗号、分号或全角分号分隔）
         /// </summary>
         public static List<email_display> GetEmail(string emails)
         {
@@ -17,7 +17,7 @@ namespace EVLAVAN.HR.Model
             {
                 return list;
             }
-            foreach (string part in emails.Split(new[] { ',', ';' }, System.StringSplitOptions.RemoveEmptyEntries))
+            foreach (string part in emails.Split(new[] { ',', ';', '；' }, System.StringSplitOptions.RemoveEmptyEntries))
             {
                 string item = part.Trim();
                 int lt = item.IndexOf('<');
@@ -27,6 +27,11 @@ namespace EVLAVAN.HR.Model
                 {
                     display.email = item.Substring(lt + 1, gt - lt - 1).Trim();
                     display.display_name = item.Substring(0, lt).Trim().Trim('"');
+                }
+                else if (item.Contains("|"))
+                {
+                    display.email = item.Substring(item.IndexOf('|') + 1).Trim();
+                    display.display_name = item.Substring(0, item.IndexOf('|')).Trim();
                 }
                 else
                 {

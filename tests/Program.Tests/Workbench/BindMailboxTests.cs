@@ -167,7 +167,7 @@ namespace Program.Tests.Workbench
         }
 
         /// <summary>77: 写信 with a mailbox bound by 添加邮箱 (which logs in to send): recipient, subject, the body as the
-        /// editor's page hands it on (onChangeBrowser) and an attachment; 发送 delivers it to the recipient's mailbox (u1,
+        /// editor's page hands it on (its bound onChangeBrowser, through the editor's browser) and an attachment; 发送 delivers it to the recipient's mailbox (u1,
         /// not bound here: the mail helper fetches a bound mailbox's mail off the server).</summary>
         [Fact]
         public void NewMailIsSentThroughTheBoundMailboxWithItsAttachment()
@@ -190,7 +190,9 @@ namespace Program.Tests.Workbench
                     var attach = PageScript.Field<ucEmailAttachAdd>(form, "ucEmailAttachAdd_my");
                     attach.List_attach = new List<e_email_attch> { new e_email_attch { file_name = "cv.doc", file_path = file } };
                     attach.BindAttachList();
-                    PageScript.Field<Knote.Widgets.NewKEditor>(form, "uEdit").onChangeBrowser("<p>Please come on Monday</p>");
+                    // The body is typed in the editor's page, whose input event hands it to the form (DSkin.onChangeBrowser).
+                    var editor = PageScript.Field<Knote.Widgets.NewKEditor>(form, "uEdit");
+                    PageScript.Call(PageScript.Field<DSkinBlinkBrowserClient>(editor, "kBrowser1"), "onChangeBrowser", "<p>Please come on Monday</p>");
                     PageScript.Run(form, "btn_send_Click");
                     // The send ends by giving the button back on the form's thread.
                     Control send = PageScript.Field<Control>(form, "btn_send");

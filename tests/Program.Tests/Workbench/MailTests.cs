@@ -69,6 +69,7 @@ namespace Program.Tests.Workbench
             Directory.CreateDirectory(Path.Combine(root, Path.GetDirectoryName(file)));
             File.WriteAllText(Path.Combine(root, file), "curriculum vitae");
             Assert.True(new EmailBLL().AddPopData(new e_email_data { uid = UserToken.UserId, inbox_id = id.ToString(), server_id = subject, from_email = "boss@example.org", display_name = "Boss", subject = subject,
+                to_email = "Me|me@example.org；Ann|ann@example.org",
                 content = "<p>Hello</p>", attach_id = subject, client_inbox = clientInbox, agreement = 1, is_read = 0, date = 1797184800 },
                 new List<e_email_attch> { new e_email_attch { uid = UserToken.UserId, id = subject + id, attach_id = subject, file_name = "cv.txt", file_path = file } }, id));
         }
@@ -97,6 +98,8 @@ namespace Program.Tests.Workbench
             JObject detail = JObject.Parse(PageScript.Call(browser, "rcClient_ui_mng_GetMailDetailById", new JObject { ["id"] = offer["id"], ["email_id"] = id }.ToString()));
             Assert.Equal("<p>Hello</p>", (string)detail["data"]["content"]);
             Assert.Equal("cv.txt", (string)detail["data"]["files"][0]["file_name"]);
+            // The helper stores the recipients as "name|address" joined by '；'.
+            Assert.Equal("ann@example.org", (string)detail["data"]["to_email_json"][1]["email"]);
             Assert.Equal(1, (int)List(id, 11)[0]["is_read"]);
 
             JObject unread = Rows(offer, id);
