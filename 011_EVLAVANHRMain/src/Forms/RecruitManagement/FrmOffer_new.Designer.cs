@@ -207,7 +207,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // 
             this.pnl_content_3.Name = "pnl_content_3";
             this.pnl_content_3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnl_content_3.Visible = false;
             // 
             // pnl_content_bottom
             // 
@@ -383,6 +382,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // duiLabel1
             // 
             this.duiLabel1.Name = "duiLabel1";
+            this.duiLabel1.Text = "发送成功";
+            this.duiLabel1.Location = new System.Drawing.Point(60, 8);
             // 
             // dSkinLabel1
             // 
@@ -637,7 +638,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.pnl_content_2.Controls.Add(this.pnl_content_2_bottom);
             this.pnl_content_bottom.Controls.Add(this.btn_save);
             this.pnl_content_1.Controls.Add(this.pnl_content_bottom);
-            this.pnl_content.Controls.Add(this.pnl_content_3);
             this.pnl_content.Controls.Add(this.pnl_content_2);
             this.pnl_content_1_top2.Controls.Add(this.baseCtrl_invterview);
             this.btn_SetTime.DUIControls.Add(this.ucDuiDateTimePicker1);
@@ -645,6 +645,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             this.pnl_content_1_top1.Controls.Add(this.btn_position);
             this.pnl_content_1_top1.Controls.Add(this.dSkinLabel3);
             this.pnl_content.Controls.Add(this.pnl_content_1);
+            // The success step lies behind the two steps: it shows once ShowPanl hides them both.
+            this.pnl_content.Controls.Add(this.pnl_content_3);
             this.pan_main.Controls.Add(this.pnl_content);
             this.Controls.Add(this.pan_main);
             this.Controls.Add(this.pnl_top);
