@@ -131,7 +131,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region 入职时间 - 必填项
-                col_Time.DataPropertyName = "Time";
+                col_Time.DataPropertyName = "dateline";
                 col_Time.DockStyle = DockStyle.Fill;
                 col_Time.Item.Font = new Font("SimSun", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
                 col_Time.Item.ForeColor = Color.FromArgb(85, 85, 85);

@@ -543,7 +543,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                 {
                     id = "Recent_Contacts",
                     name = "最近联系人",
-                    pid = "Root",
+                    pid = "0",
                     type = 0,
                     isOpertation = false
                 });
@@ -552,7 +552,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                 {
                     id = "Address_Book",
                     name = "通讯录",
-                    pid = "Root",
+                    pid = "0",
                     type = 1,
                     isOpertation = true
                 });

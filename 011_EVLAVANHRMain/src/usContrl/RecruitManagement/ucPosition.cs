@@ -138,7 +138,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                     // Assumes the left list holds exactly one item per entry of departList, in the
                     // same order, as bound in BindData; a shorter item list throws here.
                     var itemsTemp = (DSkin.Controls.DSkinListItemTemplate)listBox_position_left.Items[i];
-                    var p = itemsTemp.Controls.Find(c => c.Name.Contains("lb_Title_Name"));
+                    var p = itemsTemp.Controls.Find(c => c.Name.Contains("dui_lab_department"));
                     if (departList[i].Id == id) //选中条目
                     {
                         itemsTemp.BackColor = ColorTranslator.FromHtml("#03B4FF");
@@ -249,8 +249,8 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                     var itemsTemp = (DSkin.Controls.DSkinListItemTemplate)listBox_position_right.Items[i];
                     // Both labels are looked up by a name substring, so the right template must
                     // contain controls whose names include these strings.
-                    var p = itemsTemp.Controls.Find(c => c.Name.Contains("lb_Title_Name"));
-                    var n = itemsTemp.Controls.Find(c => c.Name.Contains("lb_opening"));
+                    var p = itemsTemp.Controls.Find(c => c.Name.Contains("dui_lab_department"));
+                    var n = itemsTemp.Controls.Find(c => c.Name.Contains("dui_lb_time"));
                     int tempid = 0;
                     // Tag carries the requisition id as text; anything that does not parse leaves
                     // tempid at 0.
