@@ -59,6 +59,7 @@ namespace Server
             calls["calendar/delcalendartype"] = (f, s) => Find("calendartypes", Int(f, "id"), s) == null ? new JObject { ["status"] = false, ["msg"] = "日程类型不存在" } : Remove("calendartypes", Int(f, "id"), s);
             calls["calendar/getcalendareditlist"] = CalendarEditList;
             calls["calendar/editcalendar"] = CalendarEdit;
+            calls["calendar/todaybusiness"] = TodayBusiness;
             calls["hr_api/v4/call/check"] = CallCheck;
             calls["hr_api/v4/call/send"] = CallSend;
             calls["hr_api/v4/call/list"] = (f, s) => new JObject { ["success"] = true, ["data"] = OfTeam("calls", s) };
@@ -510,6 +511,21 @@ namespace Server
                 Record((int)resume["id"], 0, "日程提醒：" + Get(form, "details"), session);
             }
             return new JObject { ["status"] = true, ["msg"] = "", ["data"] = calendar["id"] };
+        }
+
+        /// <summary>calendar/todaybusiness: the user's schedules from start_time's day to end_time's day (of the type asked, -1 any), as the
+        /// date picker lists them (data[0].calendar: id, details, calendar_time, colour; 101/102 are the service's own entries, none here).</summary>
+        private JObject TodayBusiness(Dictionary<string, string> form, JObject session)
+        {
+            if (!DateTime.TryParse(Get(form, "start_time"), out DateTime start) || !DateTime.TryParse(Get(form, "end_time"), out DateTime end))
+            {
+                return new JObject { ["status"] = false, ["msg"] = "时间格式错误" };
+            }
+            long from = new DateTimeOffset(start.Date).ToUnixTimeSeconds(), to = new DateTimeOffset(end.Date.AddDays(1)).ToUnixTimeSeconds();
+            var list = OfTeam("calendars", session).Where(c => (int)c["uid"] == (int)session["uid"] && (long)c["calendar_time"] >= from && (long)c["calendar_time"] < to
+                && (Int(form, "calendar_type") == -1 || (int)c["type_id"] == Int(form, "calendar_type")));
+            var calendar = new JArray(list.Select(c => new JObject { ["id"] = c["id"], ["details"] = c["details"], ["calendar_time"] = c["calendar_time"], ["colour"] = 0 }));
+            return new JObject { ["status"] = true, ["data"] = new JArray(new JObject { ["calendar"] = calendar }) };
         }
 
         #endregion

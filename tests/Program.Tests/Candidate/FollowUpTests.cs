@@ -40,7 +40,7 @@ namespace Program.Tests.Candidate
             Assert.Equal(0, CandidateFixture.Api("GetShare", 2, "2")["id"].Value<int>());
         }
 
-        /// <summary>56: a new schedule type (a duplicate name refused), a reminder for a candidate of that type, edited; the type renamed and deleted.</summary>
+        /// <summary>56: a new schedule type (a duplicate name refused), a reminder for a candidate of that type, edited and listed on its day; the type renamed and deleted.</summary>
         [Fact]
         public void ReminderWithANewScheduleTypeIsAddedEditedAndItsTypeDeleted()
         {
@@ -58,6 +58,8 @@ namespace Program.Tests.Candidate
             Assert.Equal("约张三二面", (string)edit["info"]["details"]);
             Assert.Equal(1900003600, edit["info"]["calendar_time"].Value<int>());
             Assert.Equal("张三", (string)edit["resume"].Single()["name"]);
+            string day = Config.ConvertStringToDateTime("1900003600").ToString("yyyy-MM-dd");
+            Assert.Equal("约张三二面", ((System.Collections.Generic.List<ScheduleModel>)CandidateFixture.WebApi("GetTodayBusinessList", day, day, -1)).Single().content);
 
             Assert.True(CandidateFixture.Api("EditCalendarType", type, "二面提醒")["status"].Value<bool>());
             Assert.True(CandidateFixture.Api("DelCalendarType", type)["status"].Value<bool>());
