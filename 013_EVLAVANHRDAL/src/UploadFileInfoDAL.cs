@@ -364,7 +364,7 @@ namespace EVLAVAN.HR.DAL
         /// 获取进度条数据(K18)
         /// </summary>
         /// <returns>
-        ///  int[0]已完成文件数   int[1]文件总数  int[2]失败文件数   int[3]无效文件数（ucUploading、ucBottomTool 读取的顺序）
+        ///  int[0]待上传文件数   int[1]上传中文件数  int[2]已上传文件数   int[3]失败文件数
         /// </returns>
         public int[] GetProgressCountK18(int uid, int gid)
         {
@@ -373,10 +373,12 @@ namespace EVLAVAN.HR.DAL
            int[] re = new int[4];
             try
             {
-                StringBuilder strSql = new StringBuilder(@"select sum(case when state>1 then 1 else 0 end)UploadedCount ,
-                        count(*)TotalCount ,
-                        sum(case state when -1 then 1 else 0 end)FailedCount,
-                        sum(case state when -9 then 1 else 0 end)InvalidCount
+                // -9 counts only as failed. -1 is counted only as failed too, because the uploaded
+                // column needs a state above 1.
+                StringBuilder strSql = new StringBuilder(@"select sum(case state when 0 then 1 else 0 end)WaitCount ,
+                        sum(case state when 1 then 1 else 0 end)UploadingCount ,
+                        sum(case when state>1 then 1 else 0 end)UploadedCount,
+                        sum(case when state=-1 or state=-9 then 1 else 0 end)FailedCount
                         from T_UploadFileInfo where 1=1 and uid=@uid and gid=@gid");
 
                 SQLiteParameter[] parameters = {

@@ -1399,7 +1399,7 @@ namespace EVLAVAN.HR.Main.Common
         public void ShowUploading(bool isVisible)
         {
             // Without an uploading view, only the bottom toolbar counters are refreshed, from the
-            // first two values of the progress count.
+            // progress count.
             if (null != ucUploading_My)
             {
                 ucUploading_My.ShowBra(isVisible);
@@ -1410,7 +1410,7 @@ namespace EVLAVAN.HR.Main.Common
                 //获取缓存总数
                 UploadFileInfoBLL bll = new UploadFileInfoBLL();
                 int[] _result = bll.GetProgressCountK18(UserToken.UserId, UserToken.TeamId);
-                ucBottomTool.GetInstance().SetLocalValues(_result[0], _result[1]);
+                ucBottomTool.GetInstance().SetLocalValues(_result[2], _result.Sum());
             }
         }
 

@@ -49,6 +49,8 @@ namespace EVLAVAN.HR.Main.usContrl
                         UserToken.UserId,
                         UserToken.TeamId
                         );
+                    // The counts come as waiting, uploading, uploaded, failed: read below as done, total, failed.
+                    pro = new[] { pro[2], pro[0] + pro[1] + pro[2] + pro[3], pro[3], 0 };
                     // The counts and the bottom toolbar are updated even while this panel is
                     // hidden; only the panel's own controls are skipped when Visible is false.
                     _successCount = pro[0];

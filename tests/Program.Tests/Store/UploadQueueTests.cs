@@ -40,7 +40,8 @@ namespace Program.Tests.Store
             Assert.Equal(new[] { 0, 1, 0, 0 }, queue.GetProgressCountK18(21, 71));
             Assert.True(queue.UpdateState(new List<UploadFileInfo> { waiting }, 3));
             Assert.Empty(queue.GetUploadedFile("21", 71));
-            Assert.Equal(new[] { 1, 1, 0, 0 }, queue.GetProgressCountK18(21, 71));
+            // waiting, uploading, uploaded, failed
+            Assert.Equal(new[] { 0, 0, 1, 0 }, queue.GetProgressCountK18(21, 71));
         }
     }
 }
