@@ -205,10 +205,7 @@ namespace EVLAVAN.HR.BLL
 
         public int[] GetProgressCountK18(int uId, int gid)
         {
-            // The DAL counts int[0] waiting, int[1] uploading, int[2] uploaded, int[3] failed; ucUploading and
-            // ResumeLocalUpload read int[0] done, int[1] total, int[2] + int[3] failed.
-            int[] count = uploadFileInfoDAL.GetProgressCountK18(uId, gid);
-            return new int[] { count[2], count[0] + count[1] + count[2] + count[3], count[3], 0 };
+            return uploadFileInfoDAL.GetProgressCountK18(uId, gid);
         }
 
         /// <summary>
