@@ -433,7 +433,8 @@ namespace Server
         private JObject ShareOf(Dictionary<string, string> form, JObject session)
         {
             var forward = OfTeam("forwards", session).LastOrDefault(f => (string)f["obj_id"] == Get(form, "obj_id"));
-            return new JObject { ["success"] = true, ["id"] = forward == null ? (JToken)0 : Share(forward) };
+            // The folder's share menu reads the share under "id", the detail's 转发 under "data" ([] when none).
+            return new JObject { ["success"] = true, ["id"] = forward == null ? (JToken)0 : Share(forward), ["data"] = forward == null ? (JToken)new JArray() : Share(forward) };
         }
 
         #endregion
