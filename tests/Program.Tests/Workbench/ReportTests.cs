@@ -57,9 +57,6 @@ namespace Program.Tests.Workbench
             // Storage credentials are kept for the process: one of an earlier test's stand-in is not this one's.
             EVLAVAN.HR.Common.Modl.STS.Expiration_Download = null;
             var browser = PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
-            // Mono's save dialog opens in the folder of its last use, kept in ~/.mono/mwf_config for every run (a stale
-            // one makes it ask first): it opens in this test's folder.
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
             PageScript.Call(browser, "rcClient_ui_mng_DemandAnalysisReport", "{\"count\":1,\"beginTime\":\"2023-11-01\",\"endTime\":\"2023-11-30\"}",
                 export => PageScript.Run(export, "ucButton_OK_Click"),
                 save =>
