@@ -30,27 +30,38 @@ namespace Program.Tests.Email
             this.server = server;
         }
 
+        private readonly int id = new Random().Next(100000, 999999);
+        private readonly AutoResetEvent synced = new AutoResetEvent(false);
+        private readonly ManualResetEvent asked = new ManualResetEvent(false);
+
         [Fact]
         public void HelperReceivesNewMailsWithAttachmentAndInlineImageAndLaterOnlyTheNewOne()
         {
             StopHelper();
+            EventHandler<SyncReceiveEmailEventArgs> onSynced = (s, e) => { if (e.email_id == id) synced.Set(); };
+            EventHandler onAsked = (s, e) => asked.Set();
+            RemoteEmailClient.SyncReceiveEmail += onSynced;
+            RemoteEmailClient.GetUserEmail += onAsked;
             try
             {
                 Receive();
             }
             finally
             {
+                RemoteEmailClient.SyncReceiveEmail -= onSynced;
+                RemoteEmailClient.GetUserEmail -= onAsked;
                 StopHelper();
             }
         }
 
         private void Receive()
         {
-            int id = new Random().Next(100000, 999999);
-            AutoResetEvent synced = new AutoResetEvent(false);
-            RemoteEmailClient.SyncReceiveEmail += (s, e) => { if (e.email_id == id) synced.Set(); };
             RemotingUtil.CreateRemoteEmailClient();
             EmailServerAPI api = new EmailServerAPI();
+            // The helper asks the program for its mailboxes once, as it starts. The program's mail manager, made by an
+            // earlier test, answers with the program's own list, which replaces the helper's: this test's mailbox is
+            // handed over after that answer (handed over before it, it was dropped and never received).
+            Assert.True(asked.WaitOne(60000));
             MUserEmail account = new MUserEmail
             {
                 id = id, uid = 7, MailAddress = "u2@test.local", MailUserName = "u2@test.local", Password = UtilityHelper.DESEncrypt("secret"),
@@ -74,7 +85,7 @@ namespace Program.Tests.Email
             string image = ((string)offer["content"]).Split('"')[1];
             Assert.StartsWith("file://" + Path.Combine(bin, "attach", "email", "7"), image);
             Assert.Equal(Convert.FromBase64String("iVBORw0KGgo="), File.ReadAllBytes(image.Substring(7)));
-            DataRow attachment = Query($"select remark from email{id}_data where subject is null and attach_id='{offer["attach_id"]}'").Single();
+            DataRow attachment = Query($"select remark from email{id}_data where subject is null and attach_id=@attach_id", new SQLiteParameter("@attach_id", offer["attach_id"])).Single();
             Assert.Equal("curriculum vitae", File.ReadAllText(Path.Combine(bin, "attach", "email", "7", (string)attachment["remark"])).Trim());
 
             server.Deliver("u2", MailServer.Message("Third", "<p>three</p>"));
@@ -106,12 +117,14 @@ namespace Program.Tests.Email
         }
 
         /// <summary>Rows of the helper's mail store (data/Cache/EmailReceive.db beside the program folder).</summary>
-        private static DataRow[] Query(string sql)
+        private static DataRow[] Query(string sql, params SQLiteParameter[] pars)
         {
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(bin, "data", "Cache", "EmailReceive.db")))
             {
                 DataTable table = new DataTable();
-                new SQLiteDataAdapter(sql, connection).Fill(table);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(sql, connection);
+                adapter.SelectCommand.Parameters.AddRange(pars);
+                adapter.Fill(table);
                 return table.Rows.Cast<DataRow>().ToArray();
             }
         }
