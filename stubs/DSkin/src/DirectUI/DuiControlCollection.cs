@@ -19,10 +19,10 @@ namespace DSkin.DirectUI
             base.InsertItem(index, item);
             item.OwnerCollection = this;
             // Dui elements sit under the owner's other child controls (DSkin paints them with the owner's
-            // background), in their own order: the first is the topmost.
+            // background), in their own order: painted and docked in order, so the last is the topmost.
             if (owner is DSkin.Controls.DSkinFlowLayoutPanel flow) { flow.AddElement(item); return; }
             owner.Controls.Add(item);
-            owner.Controls.SetChildIndex(item, owner.Controls.Count - Count + index);
+            owner.Controls.SetChildIndex(item, owner.Controls.Count - 1 - index);
         }
 
         protected override void SetItem(int index, DuiBaseControl item)
