@@ -119,6 +119,8 @@ namespace Program.Tests.Candidate
             var share = CandidateFixture.Api("GetShare", 2, "1")["id"];
             Assert.Equal("pw54", (string)share["password"]);
             Assert.Equal("1,2", (string)share["permission"]);
+            // The open form asks again with the same page code every two seconds (WxForwardRequest): the same forward answers.
+            Assert.Equal((string)share["id"], (string)JObject.Parse((string)CandidateFixture.WebApi("ForwardResumeWXqrCode", Config.JSONTToString(post)))["data"]);
             var template = CandidateFixture.Api("ForwardResumeMsgTemplate", new ShareResumeModel { obj_id = "1", type = 2 });
             string link = (string)template["Data"]["url"] + "code54";
             string page = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(link);

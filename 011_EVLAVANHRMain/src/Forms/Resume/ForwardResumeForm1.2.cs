@@ -180,6 +180,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 // key is used for the QR image and for the jump link built in
                 // dSk_lblResumeUrl_Click.
                 qrCode = EVLAVAN.HR.Common.Modl.UserToken.ServerTimeNowLong.ToString() + SysHelper.RandomCode(15);
+                frpost.code = qrCode;
                 JObject jO = WebApi.ForwardResumeMsgTemplate(_share);
                 // Anything other than Result true with Msg "SUCCESS" throws, and the outer catch
                 // shows the load-failure message and closes the form.

@@ -167,13 +167,9 @@ namespace EVLAVAN.HR._2haoZP.Common
         /// </summary>
         internal static object GetForwardResumeQrCode(string data, int width, int height, out string qrCode)
         {
-            qrCode = string.Empty;
             string result = ForwardResumeWXqrCode(data);
-            if (string.IsNullOrEmpty(result))
-            {
-                return null;
-            }
-            JObject jo = JObject.Parse(result);
+            // qrCode is the form's own field, which its polling thread reads meanwhile: it is set once the answer is in.
+            JObject jo = string.IsNullOrEmpty(result) ? new JObject() : JObject.Parse(result);
             // data is the forward's id (as ForwardResumeWXqrCode's other callers read it); the page code and picture stand beside it.
             qrCode = jo["qrcode"]?.ToString() ?? string.Empty;
             string image = jo["image"]?.ToString();
