@@ -1492,17 +1492,16 @@ namespace EVLAVAN.HR.DAL
 
                 // The queued local file a resume came from gets its resume id and version: the detail and print find the
                 // file by rid, and the next start resumes the sync from the newest one (GetFileMaxDateLineByUID). A store
-                // made before T_UploadFileInfo had vernum keeps syncing from the start, as before.
+                // made before T_UploadFileInfo had vernum keeps syncing from the start, as before. Its upload date and source
+                // title and show its original-file tab (ucResumeDetail_new.LoadOrilFile).
                 foreach (var item in list.Where(k => !string.IsNullOrEmpty(k.client_file_id)))
                 {
                     try
                     {
-                        sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET rid=@rid,vernum=@vernum WHERE fileid=@fileid",
-                            new SQLiteParameter("@rid", item.id), new SQLiteParameter("@vernum", item.file_vernum), new SQLiteParameter("@fileid", item.client_file_id));
-                        // Its original-file tab is titled by the upload date and shown by the source (ucResumeDetail_new.LoadOrilFile).
-                        sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET file_add_time=@file_add_time,source=@source,source_url=@source_url,real_source=@real_source,upload_type=@upload_type WHERE fileid=@fileid",
-                            new SQLiteParameter("@file_add_time", item.file_add_time), new SQLiteParameter("@source", item.source ?? 0), new SQLiteParameter("@source_url", item.source_url),
-                            new SQLiteParameter("@real_source", item.real_source ?? 0), new SQLiteParameter("@upload_type", item.upload_type), new SQLiteParameter("@fileid", item.client_file_id));
+                        sqlLiteHelper.ExecuteSql("UPDATE T_UploadFileInfo SET rid=@rid,vernum=@vernum,file_add_time=@file_add_time,source=@source,source_url=@source_url,real_source=@real_source,upload_type=@upload_type WHERE fileid=@fileid",
+                            new SQLiteParameter("@rid", item.id), new SQLiteParameter("@vernum", item.file_vernum), new SQLiteParameter("@file_add_time", item.file_add_time),
+                            new SQLiteParameter("@source", item.source ?? 0), new SQLiteParameter("@source_url", item.source_url), new SQLiteParameter("@real_source", item.real_source ?? 0),
+                            new SQLiteParameter("@upload_type", item.upload_type), new SQLiteParameter("@fileid", item.client_file_id));
                     }
                     catch (Exception)
                     {
