@@ -17,7 +17,7 @@ namespace EVLAVAN.HR.Main.Template
         }
 
         /// <summary>
-        /// Any failure while binding, such as a missing "keyword" value giving a null Eval result,
+        /// Any failure while binding, such as a missing "keywordText" value giving a null Eval result,
         /// is swallowed, and the label keeps its designer text.
         /// </summary>
         protected override void OnLoad(EventArgs e)
@@ -25,8 +25,8 @@ namespace EVLAVAN.HR.Main.Template
             try
             {
                 base.OnLoad(e);
-                duiLabel_keyword.Text = Eval("keyword").ToString();
-                duiLabel_keyword.ToolTip = Eval("keyword").ToString();
+                duiLabel_keyword.Text = Eval("keywordText").ToString();
+                duiLabel_keyword.ToolTip = Eval("keywordText").ToString();
             }
             catch (Exception)
             {

@@ -152,7 +152,7 @@ namespace EVLAVAN.HR.Main.usContrl
 					this.ListBox_history.AcceptTask += delegate(object s, AcceptTaskEventArgs k)
 					{
 						this.HistoryKeywordModel = (HistoryKeyword)k.Data;
-						if (k.TaskName == "DSkinListBoxitemsDel")
+						if (k.TaskName == Taskname.EventDel)
 						{
 							// The list is only changed after the service reports success; on
 							// failure or a null reply the row stays visible.
@@ -177,7 +177,7 @@ namespace EVLAVAN.HR.Main.usContrl
 							this.SizeChanged();
 							return;
 						}
-						if (k.TaskName == "DSkinListBoxitemsSel")
+						if (k.TaskName == Taskname.EventClick)
 						{
 							this.Visible = false;
 							this._keyWord = this.HistoryKeywordModel.keyword;

@@ -15,7 +15,7 @@ namespace DSkin.Controls
         public DSkinTextBox()
         {
             host = new DuiHost(this);
-            water.Click += (s, e) => Focus();
+            water.MouseClick += (s, e) => { Focus(); RaiseClick(e); };
             Controls.Add(water);
         }
 

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DSkin.Controls;
+using DSkin.DirectUI;
+using EVLAVAN.HR.Main.usContrl;
+using EVLAVAN.HR.Model;
+using Program.Tests.Browser;
+using Xunit;
+
+namespace Program.Tests.Library
+{
+    /// <summary>
+    /// Keyword search (job 18) as the search box's drop-down (ucKeyword) offers it: a suggested name and an earlier search,
+    /// each clicked in its list, become the keyword that the box searches for.
+    /// </summary>
+    public class SearchTests
+    {
+        private static void Click(DuiBaseControl row, string handler, string label)
+        {
+            row.TriggerLoad();
+            var on = PageScript.Field<DuiBaseControl>(row, label);
+            row.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+               .Invoke(row, new object[] { on, new DuiMouseEventArgs(on, MouseButtons.Left, 1, 0, 0, 0) });
+        }
+
+        [Fact]
+        public void ClickedSuggestionOrHistoryBecomesTheKeyword()
+        {
+            using (var form = new Form())
+            {
+                var dropDown = new ucKeyword();
+                form.Controls.Add(dropDown);
+                form.Show();
+                var chosen = new List<string>();
+                dropDown.SelectKeyWord += (s, e) => chosen.Add(dropDown.KeyWord);
+                dropDown.BindData(new List<KeywordList> { new KeywordList { keywordText = "李雷" } },
+                    new List<HistoryKeyword> { new HistoryKeyword { id = 7, keyword = "139", str = "139" } });
+                var suggestions = PageScript.Field<DSkinListBox>(dropDown, "dSkin_keywordList");
+                var history = PageScript.Field<DSkinListBox>(dropDown, "ListBox_history");
+                Assert.True(PageScript.Pump(() => suggestions.Items.Count == 1 && history.Items.Count == 1));
+
+                Click(suggestions.Items[0], "tempLeftKeywordList_MouseClick", "duiLabel_keyword");
+                Click(history.Items[0], "tempRightKeywordList_MouseClick", "duiLab_keyword");
+                Assert.Equal(new[] { "李雷", "139" }, chosen);
+            }
+        }
+    }
+}
