@@ -824,6 +824,8 @@ namespace EVLAVAN.HR.Main.Common
                     list.Where(k => k.client_folder_id == ParentFolder).ToList().ForEach(k => k.client_folder_id = folderId);
                     if (bll_Info.InsertIntoUploadFileInfo(list, job_id, recruitManageStatus, source_id, out_reason, remark))
                     {
+                        // The sync fails queued files after 15 s without data; the count starts again with the new queue.
+                        ContinueFileQeueAndResume();
                         // ContinueUpload is raised both before and after the uploading view is
                         // refreshed.
                         if (ContinueUpload != null)

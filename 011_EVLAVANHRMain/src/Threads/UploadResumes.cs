@@ -446,6 +446,9 @@ namespace EVLAVAN.HR.Main.Threads
                             {
                                 WebApi.Log("解析的简历已经提交成功，修改解析后的简历状态失败，请及时修改");
                             }
+                            // As after other submissions: the sync fetches the added resumes now, and its 15 s count
+                            // for the files still queued starts again.
+                            SynchronResumes.GetInstance().ContinueSynchronResumes();
                         }
 
                     }

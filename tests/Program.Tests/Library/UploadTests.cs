@@ -8,7 +8,9 @@ using System.Threading;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
 using Program.Tests.Start;
 using Xunit;
@@ -57,15 +59,80 @@ namespace Program.Tests.Library
             }
         }
 
-        /// <summary>Signs ann in and queues a file as the local upload does: the sample resume of the extension given,
-        /// copied into the data folder, or (copy false) a file that isn't there.</summary>
-        internal static MDistinguish SignInAndQueue(string data, string extension, string md5, bool copy)
+        /// <summary>
+        /// The sync fails every waiting file when 15 s pass without new data (UpdateErrorFile, which the main window
+        /// hands the sync's HandlingErroFileInfoed). A file queued by 上传 (ResumeLocalUpload.Upload) just before that
+        /// check, while the upload thread is still busy, must not be failed: it is stored, sent and accepted later.
+        /// </summary>
+        [Fact]
+        public void FileQueuedJustBeforeTheSyncsIdleCheckIsNotFailedAndIsSent()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "upload-" + Guid.NewGuid().ToString("N"));
+            Process server = SignInTests.Start(data);
+            var local = ResumeLocalUpload.GetInstance();
+            UploadResumes upload = null;
+            object sync = null;
+            EventInfo idle = null;
+            Delegate onIdle = null;
+            try
+            {
+                SignIn();
+                string file = Path.Combine(data, "简历.txt");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt"), file);
+                local.pnl_Mask = new DSkin.Controls.DSkinPanel();
+                local.ucUploading_My = new ucUploading();
+                local.OpenLocalUpload();
+                // Started now, its threads are past their warm-up and idle when the file comes; the main window's
+                // ContinueUpload is not joined, so the upload thread stays busy elsewhere until the test wakes it.
+                upload = StartUpload();
+
+                var ticks = new List<DateTime>();
+                Action<object> tick = sender => { lock (ticks) ticks.Add(DateTime.UtcNow); local.UpdateErrorFile(); };
+                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                idle = sync.GetType().GetEvent("HandlingErroFileInfoed");
+                onIdle = Delegate.CreateDelegate(idle.EventHandlerType, tick.Target, tick.Method);
+                idle.AddEventHandler(sync, onIdle);
+                StartSync();
+                for (int i = 0; i < 400 && ticks.Count == 0; i++) Thread.Sleep(100);
+                Assert.NotEmpty(ticks);
+                // The next check comes 16 s after the first: queue the file a second before it.
+                Thread.Sleep(ticks[0].AddSeconds(15) - DateTime.UtcNow);
+                var queued = new MDistinguish { client_file_id = Guid.NewGuid().ToString(), file_name = "简历.txt", extension = ".txt", uid = UserToken.UserId, gid = UserToken.TeamId, client_folder_id = "-1", source_path = file, md5_value = "m36b", state = 1 };
+                local.Upload(new List<MDistinguish> { queued }, "-1", "0", "0", null, null, null);
+                Thread.Sleep(ticks[0].AddSeconds(17) - DateTime.UtcNow);
+                upload.ContinueUpload();
+
+                var bll = new UploadFileInfoBLL();
+                Func<int> state = () => bll.GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId)?.state ?? 0;
+                for (int i = 0; i < 120 && state() >= 0 && state() < 3; i++) Thread.Sleep(500);
+                Assert.Equal(3, state());
+            }
+            finally
+            {
+                if (onIdle != null) idle.RemoveEventHandler(sync, onIdle);
+                StopThreads(upload, sync);
+                local.ucUploading_My = null;
+                local.pnl_Mask = null;
+                ReUploadTests.Clear("local_to_resume_table", "local_to_resume_attr_table");
+                SignInTests.Stop(server, data);
+            }
+        }
+
+        /// <summary>Signs ann in.</summary>
+        internal static void SignIn()
         {
             using (var form = new LoginForm_new(new string[0]))
             {
                 _ = form.Handle;
                 SignInTests.SignIn(form, "ann", "pw-501");
             }
+        }
+
+        /// <summary>Signs ann in and queues a file as the local upload does: the sample resume of the extension given,
+        /// copied into the data folder, or (copy false) a file that isn't there.</summary>
+        internal static MDistinguish SignInAndQueue(string data, string extension, string md5, bool copy)
+        {
+            SignIn();
             string file = Path.Combine(data, "简历" + extension);
             if (copy)
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume" + extension), file);
