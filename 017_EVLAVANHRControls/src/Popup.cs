@@ -77,6 +77,16 @@ namespace EVLAVAN.HR.Controls
             return new Point(center ? (control.Width - Width) / 2 : 0, control.Height);
         }
 
+        /// <summary>
+        /// Mono gives the keyboard to a drop-down once its item is selected and keeps it there after the drop-down is hidden:
+        /// keys then go to the hidden popup, and once it is disposed the next key ends the program. A hidden popup gives it back.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (!Visible) typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(this, false);
+            base.OnVisibleChanged(e);
+        }
+
         protected override void WndProc(ref Message m)
         {
             if (WndProcSended != null)

@@ -38,6 +38,9 @@ namespace Program.Tests.Controls
                 Assert.Equal("硕士", list.Text);
                 Assert.Equal(2, list.GetSelectObj<Option>().id);
                 Assert.NotNull(changed);
+                // The closed list gives the keyboard back: kept by the hidden popup, keys went to it, and once its form was
+                // disposed the next key ended the program.
+                Assert.Null(typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null));
             }
         }
 
