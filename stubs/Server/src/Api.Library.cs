@@ -104,6 +104,7 @@ namespace Server
             var found = Searchable(session).Where(r => words.All(w => new[] { "name", "mobile", "email", "job_title", "work_company", "filename" }.Any(k => ((string)r[k] ?? "").Contains(w))))
                                            .Where(r => condition["sid"] == null || (string)r["folder_id"] == (string)condition["sid"])
                                            .Where(r => condition["uid"] == null || (string)r["uid"] == (string)condition["uid"])
+                                           .Where(r => Filtered(condition, r))
                                            .OrderByDescending(r => (int)r["id"]).ToList();
             if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
             {
@@ -112,6 +113,22 @@ namespace Server
             int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
             var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
             return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
+        }
+
+        /// <summary>The filter panel's conditions a search sends with its keywords, applied as the client's own list applies them
+        /// without one (ResumeDAL.GetParam): any of the values given; tags: any of the ids; 已读状态 2 unread, 1 read.</summary>
+        private static readonly Dictionary<string, string> SearchFilters = new Dictionary<string, string> { ["city"] = "ex_city", ["live_city"] = "city", ["Q_TEAMUSER"] = "uid", ["sex"] = "sex" };
+
+        private static bool Filtered(JObject condition, JObject resume)
+        {
+            if (SearchFilters.Any(f => ((string)condition[f.Key] ?? "") != "" && !((string)condition[f.Key]).Split(',').Contains((string)resume[f.Value] ?? "")))
+            {
+                return false;
+            }
+            var tags = ((string)condition["datas.tag_list.tag_name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string read = (string)condition["已读状态"];
+            return (tags.Length == 0 || tags.Intersect(((string)resume["tags"] ?? "").Split(',')).Any())
+                && (read != "1" && read != "2" || (int?)resume["is_read"] == (read == "1" ? 1 : 0));
         }
 
         private JObject FeedbackTags(JObject session)
