@@ -57,7 +57,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         }
         private void listBox_Data_AcceptTask(object sender, DSkin.DirectUI.AcceptTaskEventArgs e)
         {
-            if (e.TaskName == "btn_view")//查看
+            if (e.TaskName == "btn_view" || e.TaskName == "grapingRequest")//查看 (the row template sends its link as grapingRequest)
             {
                 GraspingRepeat info = e.Data as GraspingRepeat;
                 if (info.isNew)
