@@ -29,6 +29,20 @@ namespace Server
                 ["rid"] = string.Join(",", Get(f, "rid").Split(',').Where(r => int.TryParse(r, out int id) && (int?)Find("resumes", id, s)?["folder_id"] != Int(f, "folder_id"))),
             }, s, r => r["folder_id"] = Int(f, "folder_id"));
             calls["api/addresumetags"] = ResumeTags;
+            // ChangeSort (标签管理, a tag dragged to another place): the team's tags take the sorts of the tags sent (data: JSON list).
+            calls["api/customer/changesort"] = (f, s) =>
+            {
+                foreach (var tag in JArray.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data")).OfType<JObject>())
+                {
+                    var kept = Find("tags", (int?)tag["id"] ?? 0, s);
+                    if (kept != null)
+                    {
+                        kept["sort"] = tag["sort"];
+                    }
+                }
+                PushTeam(s, "1.0.0.14", "");
+                return new JObject { ["success"] = true };
+            };
             calls["api/search_1"] = Search;
             calls["api/suggest"] = (f, s) => new JObject
             {

@@ -371,8 +371,8 @@ namespace DSkin.DirectUI
     }
 
     /// <summary>The inner element of a host control: it stands for the host in the Dui tree and raises the
-    /// host's mouse events, but is not itself shown.</summary>
-    class DuiHostElement : DuiBaseControl
+    /// host's mouse events, but is not itself shown. It is a DuiButton, as a DSkinButton's handlers take it.</summary>
+    class DuiHostElement : DuiButton
     {
         internal DuiHostElement(Control host) { Host = host; }
         internal Control Host { get; }
