@@ -249,7 +249,7 @@ namespace Server
                 resume["file"] = item["key_file"];
                 resume["filename"] = item["file_name"];
                 resume["folder_id"] = int.TryParse((string)item["serverfolderid"], out int folder) ? folder : 0;
-                resume["source"] = item["source"];
+                resume["source"] = (int?)item["source"] ?? 0;
                 resume["cate"] = item["category_id"];
                 resume["last_time"] = item["last_time"];
                 resume["procedure_title"] = item["procedure_title"];
@@ -313,6 +313,9 @@ namespace Server
         {
             var account = Account((int)session["uid"]) ?? new JObject();
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            // The detail's record filter knows kind 1 (type_id 0 posted jobs, 1 candidates) and 2 (system):
+            // a member's operation on a candidate, which the callers give as 0, is kind 1, candidates.
+            type = Math.Max(type, 1);
             Add("records", new JObject
             {
                 ["rid"] = rid, ["type"] = type, ["type_id"] = type, ["content"] = content, ["user_realname"] = account["realname"] ?? account["nickname"],

@@ -9,6 +9,8 @@ using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.Resume;
 using EVLAVAN.HR.Main.Threads;
 using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
@@ -21,7 +23,7 @@ namespace Program.Tests.Library
     /// <summary>
     /// Original file (job 21): a PDF uploaded from the local upload and synced back is shown in the resume detail's
     /// original-file tab: the tab is titled by its extension and upload date, the file is fetched from the storage
-    /// into userfiles, and the embedded browser is pointed at it.
+    /// into userfiles, and the embedded browser is pointed at it; a new window shows it too.
     /// </summary>
     [Collection("Store")]
     public class OriginalFileTests
@@ -45,6 +47,7 @@ namespace Program.Tests.Library
                 }
                 Assert.NotEqual(0, uploaded.rid);
 
+                string local = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "userfiles", queued.client_file_id + ".pdf");
                 using (var host = new Form())
                 {
                     var detail = new ucResumeDetail_new();
@@ -54,12 +57,21 @@ namespace Program.Tests.Library
                     detail.BindData(uploaded.rid, EnumMode.Write);
                     var browser = Controls.Ui.Field<BelriRio.DSkinBlinkBrowserClient>(detail, "brows_Source");
                     CandidateFixture.Pump(() => !string.IsNullOrEmpty(browser.Url), 60);
-                    string local = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "userfiles", queued.client_file_id + ".pdf");
                     Assert.True(File.Exists(local));
                     Assert.EndsWith(local.ToLower(), browser.Url);
                     Assert.StartsWith(".pdf，", Controls.Ui.Field<Control>(detail, "tabItem_originalFile").Text);
-                    File.Delete(local);
                 }
+
+                // 新窗口打开 (and the detail's full screen) shows the resume in a window of its own.
+                SingleResume.GetInstance().Bind(uploaded.rid, new List<int> { uploaded.rid });
+                var window = Controls.Ui.Field<NewResumeForm>(SingleResume.GetInstance(), "frmFullResumeForm");
+                Assert.Equal(uploaded.rid, window.ucNew_ResumeDetail.Rid);
+                var own = Controls.Ui.Field<BelriRio.DSkinBlinkBrowserClient>(window.ucNew_ResumeDetail, "brows_Source");
+                CandidateFixture.Pump(() => !string.IsNullOrEmpty(own.Url), 60);
+                // The window's other loads (info, process, tags) reach the stand-in and come back before it stops.
+                for (int i = 0; i < 50; i++, Thread.Sleep(100)) Application.DoEvents();
+                window.Close();
+                File.Delete(local);
             }
             finally
             {
