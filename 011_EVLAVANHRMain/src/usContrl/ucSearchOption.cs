@@ -60,7 +60,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     {
                         #region MyRegion
                         // A plain selection change only updates the highlight; the search events
-                        // fire only on the "Click" task below.
+                        // fire only on the row's click task (tempSearchOption sends "点击搜索信息") below.
                         if (k.Data != null && k.TaskName == SearchConst.SelectIndexChange)
                         {
                             SearchTypeModel data = k.Data as SearchTypeModel;
@@ -76,7 +76,7 @@ namespace EVLAVAN.HR.Main.usContrl
                                     IsSelectTempItem(tempSearchTypeList, data.name);
                             }
                         }
-                        else if (k.TaskName == (SearchConst.SelectIndexChange + "Click"))
+                        else if (k.TaskName == "点击搜索信息")
                         {
                             SearchTypeModel data = k.Data as SearchTypeModel;
                             if (data != null)

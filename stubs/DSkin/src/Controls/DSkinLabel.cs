@@ -28,6 +28,9 @@ namespace DSkin.Controls
         public Padding TextInnerPadding { get => Padding; set => Padding = value; }
         public System.Drawing.Text.TextRenderingHint TextRenderMode { get; set; }
 
+        /// <summary>A click on a Dui element drawn on the label.</summary>
+        internal void RaiseClick(MouseEventArgs e) { OnClick(e); OnMouseClick(e); }
+
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             if (host.PlainBackground) base.OnPaintBackground(e);

@@ -387,9 +387,9 @@ namespace DSkin.DirectUI
         internal override DuiControlCollection DuiControls => ((IDuiHost)Host).DUIControls;
 
         // DSkin draws the elements on their host, so a press on one over a text box puts the caret in the box
-        // and the click is the box's own.
+        // and the click is the box's own (a label's too).
         protected override void OnMouseDown(DuiMouseEventArgs e) { base.OnMouseDown(e); if (Host is DSkinTextBox && e.OriginalSource != this) Host.Focus(); }
-        protected override void OnMouseClick(DuiMouseEventArgs e) { base.OnMouseClick(e); if (Host is DSkinTextBox t && e.OriginalSource != this) t.RaiseClick(e); }
+        protected override void OnMouseClick(DuiMouseEventArgs e) { base.OnMouseClick(e); if (Host is DSkinTextBox t && e.OriginalSource != this) t.RaiseClick(e); else if (Host is DSkinLabel l && e.OriginalSource != this) l.RaiseClick(e); }
 
         /// <summary>Raises the host's mouse event as this element's: 0 click, 1 down, 2 up, 3 move.</summary>
         internal void Raise(MouseEventArgs e, int kind)
