@@ -367,9 +367,9 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 if (item != null && item.Tag != null)
                 {
-                    // Each tab item's Tag holds its index in the bar. The hover colour is applied
+                    // Each tab item is found by its place in the bar. The hover colour is applied
                     // only to tabs that are not selected, so the selected tab keeps its style.
-                    if (tabBar_resume.SelectedIndex != Convert.ToInt32(item.Tag))
+                    if (tabBar_resume.SelectedIndex != tabBar_resume.Items.IndexOf(item))
                     {
                         item.ForeColor = ColorTranslator.FromHtml("#ffffff");
                     }
@@ -384,7 +384,7 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 if (item != null && item.Tag != null)
                 {
-                    if (tabBar_resume.SelectedIndex != Convert.ToInt32(item.Tag))
+                    if (tabBar_resume.SelectedIndex != tabBar_resume.Items.IndexOf(item))
                     {
                         item.ForeColor = Color.FromArgb(51, 51, 51);
                     }
