@@ -471,6 +471,8 @@ namespace EVLAVAN.HR.Main.usContrl
             // messages are then shown from that task.
             Task task = new Task(delegate ()
             {
+                // The server keeps the deletion too (as MainForm.DelResume sends it), so the next sync does not bring the resume back.
+                WebApi.DeleteResumes(string.Join(",", list));
                 ResumeBLL resumeBLL = new ResumeBLL();
                 {
                     List<ResumeList> list2 = new List<ResumeList>();
@@ -525,6 +527,7 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             Task task = new Task(delegate ()
             {
+                WebApi.DeleteThoroughlyResumes(string.Join(",", list));
                 ResumeBLL resumeBLL = new ResumeBLL();
                 {
                     int num = resumeBLL.DeleteResumes(list, 1);
@@ -578,6 +581,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
                     Task task = new Task(delegate ()
                     {
+                        WebApi.RestoreResumes(string.Join(",", list), folder_id);
                         ResumeBLL resumeBLL = new ResumeBLL();
                         {
                             if (resumeBLL.UpdateResumesState(ConvertHelper.StringArrayToListInt(HR.Common.UtilityHelper.Implode(",", list)), UserToken.TeamId, UserToken.UserId, UserToken.SubUserId, 1.ToString(), 3, 0, new List<ResumeList>(), folder_id) == 1)

@@ -1,8 +1,18 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Modl;
+using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
+using Newtonsoft.Json.Linq;
+using Program.Tests.Candidate;
+using Program.Tests.Start;
 using Program.Tests.Store;
 using Xunit;
 
@@ -61,6 +71,44 @@ namespace Program.Tests.Library
             }
             Assert.Empty(Names(resumes, new Dictionary<string, string>(bin)));
             Assert.Equal(new[] { "甲" }, Names(resumes, new Dictionary<string, string>()));
+        }
+
+        /// <summary>The list's 删除 and 彻底删除 (ucResumesList.DeleteResumes / DeleteThoroughlyResumes) reach the server too, so the
+        /// next sync keeps the resume in the bin, then gone, instead of bringing it back.</summary>
+        [Fact]
+        public void ListsDeleteAndPurgeReachTheServer()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "bin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, "state.json"), new JObject
+            {
+                ["ids"] = new JObject { ["resumes"] = 971, ["vernum"] = 1 },
+                ["resumes"] = new JArray(new JObject { ["id"] = 971, ["gid"] = 7, ["uid"] = 501, ["name"] = "丙", ["status"] = 1, ["vernum"] = 1 }),
+            }.ToString());
+            Process server = SignInTests.Start(data);
+            try
+            {
+                using (var form = new LoginForm_new(new string[0]))
+                {
+                    _ = form.Handle;
+                    SignInTests.SignIn(form, "ann", "pw-501");
+                }
+                Func<int?> status = () => { try { return (int?)JObject.Parse(File.ReadAllText(Path.Combine(data, "state.json")))["resumes"][0]["status"]; } catch (Exception) { return null; } };
+                using (var list = new ucResumesList())
+                {
+                    foreach (var (method, expected) in new[] { ("DeleteResumes", 0), ("DeleteThoroughlyResumes", -1) })
+                    {
+                        typeof(ucResumesList).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new List<string> { "971" } });
+                        CandidateFixture.Pump(() => status() == expected);
+                    }
+                    foreach (var panel in typeof(ucResumesList).GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => typeof(IDisposable).IsAssignableFrom(f.FieldType)))
+                        ((IDisposable)panel.GetValue(list))?.Dispose();
+                }
+            }
+            finally
+            {
+                SignInTests.Stop(server, data);
+            }
         }
     }
 }
