@@ -56,7 +56,8 @@ namespace Server
                 {
                     Find("searches", h, s)?.Remove();
                 }
-                return new JObject { ["result"] = true, ["success"] = true };
+                // The keyword drop-down (ucKeyword) reads result, the history drop-down (ucHistoryKeyword) flag.
+                return new JObject { ["result"] = true, ["success"] = true, ["flag"] = true };
             };
             // The evaluation's tone tags (feedback tags): one record a team; FrmVerbalTrick sends its ten names in label order and reads
             // ok, sort and tag; the evaluation form reads status, name and style_id (the tone's icon, kept as the comment's color).
