@@ -561,7 +561,7 @@ namespace EVLAVAN.HR.Main.Common
                             folderID = pFolderId,
                             uid = FolderManage.GetInstance().SelectUid,
                             gid = UserToken.TeamId,
-                            folderName = path.Substring(path.LastIndexOf(@"\") + 1),
+                            folderName = Path.GetFileName(path),
                             folderParentId = client_folder_pid,
                             sort = sort,
                             type = 1
@@ -884,6 +884,13 @@ namespace EVLAVAN.HR.Main.Common
             BLocalFolder bFolder = BLocalFolder.GetInstance();
             //获取上级目录
             MLocalFolder pFolder = bFolder.QueryById(objFolderId);
+            // A root (我的简历 "-1", whose tree node has no folder behind it) is stored nowhere: its server id (-1)
+            // and type are those GetServerIdAndFolderType gives it.
+            int[] serverIdAndType = bFolder.GetServerIdAndFolderType(objFolderId);
+            if (pFolder == null && serverIdAndType[0] == -1)
+            {
+                pFolder = new MLocalFolder { folderID = objFolderId, serverID = -1, type = serverIdAndType[1] };
+            }
             if (pFolder == null)
             {
                 msg = string.Format("上传文件失败。请检查临时文件是否丢失 folderid：{0}", objFolderId);
@@ -894,7 +901,7 @@ namespace EVLAVAN.HR.Main.Common
             int parentServerId = pFolder.serverID;
 
             //获取兄弟目录中的最大序号
-            int objFolderMaxSort = bFolder.GetMaxSort(pFolder.folderParentId,pFolder.type);
+            int objFolderMaxSort = bFolder.GetMaxSort(objFolderId, pFolder.type);
 
             //使用上级目录的类型
             list_FolderNew.ForEach(k => k.type= pFolder.type);

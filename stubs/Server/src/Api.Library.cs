@@ -17,6 +17,8 @@ namespace Server
             socketCalls["api/cleanmd5"] = (f, s) => null;
             socketCalls["api/setdata/addfile"] = (f, s) => AddFile(ParseUploaded(f), s);
             socketCalls["api/getdata/filequeueandresumes"] = (f, s) => Synced(Resumes(f, s));
+            calls["hr_api/v4/folder/createmul"] = (f, s) => FoldersOfUpload(f, s, 1);
+            calls["hr_api/v4/folder/addmul"] = (f, s) => SharedChanged(FoldersOfUpload(f, s, 2), s);
             calls["api/getresumeinfo"] = ResumeInfo;
             calls["api/setresumesreaded"] = (f, s) => Change(f, s, r => r["is_read"] = Int(f, "is_read"));
             calls["api/deleteresumes"] = (f, s) => Change(f, s, r => r["status"] = 0);
@@ -71,6 +73,28 @@ namespace Server
                     .Select(a => new JObject { ["rid"] = a["rid"], ["resume_name"] = Find("resumes", (int)a["rid"], s)?["name"], ["job_id"] = a["job_id"], ["job_name"] = a["job_name"] })))
                     .Where(l => l.Count > 0)),
             };
+        }
+
+        /// <summary>folder/createMul (personal, of uid) and addMul (shared): the folders a local upload scanned, as the client's
+        /// folders (folderID, folderName, sort, sub), made under pid; folderInfo gives each client id its new id and pid.</summary>
+        private JObject FoldersOfUpload(Dictionary<string, string> form, JObject session, int type)
+        {
+            var info = new JObject();
+            void Make(JArray list, int pid)
+            {
+                foreach (JObject item in list)
+                {
+                    var folder = Add("folders", new JObject
+                    {
+                        ["uid"] = type == 1 && Int(form, "uid") > 0 ? Int(form, "uid") : (int)session["uid"], ["folder_name"] = item["folderName"],
+                        ["pid"] = pid, ["sort"] = item["sort"], ["client_id"] = item["folderID"], ["type"] = type, ["has_auth"] = true,
+                    }, session);
+                    info[(string)item["folderID"]] = new JObject { ["id"] = folder["id"], ["pid"] = pid };
+                    Make(item["sub"] as JArray ?? new JArray(), (int)folder["id"]);
+                }
+            }
+            Make(JArray.Parse(Get(form, "files")), Int(form, "pid"));
+            return new JObject { ["success"] = true, ["folderInfo"] = info };
         }
 
         /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so

@@ -4,12 +4,17 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
+using DSkin.Controls;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Common;
 using EVLAVAN.HR.Main.Threads;
+using EVLAVAN.HR.Main.usContrl;
 using EVLAVAN.HR.Model;
+using Program.Tests.Controls;
 using Program.Tests.Start;
 using Xunit;
 
@@ -57,15 +62,83 @@ namespace Program.Tests.Library
             }
         }
 
-        /// <summary>Signs ann in and queues a file as the local upload does: the sample resume of the extension given,
-        /// copied into the data folder, or (copy false) a file that isn't there.</summary>
-        internal static MDistinguish SignInAndQueue(string data, string extension, string md5, bool copy)
+        /// <summary>
+        /// A folder of files uploaded from the workbench into 我的简历 (the dialog's 上传, with the tree's root node as the
+        /// main window hands it): the scanned folder is made a personal folder under the root on the stand-in and locally,
+        /// and its files are queued into it, stored, added and synced back there.
+        /// </summary>
+        [Fact]
+        public void FolderOfFilesUploadedIntoMyResumesBecomesAPersonalFolderHoldingItsResumes()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "upload-" + Guid.NewGuid().ToString("N"));
+            Process server = SignInTests.Start(data);
+            var folders = typeof(FolderManage).GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            var local = ResumeLocalUpload.GetInstance();
+            UploadResumes upload = null;
+            object sync = null;
+            try
+            {
+                SignIn();
+                folders.SetValue(null, null);
+                string scanned = Path.Combine(data, "应届生简历");
+                Directory.CreateDirectory(scanned);
+                Encoding gbk = Encoding.GetEncoding(936);
+                string text = gbk.GetString(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume.txt")));
+                string[] names = { "李明", "王芳", "周强" };
+                for (int i = 0; i < names.Length; i++)
+                    File.WriteAllBytes(Path.Combine(scanned, "简历" + i + ".txt"), gbk.GetBytes(text.Replace("张三", names[i]).Replace("13812345678", "1391000000" + i).Replace("zhangsan@", "user" + i + "@")));
+
+                local.pnl_Mask = new DSkinPanel();
+                local.SelectFolder = FolderManage.GetInstance().FindSystemMenu("-1");
+                local.OpenLocalUpload(new[] { scanned });
+                var dialog = Ui.Find<ucLocalUpload>(local.pnl_Mask, "ucLocalUpload");
+                for (int i = 0; i < 60 && Ui.Field<List<MDistinguish>>(dialog, "_list_File").Count < names.Length; i++) Thread.Sleep(500);
+                Ui.Click(Ui.Find<DSkinButton>(dialog, "btn_upload"));
+                MLocalFolder made = null;
+                for (int i = 0; i < 60 && (made = BLocalFolder.GetInstance().Query().FirstOrDefault(f => f.folderName == "应届生简历")) == null; i++) Thread.Sleep(500);
+                Assert.NotNull(made);
+                Assert.True(made.serverID > 0);
+                Assert.Equal(-1, made.pid);
+                Assert.Equal("-1", made.folderParentId);
+                Assert.Equal(1, made.type);
+
+                upload = StartUpload();
+                sync = StartSync();
+                List<ResumeList> listed = new List<ResumeList>();
+                for (int i = 0; i < 90 && listed.Count < names.Length; i++, Thread.Sleep(1000))
+                {
+                    listed = (new ResumeBLL().GetResumesList(UserToken.UserId, UserToken.TeamId, 1, 20, new Dictionary<string, string> { ["uid"] = UserToken.UserId.ToString() }, out int total, out System.Data.DataTable filters) ?? listed)
+                        .Where(r => new ResumeBLL().GetResume(r.id, UserToken.TeamId).folder_id == made.serverID).ToList();
+                }
+                Assert.Equal(names.OrderBy(n => n), listed.Select(r => r.name).OrderBy(n => n));
+                Assert.Contains(listed, r => r.name == "王芳" && r.mobile == "13910000001" && r.email == "user1@example.com");
+            }
+            finally
+            {
+                StopThreads(upload, sync);
+                local.pnl_Mask = null;
+                BLocalFolder.GetInstance().RemoveFolder(BLocalFolder.GetInstance().Query().Where(f => f.folderName == "应届生简历").ToList());
+                folders.SetValue(null, null);
+                ReUploadTests.Clear("local_to_resume_table", "local_to_resume_attr_table");
+                SignInTests.Stop(server, data);
+            }
+        }
+
+        /// <summary>Signs ann in, as the login form does.</summary>
+        internal static void SignIn()
         {
             using (var form = new LoginForm_new(new string[0]))
             {
                 _ = form.Handle;
                 SignInTests.SignIn(form, "ann", "pw-501");
             }
+        }
+
+        /// <summary>Signs ann in and queues a file as the local upload does: the sample resume of the extension given,
+        /// copied into the data folder, or (copy false) a file that isn't there.</summary>
+        internal static MDistinguish SignInAndQueue(string data, string extension, string md5, bool copy)
+        {
+            SignIn();
             string file = Path.Combine(data, "简历" + extension);
             if (copy)
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parse", "Data", "resume" + extension), file);
