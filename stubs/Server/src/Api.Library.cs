@@ -31,6 +31,20 @@ namespace Server
                 ["rid"] = string.Join(",", Get(f, "rid").Split(',').Where(r => int.TryParse(r, out int id) && (int?)Find("resumes", id, s)?["folder_id"] != Int(f, "folder_id"))),
             }, s, r => r["folder_id"] = Int(f, "folder_id"));
             calls["api/addresumetags"] = ResumeTags;
+            // ChangeSort (标签管理, a tag dragged to another place): the team's tags take the sorts of the tags sent (data: JSON list).
+            calls["api/customer/changesort"] = (f, s) =>
+            {
+                foreach (var tag in JArray.Parse(Get(f, "data").Trim().Length == 0 ? "[]" : Get(f, "data")).OfType<JObject>())
+                {
+                    var kept = Find("tags", (int?)tag["id"] ?? 0, s);
+                    if (kept != null)
+                    {
+                        kept["sort"] = tag["sort"];
+                    }
+                }
+                PushTeam(s, "1.0.0.14", "");
+                return new JObject { ["success"] = true };
+            };
             calls["api/search_1"] = Search;
             calls["api/suggest"] = (f, s) => new JObject
             {
@@ -128,6 +142,7 @@ namespace Server
             var found = Searchable(session).Where(r => words.All(w => new[] { "name", "mobile", "email", "job_title", "work_company", "filename" }.Any(k => ((string)r[k] ?? "").Contains(w))))
                                            .Where(r => condition["sid"] == null || (string)r["folder_id"] == (string)condition["sid"])
                                            .Where(r => condition["uid"] == null || (string)r["uid"] == (string)condition["uid"])
+                                           .Where(r => Filtered(condition, r))
                                            .OrderByDescending(r => (int)r["id"]).ToList();
             if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
             {
@@ -136,6 +151,22 @@ namespace Server
             int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
             var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
             return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
+        }
+
+        /// <summary>The filter panel's conditions a search sends with its keywords, applied as the client's own list applies them
+        /// without one (ResumeDAL.GetParam): any of the values given; tags: any of the ids; 已读状态 2 unread, 1 read.</summary>
+        private static readonly Dictionary<string, string> SearchFilters = new Dictionary<string, string> { ["city"] = "ex_city", ["live_city"] = "city", ["Q_TEAMUSER"] = "uid", ["sex"] = "sex" };
+
+        private static bool Filtered(JObject condition, JObject resume)
+        {
+            if (SearchFilters.Any(f => ((string)condition[f.Key] ?? "") != "" && !((string)condition[f.Key]).Split(',').Contains((string)resume[f.Value] ?? "")))
+            {
+                return false;
+            }
+            var tags = ((string)condition["datas.tag_list.tag_name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string read = (string)condition["已读状态"];
+            return (tags.Length == 0 || tags.Intersect(((string)resume["tags"] ?? "").Split(',')).Any())
+                && (read != "1" && read != "2" || (int?)resume["is_read"] == (read == "1" ? 1 : 0));
         }
 
         private JObject FeedbackTags(JObject session)
