@@ -672,6 +672,8 @@ namespace EVLAVAN.HR.Main.usContrl
 
             Task task = new Task(delegate ()
             {
+                // The server empties the bin (0) or restores all of it into the folder (1) too.
+                WebApi.RecycleBin(type, folder_id);
                 //还原
                 if (type == 0)
                 {

@@ -73,17 +73,18 @@ namespace Program.Tests.Library
             Assert.Equal(new[] { "甲" }, Names(resumes, new Dictionary<string, string>()));
         }
 
-        /// <summary>The list's 删除 and 彻底删除 (ucResumesList.DeleteResumes / DeleteThoroughlyResumes) reach the server too, so the
-        /// next sync keeps the resume in the bin, then gone, instead of bringing it back.</summary>
+        /// <summary>The list's 删除, 彻底删除 and the bin's 清空 (ucResumesList.DeleteResumes / DeleteThoroughlyResumes / RestoreOrRecycleBin(0))
+        /// reach the server too, so the next sync keeps the resumes in the bin, then gone, instead of bringing them back.</summary>
         [Fact]
-        public void ListsDeleteAndPurgeReachTheServer()
+        public void ListsDeletePurgeAndEmptyBinReachTheServer()
         {
             string data = Path.Combine(Path.GetTempPath(), "bin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);
             File.WriteAllText(Path.Combine(data, "state.json"), new JObject
             {
                 ["ids"] = new JObject { ["resumes"] = 971, ["vernum"] = 1 },
-                ["resumes"] = new JArray(new JObject { ["id"] = 971, ["gid"] = 7, ["uid"] = 501, ["name"] = "丙", ["status"] = 1, ["vernum"] = 1 }),
+                ["resumes"] = new JArray(new JObject { ["id"] = 971, ["gid"] = 7, ["uid"] = 501, ["name"] = "丙", ["status"] = 1, ["vernum"] = 1 },
+                    new JObject { ["id"] = 972, ["gid"] = 7, ["uid"] = 501, ["name"] = "丁", ["status"] = 1, ["vernum"] = 1 }),
             }.ToString());
             Process server = SignInTests.Start(data);
             try
@@ -93,12 +94,12 @@ namespace Program.Tests.Library
                     _ = form.Handle;
                     SignInTests.SignIn(form, "ann", "pw-501");
                 }
-                Func<int?> status = () => { try { return (int?)JObject.Parse(File.ReadAllText(Path.Combine(data, "state.json")))["resumes"][0]["status"]; } catch (Exception) { return null; } };
+                Func<string> status = () => { try { return string.Join(",", JObject.Parse(File.ReadAllText(Path.Combine(data, "state.json")))["resumes"].Select(r => (int)r["status"])); } catch (Exception) { return null; } };
                 using (var list = new ucResumesList())
                 {
-                    foreach (var (method, expected) in new[] { ("DeleteResumes", 0), ("DeleteThoroughlyResumes", -1) })
+                    foreach (var (method, arg, expected) in new[] { ("DeleteResumes", (object)new List<string> { "971", "972" }, "0,0"), ("DeleteThoroughlyResumes", new List<string> { "971" }, "-1,0"), ("RestoreOrRecycleBin", 0, "-1,-1") })
                     {
-                        typeof(ucResumesList).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new List<string> { "971" } });
+                        typeof(ucResumesList).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { arg });
                         CandidateFixture.Pump(() => status() == expected);
                     }
                     foreach (var panel in typeof(ucResumesList).GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => typeof(IDisposable).IsAssignableFrom(f.FieldType)))
