@@ -17,6 +17,8 @@ namespace Server
             socketCalls["api/cleanmd5"] = (f, s) => null;
             socketCalls["api/setdata/addfile"] = (f, s) => AddFile(ParseUploaded(f), s);
             socketCalls["api/getdata/filequeueandresumes"] = (f, s) => Synced(Resumes(f, s));
+            calls["hr_api/v4/folder/createmul"] = (f, s) => FoldersOfUpload(f, s, 1);
+            calls["hr_api/v4/folder/addmul"] = (f, s) => SharedChanged(FoldersOfUpload(f, s, 2), s);
             calls["api/getresumeinfo"] = ResumeInfo;
             calls["api/setresumesreaded"] = (f, s) => Change(f, s, r => r["is_read"] = Int(f, "is_read"));
             calls["api/deleteresumes"] = (f, s) => Change(f, s, r => r["status"] = 0);
@@ -87,6 +89,28 @@ namespace Server
             };
         }
 
+        /// <summary>folder/createMul (personal, of uid) and addMul (shared): the folders a local upload scanned, as the client's
+        /// folders (folderID, folderName, sort, sub), made under pid; folderInfo gives each client id its new id and pid.</summary>
+        private JObject FoldersOfUpload(Dictionary<string, string> form, JObject session, int type)
+        {
+            var info = new JObject();
+            void Make(JArray list, int pid)
+            {
+                foreach (JObject item in list)
+                {
+                    var folder = Add("folders", new JObject
+                    {
+                        ["uid"] = type == 1 && Int(form, "uid") > 0 ? Int(form, "uid") : (int)session["uid"], ["folder_name"] = item["folderName"],
+                        ["pid"] = pid, ["sort"] = item["sort"], ["client_id"] = item["folderID"], ["type"] = type, ["has_auth"] = true,
+                    }, session);
+                    info[(string)item["folderID"]] = new JObject { ["id"] = folder["id"], ["pid"] = pid };
+                    Make(item["sub"] as JArray ?? new JArray(), (int)folder["id"]);
+                }
+            }
+            Make(JArray.Parse(Get(form, "files")), Int(form, "pid"));
+            return new JObject { ["success"] = true, ["folderInfo"] = info };
+        }
+
         /// <summary>Applies a change to each resume of the rid list that the team has; the changed ones get a new version, so
         /// GetFileQueueAndResumes brings them to the team's clients. The ids go back as data.rids / data.ids / anyType.rids, as the callers read them.</summary>
         private JObject Change(Dictionary<string, string> form, JObject session, Action<JObject> change)
@@ -118,6 +142,7 @@ namespace Server
             var found = Searchable(session).Where(r => words.All(w => new[] { "name", "mobile", "email", "job_title", "work_company", "filename" }.Any(k => ((string)r[k] ?? "").Contains(w))))
                                            .Where(r => condition["sid"] == null || (string)r["folder_id"] == (string)condition["sid"])
                                            .Where(r => condition["uid"] == null || (string)r["uid"] == (string)condition["uid"])
+                                           .Where(r => Filtered(condition, r))
                                            .OrderByDescending(r => (int)r["id"]).ToList();
             if (keywords.Length > 0 && !OfTeam("searches", session).Any(h => (int)h["uid"] == (int)session["uid"] && (string)h["keyword"] == keywords))
             {
@@ -126,6 +151,22 @@ namespace Server
             int page = Math.Max(1, Int(form, "page")), size = Math.Max(1, Int(form, "pagesize"));
             var rids = new JArray(found.Skip((page - 1) * size).Take(size).Select(r => new JObject { ["id"] = r["id"] }));
             return new JObject { ["success"] = true, ["data"] = new JObject { ["totalCount"] = found.Count, ["rids"] = rids } };
+        }
+
+        /// <summary>The filter panel's conditions a search sends with its keywords, applied as the client's own list applies them
+        /// without one (ResumeDAL.GetParam): any of the values given; tags: any of the ids; 已读状态 2 unread, 1 read.</summary>
+        private static readonly Dictionary<string, string> SearchFilters = new Dictionary<string, string> { ["city"] = "ex_city", ["live_city"] = "city", ["Q_TEAMUSER"] = "uid", ["sex"] = "sex" };
+
+        private static bool Filtered(JObject condition, JObject resume)
+        {
+            if (SearchFilters.Any(f => ((string)condition[f.Key] ?? "") != "" && !((string)condition[f.Key]).Split(',').Contains((string)resume[f.Value] ?? "")))
+            {
+                return false;
+            }
+            var tags = ((string)condition["datas.tag_list.tag_name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string read = (string)condition["已读状态"];
+            return (tags.Length == 0 || tags.Intersect(((string)resume["tags"] ?? "").Split(',')).Any())
+                && (read != "1" && read != "2" || (int?)resume["is_read"] == (read == "1" ? 1 : 0));
         }
 
         private JObject FeedbackTags(JObject session)
