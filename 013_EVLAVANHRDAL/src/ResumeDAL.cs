@@ -1493,7 +1493,7 @@ namespace EVLAVAN.HR.DAL
                 // The queued local file a resume came from gets its resume id and version: the detail and print find the
                 // file by rid, and the next start resumes the sync from the newest one (GetFileMaxDateLineByUID). A store
                 // made before T_UploadFileInfo had vernum keeps syncing from the start, as before. Its upload date and source
-                // title and show its original-file tab (ucResumeDetail_new.LoadOrilFile).
+                // give the detail its title and show its original-file tab (ucResumeDetail_new.LoadOrilFile).
                 foreach (var item in list.Where(k => !string.IsNullOrEmpty(k.client_file_id)))
                 {
                     try
