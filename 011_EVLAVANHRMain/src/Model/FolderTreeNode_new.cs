@@ -300,8 +300,9 @@ namespace EVLAVAN.HR.Main.Model
             Dispose(true);
         }
         /// <summary>
-        /// disposing is true from Dispose() and from the finalizer alike, so the unsubscribe step
-        /// always runs.
+        /// Dispose() unsubscribes and disposes the icons. The finalizer (disposing false) leaves the icons: they are
+        /// shared (MLocalFolder.GetFolderIcon gives every folder of a kind the same image), and freeing one on the
+        /// finalizer thread while the tree draws it corrupts GDI+'s memory.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -314,18 +315,16 @@ namespace EVLAVAN.HR.Main.Model
                     _folder.PropertyChanged -= new PropertyChangedEventHandler(_folder_PropertyChanged);
                     _folder = null;
                 }
-            }
-            // Icons are disposed on both paths, so any other holder of these Image objects loses a
-            // disposed image.
-            if (_nor_icon != null)
-            {
-                _nor_icon.Dispose();
-                _nor_icon = null;
-            }
-            if (_sel_icon != null)
-            {
-                _sel_icon.Dispose();
-                _sel_icon = null;
+                if (_nor_icon != null)
+                {
+                    _nor_icon.Dispose();
+                    _nor_icon = null;
+                }
+                if (_sel_icon != null)
+                {
+                    _sel_icon.Dispose();
+                    _sel_icon = null;
+                }
             }
 
             // Set last so a second call returns at once and no more folder events are handled.
@@ -337,8 +336,7 @@ namespace EVLAVAN.HR.Main.Model
         /// </summary>
         ~FolderTreeNode_new()
         {
-            // The finalizer calls the public Dispose(), which passes disposing = true.
-            Dispose();
+            Dispose(false);
         }
 
         /// <summary>
