@@ -154,7 +154,7 @@ namespace Program.Tests.Library
 
                 var ticks = new List<DateTime>();
                 Action<object> tick = sender => { lock (ticks) ticks.Add(DateTime.UtcNow); local.UpdateErrorFile(); };
-                sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                sync = Sync();
                 idle = sync.GetType().GetEvent("HandlingErroFileInfoed");
                 onIdle = Delegate.CreateDelegate(idle.EventHandlerType, tick.Target, tick.Method);
                 idle.AddEventHandler(sync, onIdle);
@@ -217,10 +217,13 @@ namespace Program.Tests.Library
             return upload;
         }
 
+        /// <summary>The resume sync (SynchronResumes, internal), one for the process.</summary>
+        private static object Sync() => typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
         /// <summary>The resume sync (SynchronResumes, internal), as the main window starts it.</summary>
         internal static object StartSync()
         {
-            object sync = typeof(UploadResumes).Assembly.GetType("EVLAVAN.HR.Main.Threads.SynchronResumes").GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            object sync = Sync();
             sync.GetType().GetMethod("Start").Invoke(sync, null);
             return sync;
         }
