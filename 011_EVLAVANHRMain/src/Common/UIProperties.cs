@@ -8,6 +8,6 @@ namespace EVLAVAN.HR.Main.Common
         /// <summary>
         /// 列表项修改后重新计算
         /// </summary>
-        public const string SmDuiListbox__reBind = "reBind";
+        public const string SmDuiListbox__reBind = "setSalaryData";
     }
 }

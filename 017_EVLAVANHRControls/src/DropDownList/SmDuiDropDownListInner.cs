@@ -159,14 +159,14 @@ namespace EVLAVAN.HR.Controls.DropDownList
         {
             this.list_data.AcceptTask += (obj, ee) =>
             {
-                if (ee.TaskName == "SELECTED_ITEM_CHANGE_BEFORE")
+                if (ee.TaskName == "OnStartSelectItem")
                 {
                     DropDownListSelectBeforeEventArgs e1 =
                         new DropDownListSelectBeforeEventArgs(ee.Data);
                     OnDropDownListSelectBefore(e1);
                     ee.Result = e1.IsContinue;
                 }
-                else if (ee.TaskName == "SELECTED_ITEM_CHANGE_AFTER")
+                else if (ee.TaskName == "OnEndSelectItem")
                 {
                     // The after-change event always carries a list, here holding only the single
                     // task payload.

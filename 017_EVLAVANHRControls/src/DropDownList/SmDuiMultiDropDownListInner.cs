@@ -126,13 +126,13 @@ namespace EVLAVAN.HR.Controls.DropDownList
                {
                    // Handlers can veto a selection by clearing IsContinue, which is returned to
                    // the list as the task result.
-                   if (ee.TaskName == "SelectChanging")
+                   if (ee.TaskName == "ItemCanSelected")
                    {
                        DropDownListSelectBeforeEventArgs sa = new DropDownListSelectBeforeEventArgs(ee.Data);
                        OnDropDownListSelectBefore(sa);
                        ee.Result = sa.IsContinue;
                    }
-                   else if (ee.TaskName == "SelectChanged")
+                   else if (ee.TaskName == "ItemMouseClick")
                    {
                        // This passes the live selection list rather than a copy.
                        DropDownListSelectAfterEventArgs se = new DropDownListSelectAfterEventArgs(_selectList, ee.Source);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main;
 using Newtonsoft.Json.Linq;
+using Program.Tests.Browser;
 using Xunit;
 
 namespace Program.Tests.Account
@@ -78,6 +79,38 @@ namespace Program.Tests.Account
                 finally
                 {
                     form.Dispose();
+                }
+            }
+        }
+
+        /// <summary>Jobs 81 and 84: the mail task row's 任务日志 button opens the run log of that task; a log row's target link
+        /// leads to its folder, here one that is gone, which the log says.</summary>
+        [Fact]
+        public void MailTaskRowOpensItsRunLogAndALogRowItsTarget()
+        {
+            using (var server = new AccountServer("{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":0,\"from_to\":99}]}"))
+            {
+                server.SignIn("ann", "pw-501");
+                server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
+                var list = (Form)Activator.CreateInstance(typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Forms.Robot.FrmSaveMailList"), true);
+                try
+                {
+                    list.Show();
+                    var grid = PageScript.Field<DSkin.Controls.DSkinGridList>(list, "gl_Main");
+                    Assert.True(PageScript.Pump(() => grid.Rows.Count == 1));
+                    grid.SelectedItem = grid.Rows[0];
+                    var opt = Controls.Ui.All(grid).OfType<EVLAVAN.HR.Main.Template.Robot.tempOpt>().Single();
+                    PageScript.Run(opt, "btn_MouseClick", Controls.Ui.Find<Control>(opt, "任务日志"));
+                    var log = Application.OpenForms.OfType<EVLAVAN.HR.Main.Forms.Robot.FrmTaskRunRecordList>().Single();
+                    Assert.Equal("m1", log.TaskName);
+                    var rows = PageScript.Field<DSkin.Controls.DSkinListBox>(log, "listBox_recode");
+                    Assert.True(PageScript.Pump(() => rows.Items.Count == 1));
+                    PageScript.Run(rows.Items[0], "lb_to_name_MouseClick");
+                    Assert.True(PageScript.Pump(() => Controls.Ui.All(log).Any(c => c.Text.Contains("该文件夹已删除"))));
+                }
+                finally
+                {
+                    Application.OpenForms.OfType<Form>().Where(f => f.GetType().Namespace.EndsWith("Robot")).ToList().ForEach(f => f.Dispose());
                 }
             }
         }

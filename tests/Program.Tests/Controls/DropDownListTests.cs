@@ -30,6 +30,10 @@ namespace Program.Tests.Controls
                 var list = new SmDuiDropDownList { Width = 200, Height = 30, DataMember = "name" };
                 DropDownListSelectChangeEventArgs changed = null;
                 list.SelectChange += (s, e) => changed = e;
+                // Its owners act on the click through SelectAfter (e.g. a mailbox's binding in SelectBefore).
+                var told = new List<object>();
+                list.SelectBefore += (s, e) => told.Add(e.SelectObj);
+                list.SelectAfter += (s, e) => told.AddRange(e.SelectList);
                 form.Controls.Add(list);
                 form.Show();
                 list.DataSource = Options();
@@ -38,6 +42,7 @@ namespace Program.Tests.Controls
                 Assert.Equal("硕士", list.Text);
                 Assert.Equal(2, list.GetSelectObj<Option>().id);
                 Assert.NotNull(changed);
+                Assert.Equal(new[] { 2, 2 }, told.Cast<Option>().Select(o => o.id));
                 // The closed list gives the keyboard back: kept by the hidden popup, keys went to it, and once its form was
                 // disposed the next key ended the program.
                 Assert.Null(typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null));
@@ -53,9 +58,13 @@ namespace Program.Tests.Controls
                 form.Controls.Add(inner);
                 form.Show();
                 inner.DataBind(Options());
+                int told = 0;
+                inner.DropDownListSelectAfter += (s, e) => told = e.SelectList.Count;
                 Ui.Click(Row<tempInnerListCheckBox>(inner, "本科"));
-                Ui.Click(Row<tempInnerListCheckBox>(inner, "博士"));
+                // The caption, as the user clicks it (the row under it takes no click).
+                Ui.Click(Ui.Find<Control>(Row<tempInnerListCheckBox>(inner, "博士"), "lb_title"));
                 Assert.Equal(new[] { 1, 3 }, inner.GetSelect<Option>().Select(o => o.id));
+                Assert.Equal(2, told);
                 Ui.Click(Row<tempInnerListCheckBox>(inner, "本科"));
                 Assert.Equal(new[] { 3 }, inner.GetSelect<Option>().Select(o => o.id));
             }

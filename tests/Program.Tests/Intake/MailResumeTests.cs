@@ -108,5 +108,24 @@ namespace Program.Tests.Intake
             Assert.Equal("李四", (string)resume["name"]);
             Assert.Equal("13900000088", (string)resume["mobile"]);
         }
+
+        [Fact]
+        public void RepeatAndSimilarListsOpenTheMailsResumeFromItsLink()
+        {
+            foreach (FrmBaseForm form in new FrmBaseForm[] { new FrmEmailSaveAsRepeat(), new FrmEmailSaveAsSimilar() })
+                using (form)
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    var mail = new EmailGraspingRepeat { id = "9", isNew = true, rowData = new e_email_resume { submitData = "{\"name\":\"张三\"}" } };
+                    form.GetType().GetProperty("ListSource").SetValue(form, new List<EmailGraspingRepeat> { mail, new EmailGraspingRepeat { id = "1" } });
+                    form.Show();
+                    string shown = null;
+                    timer.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.Forms.Resume.frmResumView>().ToList().ForEach(v => { shown = v.SubmitData; v.Close(); });
+                    timer.Start();
+                    // The link of the mail's row opens its resume in the preview.
+                    PageScript.Run(PageScript.Field<DSkin.Controls.DSkinListBox>(form, "listBox_Data").Items[0], "dui_btn_select_MouseClick");
+                    Assert.Equal(mail.rowData.submitData, shown);
+                }
+        }
     }
 }

@@ -114,5 +114,37 @@ namespace Program.Tests.Intake
             }
             Assert.Equal("王芳", name);
         }
+
+        [Fact]
+        public void RepeatListLinkOpensTheNewCapture()
+        {
+            var record = new ucResumeGrabRecord { Dock = DockStyle.Fill };
+            host.Controls.Add(record);
+            var info = new ResumeGrabQueueInfo { guid = Guid.NewGuid().ToString("N"), flag = 4, time = 1800000000, param = new ResumeGrabParameter { channel_name = "内推" }, submitData = "{\"name\":\"张三\",\"mobile\":\"13800000001\"}", todoData = "[{\"id\":\"1\",\"name\":\"张三\",\"mobile\":\"13800000001\"}]" };
+            record.DataSource = new System.ComponentModel.BindingList<ResumeGrabQueueInfo> { info };
+            var pending = PageScript.Field<DSkin.Controls.DSkinListBox>(record, "listbox_todo");
+            Assert.True(PageScript.Pump(() => pending.Items.Count == 1 && PageScript.Field<Delegate>(pending, "AcceptTask") != null));
+            string shown = null;
+            bool clicked = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var view = Application.OpenForms.OfType<frmResumView>().FirstOrDefault(f => f.Visible);
+                    shown = view?.SubmitData ?? shown;
+                    view?.Close();
+                    var repeat = Application.OpenForms.OfType<GrabResumeRepeat>().FirstOrDefault(f => f.Visible);
+                    if (view != null || repeat == null) return;
+                    if (clicked) { repeat.Close(); return; }
+                    clicked = true;
+                    // The link of the list's first row, the new capture (after the tick: Mono's timer doesn't tick inside its own tick).
+                    repeat.BeginInvoke(new Action(() => PageScript.Run(PageScript.Field<DSkin.Controls.DSkinListBox>(repeat, "listBox_Data").Items[0], "dui_btn_select_MouseClick")));
+                };
+                timer.Start();
+                // 立即查看 of the pending repeat: the list of the capture and the kept resume it repeats.
+                PageScript.Run(pending.Items[0], "lb_todo_MouseClick");
+            }
+            Assert.Equal(info.submitData, shown);
+        }
     }
 }

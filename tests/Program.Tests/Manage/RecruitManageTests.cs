@@ -109,6 +109,23 @@ namespace Program.Tests.Manage
         }
 
         [Fact]
+        public void SalaryLevelsEditedInTheirRowsGiveTheProposalsRange()
+        {
+            PageFixture.WebApi("SaveSalary", 41, "测试", 1000, 9000, 0, 1, "[{\"name\":\"P1\",\"min\":0,\"max\":0},{\"name\":\"P2\",\"min\":5000,\"max\":8000}]");
+            PageScript.Call(browser, "rcClient_ui_mng_SalaryProposalSet", "{\"id\":41}", form =>
+            {
+                var rows = Control<DSkinListBox>(form, "listbox_salary");
+                Assert.True(PageScript.Pump(() => rows.Items.Count == 2));
+                PageScript.Field<Control>(rows.Items[0], "txt_min").Text = "3000";
+                PageScript.Field<Control>(rows.Items[0], "txt_max").Text = "6000";
+                // The range follows the complete levels: the lowest minimum, the highest maximum.
+                Assert.Equal("3000", Control<SmTextBoxIcon>(form, "txt_salary_min").Text);
+                Assert.Equal("8000", Control<SmTextBoxIcon>(form, "txt_salary_max").Text);
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void RoundsAndEliminationReasonsAreSaved()
         {
             // The team may have rounds already (other tests of the class): the new ones follow them.
@@ -125,6 +142,10 @@ namespace Program.Tests.Manage
                 var turns = (List<TurnsBaseModel>)list.DataSource;
                 turns[had].name = "一面";
                 turns[had + 1].name = "二面";
+                // A third row, deleted with its row's button: the list drops it.
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(list.Items.Last(), "btn_del_MouseClick");
+                Assert.Equal(had + 2, list.Items.Count);
                 PageScript.Run(form, "btn_ok_Click");
             }, unsaved => unsaved.DialogResult = DialogResult.OK);
             Assert.True(Reply(added)["result"].Value<bool>());

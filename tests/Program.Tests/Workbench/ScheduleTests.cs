@@ -37,14 +37,18 @@ namespace Program.Tests.Workbench
             return PageScript.Field<DSkinBlinkBrowserClient>(page, "mb_browser");
         }
 
-        /// <summary>72: the page's 添加日程 opens the schedule form for the resume given; its schedule is kept with the resume.</summary>
+        /// <summary>72: the page's 添加日程 opens the schedule form for the resumes given; a resume removed from its list (the row's
+        /// button) is left out, the schedule is kept with the other.</summary>
         [Fact]
         public void SchedulePageAddsAScheduleForItsResume()
         {
             var browser = Page(new ucHtmlSchedule());
-            string reply = PageScript.Call(browser, "rcClient_ui_mng_AddOrEidtSchedule", "{\"id\":\"0\",\"data\":[{\"id\":1,\"name\":\"张三\"}]}",
+            string reply = PageScript.Call(browser, "rcClient_ui_mng_AddOrEidtSchedule", "{\"id\":\"0\",\"data\":[{\"id\":1,\"name\":\"张三\"},{\"id\":2,\"name\":\"李四\"}]}",
                 form =>
                 {
+                    var rows = PageScript.Field<DSkin.Controls.DSkinListBox>(form, "listBox_resumes");
+                    Assert.True(PageScript.Pump(() => rows.Items.Count == 2));
+                    PageScript.Run(rows.Items.Last(), "btn_lb_ClickButton");
                     PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_details").Text = "约张三面谈";
                     PageScript.Run(form, "btn_ok_Click");
                 });

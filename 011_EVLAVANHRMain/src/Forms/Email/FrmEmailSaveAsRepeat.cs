@@ -42,7 +42,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         }
         private void listBox_Data_AcceptTask(object sender, DSkin.DirectUI.AcceptTaskEventArgs e)
         {
-            if (e.TaskName == "show_resume")
+            if (e.TaskName == "show_resume" || e.TaskName == "SELECT_TEMP_Email_RESUMES_LIST_ITEM")//the row template sends its link under this name
             {
                 EmailGraspingRepeat data = e.Data as EmailGraspingRepeat;
                 // A new copy has no stored record yet, so it is shown from its submitted JSON.

@@ -73,7 +73,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
 
 		private void listBox_Data_AcceptTask(object sender, AcceptTaskEventArgs e)
 		{
-			if (e.TaskName == "query")
+			if (e.TaskName == "query" || e.TaskName == "SELECT_TEMP_Email_RESUMES_LIST_ITEM")//the row template sends its link under this name
 			{
 				EmailGraspingRepeat resume = e.Data as EmailGraspingRepeat;
 				if (resume.isNew)

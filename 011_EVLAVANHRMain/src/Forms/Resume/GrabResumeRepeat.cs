@@ -57,7 +57,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         /// <param name="e"></param>
         void listBox_Data_AcceptTask(object sender, DSkin.DirectUI.AcceptTaskEventArgs e)
         {
-            if (e.TaskName == "url")
+            if (e.TaskName == "url" || e.TaskName == "grapingRequest")//the row template sends its link as grapingRequest
             {
                 GraspingRepeat resume = e.Data as GraspingRepeat;
                 if (resume.isNew == false)

@@ -132,14 +132,14 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         // past server time. DateTime.Parse throws on an empty or unparsable
                         // exe_time_up; that exception leaves this lambda and is not caught by the
                         // try in the load method, which has already returned.
-                        case "icon_run_record":
+                        case ConstTask.Task_OpenLog:
                             SmSelectionRange selectionRange = new SmSelectionRange();
                             selectionRange.Start = DateTime.Parse(model.exe_time_up);
                             selectionRange.End = UserToken.ServerTimeNow.AddHours(1);
                             SingleRobotForm.GetInstance().ShowTaskRunRecordList(model.task_name, 1, 0, selectionRange);
                             break;
 
-                        case "status":
+                        case DuiGridListColumn.ItemEvent.PlayStop:
                             // A task with status 1 is switched off; any other status is switched
                             // on.
                             var taskOptStatus = EnumTaskOptStatus.start;
@@ -151,7 +151,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         // Raised before the toggle changes. Setting IsCancel on the
                         // CheckedBeforeEventArgs in k.Data keeps the toggle's old state when a
                         // permission check fails.
-                        case "syncRefresh":
+                        case DuiGridListColumn.ItemEvent.CheckChanging:
                             var args = k.Data as CheckedBeforeEventArgs;
                             // A missing enabling permission shows the consultation dialog rather
                             // than a warning, and stops before the per-task check.
@@ -171,11 +171,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                             }
                             break;
 
-                        case "icon_run_under_real":
+                        case ConstTask.Task_LogView:
                             SingleRobotForm.GetInstance().ShowTaskRunRecordList(model.task_name, 1);
                             break;
 
-                        case "icon_opt_edit":
+                        case ConstTask.Task_Edit:
                             if (IsOptOtherTaskPermisstion(model.task_myself))
                             {
                                 var frm = new FrmSaveEmailTask();
@@ -200,7 +200,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
                         // Copying needs only the add/edit permission, whoever owns the task; edit
                         // and delete also check ownership.
-                        case "icon_opt_copy":
+                        case ConstTask.Task_Copy:
                             if (AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotAddEditRmMailTask))
                             {
                                 var frm = new FrmSaveEmailTask();
@@ -223,7 +223,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
                         // Delete asks first for the same enabling permission as the toggle, then
                         // for the ownership rule.
-                        case "icon_opt_close":
+                        case ConstTask.Task_Del:
                             if (!AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotEnablingRecruitment))
                             {
                                 var mfc = new Forms.Team.FrmConsultationTip();

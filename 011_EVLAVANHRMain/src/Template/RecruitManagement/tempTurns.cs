@@ -89,7 +89,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
             (this.DSkinListBox.DataSource as System.Collections.Generic.List<TurnsBaseModel>).RemoveAt(_rowIndex);
             // The owner is asked to rebind; until then the row stays on screen while its data is
             // already gone.
-            this.SendTask("RuleSetListRefresh", this);
+            this.SendTask("toDeleteOption", this);
         }
 
         private void txt_truns_name_TextChanged(object sender, EventArgs e)

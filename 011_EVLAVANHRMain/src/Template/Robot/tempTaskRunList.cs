@@ -270,7 +270,7 @@ namespace EVLAVAN.HR.Main.Template.Robot
             // This matches the link styling in SetTitle, so rows without a résumé ignore clicks.
             if (_taskRecode.resume_id > 0)
             {
-                SendTask("MouseClickRow", _taskRecode);
+                SendTask("CheckResume", _taskRecode);
             }
         }
 
@@ -280,7 +280,7 @@ namespace EVLAVAN.HR.Main.Template.Robot
             // clickable here even though the label is not styled as a link.
             if (_taskRecode.from_to > 0)
             {
-                SendTask("MouseClickTo", _taskRecode);
+                SendTask("GotoResumeFolder", _taskRecode);
             }
         }
 
@@ -288,7 +288,7 @@ namespace EVLAVAN.HR.Main.Template.Robot
         {
             if (_taskRecode.is_del == 1)
             {
-                SendTask("MouseClickTask", _taskRecode); 
+                SendTask("ShowResumeList", _taskRecode); 
             }
         }
 

@@ -48,7 +48,7 @@ namespace EVLAVAN.HR.Main.Template.Schedule
         private void btn_lb_ClickButton(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
         {
             // The whole row object is sent, so the receiver identifies the resume by it.
-            this.SendTask("remove", this.RowData);
+            this.SendTask("删除简历", this.RowData);
         }
         /// <summary>
         /// 查看简历
@@ -58,7 +58,7 @@ namespace EVLAVAN.HR.Main.Template.Schedule
         private void btn_lb_ClickLable(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
         {
             // Sends the same row object as the remove action.
-            this.SendTask("openresume", this.RowData);
+            this.SendTask("!选择简历!", this.RowData);
         }
 
         /// <summary>
