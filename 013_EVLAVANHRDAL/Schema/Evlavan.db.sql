@@ -22,7 +22,9 @@ CREATE TABLE IF NOT EXISTS local_to_file_table (
   id INTEGER PRIMARY KEY, resume_id INTEGER, gid INTEGER, file TEXT, filename TEXT, content_type TEXT
 );
 CREATE TABLE IF NOT EXISTS local_folder_table (id INTEGER PRIMARY KEY, is_add INTEGER);
-CREATE TABLE IF NOT EXISTS local_set_table (xtype INTEGER, gid INTEGER, c_timestamp INTEGER);
+-- xtype 206: the stamp of a team's current sync, whose resumes the home page's 简历库 counts (GetResumeCountByUID).
+-- No code writes a stamp: every synced row keeps c_timestamp 0, so the latest stamp of the team's rows is the current one.
+CREATE VIEW IF NOT EXISTS local_set_table AS SELECT 206 AS xtype, gid, max(c_timestamp) AS c_timestamp FROM local_to_resume_table GROUP BY gid;
 CREATE TABLE IF NOT EXISTS levelFolder (folderID TEXT, serverID INTEGER);
 CREATE TABLE IF NOT EXISTS T_UploadFileInfo (
   fileid TEXT PRIMARY KEY ON CONFLICT REPLACE, file_name TEXT, extension TEXT, keyFile TEXT, rid INTEGER, uid INTEGER,

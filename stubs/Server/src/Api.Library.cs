@@ -250,12 +250,15 @@ namespace Server
             };
         }
 
-        /// <summary>The synced resumes carry folder_type 0 (the library's own, as the client's list asks) unless one is stored.</summary>
+        /// <summary>The synced resumes carry folder_type 0 (the library's own, as the client's list asks) unless one is stored, and cate -1:
+        /// each is a resume of the library, which the home page's 简历库 counts (ResumeDAL.GetResumeCountByUID: cate=-1; a restore marks 16 locally).
+        /// The cate or category_id the client sends with a resume is its folder's category (FolderTreeNode_new.cate), not this.</summary>
         private static JObject Synced(JObject reply)
         {
-            foreach (var resume in reply["data"]["data"].OfType<JObject>().Where(r => r["folder_type"] == null))
+            foreach (var resume in reply["data"]["data"].OfType<JObject>())
             {
-                resume["folder_type"] = 0;
+                resume["folder_type"] = resume["folder_type"] ?? 0;
+                resume["cate"] = -1;
             }
             return reply;
         }

@@ -51,6 +51,8 @@ namespace Program.Tests.Library
                 Assert.Equal("张三", resume.name);
                 Assert.Equal("13812345678", resume.mobile);
                 Assert.Equal("zhangsan@example.com", resume.email);
+                // The home page's 简历库 (job 69) counts it.
+                Assert.Equal(1, new ResumeBLL().GetResumeCountByUID(UserToken.UserId, UserToken.TeamId).allCount);
                 UploadFileInfo uploaded = new UploadFileInfoBLL().GetFile(queued.client_file_id, UserToken.UserId, UserToken.TeamId);
                 Assert.Equal(3, uploaded.state);
                 Assert.True(File.Exists(Path.Combine(data, "files", new ResumeBLL().GetResume(resume.id, UserToken.TeamId).file)));

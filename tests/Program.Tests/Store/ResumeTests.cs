@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Data.SQLite;
 using EVLAVAN.HR.BLL;
-using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Model;
 using Xunit;
 
@@ -39,12 +37,6 @@ namespace Program.Tests.Store
             Assert.Equal("张三.pdf", read.filename);
             Assert.Equal(9001, Assert.Single(resumes.GetResumeAndFile("9001", 70)).id);
 
-            // The count only takes resumes of the synchronisation the store marks for the company.
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + StoreFixture.DataFile(DbName.Evlavan)))
-            {
-                connection.Open();
-                new SQLiteCommand("insert into local_set_table (xtype, gid, c_timestamp) values (206, 70, 0)", connection).ExecuteNonQuery();
-            }
             Assert.Equal(2, resumes.GetResumeCountByUID(11, 70).allCount);
 
             Assert.Equal(1, resumes.Move(70, "9001", 8, 11, 1, 0));
