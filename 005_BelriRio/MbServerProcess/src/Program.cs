@@ -24,11 +24,14 @@ namespace BelriRio.IPC
             ChannelServices.RegisterChannel(new IpcClientChannel(new Hashtable { { "name", "MbClientChannel" } }, new BinaryClientFormatterSinkProvider()), false);
             MiniBlinkInit.GetInstance().CreateRemoteMbServer(args.Length > 0 ? args[0] : string.Empty);
             // The host kills this process from its ApplicationExit handler, which Mono does not reach before
-            // the host's exit kills itself: under Mono (/proc) this process ends when the host that started it has.
+            // the host's exit kills itself: under Mono (/proc) this process ends when the host that started it has,
+            // that is when it is handed to another parent (an ended host that nobody reaps keeps its /proc entry,
+            // and a host left running keeps the channel's name, so the next program's host could not listen).
             if (File.Exists("/proc/self/stat"))
             {
-                string host = "/proc/" + File.ReadAllText("/proc/self/stat").Split(')')[1].Split(' ')[2];
-                new Thread(() => { while (Directory.Exists(host)) Thread.Sleep(1000); Environment.Exit(0); }) { IsBackground = true }.Start();
+                Func<string> host = () => File.ReadAllText("/proc/self/stat").Split(')')[1].Split(' ')[2];
+                string started = host();
+                new Thread(() => { while (host() == started) Thread.Sleep(1000); Environment.Exit(0); }) { IsBackground = true }.Start();
             }
             Application.Run();
         }
