@@ -179,6 +179,14 @@ namespace Server
             {
                 return new JObject { ["status"] = false, ["flag"] = 2, ["msg"] = "简历不存在" };
             }
+            // A new one not yet confirmed (is_save 0, as the capture and the mail save send it first; the manual form, real_source 5, reads no
+            // flag) whose mobile the team has: flag 1 and the repeats, which the client lists (GrabResumeRepeat, FrmEmailSaveAsSimilar).
+            var same = resume == null && Get(form, "is_save") == "0" && Get(form, "real_source") != "5" && ((string)parsed["mobile"] ?? "").Length > 0
+                ? OfTeam("resumes", session).Where(r => (int?)r["status"] != -1 && (string)r["mobile"] == (string)parsed["mobile"]).ToList() : new List<JToken>();
+            if (same.Count > 0)
+            {
+                return new JObject { ["status"] = true, ["flag"] = 1, ["data"] = new JArray(same.Select(r => new JObject { ["id"] = r["id"], ["name"] = r["name"], ["mobile"] = r["mobile"], ["company"] = r["work_company"], ["job_title"] = r["job_title"] })) };
+            }
             resume = resume ?? Add("resumes", new JObject { ["status"] = 1, ["is_read"] = 0, ["k18_parse"] = 1 }, session);
             CopyFields(parsed, resume);
             foreach (var key in new[] { "file", "source", "cate", "channel_id", "procedure_title", "procedure_status", "source_url", "last_time", "out_reason", "remark" })
