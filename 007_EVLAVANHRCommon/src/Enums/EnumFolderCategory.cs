@@ -5,8 +5,8 @@ namespace EVLAVAN.HR.Common.Enums
     /// </summary>
     public enum EnumFolderCategory
     {
-        自定义 = 0,
-        系统 = 1,
+        自定义 = 简历精灵临时存储,
+        系统 = 人才库,
         MyFolder = 简历精灵临时存储,
         ShareFolder = 人才库,
         招聘平台 = 4,

@@ -107,9 +107,9 @@ namespace EVLAVAN.HR.Main.Template
         private void duiLabel_matching_MouseClick(object sender, DuiMouseEventArgs e)
         {
             // Clicking the matched-field label does not change the row itself; it sends the
-            // "不重复导入" task with the clicked label as sender, and the list's handler opens the
+            // "进入匹配" task with the clicked label as sender, and the list's handler opens the
             // field choice.
-            SendTask("不重复导入", sender);
+            SendTask("进入匹配", sender);
         }
 
         private void tempExcelImport_MouseEnter(object sender, MouseEventArgs e)

@@ -70,10 +70,10 @@ namespace EVLAVAN.HR.Main.usContrl
                     //选中触发搜索
                     listBox_searchType.AcceptTask += (s, k) =>
                     {
-                        // The item template raises two task names. "SelectTempItem" only moves the
-                        // highlight, while "accurateSearch" also starts a search. Any other name,
+                        // The item template raises two task names. "显示招聘信息分类" only moves the
+                        // highlight, while "点击搜索信息" also starts a search. Any other name,
                         // or a null Data, is ignored.
-                        if ((k.Data != null) && (k.TaskName == "SelectTempItem"))
+                        if ((k.Data != null) && (k.TaskName == SearchConst.SelectIndexChange))
                         {
                             SearchTypeModel model = (SearchTypeModel)k.Data;
                             if (model != null)
@@ -83,7 +83,7 @@ namespace EVLAVAN.HR.Main.usContrl
                                 IsSelectTempItem(tempSearchTypeList, model.type);
                             }
                         }
-                        else if ((k.Data != null) && (k.TaskName == "accurateSearch"))
+                        else if ((k.Data != null) && (k.TaskName == "点击搜索信息"))
                         {
                             SearchTypeModel model = (SearchTypeModel)k.Data;
                             if (model != null)
@@ -156,7 +156,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // Items and list entries are paired by position, so the list box must hold at
                     // least as many items as the cached list.
                     DSkinListItemTemplate item = (DSkinListItemTemplate)listBox_searchType.Items[i];
-                    DSkin.DirectUI.DuiBaseControl ds = item.Controls.Find(p => p.Name.Contains("lbl_type"));
+                    DSkin.DirectUI.DuiBaseControl ds = item.Controls.Find(p => p.Name.Contains(SearchConst.SearchType));
                     // Every item is repainted, which clears the previous highlight. All entries
                     // that share the given type are highlighted.
                     if (seachTypeList[i].type == type)

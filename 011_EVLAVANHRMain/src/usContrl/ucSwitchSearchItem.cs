@@ -50,7 +50,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 {
                     listBox_searchType.AcceptTask += delegate (object s, AcceptTaskEventArgs k)
                     {
-                        if (k.Data != null && k.TaskName == "Click")
+                        if (k.Data != null && k.TaskName == SearchConst.SelectIndexChange)
                         {
                             SearchTypeModel searchTypeModel = (SearchTypeModel)k.Data;
                             if (searchTypeModel != null)
@@ -71,7 +71,7 @@ namespace EVLAVAN.HR.Main.usContrl
                                 }
                             }
                         }
-                        else if (k.TaskName == "ClickEntry")
+                        else if (k.TaskName == "点击搜索信息")
                         {
                             // There is no null check on k.Data on this path. The cast passes a
                             // null through unchanged and the check below catches it.
@@ -136,9 +136,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 for (int i = 0; i < seachTypeList.Count; i++)
                 {
                     DSkinListItemTemplate dSkinListItemTemplate = (DSkinListItemTemplate)listBox_searchType.Items[i];
-                    // Each item template must contain a control whose name contains "tim_option".
+                    // Each item template must contain a control whose name contains "lab_name".
                     // Without one, the ForeColor assignments below have nothing to act on.
-                    DuiBaseControl duiBaseControl = dSkinListItemTemplate.Controls.Find((DuiBaseControl p) => p.Name.Contains("tim_option"));
+                    DuiBaseControl duiBaseControl = dSkinListItemTemplate.Controls.Find((DuiBaseControl p) => p.Name.Contains(SearchConst.SearchType));
                     if (seachTypeList[i].type == type && seachTypeList.Count > 1)
                     {
                         dSkinListItemTemplate.BackColor = ColorTranslator.FromHtml("#F7FAFD");

@@ -33,9 +33,14 @@ namespace Server
                     }
                 };
             };
-            // Today's interviews and new hires (the candidate jobs' invitations) and the task list (date_plan).
+            // Today's interviews and new hires (the candidate jobs' invitations) and the task list (date_plan); type 3 is the
+            // task list alone (its switch, ucTaskScheduleList), read as status and data.msg_list.
             calls["hr_api/v4/message/panel"] = (f, s) =>
             {
+                if (Int(f, "type") == 3)
+                {
+                    return new JObject { ["status"] = true, ["data"] = new JObject { ["msg_list"] = new JArray(DatePlan(Int(f, "task_select"), s)) } };
+                }
                 var interviews = Today_("interviews", s).ToList();
                 return new JObject
                 {

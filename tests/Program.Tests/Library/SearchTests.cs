@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DSkin.Controls;
 using DSkin.DirectUI;
@@ -11,7 +12,8 @@ namespace Program.Tests.Library
 {
     /// <summary>
     /// Keyword search (job 18) as the search box's drop-down (ucKeyword) offers it: a suggested name and an earlier search,
-    /// each clicked in its list, become the keyword that the box searches for.
+    /// each clicked in its list, become the keyword that the box searches for; a row of the search type list (ucSearchType),
+    /// clicked, is the type the box searches by.
     /// </summary>
     public class SearchTests
     {
@@ -42,6 +44,13 @@ namespace Program.Tests.Library
                 Click(suggestions.Items[0], "tempLeftKeywordList_MouseClick", "duiLabel_keyword");
                 Click(history.Items[0], "tempRightKeywordList_MouseClick", "duiLab_keyword");
                 Assert.Equal(new[] { "李雷", "139" }, chosen);
+
+                var box = new ucSearch();
+                form.Controls.Add(box);
+                Controls.Ui.Click(PageScript.Field<Control>(box, "btn_select_searchType"));
+                var types = PageScript.Field<DSkinListBox>(PageScript.Field<ucSearchType>(box, "_ucSearchType"), "listBox_searchType");
+                Controls.Ui.Click(types.Items.OfType<DSkinListItemTemplate>().Single(r => ((EVLAVAN.HR.Main.Model.SearchTypeModel)r.RowData).name == "编号搜索"));
+                Assert.Equal("请输入编号关键字", PageScript.Field<DSkinTextBox>(box, "txt_keyword").WaterText);
             }
         }
     }

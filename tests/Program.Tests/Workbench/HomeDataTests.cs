@@ -40,7 +40,8 @@ namespace Program.Tests.Workbench
 
         static string Count(object shortcut, string label) => PageScript.Field<DSkinLabel>(shortcut, label).Text;
 
-        /// <summary>69: the counts follow the team's positions, candidates and coming schedules; today's interview and new hire are listed.</summary>
+        /// <summary>69: the counts follow the team's positions, candidates and coming schedules; today's interview and new hire are listed;
+        /// the task list's switch picks the kind of resumes it lists.</summary>
         [Fact]
         public void HomeShowsTheTeamsCountsAndTodaysCandidates()
         {
@@ -62,6 +63,14 @@ namespace Program.Tests.Workbench
             var interviews = PageScript.Field<DSkinListBox>(PageScript.Field<ucInterviewList>(home, "ucInterviewList_My"), "Listbox_lb");
             var hires = PageScript.Field<DSkinListBox>(PageScript.Field<ucTodayEntry>(home, "ucTodayEntry_My"), "Listbox_lb");
             CandidateFixture.Pump(() => interviews.Items.Count == 1 && hires.Items.Count == 1);
+
+            var tasks = PageScript.Field<ucTaskScheduleList>(home, "ucTaskScheduleList_my");
+            Controls.Ui.Click(PageScript.Field<Control>(tasks, "btn_switch"));
+            var kinds = PageScript.Field<DSkinListBox>(PageScript.Field<Control>(tasks, "_ucSearchItem"), "listBox_searchType");
+            Controls.Ui.Click(kinds.Items.OfType<DSkinListItemTemplate>().Single(r => ((SearchTypeModel)r.RowData).name == "保存的简历"));
+            Assert.Equal(2, tasks.SearchType);
+            var listed = PageScript.Field<DSkinListBox>(tasks, "Listbox_lb");
+            CandidateFixture.Pump(() => listed.Items.Count > 0 && listed.Items.All(r => ((EVLAVAN.HR.Main.Model.Robot.TaskScheduleModel)r.Tag).task_select == 2));
         }
 
         /// <summary>70: the sign-in picture's click signs in once a day and adds the day's points.</summary>
