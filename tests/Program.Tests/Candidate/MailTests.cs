@@ -1,10 +1,14 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DSkin.Controls;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json.Linq;
@@ -50,6 +54,29 @@ namespace Program.Tests.Candidate
             return server.Mail.Messages(user).First(m => m.Contains(subject));
         }
 
+        /// <summary>The form's list takes its cells' clicks (issue 30): a press picks the row, the phone cell's click opens the editor on the row's
+        /// phone, the delete cell's button removes the row.</summary>
+        private static void CellsEditAndDelete(Form form, string mobile, int delete)
+        {
+            form.Show();
+            var grid = (DSkinGridList)Field(form, "gridList_resume");
+            CandidateFixture.Pump(() => grid.Rows.Count == 1);
+            Click(grid.Rows[0].RowControl.Controls[1]);
+            var editor = Field(form, "ucEditInfo_my");
+            Assert.Equal(mobile, editor.GetType().GetProperty("Content").GetValue(editor));
+            Click(grid.Rows[0].RowControl.Controls[delete].Controls[0]);
+            Assert.Empty(grid.Rows);
+            form.Dispose();
+        }
+
+        private static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        private static void Click(Control cell)
+        {
+            foreach (string name in new[] { "OnMouseDown", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(MouseEventArgs) }, null).Invoke(cell, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+        }
+
         /// <summary>51: the interview form's data lists the team's company, interview template and outbox; the invitation is kept, the
         /// candidate moves to the interview stage and the mail reaches the candidate's mailbox.</summary>
         [Fact]
@@ -70,6 +97,7 @@ namespace Program.Tests.Candidate
             var tpl = new EmaiTplModel { outbox_id = outbox.ToString(), title = "Interview-51", content = "<p>请来面试</p>", type = 1 };
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
+            CellsEditAndDelete(new FrmInterview("1"), "13800000001", 7);
         }
 
         /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>
@@ -86,6 +114,7 @@ namespace Program.Tests.Candidate
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Received("u3", "Offer-52");
             Assert.False(CandidateFixture.Api("SetOffer", "[]", "", "", outbox.ToString(), "x", "1", "0", "0", "seaboat")["status"].Value<bool>());
+            CellsEditAndDelete(new FrmOffer_new("2"), "13800000002", 6);
         }
 
         /// <summary>53: the template mail form's data for two candidates (one without mailbox is left out), both get the mail.</summary>

@@ -55,7 +55,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             switch (k.TaskName)
             {
                 #region|编辑电话|
-                case "pic_edit_mobile":
+                case "编辑日期":
                     x = gridList_resume.SelectedItem.RowControl.Controls[1].Location.X;
                     // The popup's Y is the selected row's position plus the column header height,
                     // so it lines up with the row under the header. X comes from the row's second
@@ -70,7 +70,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|编辑邮件|
-                case "pic_edit_email":
+                case "interview_add_job":
                     // Same placement as the phone editor, but anchored on the row's third child
                     // control.
                     x = gridList_resume.SelectedItem.RowControl.Controls[2].Location.X;
@@ -84,7 +84,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|编辑职位|
-                case "pic_edit_job":
+                case "SetJob":
                     var job = new JobTitle()
                     {
                         id = statusResume.job_title,
@@ -111,7 +111,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|编辑邀约时间|
-                case "pic_edit_turns":
+                case "ShowUpdateJob":
                     var duiTurns = k.Data as DuiLabel;
                     var list =
                         (dropDownList_Turns.DataSource as List<TurnsBaseModel>);
@@ -125,7 +125,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|编辑流程|
-                case "pic_edit_cid":
+                case "Interview_EditInterview":
                     x = 0;
                     y = 0;
                     var OwenUI = k.Data as DuiLabel;
@@ -140,7 +140,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|删除人选|
-                case "pic_edit_del":
+                case "Interview_delete":
                     // Rows are matched by reference, so the selected row's model must be the same
                     // object held in list_Source. The list entry is removed first, then the grid
                     // row, then the counts and SMS amount are recomputed from the shortened list.

@@ -397,6 +397,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         }
                     }
                 };
+                this.gridList_resume.AcceptTask += DuiLabel_MouseDown;
 
                 ddl_Turns.SelectAfter += ddl_Turns_SelectAfter;
                 ddl_Turns.ClickButton += ddl_Turns_ClickButton;

@@ -39,7 +39,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             var statusResume = gridList_resume.SelectedItem.RowData as InterviewInfoModel;
             switch (k.TaskName)
             {
-                case "_dui_lb_mobile"://点击联系方式->手机号
+                case "编辑日期"://点击联系方式->手机号
                     // Controls[1] is taken as the mobile cell; if the row template's control order
                     // changes, the popup lines up under the wrong column.
                     x = gridList_resume.SelectedItem.RowControl.Controls[1].Location.X;
@@ -52,7 +52,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     ucEditInfo_my.Rid = statusResume.id;
                     ShowPopup(ucEditInfo_my, gridList_resume, p);
                     break;
-                case "_dui_lb_email"://点击联系方式->邮箱
+                case "interview_add_job"://点击联系方式->邮箱
                     // Controls[2] is taken as the e-mail cell, under the same row-template order.
                     x = gridList_resume.SelectedItem.RowControl.Controls[2].Location.X;
                     y = gridList_resume.SelectedItem.RowControl.LocationToControl.Y + gridList_resume.ColumnHeight;
@@ -62,7 +62,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     ucEditInfo_my.Rid = statusResume.id;
                     ShowPopup(ucEditInfo_my, gridList_resume, p);
                     break;
-                case "job_name":
+                case "SetJob":
                     JobTitle job = new JobTitle();
                     job.id = statusResume.job_title;
                     job.name = statusResume.job_name;
@@ -80,7 +80,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     }
                     dialog.Dispose();
                     break;
-                case "statustxt":
+                case "Interview_EditInterview":
                     DuiLabel label = k.Data as DuiLabel;
                     x = 0;
                     y = 0;
@@ -94,7 +94,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     // the candidate's status.
                     ucInterviewContextMenuStrip_my.SetSelectedStatus(statusResume.cid);
                     break;
-                case "_dui_pic_delete":
+                case "Interview_delete":
                     // The row is found by reference, so the same model object must be in both the
                     // list and the grid; if it is missing, FindIndex returns -1 and RemoveAt
                     // throws.

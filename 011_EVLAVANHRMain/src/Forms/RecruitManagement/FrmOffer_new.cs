@@ -445,6 +445,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 						noData.BringToFront();
 					}
 				};
+				gridList_resume.AcceptTask += dui_list_TaskFire;
 				ucInterviewerDropDown_my.SelectChange += new ucInterviewerDropDown.SelectChangeEventHandler(ucInterviewerDropDown_My_SelectChange);
 				ucInterviewerDropDown_my.InterviewerClick += new ucInterviewerDropDown.InterviewerClickEventHandler(ucInterviewerDropDown_InterviewerClick);
 				ucInterviewerDropDown_my.lb_txt = dui_lb_text;
