@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
-using System.Xml.Linq;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
@@ -36,10 +34,6 @@ namespace Program.Tests.Account
             File.WriteAllText(Path.Combine(Data, "config.json"), "{\"products\":{\"sms\":[{\"id\":11,\"name\":\"100条\",\"favprice\":9,\"type\":1,\"merchantid\":1,\"cate\":3}]," +
                 "\"call\":[{\"id\":21,\"name\":\"100分钟\",\"favprice\":18,\"type\":2,\"merchantid\":1,\"cate\":4}],\"quota\":[{\"id\":31,\"name\":\"1人\",\"favprice\":99,\"type\":3,\"merchantid\":1,\"cate\":5}]}," +
                 "\"industries\":[{\"code\":\"it\",\"name\":\"互联网\"}]}");
-            // System.Web's first use in xunit's AppDomain empties the settings under Mono: put them back.
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
             // An earlier test's stand-in may still hold the port for a moment.
             for (int i = 0; i < 100 && Listening(); i++) Thread.Sleep(100);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");

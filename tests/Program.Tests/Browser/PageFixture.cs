@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -10,7 +9,6 @@ using System.Runtime.Remoting.Channels.Ipc;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using BelriRio;
 using EVLAVAN.HR.Common;
 using EVLAVAN.HR.Common.Modl;
@@ -32,10 +30,6 @@ namespace Program.Tests.Browser
         public PageFixture()
         {
             Directory.CreateDirectory(Data);
-            // System.Web's first use in xunit's AppDomain empties the settings under Mono: put them back.
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
             // An earlier test's stand-in may still be ending on the same ports.
             for (int i = 0; i < 300 && Listening(); i++)
                 Thread.Sleep(100);

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -7,7 +6,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
 using Newtonsoft.Json.Linq;
@@ -39,10 +37,6 @@ namespace Program.Tests.Candidate
                 "\"resumes\":[{\"id\":1,\"gid\":7,\"uid\":501,\"name\":\"张三\",\"mobile\":\"13800000001\",\"email\":\"u2@test.local\",\"education\":\"本科\",\"status\":1,\"job_title_id\":1}," +
                 "{\"id\":2,\"gid\":7,\"uid\":501,\"name\":\"李四\",\"mobile\":\"13800000002\",\"email\":\"u3@test.local\",\"status\":1,\"job_title_id\":1}," +
                 "{\"id\":3,\"gid\":7,\"uid\":501,\"name\":\"王五\",\"mobile\":\"\",\"email\":\"\",\"status\":1}]}");
-            // System.Web's first use empties the settings under Mono: put them back (as Start/SignInTests does).
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Server.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" -http 18720 -socket 18721 -data \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             server.OutputDataReceived += (s, e) => { };

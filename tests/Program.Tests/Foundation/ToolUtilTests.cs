@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Xml.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -19,7 +18,6 @@ namespace Program.Tests.Foundation
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:18961/");
             listener.Start();
-            RestoreSettings();
             string posted = null;
             var thread = new Thread(() =>
             {
@@ -41,17 +39,6 @@ namespace Program.Tests.Foundation
             thread.Join(30000);
             listener.Close();
             return posted;
-        }
-
-        /// <summary>
-        /// Under Mono, System.Web's first use in xunit's AppDomain swaps in an empty appSettings:
-        /// the settings of the test's App.config are put back into it.
-        /// </summary>
-        private static void RestoreSettings()
-        {
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                System.Configuration.ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
         }
 
         [Fact]

@@ -38,7 +38,8 @@ namespace Program.Tests.Library
             using (var form = new CommentForm { ResumeId = 2 })
             {
                 form.Show();
-                CandidateFixture.Pump(() => form.List_DataSource != null);
+                // Loaded: its tones, and the comment list that 保存 adds the new comment to (with none bound yet, the save fails).
+                CandidateFixture.Pump(() => form.List_DataSource != null && Controls.Ui.Field<DSkin.Controls.DSkinListBox>(form, "ListBox_comment").DataSource != null);
                 SearchTypeModel tone = form.List_DataSource.Single(t => t.name == "积极");
                 Call(form, "UcSearchDropDownList_My_SelectChange", null, tone);
                 Controls.Ui.Field<Control>(form, "dui_txt_content").Text = "沟通顺利，安排复试";

@@ -1,12 +1,10 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
 using Newtonsoft.Json.Linq;
@@ -85,14 +83,10 @@ namespace Program.Tests.Start
             Assert.False(login.IsAlive, "login did not finish within 60 s");
         }
 
-        /// <summary>Starts the stand-in with its own data folder, after putting back the settings that System.Web's
-        /// first use in xunit's AppDomain empties under Mono.</summary>
+        /// <summary>Starts the stand-in with its own data folder.</summary>
         internal static Process Start(string data)
         {
             Directory.CreateDirectory(data);
-            System.Web.HttpUtility.UrlEncode("a b");
-            foreach (var add in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("appSettings").Elements("add"))
-                ConfigurationManager.AppSettings[(string)add.Attribute("key")] = (string)add.Attribute("value");
             return StartServer(data);
         }
 
