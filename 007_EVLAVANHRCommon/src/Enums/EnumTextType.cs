@@ -7,13 +7,13 @@ namespace EVLAVAN.HR.Common.Enums
     {
         手机 = 0,
         邮箱 = 1,
-        手机号 = 2,
-        Mobile = 3,
-        Email = 4,
+        手机号 = 手机,
+        Mobile = 手机,
+        Email = 邮箱,
         Turns = 5,
-        Handset = 6,
-        MOBILE = 7,
-        EMAIL = 8,
+        Handset = 手机,
+        MOBILE = 手机,
+        EMAIL = 邮箱,
         Place = 9
     }
 }

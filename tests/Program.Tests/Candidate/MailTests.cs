@@ -55,7 +55,7 @@ namespace Program.Tests.Candidate
         }
 
         /// <summary>The form's list takes its cells' clicks (issue 30): a press picks the row, the phone cell's click opens the editor on the row's
-        /// phone, the delete cell's button removes the row.</summary>
+        /// phone and keeps the phone saved in it, the delete cell's button removes the row.</summary>
         private static void CellsEditAndDelete(Form form, string mobile, int delete)
         {
             form.Show();
@@ -64,6 +64,9 @@ namespace Program.Tests.Candidate
             Click(grid.Rows[0].RowControl.Controls[1]);
             var editor = Field(form, "ucEditInfo_my");
             Assert.Equal(mobile, editor.GetType().GetProperty("Content").GetValue(editor));
+            editor.GetType().GetProperty("Content").SetValue(editor, "13900001111");
+            editor.GetType().GetMethod("btn_sure_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null });
+            Assert.Equal("13900001111", grid.Rows[0].Cells[1].Value);
             Click(grid.Rows[0].RowControl.Controls[delete].Controls[0]);
             Assert.Empty(grid.Rows);
             form.Dispose();
