@@ -111,7 +111,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 #endregion
 
                 #region|编辑邀约时间|
-                case "ShowUpdateJob":
+                case "pic_edit_turns":
                     var duiTurns = k.Data as DuiLabel;
                     var list =
                         (dropDownList_Turns.DataSource as List<TurnsBaseModel>);
