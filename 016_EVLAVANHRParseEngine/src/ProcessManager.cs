@@ -51,8 +51,9 @@ namespace EVLAVAN.HR.ParseEngine
 
             Process[] currentProcesses = Process.GetProcesses();
             // With the default empty name, every process counts as a match, so every process not
-            // in the snapshot is killed.
-            var addedProcesss = currentProcesses.Where(x => x.ProcessName.Contains(processName));
+            // in the snapshot is killed. Under Mono a name is read only when asked, so a process
+            // that ended after the listing has none and is passed over.
+            var addedProcesss = currentProcesses.Where(x => { try { return x.ProcessName.Contains(processName); } catch (InvalidOperationException) { return false; } });
 
             if (addedProcesss == null)
             {

@@ -85,6 +85,27 @@ namespace Program.Tests.Parse
         }
 
         [Fact]
+        public void WordResumeParsesWhileOtherProcessesEnd()
+        {
+            // The Word reader lists the running processes after each read; a process that ends
+            // while the list is looked at must not fail the read.
+            using (System.Diagnostics.Process churn = System.Diagnostics.Process.Start("bash", "-c 'while :; do /bin/true; done'"))
+            {
+                try
+                {
+                    for (int i = 0; i < 10; i++)
+                    {
+                        AssertSampleResume(ParseFile("resume.docx"));
+                    }
+                }
+                finally
+                {
+                    churn.Kill();
+                }
+            }
+        }
+
+        [Fact]
         public void DocResume()
         {
             AssertSampleResume(ParseFile("resume.doc"));
