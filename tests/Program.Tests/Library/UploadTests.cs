@@ -240,6 +240,11 @@ namespace Program.Tests.Library
             ((Thread)sync?.GetType().GetField("threadFileQeueAndResumes").GetValue(sync))?.Join(30000);
             // The sync's threads start once a process: a later test gets a new one.
             sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            // Its handlers on the push socket, which stays for the process, go with it: left there, a later test's sync
+            // replies would be stored twice, the second time over what that test changed since.
+            foreach (FieldInfo handlers in sync == null ? new FieldInfo[0] : typeof(SocketManage).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)).ToArray())
+                foreach (Delegate handler in ((Delegate)handlers.GetValue(SocketManage.GetInstance()))?.GetInvocationList() ?? new Delegate[0])
+                    if (handler.Target == sync) handlers.SetValue(SocketManage.GetInstance(), Delegate.Remove((Delegate)handlers.GetValue(SocketManage.GetInstance()), handler));
             // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
             STS.Expiration_Upload = null;
         }
