@@ -178,8 +178,11 @@ namespace Installer
             foreach (Process p in ps) // 关闭相关进程
             {
                 // ProcessName has no ".exe" suffix, so the case labels must be bare names and
-                // match exactly, including case.
-                switch (p.ProcessName)
+                // match exactly, including case. Under Mono a name is read only when asked, so a
+                // process that ended after the listing has none and is passed over.
+                string name;
+                try { name = p.ProcessName; } catch (InvalidOperationException) { continue; }
+                switch (name)
                 {
                     case "Door8跳转器":
                     case "Launcher":  // 关闭launcher

@@ -34,7 +34,12 @@ namespace Program.Tests.Install
         public void InstallUnpacksThePayloadRegistersItAndStartsTheApp()
         {
             string root = Programs.NewRoot();
-            string dest = Install(root);
+            string dest;
+            // The installer looks at the running processes' names: one that ends meanwhile must not stop it.
+            using (System.Diagnostics.Process churn = System.Diagnostics.Process.Start("bash", "-c 'while :; do /bin/true; done'"))
+            {
+                try { dest = Install(root); } finally { churn.Kill(); }
+            }
             Assert.Equal("a", File.ReadAllText(Path.Combine(dest, "data", "a.txt")));
             Assert.True(File.Exists(Path.Combine(dest, "Uninstaller.exe")));
             Assert.True(File.Exists(Path.Combine(root, "home", "Desktop", "已安装更新软件.lnk")));
