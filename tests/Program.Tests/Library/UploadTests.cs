@@ -242,9 +242,13 @@ namespace Program.Tests.Library
             sync?.GetType().GetField("uniqueInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             // Its handlers on the push socket, which stays for the process, go with it: left there, a later test's sync
             // replies would be stored twice, the second time over what that test changed since.
-            foreach (FieldInfo handlers in sync == null ? new FieldInfo[0] : typeof(SocketManage).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)).ToArray())
-                foreach (Delegate handler in ((Delegate)handlers.GetValue(SocketManage.GetInstance()))?.GetInvocationList() ?? new Delegate[0])
-                    if (handler.Target == sync) handlers.SetValue(SocketManage.GetInstance(), Delegate.Remove((Delegate)handlers.GetValue(SocketManage.GetInstance()), handler));
+            if (sync != null)
+            {
+                var socket = SocketManage.GetInstance();
+                foreach (FieldInfo handlers in typeof(SocketManage).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+                    foreach (Delegate handler in ((Delegate)handlers.GetValue(socket))?.GetInvocationList() ?? new Delegate[0])
+                        if (handler.Target == sync) handlers.SetValue(socket, Delegate.Remove((Delegate)handlers.GetValue(socket), handler));
+            }
             // Storage credentials are kept for the process; those of another test's stand-in are unknown to this one.
             STS.Expiration_Upload = null;
         }
