@@ -228,13 +228,13 @@ namespace Server
             return TaskReply(true, "删除任务成功");
         }
 
-        /// <summary>The run log: the team's task_logs, filtered by name, type and status, newest first, paged.</summary>
+        /// <summary>The run log: the team's task_logs, filtered by name, type and status ("0" for all, as FrmTaskRunRecordList sends), newest first, paged.</summary>
         private JObject TaskLog(Dictionary<string, string> form, JObject session)
         {
             int size = Math.Max(1, Int(form, "pageSize")), page = Math.Max(1, Int(form, "p"));
             var logs = OfTeam("task_logs", session).OfType<JObject>().Where(l => ((string)l["tast_name"] ?? "").Contains(Get(form, "task_name"))
-                && (Get(form, "task_type") == "" || Get(form, "task_type") == "-1" || (string)l["task_type"] == Get(form, "task_type"))
-                && (Get(form, "status") == "" || Get(form, "status") == "-1" || (string)l["status"] == Get(form, "status"))).Reverse().ToList();
+                && (Get(form, "task_type") == "" || Get(form, "task_type") == "0" || (string)l["task_type"] == Get(form, "task_type"))
+                && (Get(form, "status") == "" || Get(form, "status") == "0" || (string)l["status"] == Get(form, "status"))).Reverse().ToList();
             return new JObject { ["Success"] = true, ["Msg"] = "", ["Data"] = new JObject { ["TotalCount"] = logs.Count, ["Data"] = new JArray(logs.Skip((page - 1) * size).Take(size)) } };
         }
 

@@ -88,7 +88,7 @@ namespace Program.Tests.Account
         [Fact]
         public void MailTaskRowOpensItsRunLogAndALogRowItsTarget()
         {
-            using (var server = new AccountServer("{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":0,\"from_to\":99}]}"))
+            using (var server = new AccountServer("{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":1,\"from_to\":99}]}"))
             {
                 server.SignIn("ann", "pw-501");
                 server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
@@ -115,21 +115,21 @@ namespace Program.Tests.Account
             }
         }
 
-        /// <summary>Job 84: the run log reads the team's records with the list form's filters.</summary>
+        /// <summary>Job 84: the run log reads the team's records with the list form's filters (types 1-3, statuses 1-2, "0" for all).</summary>
         [Fact]
         public void RunLogListsTheTeamsRecordsByFilter()
         {
-            string logs = "{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":8,\"status\":1}," +
-                "{\"id\":2,\"gid\":7,\"tast_name\":\"v1\",\"task_type\":9,\"status\":0},{\"id\":3,\"gid\":8,\"tast_name\":\"m1\",\"task_type\":8,\"status\":1}]}";
+            string logs = "{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":1}," +
+                "{\"id\":2,\"gid\":7,\"tast_name\":\"v1\",\"task_type\":2,\"status\":2},{\"id\":3,\"gid\":8,\"tast_name\":\"m1\",\"task_type\":1,\"status\":1}]}";
             using (var server = new AccountServer(logs))
             {
                 server.SignIn("ann", "pw-501");
-                var all = server.Call("GetTaskLogList", 1, 20, "-1", "-1", "", "");
+                var all = server.Call("GetTaskLogList", 1, 20, "0", "0", "", "");
                 Assert.True(all["Success"].Value<bool>());
                 Assert.Equal(2, all["Data"]["TotalCount"].Value<int>());
                 Assert.Equal("v1", all["Data"]["Data"][0]["tast_name"].Value<string>());
-                var stopped = server.Call("GetTaskLogList", 1, 20, "9", "0", "", "v");
-                Assert.Equal(2, stopped["Data"]["Data"].Single()["id"].Value<int>());
+                var failed = server.Call("GetTaskLogList", 1, 20, "2", "2", "", "v");
+                Assert.Equal(2, failed["Data"]["Data"].Single()["id"].Value<int>());
             }
         }
     }

@@ -101,6 +101,28 @@ namespace Program.Tests.Candidate
             new ResumeSendEmail { EnumZpProcessState = EnumZpProcessState.未下载简历 }.SendEmail(null, new BindingList<InterviewInfoModel> { candidate }, tpl, "", null, true);
             Assert.Contains("u2@test.local", Received("u2", "Interview-51"));
             CellsEditAndDelete(new FrmInterview("1"), "13800000001", 7);
+
+            // The template list's add entry opens 编辑模板 on the interview type, one of the stand-in's shipped types.
+            var interview = new FrmInterview("1") { Type = 1 };
+            interview.Show();
+            var templates = Field(interview, "ucCustomEmailTemplate_my");
+            string chosen = null;
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var editor = Application.OpenForms.OfType<FrmAddOrEditTempl_new>().FirstOrDefault();
+                if (editor == null)
+                    return;
+                chosen = (((EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList)Field(editor, "ucSelect_type")).SelectObj as EmaiTplType)?.name;
+                if (chosen != null || watch.ElapsedMilliseconds > 30000)
+                    editor.Close();
+            };
+            timer.Start();
+            templates.GetType().GetMethod("ucMailTemplateDropDown_My_AddTemplClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(templates, null);
+            timer.Dispose();
+            interview.Dispose();
+            Assert.Equal("面试邀请", chosen);
         }
 
         /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>

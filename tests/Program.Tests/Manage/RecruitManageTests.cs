@@ -92,12 +92,13 @@ namespace Program.Tests.Manage
             // Rights over the statuses (from the main window's load): an interviewer role is added, then removed.
             StaticData.List_RecruitManageStatus = new List<RecruitManageLeftMenu>
             {
-                new RecruitManageLeftMenu { id = 1, name = "面试", type = 1, select = true },
-                new RecruitManageLeftMenu { id = 2, pid = 1, name = "初试", type = 1, select = true },
+                new RecruitManageLeftMenu { id = 102, name = "面试", type = 1, select = true },
+                new RecruitManageLeftMenu { id = 9, pid = 102, name = "面试中", type = 1, select = true },
             };
-            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"privileges\":[{\"id\":1,\"name\":\"管理员\",\"action\":\"2\",\"gid\":0,\"uid\":0}]}");
             Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_OpenPermission", "", form =>
             {
+                // The stand-in's built-in role (its shipped config.json) heads the first column.
+                Assert.Equal("HR", Control<DataGridView>(form, "gv_permission").Columns["id0"].HeaderText);
                 PageScript.Run(form, "lb_add_Click", new DSkinLabel());
                 var role = (JObject)server.State["privileges"].Single();
                 Assert.Equal("邀请人", (string)role["name"]);
@@ -195,7 +196,6 @@ namespace Program.Tests.Manage
         [Fact]
         public void MailCompanyTemplateAndTemplateTypeAreSaved()
         {
-            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"email_types\":[{\"type\":1,\"name\":\"邀请\"},{\"type\":2,\"name\":\"面试\"}]}");
             Assert.Null(PageScript.Call(browser, "rcClient_ui_mng_AddCompany", "", form =>
             {
                 PageScript.Run(form, "btn_sure_Click");
@@ -222,7 +222,7 @@ namespace Program.Tests.Manage
                 var types = Control<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ucSelect_type");
                 Assert.True(PageScript.Pump(() => types.DataSource != null));
                 PageScript.Run(form, "ucSelect_type_ClickButton");
-                // The new type (number 4, third in the list) is selected.
+                // The new type (number 4, after the shipped ones) is selected.
                 Assert.Equal("笔试", ((EVLAVAN.HR.Main.Model.EmaiTplType)types.SelectObj).name);
                 Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
                 PageScript.Run(form, "btn_save_Click");
@@ -305,8 +305,6 @@ namespace Program.Tests.Manage
         [Fact]
         public void SalaryRulesByJobLevelAndAreaAreSaved()
         {
-            File.WriteAllText(Path.Combine(server.Data, "config.json"), "{\"salary_levels\":[{\"name\":\"偏低\",\"min_score\":0,\"max_score\":60,\"index\":0},{\"name\":\"合理\",\"min_score\":60,\"max_score\":100,\"index\":1}]," +
-                "\"salary_areas\":[{\"cid\":2,\"cname\":\"北京\",\"pid\":1,\"pname\":\"北京\",\"ratio\":1,\"index\":0,\"is_base_area\":1},{\"cid\":4,\"cname\":\"成都\",\"pid\":3,\"pname\":\"四川\",\"ratio\":0.8,\"index\":1,\"is_base_area\":0}]}");
             string byJob = PageScript.Call(browser, "rcClient_ui_mng_SalaryProposalSet", "{\"id\":5}", form =>
             {
                 Assert.True(PageScript.Pump(() => PageScript.Field<object>(form, "salaryProposalModel") != null));
@@ -322,9 +320,19 @@ namespace Program.Tests.Manage
             var rule = server.State["salary_rules"].Single();
             Assert.Equal(new object[] { 5, "Java工程师", 15000, 25000 }, new object[] { (int)rule["jid"], (string)rule["jt_name"], (int)rule["salary_min"], (int)rule["salary_max"] });
 
+            // A new team has no levels and no areas: the levels form offers two empty rows, the area form a row to add.
             string levels = PageScript.Call(browser, "rcClient_ui_mng_SalaryReScoreSet", "", form =>
             {
-                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                var rows = Control<Control>(form, "flp");
+                Assert.True(PageScript.Pump(() => rows.Controls.Count == 2));
+                foreach (Control row in rows.Controls)
+                {
+                    int i = row.TabIndex;
+                    ((SmTextBoxIcon)row.Controls["txt_sararyStall" + i]).Text = i == 0 ? "偏低" : "合理";
+                    var range = ((DSkinBaseControl)row.Controls["base_text" + i]).DUIControls;
+                    range.First(d => d.Name == "txt_small" + i).Text = (i * 60).ToString();
+                    range.First(d => d.Name == "txt_big" + i).Text = (60 + i * 40).ToString();
+                }
                 PageScript.Run(form, "btn_sure_Click");
             }, confirm => confirm.DialogResult = DialogResult.OK);
             Assert.True(Reply(levels)["result"].Value<bool>());
@@ -332,11 +340,18 @@ namespace Program.Tests.Manage
 
             string areas = PageScript.Call(browser, "rcClient_ui_mng_AreaSalarySet", "", form =>
             {
-                Assert.True(PageScript.Pump(() => Control<Control>(form, "flp").Controls.Count >= 2));
+                Assert.True(PageScript.Pump(() => !Control<Control>(form, "pnl_load").Visible));
+                PageScript.Run(form, "btn_add_Click");
+                Control row = Control<Control>(form, "flp").Controls.Cast<Control>().Single();
+                var province = Control<List<EVLAVAN.HR.Main.Model.BindCBModel>>(form, "provList").First(p => p.Name == "北京");
+                ((Button)row.Controls["prov_" + row.TabIndex]).PerformClick();
+                form.GetType().GetMethod("_ucDropDownprov_SelectChange", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new EVLAVAN.HR.Controls.DropDownListSelectChangeEventArgs(province, province.Name, true, null) });
+                ((SmTextBoxIcon)row.Controls["quotient_" + row.TabIndex]).Text = "1";
                 PageScript.Run(form, "btn_sure_Click");
             }, confirm => confirm.DialogResult = DialogResult.OK);
             Assert.True(Reply(areas)["result"].Value<bool>());
-            Assert.Equal(new[] { "北京", "成都" }, server.State["salary_areas"]["1"].Select(a => (string)a["cname"]));
+            Assert.Equal("北京市", (string)server.State["salary_areas"]["1"].Single()["cname"]);
         }
 
         [Fact]
