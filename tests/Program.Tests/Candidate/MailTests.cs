@@ -107,20 +107,23 @@ namespace Program.Tests.Candidate
             interview.Show();
             var templates = Field(interview, "ucCustomEmailTemplate_my");
             string chosen = null;
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            // The editor is modal: the timer reads its type once the type list has loaded, and closes it.
+            using (var timer = new Timer { Interval = 100 })
             {
-                var editor = Application.OpenForms.OfType<FrmAddOrEditTempl_new>().FirstOrDefault();
-                if (editor == null)
-                    return;
-                chosen = (((EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList)Field(editor, "ucSelect_type")).SelectObj as EmaiTplType)?.name;
-                if (chosen != null || watch.ElapsedMilliseconds > 30000)
-                    editor.Close();
-            };
-            timer.Start();
-            templates.GetType().GetMethod("ucMailTemplateDropDown_My_AddTemplClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(templates, null);
-            timer.Dispose();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (FrmAddOrEditTempl_new editor in Application.OpenForms.OfType<FrmAddOrEditTempl_new>().ToList())
+                    {
+                        var types = (EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList)Field(editor, "ucSelect_type");
+                        if (types.DataSource == null)
+                            continue;
+                        chosen = (types.SelectObj as EmaiTplType)?.name;
+                        editor.Close();
+                    }
+                };
+                timer.Start();
+                templates.GetType().GetMethod("ucMailTemplateDropDown_My_AddTemplClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(templates, null);
+            }
             interview.Dispose();
             Assert.Equal("面试邀请", chosen);
         }

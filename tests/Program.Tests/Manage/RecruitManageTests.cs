@@ -345,8 +345,7 @@ namespace Program.Tests.Manage
                 Control row = Control<Control>(form, "flp").Controls.Cast<Control>().Single();
                 var province = Control<List<EVLAVAN.HR.Main.Model.BindCBModel>>(form, "provList").First(p => p.Name == "北京");
                 ((Button)row.Controls["prov_" + row.TabIndex]).PerformClick();
-                form.GetType().GetMethod("_ucDropDownprov_SelectChange", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, new EVLAVAN.HR.Controls.DropDownListSelectChangeEventArgs(province, province.Name, true, null) });
+                Control<EVLAVAN.HR.Main.usContrl.Common.ucDropDownSingle>(form, "_ucDropDownProv").SetSelectItem(province);
                 ((SmTextBoxIcon)row.Controls["quotient_" + row.TabIndex]).Text = "1";
                 PageScript.Run(form, "btn_sure_Click");
             }, confirm => confirm.DialogResult = DialogResult.OK);
