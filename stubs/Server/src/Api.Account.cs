@@ -85,7 +85,7 @@ namespace Server
         #region robot tasks
 
         /// <summary>Task kinds: 1 save mail resumes, 2 move resumes, 3 forward resumes; each form names its kind with its own type numbers.</summary>
-        private static int Kind(int type) => type == 2 || type == 11 || type == 14 || type == 20 ? 2 : type == 3 || type == 7 || type == 15 || type == 21 ? 3 : 1;
+        private static int Kind(int type) => type == 2 || type == 20 ? 2 : type == 3 || type == 7 || type == 21 ? 3 : 1;
 
         private static JObject Parse(string json)
         {

@@ -16,11 +16,11 @@ namespace Program.Tests.Account
     {
         private const string MailRule = "{\"from_where1\":[3],\"from_where2\":[\"java\"],\"to_where1\":[5],\"source\":1,\"receive_time\":-1}";
 
-        /// <summary>Jobs 81-83: each form's type numbers and reply fields (mail: success; move: succeed and list type 11;
+        /// <summary>Jobs 81-83: each form's type numbers and reply fields (mail: success; move: succeed and list type 2;
         /// forward: isSuccess and result.task_list); a rule with no target is refused, a second task of the same name too.</summary>
         [Theory]
         [InlineData(1, 1, EnumTaskType.task_email, 1, "success")]
-        [InlineData(2, 11, EnumTaskType.移动人才, 11, "succeed")]
+        [InlineData(2, 2, EnumTaskType.移动人才, 2, "succeed")]
         [InlineData(3, 3, EnumTaskType.Single, 7, "isSuccess")]
         public void TaskIsCreatedEditedSwitchedListedAndDeleted(int saveType, int listType, EnumTaskType switchType, int deleteType, string ok)
         {
@@ -62,7 +62,7 @@ namespace Program.Tests.Account
                 server.SignIn("ann", "pw-501");
                 server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
                 server.Call("SaveTask", 0, "v1", MailRule, "", 0, 2);
-                int move = server.Call("GetTaskList", 1, 11, "", 20)["data"]["list"][0]["task_id"].Value<int>();
+                int move = server.Call("GetTaskList", 1, 2, "", 20)["data"]["list"][0]["task_id"].Value<int>();
                 server.Call("SwitchTask", move, EnumTaskOptStatus.停止, EnumTaskType.移动人才);
                 var form = (Form)Activator.CreateInstance(typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Forms.Robot.FrmRecruitRobot"), true);
                 try
@@ -83,16 +83,19 @@ namespace Program.Tests.Account
             }
         }
 
-        /// <summary>Jobs 81 and 84: the mail task row's 任务日志 button opens the run log of that task; a log row's target link
-        /// leads to its folder, here one that is gone, which the log says.</summary>
+        /// <summary>Jobs 81 and 84: the mail task row's 任务日志 button opens the run log of that task; a log row reads as its type's
+        /// (保存 … 到), its target link leads to its folder, here one that is gone, which the log says, and its task name to its task list.</summary>
         [Fact]
         public void MailTaskRowOpensItsRunLogAndALogRowItsTarget()
         {
-            using (var server = new AccountServer("{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":1,\"from_to\":99}]}"))
+            using (var server = new AccountServer("{\"task_logs\":[{\"id\":1,\"gid\":7,\"tast_name\":\"m1\",\"task_type\":1,\"status\":1,\"from_to\":99,\"is_del\":1}]}"))
             {
                 server.SignIn("ann", "pw-501");
                 server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
                 var list = (Form)Activator.CreateInstance(typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Forms.Robot.FrmSaveMailList"), true);
+                var robotType = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Common.Robot.SingleRobotForm");
+                object robot = robotType.GetMethod("GetInstance").Invoke(null, null);
+                var kept = robotType.GetField("frmSaveMailList", BindingFlags.NonPublic | BindingFlags.Instance);
                 try
                 {
                     list.Show();
@@ -105,12 +108,19 @@ namespace Program.Tests.Account
                     Assert.Equal("m1", log.TaskName);
                     var rows = PageScript.Field<DSkin.Controls.DSkinListBox>(log, "listBox_recode");
                     Assert.True(PageScript.Pump(() => rows.Items.Count == 1));
+                    Assert.Equal("保存到", PageScript.Field<Control>(rows.Items[0], "lb_action").Text + PageScript.Field<Control>(rows.Items[0], "lb_to").Text);
                     PageScript.Run(rows.Items[0], "lb_to_name_MouseClick");
                     Assert.True(PageScript.Pump(() => Controls.Ui.All(log).Any(c => c.Text.Contains("该文件夹已删除"))));
+                    // The robot console keeps the list it opened; hidden, the row's task name shows it again.
+                    kept.SetValue(robot, list);
+                    list.Hide();
+                    PageScript.Run(rows.Items[0], "btn_task_name_MouseClick");
+                    Assert.True(list.Visible);
                 }
                 finally
                 {
                     Application.OpenForms.OfType<Form>().Where(f => f.GetType().Namespace.EndsWith("Robot")).ToList().ForEach(f => f.Dispose());
+                    kept.SetValue(robot, null);
                 }
             }
         }

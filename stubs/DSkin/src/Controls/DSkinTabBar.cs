@@ -99,8 +99,7 @@ namespace DSkin.Controls
             if (e.Button == MouseButtons.Left) SetSelect();
         }
 
-        internal override void PaintContent(PaintEventArgs e) =>
-            PaintButton(e.Graphics, this, ClientRectangle, IsSelected ? 2 : State, Text, Font, ForeColor, Enabled, Image, ImageAlign, TextAlign, AutoEllipsis);
+        internal override int PaintedState => IsSelected ? 2 : State;
     }
 
     public class DSkinTabBarEventArgs : EventArgs

@@ -359,12 +359,16 @@ namespace DSkin.DirectUI
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            PaintState(e);
             OnPrePaint(e);
             PaintContent(e);
             BackgroundRender.PaintBorder(e.Graphics, ClientRectangle);
             if (ShowBorder) Borders.Paint(e.Graphics, ClientRectangle);
             base.OnPaint(e);
         }
+
+        /// <summary>Fills the element's state colour or image, under what OnPrePaint and PaintContent draw.</summary>
+        internal virtual void PaintState(PaintEventArgs e) { }
 
         /// <summary>Draws what the element shows (text, image …) over its background.</summary>
         internal virtual void PaintContent(PaintEventArgs e) { }

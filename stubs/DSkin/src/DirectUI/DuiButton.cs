@@ -53,12 +53,24 @@ namespace DSkin.DirectUI
         /// <summary>0 normal, 1 hover, 2 pressed.</summary>
         internal int State => !Enabled ? 0 : pressed ? 2 : IsMouseEnter ? 1 : 0;
 
+        /// <summary>The state whose colour or image is filled.</summary>
+        internal virtual int PaintedState => State;
+
+        internal override void PaintState(PaintEventArgs e) => PaintFill(e.Graphics, this, ClientRectangle, PaintedState);
+
         internal override void PaintContent(PaintEventArgs e) =>
-            PaintButton(e.Graphics, this, ClientRectangle, State, Text, Font, ForeColor, Enabled, Image, ImageAlign, TextAlign, AutoEllipsis);
+            PaintFace(e.Graphics, ClientRectangle, Text, Font, ForeColor, Enabled, Image, ImageAlign, TextAlign, AutoEllipsis);
 
         /// <summary>Draws the button in the given state; DSkinButton draws itself with this too.</summary>
         internal void PaintButton(Graphics g, Control c, Rectangle r, int state, string text, Font font, Color fore, bool enabled,
             Image image, ContentAlignment imageAlign, ContentAlignment textAlign, bool ellipsis)
+        {
+            PaintFill(g, c, r, state);
+            PaintFace(g, r, text, font, fore, enabled, image, imageAlign, textAlign, ellipsis);
+        }
+
+        /// <summary>Fills the state's image, or else its colour.</summary>
+        void PaintFill(Graphics g, Control c, Rectangle r, int state)
         {
             Image back = state == 2 && PressedImage != null ? PressedImage : state >= 1 && HoverImage != null ? HoverImage : NormalImage;
             if (back != null)
@@ -74,6 +86,12 @@ namespace DSkin.DirectUI
                     using (var b = new SolidBrush(Color.FromArgb(40, Color.White))) g.FillPath(b, path);
                 }
             }
+        }
+
+        /// <summary>Draws the border, the icon and the text over the fill.</summary>
+        void PaintFace(Graphics g, Rectangle r, string text, Font font, Color fore, bool enabled,
+            Image image, ContentAlignment imageAlign, ContentAlignment textAlign, bool ellipsis)
+        {
             if (ShowButtonBorder)
             {
                 if (ButtonBorderPen == null) Painter.DrawRound(g, r, ButtonBorderColor, ButtonBorderWidth, Radius, RoundStyle);
