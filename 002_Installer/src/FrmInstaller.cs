@@ -196,11 +196,20 @@ namespace Installer
                             // Each matched process is killed one at a time with a 500 ms pause
                             // after each. For example, three running matches add 1.5 s before the
                             // progress window opens.
-                            if (!p.HasExited)
+                            try
                             {
-                                p.Kill();
-                                p.Dispose();
-                                Thread.Sleep(500);
+                                if (!p.HasExited)
+                                {
+                                    p.Kill();
+                                    p.Dispose();
+                                    Thread.Sleep(500);
+                                }
+                            }
+                            catch (Win32Exception)
+                            {
+                            }
+                            catch (InvalidOperationException)
+                            {
                             }
                         }
                         break;
