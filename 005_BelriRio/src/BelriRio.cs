@@ -209,7 +209,7 @@ namespace BelriRio
                 mb_browser.StopLoading();
                 _isCheckFinished = true;
             }
-            return _list_data;
+            return new List<CrawlerHookData>(_list_data);
         }
 
         /// <summary>
