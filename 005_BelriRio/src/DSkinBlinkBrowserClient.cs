@@ -1158,7 +1158,10 @@ namespace BelriRio
             {
                 using (MemoryStream ms = new MemoryStream(bytes))
                 {
-                    btm = new Bitmap(ms);
+                    using (Bitmap tmp = new Bitmap(ms))
+                    {
+                        btm = new Bitmap(tmp);
+                    }
                 }
             }
             return btm;
@@ -2059,15 +2062,22 @@ namespace BelriRio
                         }
                     }
 
-                    // Runs on a thread-pool thread once func completes. EndInvoke rethrows any
-                    // exception from the host method here, which stops the response from being
-                    // sent.
+                    // Runs on a thread-pool thread once func completes. An exception from the
+                    // host method is caught here and the response is sent with null data.
                     var asyncCallBack =new AsyncCallback((result) =>
                     {
                         if (result != null)
                         {
                             var asyncFunc = (Func<object>)((AsyncResult)result).AsyncDelegate;
-                            object data = asyncFunc.EndInvoke(result);
+                            object data = null;
+                            try
+                            {
+                                data = asyncFunc.EndInvoke(result);
+                            }
+                            catch (Exception ee)
+                            {
+                                Console.WriteLine(ee.ToString());
+                            }
                             var ret_ptr = IntPtr.Zero;
                             if (data != null)
                             {
