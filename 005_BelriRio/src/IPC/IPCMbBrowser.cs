@@ -65,9 +65,9 @@ namespace BelriRio.IPC
             string devToolPath = Path.Combine(path, "devtool", "front_end\\devtools_app.html");
             if (File.Exists(devToolPath))
             {
-                // Only the base directory is escaped and passed, with %20 turned back into spaces
+                // The devtools page path is escaped and passed, with %20 turned back into spaces
                 // and the triple-slash scheme shortened.
-                string url = System.Uri.EscapeUriString(path + "\\").Replace("%20", " ").Replace("file:///", "file://");
+                string url = System.Uri.EscapeUriString(devToolPath).Replace("%20", " ").Replace("file:///", "file://");
                 SetDebugConfig("showDevTools", url);
             }
         }
@@ -135,7 +135,7 @@ namespace BelriRio.IPC
         private IPCMbBrowser CreateNewBrowser(IntPtr miniBlinkHandle)
         {
             string guid = System.Guid.NewGuid().ToString("N");
-            IPCMbBrowser mbBrowser = new IPCMbBrowser(guid, miniBlinkHandle,_clientPortName);
+            IPCMbBrowser mbBrowser = new IPCMbBrowser(guid, miniBlinkHandle,_clientPortName, IsOffset);
             mbClientAPI.CreateClientBrowser(guid, IsOffset);
             return mbBrowser;
         }
