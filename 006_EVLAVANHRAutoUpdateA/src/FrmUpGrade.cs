@@ -176,6 +176,8 @@ namespace EVLAVAN.HR.AutoUpdateA
 			catch (Exception ex2)
 			{
 				FrmUpGrade.Log(StringLookup.Strings.ol99ukmDA(564) + ex2.ToString());
+				this.SetVisible();
+				this.SetCloseButten(true);
 			}
 		}
 
