@@ -70,6 +70,8 @@ namespace Uninstaller
                         IntPtr vHandle = (IntPtr)_lopen(Path.Combine(path, "Uninstall", "Newtonsoft.Json.dll"), (int)(0x00000002 | 0x00000040));
                         if (vHandle != HFILE_ERROR)
                         {
+                            CloseHandle(vHandle);
+                            vHandle = IntPtr.Zero;
                             File.Copy(Path.Combine(Application.StartupPath, "Newtonsoft.Json.dll"), Path.Combine(path, "Uninstall", "Newtonsoft.Json.dll"), true);
                         }
                         else
@@ -92,9 +94,9 @@ namespace Uninstaller
                                 }
                             }
                         }
-                        // The probe handle must be closed only after the copy. It is reached only
-                        // on the success path, because the failure branch either returns or finds
-                        // no match with an invalid handle.
+                        // The probe handle is already closed before the copy on the success path,
+                        // and the failure branch either returns or finds no match with an invalid
+                        // handle, so this call releases nothing that is still open.
                         CloseHandle(vHandle);
                     }
                     else
@@ -110,6 +112,8 @@ namespace Uninstaller
                         IntPtr vHandle = (IntPtr)_lopen(Path.Combine(path, "Uninstall", "DCMSLib.dll"), (int)(0x00000002 | 0x00000040));
                         if (vHandle != HFILE_ERROR)
                         {
+                            CloseHandle(vHandle);
+                            vHandle = IntPtr.Zero;
                             File.Copy(Path.Combine(Application.StartupPath, "DCMSLib.dll"), Path.Combine(path, "Uninstall", "DCMSLib.dll"), true);
                         }
                         else
