@@ -121,7 +121,7 @@ namespace Uninstaller
                     // The title folder is only removed when it is not the Programs root and has no
                     // other subfolders left, so sibling applications under the same title keep
                     // their shortcuts.
-                    if (!string.Equals(dir, Environment.GetFolderPath(Environment.SpecialFolder.Programs), StringComparison.OrdinalIgnoreCase))
+                    if (!string.Equals(dir, Environment.GetFolderPath(Environment.SpecialFolder.Programs), StringComparison.OrdinalIgnoreCase) && Directory.Exists(dir))
                     {
                             if (new DirectoryInfo(dir).GetDirectories().Count() == 0)
                             {
