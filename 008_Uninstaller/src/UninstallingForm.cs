@@ -38,6 +38,8 @@ namespace Uninstaller
 
         private bool _isSave;
 
+        private bool _isUninstalling;
+
         private System.ComponentModel.IContainer components;
         private DSkin.Controls.DSkinLabel lblProgress;
         private DSkin.Controls.DSkinProgressBar prbProgress;
@@ -166,10 +168,16 @@ namespace Uninstaller
         private void tmrStartInstall_Tick(object sender, EventArgs e)
         {
             tmrStartInstall.Stop();
+            _isUninstalling = true;
             var installRes = Uninstaller();
+            _isUninstalling = false;
             if (installRes)
             {
                 FileInstalled?.Invoke(this, new EventArgs());
+            }
+            else
+            {
+                FileInstallingError?.Invoke(this, new EventArgs());
             }
         }
 
@@ -349,7 +357,7 @@ namespace Uninstaller
         private void UninstallingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            e.Cancel = true;
+            e.Cancel = _isUninstalling;
         }
 
         protected override void Dispose(bool disposing)
