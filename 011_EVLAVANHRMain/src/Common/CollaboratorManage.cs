@@ -61,8 +61,8 @@ namespace EVLAVAN.HR.Main.Common
             try
             {
 
-                // The counter is never reset, so at most five fetches run in total (counts 0 to
-                // 4), even across later ReSynchronData calls.
+                // The counter is reset by ReSynchronData, so each sync runs at most five fetches
+                // (counts 0 to 4).
                 if (nFailCount > 3)
                 {
                     //当3次还未获取到数据则直接返回
@@ -112,6 +112,7 @@ namespace EVLAVAN.HR.Main.Common
         /// </summary>
         internal void ReSynchronData()
         {
+            nFailCount = 0;
             SynchronData();
         }
         /// <summary>
