@@ -131,12 +131,20 @@ namespace EVLAVAN.HR.Main.Common
                     {
                         mailText = mailText.Substring(0, indexOfMaoHao + 1);
                     }
+                    else
+                    {
+                        mailText += ";";
+                    }
                 }
                 else
                 {
                     if (selectItems.mail.Contains(splitText[0]) || selectItems.name.Contains(splitText[0]))
                     {
                         mailText = "";
+                    }
+                    else
+                    {
+                        mailText += ";";
                     }
                 }
                 resultMailTxt = !string.IsNullOrEmpty(selectItems.name) ? selectItems.name + kgbOBx7BanbFa22Hp9.ol99ukmDA(1412) + selectItems.mail + kgbOBx7BanbFa22Hp9.ol99ukmDA(1514) : selectItems.mail;
