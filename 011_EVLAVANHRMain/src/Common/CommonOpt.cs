@@ -73,9 +73,9 @@ namespace EVLAVAN.HR.Main.Common
                 }
                 else if (UrlManage.IsContainsDomain(url))
                 {
-                    // This rebuilds from customerServiceQQ itself, not from url. If that field is
-                    // empty, url here is the fallback page on the home domain.
-                    url = UrlManage.LoginGotoUrl(HR.Common.Modl.UserToken.customerServiceQQ);
+                    // This rebuilds from url. If customerServiceQQ is empty, url here is the
+                    // fallback page on the home domain.
+                    url = UrlManage.LoginGotoUrl(url);
                 }
                 SingleCustomerService.GetInstance().OpenUrl(url);
             }
