@@ -56,7 +56,7 @@ namespace EVLAVAN.HR.Main.Common
                         item.MouseLeave += new EventHandler((object sender, System.EventArgs e) =>
                         {
                             DuiLabel s = (DuiLabel)sender;
-                            s.ForeColor = ColorTranslator.FromHtml("#ffffff");
+                            s.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
                             s.BackColor = cb.BaseColor;
                         });
 
@@ -98,13 +98,13 @@ namespace EVLAVAN.HR.Main.Common
                     item.MouseLeave += new EventHandler((object sender, System.EventArgs e) =>
                     {
                         DuiLabel s = (DuiLabel)sender;
-                        s.ForeColor = ColorTranslator.FromHtml("#ffffff");
+                        s.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
                         s.BackColor = cb.BaseColor;
                     });
 
                     item.Size = new Size(cb.Width, 32);
-                    cb.SelectedIndex = 0;
                     cb.Items.Add(item);
+                    cb.SelectedIndex = 0;
                 }
                 cb.Refresh();
             }
@@ -361,7 +361,7 @@ namespace EVLAVAN.HR.Main.Common
             {
                 if (!string.IsNullOrEmpty(txt.Text) && txt.Text.Contains("."))
                 {
-                    if (txt.Text.Substring(1).Length > 2)
+                    if (txt.Text.Substring(txt.Text.IndexOf('.') + 1).Length > 2)
                     {
                         result = true;
                     }
