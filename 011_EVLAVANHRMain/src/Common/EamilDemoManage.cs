@@ -23,13 +23,13 @@ namespace EVLAVAN.HR.Main.Common
                 // The non-editable version is for the enabled state, so the editor treats the span
                 // as one atomic label. The span id carries the variable name or the company id,
                 // which ConvertToNoLable reads back.
-                string html = "<span id='{0}' contenteditable=\"false\" style=\"font-size: 12px;color:#145394; font-family: 'Microsoft YaHei UI';\">{1}</span>";
+                string html = "<span id='{0}' itemscope contenteditable=\"false\" style=\"font-size: 12px;color:#145394; font-family: 'Microsoft YaHei UI';\">{1}</span>";
                 string label = string.Format(html, id, text);
                 return label;
             }
             else
             {
-                string html = "<span id='{0}' style=\"font-size: 12px;color:#949696; font-family: 'Microsoft YaHei UI';cursor:not-allowed\">{1}</span>";
+                string html = "<span id='{0}' itemscope style=\"font-size: 12px;color:#949696; font-family: 'Microsoft YaHei UI';cursor:not-allowed\">{1}</span>";
                 string label = string.Format(html, id, text);
                 return label;
             }
@@ -64,7 +64,7 @@ namespace EVLAVAN.HR.Main.Common
                         // the span in the document is replaced in one pass.
                         str_body = str_body.Replace(node.OuterHtml, string.Format("{{{{{0}}}}}", node.Id));
                     }
-                    else if (list_company.Exists(k => k.id.ToString() == node.Id))
+                    else if (list_company != null && list_company.Exists(k => k.id.ToString() == node.Id))
                     {
                         str_body = str_body.Replace(node.OuterHtml, string.Format("[THLINK_{0}]", node.Id));
                     }
