@@ -207,7 +207,11 @@ namespace EVLAVAN.HR.Main.Common.Email
                     {
                         frmExcelSelect.SetMsg("当前文件为空，请重新选择文件！");
                     }
-                });
+                }).ContinueWith(t =>
+                {
+                    WebApi.Log("Csv导入发生异常！" + t.Exception.ToString());
+                    ShowWarnInfo(t.Exception.GetBaseException().Message);
+                }, TaskContinuationOptions.OnlyOnFaulted);
         }
         #endregion
         #region Excel判断表头是否包含正确的对应列
@@ -686,6 +690,7 @@ namespace EVLAVAN.HR.Main.Common.Email
                             }
                         }));
                     }
+                    ShowWarnInfo("连接服务器失败！");
                 }
 
             }
