@@ -86,8 +86,8 @@ namespace EVLAVAN.HR.Main.Common.Email
         }
 
         /// <summary>
-        /// Counts failed loads. It is never reset, so after enough failures both the startup load
-        /// and later ReSynchronData calls return at once.
+        /// Counts failed loads. ReSynchronData sets it back to zero, so each reload gets its own
+        /// retries.
         /// </summary>
         int nFailCount;
         /// <summary>
@@ -148,6 +148,7 @@ namespace EVLAVAN.HR.Main.Common.Email
         internal void ReSynchronData()
         {
             // Runs on the calling thread, so the caller waits through every retry.
+            nFailCount = 0;
             SynchronData();
         }
 
