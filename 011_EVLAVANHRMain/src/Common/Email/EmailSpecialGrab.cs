@@ -132,6 +132,8 @@ namespace EVLAVAN.HR.Main.Common.Email
             }
             catch (Exception ex)
             {
+                path = BaseCfg.EmptyFlag;
+                WebApi.Log("获取附件简历：" + ex.ToString());
             }
             return path;
         }
@@ -156,6 +158,10 @@ namespace EVLAVAN.HR.Main.Common.Email
                     fileExtension = new string(fileExtension.Where(c => !invalidChars.Contains(c)).ToArray());
                     path = path.Replace(pathExtension, fileExtension);
                     bool isSuccess = DownloadGzipFile(result, path);
+                    if (!isSuccess)
+                    {
+                        path = BaseCfg.EmptyFlag;
+                    }
                 }
                 else
                 {
