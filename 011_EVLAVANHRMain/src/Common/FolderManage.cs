@@ -433,21 +433,22 @@ namespace EVLAVAN.HR.Main.Common
                     else
                     {
                         nPersonalFolderFailCount++;
-                        SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
+                        return SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
                     }
                 }
                 else
                 {
                     nPersonalFolderFailCount++;
-                    SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
+                    return SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
                 }
 
             }
             catch (System.Exception ex)
             {
                 nPersonalFolderFailCount++;
-                SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
+                bool retry = SynchronFolder(list_selectUid, out list_remove, out list_add, out list_join);
                 WebApi.Log("GetMyFolder:" + ex.ToString());
+                return retry;
             }
             return false;
         }
@@ -508,21 +509,22 @@ namespace EVLAVAN.HR.Main.Common
                     else
                     {
                         nShareDirFailCount++;
-                        SynchronShareDir(out list_remove, out list_add, out list_join);
+                        return SynchronShareDir(out list_remove, out list_add, out list_join);
                     }
                 }
                 else
                 {
                     nShareDirFailCount++;
-                    SynchronShareDir(out list_remove, out list_add, out list_join);
+                    return SynchronShareDir(out list_remove, out list_add, out list_join);
                 }
 
             }
             catch (System.Exception ex)
             {
                 nShareDirFailCount++;
-                SynchronShareDir(out list_remove, out list_add, out list_join);
+                bool retry = SynchronShareDir(out list_remove, out list_add, out list_join);
                 WebApi.Log("SynchronShareDir:" + ex.ToString());
+                return retry;
             }
             return false;
         }
@@ -1385,7 +1387,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             else
             {
-                erromsg = obj["errorMsg"].Value<string>();
+                erromsg = obj["errorMsg"] == null ? "创建文件夹失败" : obj["errorMsg"].Value<string>();
                 return null;
             }
 
@@ -1425,7 +1427,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             else
             {
-                erromsg = obj["errorMsg"].Value<string>();
+                erromsg = obj["errorMsg"] == null ? "创建文件夹失败" : obj["errorMsg"].Value<string>();
                 return null;
             }
         }
