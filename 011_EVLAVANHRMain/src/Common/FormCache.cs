@@ -89,11 +89,11 @@ namespace EVLAVAN.HR.Main.Common
                 sb.AppendLine("          {");
                 sb.AppendLine("             jsonItem = jsonItem + '\"input_type\" : \"\",';");
                 sb.AppendLine("          }");
-                sb.AppendLine("          jsonItem = jsonItem + '\"attr_type\" : \"'+ type +'\",';");
-                sb.AppendLine("          jsonItem = jsonItem + '\"attr_value\" : \"'+ attr_value +'\",';");
+                sb.AppendLine("          jsonItem = jsonItem + '\"attr_type\" : \"'+ vSkinFormJson9527456313._escapeStr(type) +'\",';");
+                sb.AppendLine("          jsonItem = jsonItem + '\"attr_value\" : \"'+ vSkinFormJson9527456313._escapeStr(attr_value) +'\",';");
                 sb.AppendLine("          jsonItem = jsonItem + '\"domain\" : \"'+ vSkinFormJson9527456313._escapeStr('" + domain + "') +'\",';");
-                sb.AppendLine("          jsonItem = jsonItem + '\"value\" : \"'+ value +'\",';");
-                sb.AppendLine("          jsonItem = jsonItem + '\"name\" : \"'+ name +'\"';");
+                sb.AppendLine("          jsonItem = jsonItem + '\"value\" : \"'+ vSkinFormJson9527456313._escapeStr(value) +'\",';");
+                sb.AppendLine("          jsonItem = jsonItem + '\"name\" : \"'+ vSkinFormJson9527456313._escapeStr(name) +'\"';");
                 sb.AppendLine("          jsonItem = jsonItem + '}';");
                 sb.AppendLine("          if(jsonRet != '[' && jsonItem != '')");
                 sb.AppendLine("          {");
@@ -178,8 +178,8 @@ namespace EVLAVAN.HR.Main.Common
                     {
                         sb2.AppendLine("if(vSkinFormJson9527456313) {");
                         sb2.AppendLine("  {");
-                        sb2.AppendLine("      var obj = document.getElementsByName('" + HttpUtility.JavaScriptStringEncode(list[i].value) + "');");
-                        sb2.AppendLine("      if(obj != null)");
+                        sb2.AppendLine("      var obj = document.getElementsByName('" + HttpUtility.JavaScriptStringEncode(list[i].attr_value) + "');");
+                        sb2.AppendLine("      if(obj != null && obj.length > 0)");
                         sb2.AppendLine("      {");
                         sb2.AppendLine("          var obj1 = obj[0];");
                         sb2.AppendLine("          obj1.value = '" + HttpUtility.JavaScriptStringEncode(list[i].value) + "';");
@@ -190,7 +190,7 @@ namespace EVLAVAN.HR.Main.Common
                     if (list[i].attr_type == "checkbox" && list[i].value != "")
                     {
                         sb2.AppendLine("var element" + i + " = document.getElementsByName('" + HttpUtility.JavaScriptStringEncode(list[i].attr_value) + "');");
-                        sb2.AppendLine("if(element" + i + " != null) {");
+                        sb2.AppendLine("if(element" + i + " != null && element" + i + ".length > 0) {");
                         sb2.AppendLine("  {");
                         sb2.AppendLine("      var ele" + i + " = element" + i + "[0];");
                         sb2.AppendLine("      ele" + i + ".checked = true;");
