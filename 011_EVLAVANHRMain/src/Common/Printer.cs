@@ -353,40 +353,40 @@ namespace EVLAVAN.HR.Main.Common
             if (Success)
             {
                 PRINTER_INFO_2[] ret = new PRINTER_INFO_2[pcReturned];
-                // The entries are read field by field in declaration order, advancing 4 bytes per
-                // field. The string pointers are copied into managed strings before the buffer is
-                // freed.
-                Int32 adjust = pAddr.ToInt32();
+                // The entries are read field by field in declaration order, advancing by the
+                // pointer size for pointer fields and 4 bytes for DWORD fields. The string pointers
+                // are copied into managed strings before the buffer is freed.
+                Int64 adjust = pAddr.ToInt64();
 
                 for (int i = 0; i < pcReturned; i++)
                 {
                     ret[i].pServerName = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pPrinterName = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pShareName = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pPortName = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pDriverName = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pComment = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pLocation = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pDevMode = Marshal.ReadIntPtr(new IntPtr(adjust));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pSepFile = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pPrintProcessor = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pDatatype = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pParameters = Marshal.PtrToStringAuto(Marshal.ReadIntPtr(new IntPtr(adjust)));
-                    adjust += 4;
+                    adjust += IntPtr.Size;
                     ret[i].pSecurityDescriptor = Marshal.ReadIntPtr(new IntPtr(adjust));
-                    adjust += 4;
-                    ret[i].Attributes = (uint)(int)Marshal.ReadIntPtr(new IntPtr(adjust));
+                    adjust += IntPtr.Size;
+                    ret[i].Attributes = (uint)Marshal.ReadInt32(new IntPtr(adjust));
                     adjust += 4;
                     ret[i].Priority = (uint)Marshal.ReadInt32(new IntPtr(adjust));
                     adjust += 4;
@@ -613,7 +613,7 @@ namespace EVLAVAN.HR.Main.Common
                             DevMode.dmFields = 0x10000;
                             DevMode.dmFormName = PaperName;
                             Marshal.StructureToPtr(DevMode, ptrDevMode, true);
-                            iRet = DocumentProperties(IntPtr.Zero, phPrinter, PrinterName, PrinterInfo.pDevMode, PrinterInfo.pDevMode, 10);
+                            iRet = DocumentProperties(IntPtr.Zero, phPrinter, PrinterName, ptrDevMode, ptrDevMode, 10);
                             if (iRet < 0)
                                 throw new ApplicationException("设定打印机状态时发生错误");
                             //设置PrinterInfo
