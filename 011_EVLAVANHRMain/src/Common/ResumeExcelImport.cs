@@ -295,7 +295,7 @@ namespace EVLAVAN.HR.Main.Common
         public DataTable GetExcelDataColoumn(string path, string sheetName)
         {
             DataTable dt = new DataTable();
-            string connString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path.Trim() + ";Extended Properties =“Excel 12.0;Imex=1;HDR=YES”";
+            string connString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path.Trim() + ";Extended Properties='Excel 12.0;Imex=1;HDR=YES'";
             // Any ']' is removed so the sheet name cannot close the bracket early and change the
             // SQL.
             string strSql = @"select * from [" + sheetName.Trim().Replace("]", string.Empty) + @"]";
@@ -325,7 +325,7 @@ namespace EVLAVAN.HR.Main.Common
         public DataTable GetExcelData(string path, string sheetName)
         {
             DataTable dt = new DataTable();
-            string connString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path.Trim() + ";Extended Properties =“Excel 12.0;Imex=1”";
+            string connString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path.Trim() + ";Extended Properties='Excel 12.0;Imex=1'";
             string strSql = @"select * from [" + sheetName.Trim().Replace("]", string.Empty) + @"]";
             try
             {
