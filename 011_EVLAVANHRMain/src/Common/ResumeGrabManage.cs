@@ -254,11 +254,11 @@ namespace EVLAVAN.HR.Main.Common
                 {
                     // When the parsed name is empty but a mobile number is present, the mobile
                     // number is written into the "姓名" field of the JSON text. For example,
-                    // "姓名":"x" becomes "姓名":"<mobile>". The pattern only matches a non-empty value
-                    // between quotes.
+                    // "姓名":"x" becomes "姓名":"<mobile>". The pattern matches any value between
+                    // quotes, including an empty one.
                     if (resume.ResumInfo.submitDataSerialize != null && string.IsNullOrEmpty(resume.ResumInfo.submitDataSerialize.name) && !string.IsNullOrEmpty(resume.ResumInfo.submitDataSerialize.mobile))
                     {
-                        resume.ResumInfo.submitData = Regex.Replace(resume.ResumInfo.submitData, "姓名\":\"[^\"]+\"", "姓名\":\"" + resume.ResumInfo.submitDataSerialize.mobile + "\"");
+                        resume.ResumInfo.submitData = Regex.Replace(resume.ResumInfo.submitData, "姓名\":\"[^\"]*\"", "姓名\":\"" + resume.ResumInfo.submitDataSerialize.mobile + "\"");
                     }
 
                     // Items still missing a name or a mobile number get flag 3 and are not
