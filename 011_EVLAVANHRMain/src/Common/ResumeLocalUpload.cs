@@ -249,7 +249,7 @@ namespace EVLAVAN.HR.Main.Common
                     }
                     else if (Directory.Exists(strPaths[0]))
                     {
-                        _rootFolder = Directory.GetParent(strPaths[0]).FullName;
+                        _rootFolder = (Directory.GetParent(strPaths[0]) ?? new DirectoryInfo(strPaths[0])).FullName;
                     }
                     UploadFileInfoBLL bll = new UploadFileInfoBLL();
 
