@@ -112,9 +112,9 @@ namespace EVLAVAN.HR.Main.Common
                     {
                         if (info.Length <= ResumeManage.MaxLength)
                         {
-                            // Unlike CheckResumeFormat this compare is case-sensitive, so "CV.PDF"
-                            // is left out.
-                            if (ResumeManage.ResumeFormat.Contains(info.Extension))
+                            // Like CheckResumeFormat the extension is lowercased before the
+                            // compare, so "CV.PDF" is kept.
+                            if (ResumeManage.ResumeFormat.Contains(info.Extension.ToLower()))
                             {
                                 allResume.Add(I);
                             }
@@ -135,7 +135,7 @@ namespace EVLAVAN.HR.Main.Common
                         {
                             if (info.Length <= ResumeManage.MaxLength)
                             {
-                                if (ResumeManage.ResumeFormat.Contains(info.Extension))
+                                if (ResumeManage.ResumeFormat.Contains(info.Extension.ToLower()))
                                 {
                                     allResume.Add(fi);
                                 }
@@ -271,7 +271,7 @@ namespace EVLAVAN.HR.Main.Common
                         WebApi.GetSTS(2);
                         // Unlike the attachment branch this downloads every time, even if the file
                         // is already cached.
-                        FileDeal.DownFile(STS.AccessKeyId_Download, STS.AccessKeySecret_Download, STS.SecurityToken_Download, resume.file, Path.Combine(ppath, resume.filename), UserToken.time_diff);
+                        FileDeal.DownFile(STS.AccessKeyId_Download, STS.AccessKeySecret_Download, STS.SecurityToken_Download, resume.file, Path.Combine(ppath, resume.filename.Substring(resume.filename.LastIndexOf("\\") + 1)), UserToken.time_diff);
                         // Only the part after the last backslash of filename is used for the
                         // lookup.
                         if (File.Exists(Path.Combine(ppath, resume.filename.Substring(resume.filename.LastIndexOf("\\") + 1))))
