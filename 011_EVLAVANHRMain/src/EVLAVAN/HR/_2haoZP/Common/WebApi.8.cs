@@ -248,6 +248,7 @@ namespace EVLAVAN.HR._2haoZP.Common
             try
             {
                 List<ScheduleModel> datas = new List<ScheduleModel>();
+                List<DateTime> times = new List<DateTime>();
 
                 JObject result = GetTodayBusiness(start_time, end_time, calendar_type);
                 if (result != null)
@@ -273,8 +274,8 @@ namespace EVLAVAN.HR._2haoZP.Common
                                     string calendartime = data["calendar"][i]["calendar_time"].Value<string>();
                                     string details = data["calendar"][i]["name"].Value<string>();
                                     // The "t" format uses the current culture's short time
-                                    // pattern, so the displayed text, and the sort order above,
-                                    // depend on the machine's locale.
+                                    // pattern, so the displayed text depends on the machine's
+                                    // locale.
                                     model.time = Config.ConvertStringToDateTime(calendartime).ToString("t");
                                     model.content = string.Format("{0}（{1}）", details, "日程");
                                     model.backColor = ColorTranslator.FromHtml("#FFF5EE");
@@ -304,6 +305,7 @@ namespace EVLAVAN.HR._2haoZP.Common
                                     model.fontColor = ColorTranslator.FromHtml("#02A7F0");
                                 }
                                 datas.Add(model);
+                                times.Add(Config.ConvertStringToDateTime(data["calendar"][i]["calendar_time"].Value<string>()));
                             }
                         }
                     }
@@ -311,11 +313,10 @@ namespace EVLAVAN.HR._2haoZP.Common
 
                 if (datas != null && datas.Count > 0)
                 {
-                    // The list is ordered by the short-time text stored in model.time, not by the
-                    // parsed DateTime, so the order follows string comparison of the
-                    // culture-formatted times. Sorting is skipped when nothing was read, and an
-                    // empty list is returned rather than null.
-                    datas = datas.OrderBy(x => x.time).ToList();
+                    // The list is ordered by the parsed calendar DateTime of each entry, not by the
+                    // culture-formatted text in model.time. Sorting is skipped when nothing was
+                    // read, and an empty list is returned rather than null.
+                    datas = datas.Select((x, k) => new { x, t = times[k] }).OrderBy(a => a.t).Select(a => a.x).ToList();
                 }
 
                 return datas;
