@@ -101,7 +101,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         // Only Outer gets the contact wording; every other contacts type gets the
                         // business customer wording.
                         string _LinkType = linkType == EnumEmail.EnumContactsType.Outer ? "导入联系人" : "导入企业客户";
-                        lb_success.Text = string.Format("正在导入，已成功{0}条,总{1}条...", _successCount, _LinkType);
+                        lb_success.Text = string.Format("{0}完成，已成功{1}条,总{2}条", _LinkType, _successCount, _totalCount);
                         lb_ErrorMsg.Visible = false;
                         lb_ImportingMsg.Visible = false;
                         pic_success.Visible = true;
