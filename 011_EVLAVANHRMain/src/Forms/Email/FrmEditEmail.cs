@@ -1149,9 +1149,14 @@ namespace EVLAVAN.HR.Main.Forms.Email
                             return;
                         }
                         // client_inbox 3 marks sent mail; drafts use 2.
-                        this.emailData = this.GetEmailData(3);
-                        string title = EamilDemoManage.ConvertToNoLable(this.ucTextBoxLable_title.GetText(), null);
-                        string content = EamilDemoManage.ConvertToNoLable(this.uEdit.GetHtmlContent(), null);
+                        string title = null;
+                        string content = null;
+                        this.Invoke(new MethodInvoker(delegate ()
+                        {
+                            this.emailData = this.GetEmailData(3);
+                            title = EamilDemoManage.ConvertToNoLable(this.ucTextBoxLable_title.GetText(), null);
+                            content = EamilDemoManage.ConvertToNoLable(this.uEdit.GetHtmlContent(), null);
+                        }));
                         // The result is kept in emailData and emaiTplModel for whoever reads them
                         // after the dialog closes with OK.
                         this.emaiTplModel = new EmaiTplModel
