@@ -282,6 +282,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                                           catch (Exception)
                                           {
 
+                                              this.ShowWarn("保存失败", false);
                                           }
                                           finally
                                           {
