@@ -32,6 +32,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         public string Job_Id { get { return _job_Id; } }
         private string _job_Name;
         public string Job_Name { get { return _job_Name; } }
+        private string _job_FullName;
 
         private string _r_Status;
         public string R_Status { get { return _r_Status; } }
@@ -186,6 +187,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                 this.ucButton_SetPosition.Tag = frm.Job.id;
                 var txt = string.IsNullOrEmpty(frm.Job.name) ? "请选择职位" : frm.Job.name;
                 this.commonOpt.ShowToolTip(this.ucButton_SetPosition, txt);
+                _job_FullName = txt;
                 // Names of 12 or more characters are cut to 12 plus "...". The tooltip set just
                 // before keeps the full name.
                 txt = txt.Length >= 12 ? txt.Substring(0, 12) + "..." : txt;
@@ -197,6 +199,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         {
             jobName = string.IsNullOrEmpty(jobName) ? "请选择职位" : jobName;
             this.commonOpt.ShowToolTip(this.ucButton_SetPosition, jobName);
+            _job_FullName = jobName;
             jobName = jobName.Length >= 12 ? jobName.Substring(0, 12) + "..." : jobName;
             this.ucButton_SetPosition.Tag = jobid;
             this.ucButton_SetPosition.Text = jobName;
@@ -255,10 +258,9 @@ namespace EVLAVAN.HR.Main.Forms.Email
             // Tag.
             _job_Id = _job_Id == "-1" ? string.Empty : _job_Id;//判断是否为--
 
-            // The name comes from the button text, which SetPosition and the picker shorten. A
-            // 15-character name is returned as its first 12 characters plus "...". An empty Tag
-            // always gives an empty name, even if the button shows text.
-            _job_Name = this.ucButton_SetPosition.Tag == null ? string.Empty : this.ucButton_SetPosition.Text;
+            // The name is the full name kept by SetPosition and the picker, not the shortened
+            // button text. An empty Tag always gives an empty name, even if the button shows text.
+            _job_Name = this.ucButton_SetPosition.Tag == null ? string.Empty : _job_FullName;
             _r_Status = this.ucButton_SetStatus.Tag == null ? string.Empty : this.ucButton_SetStatus.Tag.ToString();
             // A job and a status must be given together or left out together. Either one alone
             // stops the save with a message.
