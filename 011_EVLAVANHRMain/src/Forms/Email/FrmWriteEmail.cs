@@ -415,7 +415,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                             }
                         }
                         // Original cc entries are copied into the cc box, minus the current
-                        // account. SetCopyToValue(true) toggles the cc panel state without
+                        // account. SetCopyToValue(true) opens the cc panel without
                         // clearing the text.
                         if (!string.IsNullOrEmpty(emailData.cc))
                         {
@@ -439,9 +439,9 @@ namespace EVLAVAN.HR.Main.Forms.Email
                             txt_copyTo.SetValue(string.Join(";", cc_displayList));
                         }
                         this.txt_receiver.SetValue(string.Join(";", displayList));
-                        // The reply branch prefixes "Fwd:". IsContentChange strips that same
+                        // The reply branch prefixes "Re:". IsContentChange strips that same
                         // prefix for reply, so the two must change together.
-                        this.txt_theme.Text = "Fwd:" + emailData.subject;
+                        this.txt_theme.Text = "Re:" + emailData.subject;
                         this.uEdit.Html = resumeSendEmail.GetEmailContent(emailData) + strContent;
                         this.ddl_SendEmail.SetSelectItemByField<EVLAVAN.HR.Model.MUserEmail>("id", currentEmailId, true);
                         break;
@@ -890,7 +890,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         {
             bool blAddCopyTo = bool.Parse(lb_copyto.Tag.ToString());
             bool blAddSecretSend = bool.Parse(lb_secretSend.Tag.ToString());
-            if (blAddCopyTo)
+            if (blAddCopyTo && !isFirstLoad)
             {
                 lb_copyto.Tag = false;
                 blAddCopyTo = false;
@@ -923,7 +923,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
         {
             bool blAddCopyTo = bool.Parse(lb_copyto.Tag.ToString());
             bool blAddSecretSend = bool.Parse(lb_secretSend.Tag.ToString());
-            if (blAddSecretSend)
+            if (blAddSecretSend && !isFirstLoad)
             {
                 lb_secretSend.Tag = false;
                 blAddSecretSend = false;
@@ -1142,9 +1142,13 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         // of adding a new one.
                         if (emailData != null && emailData.client_inbox == (int)EnumEmail.MailLocation.drefts)
                         {
-                            EVLAVAN.HR.Model.e_email_data model = GetEmailData(3);
+                            EVLAVAN.HR.Model.e_email_data model = null;
+                            Invoke(new MethodInvoker(delegate
+                            {
+                                model = GetEmailData(3);
+                                model.attach_id = ucEmailAttachAdd_my.GetNewAttachId();
+                            }));
                             model.id = emailData.id;
-                            model.attach_id = ucEmailAttachAdd_my.GetNewAttachId();
                             if (emailId != emailData.email_id)
                             {
                                 result = emailBll.AddEmailData(model, emailId);
@@ -1166,8 +1170,12 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         else
                         {
                             //插入草稿箱数据
-                            EVLAVAN.HR.Model.e_email_data model = GetEmailData(3);
-                            model.attach_id = ucEmailAttachAdd_my.GetNewAttachId();
+                            EVLAVAN.HR.Model.e_email_data model = null;
+                            Invoke(new MethodInvoker(delegate
+                            {
+                                model = GetEmailData(3);
+                                model.attach_id = ucEmailAttachAdd_my.GetNewAttachId();
+                            }));
                             result = emailBll.AddEmailData(model, emailId);
                             if (result > 0)
                             {
@@ -1183,24 +1191,27 @@ namespace EVLAVAN.HR.Main.Forms.Email
                             // after the row and its attachments were stored.
                             EmailManage.GetInstance().SendMail(emailId);
                             //将收件人、抄送人、密送人添加到最近联系人
-                            AddRecentContacts();
+                            Invoke(new MethodInvoker(delegate { AddRecentContacts(); }));
                             
-                            ShowSuccess("发送成功", true);
-                            isCancle = true;
-                            // Setting DialogResult off the UI thread closes the modal form.
-                            // isCancle is set first so FormClosing does not prompt.
-                            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                            Invoke(new MethodInvoker(delegate
+                            {
+                                ShowSuccess("发送成功", true);
+                                isCancle = true;
+                                // Setting DialogResult on the UI thread closes the modal form.
+                                // isCancle is set first so FormClosing does not prompt.
+                                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                            }));
                         }
                         else
                         {
-                            ShowWarn("发送失败", false);
+                            Invoke(new MethodInvoker(delegate { ShowWarn("发送失败", false); }));
                         }
 
                     }
                     catch (Exception ex)
                     {
                         WebApi.Log("写邮件--发送邮件--out：" + ex.ToString());
-                        ShowWarn("发送失败", false);
+                        Invoke(new MethodInvoker(delegate { ShowWarn("发送失败", false); }));
                     }
                     finally
                     {
@@ -1385,6 +1396,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                 if (frmMessageBox.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
                     btn_draft_Click(null, null);
+                    e.Cancel = !isCancle;
                 }
                 else
                 {
@@ -1419,7 +1431,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         content = this.uEdit.GetHtmlContent().Replace(resumeSendEmail.GetEmailContent(emailData), "");
                         break;
                     case EnumSendType.reply:
-                        subject = this.txt_theme.Text.Trim().Replace("Fwd:", "");
+                        subject = this.txt_theme.Text.Trim().Replace("Re:", "");
                         content = this.uEdit.GetHtmlContent().Replace(resumeSendEmail.GetEmailContent(emailData), "");
                         break;
                     case EnumSendType.replyAll:
