@@ -460,9 +460,12 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 												{
 													this._folder_ids = (asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(407400)].ToObject(typeof(List<int>)) as List<int>);
 												}
-												List<int> ids = asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(261578)].ToObject(typeof(List<int>)) as List<int>;
-												ResumeBLL resumeBLL = new ResumeBLL();
-												resumeBLL.UpdatePPID(UserToken.TeamId, ids, this._id, 2);
+												if (asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(261578)] != null)
+												{
+													List<int> ids = asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(261578)].ToObject(typeof(List<int>)) as List<int>;
+													ResumeBLL resumeBLL = new ResumeBLL();
+													resumeBLL.UpdatePPID(UserToken.TeamId, ids, this._id, 2);
+												}
                                                 if (IsHandleCreated)
                                                 {
                                                     this.BeginInvoke((MethodInvoker)delegate
