@@ -39,7 +39,9 @@ namespace EVLAVAN.HR.Main.Forms
             }
             if (e.Delta < 0)
             {
-                pic_image.Size = ZoomImage(_image, w - zoomStep, h - zoomStep);
+                Size smaller = ZoomImage(_image, w - zoomStep, h - zoomStep);
+                if (smaller.Width > 0 && smaller.Height > 0)
+                    pic_image.Size = smaller;
             }
             // Offset is the cursor position times the relative size change; e.g. w = 600 growing
             // to 660 with mouse_x = 300 gives 300 * (-60) / 600 = -30.
