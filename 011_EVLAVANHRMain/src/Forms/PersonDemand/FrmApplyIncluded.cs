@@ -86,7 +86,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                         }
                         else
                         {
-                            ControlManage.SetCtrlIsVisible(lb_msg, true, jObject["message"].Value<string>());
+                            ControlManage.SetCtrlIsVisible(lb_msg, true, (jObject["message"] ?? jObject["msg"]).Value<string>());
                         }
 
 
