@@ -146,7 +146,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                             }
                             else
                             {
-                                ControlManage.SetCtrlIsVisible(this.lb_msg, true, Extensions.Value<string>((IEnumerable<JToken>)o["message"]));
+                                ControlManage.SetCtrlIsVisible(this.lb_msg, true, Extensions.Value<string>((IEnumerable<JToken>)(o["message"] ?? o["msg"])));
                                 ControlManage.SetCtrlIsEnable(this.btn_sure, true, "获取");
                             }
                         }));
