@@ -339,6 +339,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
             {
                 ShowError("数据异常", false);
                 WebApi.Log("GetJobList：" + ex.ToString());
+                BindData();
             }
         }
 
