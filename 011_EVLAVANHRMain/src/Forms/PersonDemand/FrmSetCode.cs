@@ -394,7 +394,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                     _ucDropDownCheckBox.Tag = btn_dingding;
                     if (!string.IsNullOrEmpty(_jobMapModel.var_map))
                     {
-                        _ucDropDownCheckBox.SetSelectItemByField<BindCBModel>(clsPublicHelper.ol99ukmDA(68912), multilist.Select(p => (object)p.Name).ToList());
+                        _ucDropDownCheckBox.SetSelectItemByField<BindCBModel>(clsPublicHelper.ol99ukmDA(68912), _jobMapModel.var_map.Split(',').Select(p => (object)p).ToList());
                     }
                     _ucDropDownCheckBox.Show(btn_dingding.Parent, btn_dingding.Location.X, btn_dingding.Location.Y + btn_dingding.Height);
                 }
@@ -644,6 +644,8 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                 
                 Task.Factory.StartNew(() =>
                 {
+                  try
+                  {
                     // This runs on a worker task. The result is inspected back on the UI thread,
                     // and the dialog closes with OK only when the server reports success.
                     string userDemandJobMap = GetJobMap();
@@ -664,6 +666,15 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                             ControlManage.SetCtrlIsEnable(btn_sure, true, clsPublicHelper.ol99ukmDA(85140));
                         }
                     }));
+                  }
+                  catch (Exception ex)
+                  {
+                    WebApi.Log(clsPublicHelper.ol99ukmDA(85148) + ex.ToString());
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        ControlManage.SetCtrlIsEnable(btn_sure, true, clsPublicHelper.ol99ukmDA(85140));
+                    }));
+                  }
                 });
 
             }
