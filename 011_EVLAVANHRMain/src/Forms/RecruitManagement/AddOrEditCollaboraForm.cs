@@ -261,6 +261,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             }
             catch (Exception ex)
             {
+                if (!this.IsDisposed && this.IsHandleCreated)
                 Invoke(new MethodInvoker(() =>
                 {
                     btn_sure.Enabled = true;
@@ -538,7 +539,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     Invoke(new Action(() =>
                     {
                         // Checkboxes are created on the UI thread. Only the list of models is
-                        // built on the worker.
+                        // built on the worker. The selection is rebuilt from the new checkboxes.
+                        bindCBModelList.Clear();
                         AddComboBoxItems(cb_quanxian, cbList, "");
                     }));
                 }
@@ -647,7 +649,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     index++;
                     if (list != null && list.Count > 0)
                     {
-                        if (index > list.Count - 1)
+                        if (index > list.Where(p => p.Name.Contains(dpName)).Count() - 1)
                         {
                             index = 0;
                         }
