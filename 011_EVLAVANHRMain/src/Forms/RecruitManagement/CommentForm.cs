@@ -438,7 +438,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     model.status_text = json["data"]["status_text"].ToString();
                     // Take the list currently bound to the box so the new comment joins the rows
                     // already shown, not a separate copy.
-                    list = (List<CommentModel>)ListBox_comment.DataSource;
+                    list = (List<CommentModel>)ListBox_comment.DataSource ?? new List<CommentModel>();
                     list.Add(model);
                     // Rebinding in Id-descending order puts the largest Id first, so a comment
                     // with a higher server-assigned Id sorts above the older ones.
