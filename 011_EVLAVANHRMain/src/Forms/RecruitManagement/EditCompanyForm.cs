@@ -278,6 +278,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     //赋值给public公司
                     eCompany = ec;
 
+                    if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
                     Invoke(new MethodInvoker(() =>
                     {
                         IsSubmit(false);
@@ -289,6 +290,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 }
                 else
                 {
+                    if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
                     Invoke(new MethodInvoker(() =>
                     {
                         IsSubmit(false);
@@ -309,11 +311,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 // The button is restored so the user can retry; the full exception only goes to
                 // the log.
-                Invoke(new MethodInvoker(() =>
-                {
-                    IsSubmit(false);
-                    ShowError("保存失败", false);
-                }));
+                if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        IsSubmit(false);
+                        ShowError("保存失败", false);
+                    }));
                 _2haoZP.Common.WebApi.Log("保存失败：" + e.ToString());
             }
         }
@@ -617,7 +620,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         /// </summary>
         private void txt_name_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && btn_sure.Enabled)
             {
                 btn_sure_Click(null, null);
             }
