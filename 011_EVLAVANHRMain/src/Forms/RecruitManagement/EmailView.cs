@@ -111,6 +111,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     lb_Content.Text = ReplaceTag(EmailContent, ListInterviewInfoModel[index]).Replace("<div><br></div>", "");
                     // The caption shows a 1-based position: index 0 of 3 entries reads "(1/3)".
                     this.Text = string.Format("普通邮件 - ({0}/{1})", (index + 1).ToString(), ListInterviewInfoModel.Count.ToString());
+                    scrbar_Source.Value = 0;
+                    lb_Content.Location = new System.Drawing.Point(lb_Content.Location.X, 0);
                     SetScrbarSource();
                     // The panel takes focus so that its MouseWheel handler receives the wheel.
                     pnl_Content.Focus();
