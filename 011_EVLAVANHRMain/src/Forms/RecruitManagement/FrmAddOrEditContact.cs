@@ -261,7 +261,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
         private void txt_name_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && btn_sure.Enabled)
             {
                 // Enter in the name or email box submits the form. The handler ignores sender and
                 // e, so null is passed for both.
@@ -271,7 +271,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
         private void txt_mail_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && btn_sure.Enabled)
             {
                 btn_sure_Click(null, null);
             }
