@@ -166,6 +166,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private void GetOutReasonList()
         {
             var webJson = WebApi.GetOutReasonList(1, this.Type);
+            this.id = 0;
+            if (this.IsHandleCreated) Invoke(new Action(ClearText));
             if (webJson != null)
             {
                 if (webJson["status"] != null && (bool)webJson["status"] && webJson["data"].Count() > 0)
@@ -392,7 +394,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
         private void txt_1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter && btn_sure.Enabled)
             {
                 // Enter in any box saves through the same checks as the OK button. The null
                 // arguments are not used.
