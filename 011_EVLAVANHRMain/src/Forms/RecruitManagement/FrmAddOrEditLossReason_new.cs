@@ -73,11 +73,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 this.pnl_loading.Visible = false;
                 this.Height = MinimumSize.Height;
             }
-            // Rows from tempLossReason raise the "removeitem" task. The row is removed from Items
-            // and the height is shrunk to match.
+            // Rows from tempLossReason raise the "delLossReason" task once their model is out of
+            // the bound list. The row is removed from Items and the height is shrunk to match.
             this.list_box.AcceptTask += new EventHandler<DSkin.DirectUI.AcceptTaskEventArgs>((obj, ee) =>
             {
-                if (ee.TaskName == "removeitem")
+                if (ee.TaskName == "delLossReason")
                 {
                     this.list_box.Items.Remove(ee.Source);
                     this.list_box.DataBind();
@@ -105,12 +105,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         // btn_ok_Click later read it back by casting DataSource, so the same
                         // instance has to stay bound.
                         List<GetOutReasonModel> list = job["result"]["result"].ToObject(typeof(List<GetOutReasonModel>)) as List<GetOutReasonModel>;
+                        this.id = 0;
                         if (list.Count > 0)
                         {
                             var m = list.Where(p => p.id != null).FirstOrDefault();
                             // Only the first row with a non-null id sets this.id. If no row has
-                            // one, or the list is empty, the id stays at its old value, so
-                            // switching stages can carry over the previous stage's id.
+                            // one, or the list is empty, the id is 0.
                             this.id = m != null ? (m.id ?? 0) : 0;
                         }
                         // The list is built on the pool thread, and every control change goes back
@@ -134,11 +134,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     else {
                         this.BeginInvoke(new MethodInvoker(() =>
                         {
-                            this.pnl_loading.Visible = false;
+                            this.pic_loading.Visible = false;
                             this.lb_loading.Visible = true;
-                            // On a failed load the loading panel is hidden, and the label on it
-                            // shows the server message. The main panel stays hidden, so the stage
-                            // has to be chosen again to retry.
+                            // On a failed load the spinner is hidden, and the label on the loading
+                            // panel shows the server message. The main panel stays hidden.
                             this.lb_loading.Text = job["msg"].Value<string>();
                         }));
                     }
@@ -148,7 +147,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     WebApi.Log("获取战败原因列表：" + ex.ToString());
                     this.BeginInvoke(new MethodInvoker(() =>
                     {
-                        this.pnl_loading.Visible = false;
+                        this.pic_loading.Visible = false;
                         this.lb_loading.Visible = true;
                         this.lb_loading.Text = "加载出错，请稍后再试";
                     }));

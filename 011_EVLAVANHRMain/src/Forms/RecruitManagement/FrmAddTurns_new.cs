@@ -94,7 +94,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     {
                         BeginInvoke(new MethodInvoker(() =>
                         {
-                            pnl_loading.Visible = false;
+                            pic_loading.Visible = false;
                             lb_loading.Visible = true;
                             lb_loading.Text = job[_2haoZP.Common.WebApi.ReturnField.msg.ToString()].Value<string>();
                         }));
@@ -106,7 +106,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                     BeginInvoke(new MethodInvoker(() =>
                     {
-                        pnl_loading.Visible = false;
+                        pic_loading.Visible = false;
                         lb_loading.Visible = true;
                         lb_loading.Text = "获取数据失败";
                     }));
