@@ -751,7 +751,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                     EmaiTplType emaiTplType = ucSelect_type.GetSelectObj<EmaiTplType>();
                     // Only templates of the selected type are offered for copying.
-                    List<EmaiTplModel> emaiTplModels = _list_Template.FindAll(k => k.type == emaiTplType.type);
+                    List<EmaiTplModel> emaiTplModels = _list_Template == null ? new List<EmaiTplModel>() : _list_Template.FindAll(k => k.type == emaiTplType.type);
                     ucSelect_copyTemplate.DataSource = emaiTplModels;
                     ucSelect_copyTemplate.SetSelectItem(null, true);
                     ucSelect_copyTemplate.Enabled = !isView;
@@ -777,6 +777,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // The name and default flag stay as they are.
                 if (_emailTpl != null)
                 {
+                    _emailTpl = JObject.FromObject(_emailTpl).ToObject<EmaiTplModel>();
                     _emailTpl.title = tpModel.title;
                     _emailTpl.content = tpModel.content;
                 }
@@ -872,6 +873,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                 Task task = new Task(() =>
                 {
+                    try
+                    {
                     JObject json = EVLAVAN.HR._2haoZP.Common.WebApi.SetEmailTpl(tpl);
                     if (json["status"] != null && (bool)json["status"] == true)
                     {
@@ -907,6 +910,16 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     }
 
 
+                    }
+                    catch (Exception taskEx)
+                    {
+                        EVLAVAN.HR._2haoZP.Common.WebApi.Log("btn_save_Click:" + taskEx.ToString());
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            SetBtn("保存", true);
+                            ShowWarn("保存失败", false);
+                        }));
+                    }
                 });
                 task.Start();
 
