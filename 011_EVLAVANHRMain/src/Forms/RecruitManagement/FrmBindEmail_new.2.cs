@@ -251,16 +251,33 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				host_port.AddRange(pop_ssl);
 				host_port.AddRange(smtp_ssl);
 				host_port.AddRange(imap_ssl);
-				// Blocks the calling thread until every probe has finished. Only telnetResult on
-				// each entry is set here. None of the results are copied into emailConfig in this
-				// method.
+				// Blocks the calling thread until every probe has finished. The first reachable
+				// entry of each list is then copied into emailConfig.
 				Task.WaitAll(host_port.Select(e => e.task).ToArray());
+				EmailConfigCheck imap = imap_ssl.FirstOrDefault(x => x.telnetResult);
+				if (imap != null) {
+					emailConfig.IMAPAddr = imap.host;
+					emailConfig.IMAPPort = imap.port;
+					emailConfig.IsImapSSL = imap.is_ssl;
+				}
+				EmailConfigCheck pop = pop_ssl.FirstOrDefault(x => x.telnetResult);
+				if (pop != null) {
+					emailConfig.POPAddr = pop.host;
+					emailConfig.POPPort = pop.port;
+					emailConfig.IsPopSSL = pop.is_ssl;
+				}
+				EmailConfigCheck smtp = smtp_ssl.FirstOrDefault(x => x.telnetResult);
+				if (smtp != null) {
+					emailConfig.SMTPAddr = smtp.host;
+					emailConfig.SMTPPort = smtp.port;
+					emailConfig.IsSmtpSSL = smtp.is_ssl;
+				}
 			}
 			catch {
 			}
 
-			// On the probing path, and on any exception, only EmailType is filled in the returned
-			// config.
+			// On the probing path only the kinds with a reachable host are filled, and on any
+			// exception only EmailType may be filled in the returned config.
 			return emailConfig;
 		}
 
