@@ -729,6 +729,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                 Label lb_help = new Label();
                 lb_help.AutoSize = false;
+                lb_help.Name = "lb_help";
                 lb_help.Location = new Point(0, 0);
                 lb_help.Size = new Size(604, 66);
                 lb_help.Text =
@@ -859,6 +860,21 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     Task.Run(() =>
                     {
                         Thread.Sleep(300);
+
+                        foreach (System.Windows.Forms.Control item in lb_helps)
+                        {
+                            if (item != currentDesign && item.Tag.DesignUse(true).ToString() == "DesignRemove")
+                            {
+                                this.Invoke((MethodInvoker)(() =>
+                                {
+                                    if (!item.IsDisposed && item.Parent != null)
+                                    {
+                                        item.Parent.Controls.Remove(item);
+                                    }
+                                    item.Dispose();
+                                }));
+                            }
+                        }
 
                         if (currentDesign != null)
                         {
