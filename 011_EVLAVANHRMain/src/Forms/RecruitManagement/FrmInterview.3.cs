@@ -362,6 +362,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 ShowWarn("保存发生错误！", false);
                 // Resets the label in case the exception came after it was changed to "保存中...".
                 this.btn_save.Text = "保 存";
+                this.btn_save.Enabled = true;
                 WebApi.Log("保存状态错误" + ex.ToString());
             }
         }
@@ -383,6 +384,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // keeps the thread from holding the process open after the form closes.
             Thread td1 = new Thread(SaveResume);
             td1.IsBackground = true;
+            this.btn_save.Enabled = false;
             // The arguments are passed as object[] { string, int }. SaveResume casts them back in
             // that order and those types, so both ends must change together.
             td1.Start(new object[] { data, edit });
@@ -401,7 +403,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     if (job != null)
                     {
                         // A response that lacks the success key or holds a non-bool value throws
-                        // here. The catch below only logs it.
+                        // here. The catch below logs it and warns the user.
                         if (job[WebApiKey.success].Value<bool>())
                         {
                             // The form's controls must be touched on the UI thread, so every
@@ -443,12 +445,26 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 }
                 Invoke(new MethodInvoker(delegate ()
                 {
+                    this.btn_save.Enabled = true;
                 }));
             }
             catch (Exception ex)
             {
-                // Failures are only logged here. The user gets no warning from this path.
+                // Failures are logged here, and the user is warned and the button reset.
                 WebApi.Log("保存简历信息：" + ex.ToString());
+                try
+                {
+                    Invoke(new MethodInvoker(delegate ()
+                    {
+                        ShowWarn("保存失败！", false);
+                        this.btn_save.Text = "保 存";
+                        this.btn_save.Enabled = true;
+                    }));
+                }
+                catch (Exception ex2)
+                {
+                    WebApi.Log("保存简历信息：" + ex2.ToString());
+                }
             }
         }
 
