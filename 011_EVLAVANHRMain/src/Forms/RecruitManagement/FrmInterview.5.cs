@@ -131,7 +131,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									UrlRedirectModel redirectUrl = AppDataHelper.Get("AUTH_Company_Email_Mgt").RedirectUrl;
 									if (redirectUrl != null)
 									{
-										this.ucCustomEmailTemplate_my.OperatorUrl(redirectUrl.url);
+										base.Invoke(new MethodInvoker(() => this.ucCustomEmailTemplate_my.OperatorUrl(redirectUrl.url)));
 									}
 									break;
 								}
@@ -141,7 +141,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									WXInfomation wXInfomation = SessionData.WXUserInfo("AUTH_Company_Email_Mgt");
 									if (wXInfomation.auth_record != null)
 									{
-										this.ucCustomEmailTemplate_my.OperatorUrl(wXInfomation.auth_record.redirect_url);
+										base.Invoke(new MethodInvoker(() => this.ucCustomEmailTemplate_my.OperatorUrl(wXInfomation.auth_record.redirect_url)));
 									}
 									break;
 								}
@@ -150,6 +150,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 							// so the closed handler disposes the fresh instance.
 							case "3":
 								{
+									base.Invoke(new MethodInvoker(() => {
 									this.IsSendSuccess = true;
 									this.ucCustomEmailTemplate_my = new ucCustomEmailTemplate();
 									this.ucCustomEmailTemplate_my.cb_interviewer.Checked = true;
@@ -163,11 +164,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 										if (result.ToResumeList)
 										{
 											MenuManage.GetInstance().GotoMyResume();
-											break;
+											return;
 										}
 										else if (!result.ToAddResume)
 										{
-											break;
+											return;
 										}
 										else
 										{
@@ -177,7 +178,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 											};
 											this.ucEditInfo_my.InitData(EnumResumeType.Add);
 											base.ShowPopup(this.ucEditInfo_my, true, null, null, true, 0, true);
-											break;
+											return;
 										}
 									}
 									else
@@ -188,8 +189,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 										};
 										this.ucEditInfo_my.InitData(EnumResumeType.Append);
 										base.ShowPopup(this.ucEditInfo_my, true, null, null, true, 0, true);
-										break;
+										return;
 									}
+									}));
+									break;
 								}
 							default:
 								{
