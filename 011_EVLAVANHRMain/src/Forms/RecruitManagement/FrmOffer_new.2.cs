@@ -317,14 +317,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									dskinGridListCell.Value = str;
 									DSkinGridListCell dskinGridListCell2 = dskinGridListRow.Cells[4];
 									string str2;
-									// Both counts run over the same characters, and every
-									// character's string is non-empty, so this holds only when
-									// each character of the trimmed text is '@'.
+									// Masks only when the trimmed text holds exactly one '@'.
 									if (item.remail.Trim().Contains("@") && (from x in item.remail.Trim()
-																			 where !string.IsNullOrEmpty(x.ToString())
-																			 select x).Count<char>() == (from x in item.remail.Trim()
-																										 where x.ToString().Equals("@")
-																										 select x).Count<char>())
+																			 where x.ToString().Equals("@")
+																			 select x).Count<char>() == 1)
 									{
 										string str3 = "";
 										string text2 = item.remail.Trim();
