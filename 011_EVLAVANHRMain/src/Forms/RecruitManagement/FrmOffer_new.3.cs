@@ -419,6 +419,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             // exits. SaveResume must reach every control through Invoke.
             Thread th = new Thread(SaveResume);
             th.IsBackground = true;
+            btn_save.Enabled = false;
             th.Start(new object[] { data, edit });
         }
 
@@ -470,14 +471,24 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 this.Invoke((MethodInvoker)delegate
                 {
                     this.btn_save.Text = "保存";
+                    this.btn_save.Enabled = true;
                 });
 
             }
             catch (Exception err)
             {
-                // Failures here are only logged. Because this runs off the UI thread, the button
-                // label is not restored on this path.
+                // Failures here are logged, and the warning and button label are marshalled to
+                // the UI thread while the form still exists.
                 WebApi.Log("--------保存简历失败-----------" + err.ToString());
+                if (!this.IsDisposed && this.IsHandleCreated)
+                {
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        ShowWarn("保存Offer失败!", false);
+                        this.btn_save.Text = "保存";
+                        this.btn_save.Enabled = true;
+                    });
+                }
             }
         }
 
