@@ -278,9 +278,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
 		private void lb_select_Click(object sender, EventArgs e)
 		{
-			this.ucCustomEmailTemplate_my.Dispose();
 			if (this.IsSendSuccess)
 			{
+				this.ucCustomEmailTemplate_my.Dispose();
 				base.DialogResult = System.Windows.Forms.DialogResult.OK;
 			}
 			RecruitManageCondition _recruitManageCondition = new RecruitManageCondition()
@@ -319,9 +319,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				{
 					EmailCompany emailCompany = this.ucCustomCompanyTemplate_my.GetEmailCompany();
 					List<InterviewInfoModel> interviewInfoModels = new List<InterviewInfoModel>();
-					// The new list holds the same model objects, so company_id, type and the
-					// reformatted dateline are written back into list_Source too.
-					interviewInfoModels.AddRange(this.list_Source);
+					// Each model is copied, so company_id, type and the reformatted dateline are
+					// written only into the preview copies.
+					foreach (InterviewInfoModel src in this.list_Source)
+						interviewInfoModels.Add(JObject.FromObject(src).ToObject<InterviewInfoModel>());
 					int companyId = emailCompany != null ? emailCompany.id : 0;
 					foreach (InterviewInfoModel interviewInfoModel in interviewInfoModels)
 					{
@@ -352,7 +353,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				}
 				EmaiTplModel emaiTplModel = this.ucCustomEmailTemplate_my.GetEmaiTplModel();
 				List<InterviewInfoModel> emailList = new List<InterviewInfoModel>();
-				emailList.AddRange(this.list_Source);
+				foreach (InterviewInfoModel src in this.list_Source)
+					emailList.Add(JObject.FromObject(src).ToObject<InterviewInfoModel>());
 				foreach (InterviewInfoModel interviewInfoModel2 in emailList)
 				{
 					InterviewInfoModel interviewInfoModel3 = interviewInfoModel2;

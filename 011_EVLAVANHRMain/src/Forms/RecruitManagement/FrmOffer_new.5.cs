@@ -117,9 +117,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         {
             // The template control is disposed before navigating away, so WndProc must not run
             // against it afterwards.
-            ucCustomEmailTemplate_my.Dispose();
             if (IsSendSuccess)
+            {
+                ucCustomEmailTemplate_my.Dispose();
                 DialogResult = DialogResult.OK;
+            }
 
             RecruitManageCondition recruitManageCondition = new RecruitManageCondition();
 
@@ -161,11 +163,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     EmaiTplModel model_temp = ucCustomEmailTemplate_my.GetEmaiTplModel();
                     List<InterviewInfoModel> temp_List_info = new List<InterviewInfoModel>();
 
-                    // The copy is shallow: the list is new but the InterviewInfoModel items are
-                    // shared, so the date reformatting below rewrites dateline on the caller's
-                    // candidates too. A date that fails to parse becomes an empty string
-                    // permanently, and a second preview re-parses the already formatted text.
-                    temp_List_info.AddRange(list_Source);
+                    // Each InterviewInfoModel is copied, so the date reformatting below only
+                    // rewrites dateline on the preview copies. A date that fails to parse becomes
+                    // an empty string in the copy.
+                    foreach (InterviewInfoModel src in list_Source)
+                        temp_List_info.Add(JObject.FromObject(src).ToObject<InterviewInfoModel>());
 
                     foreach (InterviewInfoModel item in temp_List_info)
                     {
@@ -224,10 +226,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                     List<InterviewInfoModel> temp_List_info = new List<InterviewInfoModel>();
 
-                    temp_List_info.AddRange(list_Source);
+                    foreach (InterviewInfoModel src in list_Source)
+                        temp_List_info.Add(JObject.FromObject(src).ToObject<InterviewInfoModel>());
 
 
-                    // With no company template selected, company_id is set to 0 on every shared
+                    // With no company template selected, company_id is set to 0 on every copied
                     // candidate.
                     int ids = model_company != null ? model_company.id : 0;
                     foreach (InterviewInfoModel item in temp_List_info)
@@ -235,8 +238,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         InterviewInfoModel infoModel = item;
                         DateTime time = new DateTime();
                         infoModel.company_id = ids;
-                        // Type 6 is written onto each candidate before the SMS preview; this also
-                        // mutates the source items.
+                        // Type 6 is written onto each copied candidate before the SMS preview.
                         infoModel.type = 6;
                         if (DateTime.TryParse(infoModel.dateline, out time))
                         {
