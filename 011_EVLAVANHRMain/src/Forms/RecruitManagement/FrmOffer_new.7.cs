@@ -78,13 +78,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     }
                     else
                     {
-                        // With no mailbox id selected the warning is shown, but execution does not
-                        // return: the offer is still submitted below.
+                        // With no mailbox id selected the warning is shown and execution returns
+                        // before the offer is submitted.
                         Invoke(new MethodInvoker(() =>
                         {
                             ShowWarn("请勾选使用邮箱", false);
                             SetBtn("btn_next", true);
                         }));
+                        return;
                     }
                 }
                 #endregion
