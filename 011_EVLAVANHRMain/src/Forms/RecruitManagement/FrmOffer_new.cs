@@ -406,20 +406,20 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				pnl_content_1_top2.HorizontalScroll.Visible = false;
 				ShowPanl(EnumSteps.InterviewInvitationList);
 				SetEnterprise();
-				// Every grid task goes through this handler. AddNewTask first clears the selected
-				// row's data and queues in Cover mode, so it replaces any pending task. Because
-				// the data is cleared, the check below always falls to the empty placeholder for
-				// an add-new task.
+				// Every grid task goes through this handler. AddNewTask queues in Cover mode, so
+				// it replaces any pending task. The check below always falls to the empty
+				// placeholder for an add-new task, while the selected row keeps its data.
 				gridList_resume.AcceptTask += delegate(object mysender, AcceptTaskEventArgs evt)
 				{
+					bool showEmpty = false;
 					switch (evt.Task)
 					{
 					case Enums.AcceptTaskType.AddNewTask:
 						if (gridList_resume.SelectedItem != null && gridList_resume.SelectedItem.RowData != null)
 						{
-							// Without this reset, an add-new task would keep showing the previous
+							// Without this flag, an add-new task would keep showing the previous
 							// candidate's details instead of the empty state.
-							gridList_resume.SelectedItem.RowData = null;
+							showEmpty = true;
 						}
 						evt.Task = Enums.AcceptTaskType.AddNewTask;
 						evt.Mode = Enums.QueueMode.Cover;
@@ -430,7 +430,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 					// Only a selected row with data drives the right-hand side. _rid must be set
 					// before InitRow and RunCheckedChanged so both work on the newly selected
 					// candidate.
-					if (gridList_resume.SelectedItem != null && gridList_resume.SelectedItem.RowData != null)
+					if (!showEmpty && gridList_resume.SelectedItem != null && gridList_resume.SelectedItem.RowData != null)
 					{
                         _rid = ((InterviewInfoModel)gridList_resume.SelectedItem.RowData).rid;
 						InitRow();
