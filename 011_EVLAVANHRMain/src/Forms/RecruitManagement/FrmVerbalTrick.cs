@@ -175,7 +175,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             catch (Exception ex)
             {
                 WebApi.Log("获取常用语标签列表异常：" + ex.ToString());
-                ShowError("保存失败", false);
+                ShowError("获取标签失败", false);
             }
         }
 
