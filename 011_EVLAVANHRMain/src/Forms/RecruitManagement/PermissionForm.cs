@@ -266,9 +266,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 if (permissionList != null && permissionList.Count > 0)
                 {
                     // The header names of the built-in roles come from the rows they matched,
-                    // ordered by permissionId. Distinct runs on (name, parent id) pairs, so one
-                    // name under several parents can give more than one header.
-                    var listNames = permissionList.Where(p => !string.IsNullOrEmpty(p.permissionName)).OrderBy(p => p.permissionId).Select(p => new KeyValuePair<string, int>(p.permissionName, p.id)).Distinct().ToList();
+                    // ordered by permissionId. Distinct runs on (name, permission id) pairs, so
+                    // each role gives one header.
+                    var listNames = permissionList.Where(p => !string.IsNullOrEmpty(p.permissionName)).OrderBy(p => p.permissionId).Select(p => new KeyValuePair<string, int>(p.permissionName, p.permissionId)).Distinct().ToList();
                     if (listNames != null && listNames.Count > 0)
                     {
                         // Custom roles are picked out here by a non-zero uid, not by gid as in the
@@ -605,6 +605,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 }
 
                 //更改集合
+                if (tempPermissionList == null) tempPermissionList = new List<TempPermissionModel>();
                 tempPermissionList.Add(new TempPermissionModel { id = uid, name = "" });
 
                 int colCount = gv_permission.DisplayedColumnCount(true);
