@@ -98,7 +98,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     this.ShowWarn(AuthorityManage.NoAuthorityMsg, false);
                     return;
                 }
-                this.SetMsg("");
+                this.lb_msg.Text = "";
                 this.btn_save.Enabled = false;
                 // While the editor page is still loading, the click does nothing and shows no
                 // message.
