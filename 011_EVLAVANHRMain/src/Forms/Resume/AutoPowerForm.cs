@@ -85,10 +85,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             try
             {
                 AutomaticModel automaticModel = new AutomaticModel();
-                // Relative path: the file lands in the current working directory, which need not
-                // be the program folder. FileMode.Create truncates any earlier content, so the
+                // The file lands in the program folder, whatever the current working directory.
+                // FileMode.Create truncates any earlier content, so the
                 // file holds exactly one 4-byte Int32.
-                using (FileStream fileStream = new FileStream("Automatic.bin", FileMode.Create))
+                using (FileStream fileStream = new FileStream(Path.Combine(Application.StartupPath, "Automatic.bin"), FileMode.Create))
                 {
                     BinaryWriter binaryWriter = new BinaryWriter(fileStream);
                     automaticModel.flag = flag;
@@ -108,7 +108,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             {
                 // OpenOrCreate makes an empty file on first run; an empty file returns null and
                 // the dialog shows the option unchecked.
-                using (FileStream fileStream = new FileStream("Automatic.bin", FileMode.OpenOrCreate))
+                using (FileStream fileStream = new FileStream(Path.Combine(Application.StartupPath, "Automatic.bin"), FileMode.OpenOrCreate))
                 {
                     if (fileStream.Length > 0L)
                     {
