@@ -191,8 +191,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
         private void SynchInfoForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Closing is always cancelled and the window is only hidden with show command 0, so
-            // the form and its handle stay alive for reuse.
+            // A close by the user or the code is cancelled and the window is only hidden with show
+            // command 0, so the form and its handle stay alive for reuse; other closes go ahead.
+            if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+                return;
             e.Cancel = true;
             ShowWindow(this.Handle, 0);
         }
