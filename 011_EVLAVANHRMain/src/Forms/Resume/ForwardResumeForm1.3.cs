@@ -498,6 +498,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 PostParameter(@"复制链接");
                 Task.Factory.StartNew(() =>
                 {
+                    try
+                    {
                     var link = Config.JSONStringToT<JObject>(WebApi.ForwardResumeVX_LINKEmailqrCode(Config.JSONTToString(frpost)));
                     // The form may close during the request; continuing would call Invoke on a
                     // window that no longer exists.
@@ -539,8 +541,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     frpost.url = url;
                     frpost.code = null;
                     var fr = Config.JSONStringToT<ForwardResult>(WebApi.ForwardResumeWXqrCode(Config.JSONTToString(frpost)));
-                    // On failure the method returns with the button still disabled.
-                    if (fr.resultcode != 0 || !fr.result) return;
+                    // On failure the button is enabled again and the method returns.
+                    if (fr.resultcode != 0 || !fr.result)
+                    {
+                        Invoke(new Action(() => { dSk_btnCopyUrl.Enabled = true; }));
+                        return;
+                    }
                     _share.id = int.Parse(fr.data);
                     if (_share.type == 1 || _share.type == 2)
                     {
@@ -555,6 +561,14 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         StaticData.list_ShareResume.Add(zp);
                     }
                     Invoke(new Action(() => { dSk_btnCopyUrl.Enabled = true; }));
+                    }
+                    catch (Exception ex)
+                    {
+                        WebApi.Log("dSk_lblCopyClipboard_Click" + ex.ToString());
+                        if (!IsHandleCreated) return;
+                        ShowWarn("操作失败", false);
+                        Invoke(new Action(() => { dSk_btnCopyUrl.Enabled = true; }));
+                    }
                 });
             }
             catch (Exception ex)
