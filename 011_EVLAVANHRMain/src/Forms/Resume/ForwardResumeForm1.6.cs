@@ -126,7 +126,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     }
                     //类型
                     frpost.op_type = frcache.op_type;
-                    // op_type 1 restores the report option and 2 restores the standard resume with
+                    // op_type 1 restores the recommend option and 2 restores the standard resume with
                     // its hide-salary boxes. Any other value falls back to the report option, but
                     // only if the user has the Resumereport permission.
                     if (frcache.op_type == 1)
@@ -315,7 +315,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                     }));
                     //先加载控件，设置默认值
-                    InitData();
+                    this.Invoke(new MethodInvoker(InitData));
                 }).Start();
             }
             // download_report is reset in both branches, after the background work has been
