@@ -18,7 +18,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             this.Close();
             this.Dispose();
             FrmEnterprCer frmEnterprCer = new FrmEnterprCer();
-            if (frmEnterprCer.ShowDialog(this) == DialogResult.OK)
+            if (frmEnterprCer.ShowDialog() == DialogResult.OK)
             {
 
             }
