@@ -134,9 +134,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             timer1.Tick += (object sender, EventArgs e) =>
             {
                 value++;
-                // Tick keeps incrementing with no upper bound. Past Maximum (second) the progress
-                // bar may reject the value, so the timer must be stopped or reset before 30 ticks
-                // pass the limit.
+                // Tick caps value at Maximum (second), since the progress bar may reject a larger
+                // value.
+                if (value > second) value = second;
                 pb_CheckResume.Value = value;
             };
         }
@@ -310,9 +310,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
 
-                // The event is unhooked only when components is non-null, which is the only branch
-                // that detaches it. This stops the grab control from calling back into a disposed
+            if (disposing)
+            {
+                // The event is unhooked whenever the form is disposed, whether or not components
+                // was created. This stops the grab control from calling back into a disposed
                 // form.
                 if (_ucResumeGrab != null) _ucResumeGrab.CheckResumeComplete -= CheckResumeComplete;
                 _ucResumeGrab = null;
