@@ -173,6 +173,11 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 }
                 catch
                 {
+                    this.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        pnl_loading.Visible = false;
+                        pnl_main.Visible = true;
+                    }));
                 }
             });
         }
@@ -325,7 +330,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                                 }
                                 else
                                 {
-                                    pb_DownLoad.Maximum = list_ids.Count;
+                                    pb_DownLoad.Maximum = nFail + list_ids.Count;
                                     pb_DownLoad.Value = nFail;
                                 }
 
