@@ -115,8 +115,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             // fails.
             this._selectCB = source;
 
-            // The request runs on a pool thread, so the UI is touched only through SetMsg's
-            // Invoke; the closing lines below are not marshalled.
+            // The request runs on a pool thread, so the UI is touched through SetMsg's
+            // Invoke; the closing lines below are marshalled with Invoke as well.
             Task task = new Task(() =>
             {
                 try
@@ -150,9 +150,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                             }
 
 
-                            this.DialogResult = DialogResult.OK;
-                            this.ShowSuccess(@"已完成", true);
-                            this.Close();
+                            this.Invoke(new Action(() =>
+                            {
+                                this.DialogResult = DialogResult.OK;
+                                this.ShowSuccess(@"已完成", true);
+                                this.Close();
+                            }));
 
                         }
                         else
