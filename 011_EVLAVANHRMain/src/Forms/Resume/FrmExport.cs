@@ -414,9 +414,18 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                     // The prompt is modal over this dialog and is disposed right after the user
                     // closes it.
-                    FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
-                    frmMsg.ShowDialog(this);
-                    frmMsg.Dispose();
+                    if (isClose())
+                    {
+                        return;
+                    }
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
+                        frmMsg.ShowDialog(this);
+                        frmMsg.Dispose();
+                        ucButton_OK.Text = @"重新导出";
+                        ucButton_OK.Enabled = true;
+                    }));
                 }
                 else
                 {
@@ -497,13 +506,21 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 }
                 else if (j["code"].ToString() == "close")
                 {
-                    int TimeOut = 5 * 1000;
                     string msg = @"{0}电脑未安装简历客户端或未开启简历客户端，请开启客户端中的【简历中心】并完成至少1次以上的简历更新申请。简历客户端顺利更新自动下载完成共计{1}份简历，共享文件夹路径：{2}。";
-                    msg = string.Format(msg, FolderPath, Count, TimeOut);
+                    msg = string.Format(msg, FolderPath, Count, j["data"].ToString());
 
-                    FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
-                    frmMsg.ShowDialog(this);
-                    frmMsg.Dispose();
+                    if (isClose())
+                    {
+                        return;
+                    }
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
+                        frmMsg.ShowDialog(this);
+                        frmMsg.Dispose();
+                        ucButton_OK.Text = @"重新导出";
+                        ucButton_OK.Enabled = true;
+                    }));
                 }
                 else
                 {
