@@ -375,8 +375,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             }
             else if (lineCount == 1 && !isFirst)
             {
-                // Existing boxes are counted before the Clear below. That way, a drop to fewer
-                // entries within one row can take back the extra row spacing.
+                // Existing boxes are counted before the Clear below. That way, a drop from more
+                // than one row to a single row can take back the extra row spacing.
                 int controlDSK = 0;
                 foreach (Control cState in dSk_PanelGenerate.Controls)
                 {
@@ -385,7 +385,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         controlDSK++;
                     }
                 }
-                if (frsData.pri.Count < controlDSK)
+                if (frsData.pri.Count < controlDSK && controlDSK > 4)
                 {
 
                     privateHeight -= y;
@@ -490,10 +490,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                     if (i >= 4)
                     {
-                        // From the second row on, x is multiplied by the row index. In row two,
+                        // From the second row on, y is multiplied by the row index. In row two,
                         // index 4 sits at (32, 36) and index 5 at (122, 36), and the panel grows
                         // to 25 + 36 * (row index + 1), which is 97.
-                        states.Location = new Point(x * i2, i2 * y);
+                        states.Location = new Point(x, i2 * y);
 
                         x += 90;
                         dSk_PanelGenerate.Size = new Size(dSk_PanelGenerate.Size.Width, 25 + y * (1 + i2));
