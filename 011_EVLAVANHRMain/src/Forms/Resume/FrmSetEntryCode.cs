@@ -56,7 +56,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     // there through BeginInvoke.
                     this.BeginInvoke(new MethodInvoker(() =>
                     {
-                        if (jObject["Succeed"].Value<bool>())
+                        if (jObject["Succeed"] != null && jObject["Succeed"].Value<bool>())
                         {
                             // ProcessCode is updated only after the service accepts the code.
                             // Setting DialogResult to OK then closes the modal dialog.
