@@ -238,6 +238,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     {
                         remark = string.Empty;
                         outReason = string.Empty;
+                        emaiTplModel = null;
+                        list_Source = null;
+                        _jobTitle = null;
+                        isSendMail = false;
                         SetStatus(e.item.id);
                         return;
                     }
@@ -418,6 +422,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 ControlManage.SetCtrlIsEnable(btn_sure, false, "处...理...中");
                 Task.Factory.StartNew(() =>
                 {
+                  try
+                  {
                     JObject json;
                     json = WebApi.SetResumeProcessJobtitle(joibId, rids, _status, remark, outReason);
                     if (json != null && (bool)json["Tstatus"] == true)
@@ -469,6 +475,13 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
                         this.ShowWarn("设置失败", false);
                     }
+                  }
+                  catch (Exception ex)
+                  {
+                      ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
+                      this.ShowWarn("设置失败", false);
+                      WebApi.Log("设置职位与流程状态发送异常：" + ex.ToString());
+                  }
                 });
             }
             catch (Exception ex)
