@@ -806,10 +806,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 								int num2 = int.Parse(array4[1]);
 								if (tempTagList[moveBtn.TabIndex] != null)
 								{
-									tempTagList[moveBtn.TabIndex].sort = num2;
+									tempTagList[moveBtn.TabIndex].sort = num2 + 1;
 								}
-								// Moving left: the dragged tag takes the neighbour's sort, and
-								// every tag after the neighbour moves up by one.
+								// Moving left: the dragged tag takes the sort right after the
+								// neighbour's, and every tag after the neighbour moves up by one.
 								for (int k = dSkinButton.TabIndex + 1; k < tempTagList.Count; k++)
 								{
 									if (k != moveBtn.TabIndex && tempTagList[k] != null)
