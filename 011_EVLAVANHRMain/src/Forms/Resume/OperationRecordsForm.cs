@@ -578,7 +578,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 {
                     if (twoType == 0)
                     {
-                        tempDataList = tempDataList.Where(p => p.type == searchType).ToList();
+                        tempDataList = tempDataList.Where(p => p.type == searchType && (searchType != 1 || p.type_id == 0)).ToList();
                     }
                     else
                     {
