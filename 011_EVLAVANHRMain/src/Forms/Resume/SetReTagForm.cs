@@ -106,8 +106,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                 EVLAVAN.HR.Model.Resume m;
                 string html;
-                // A single id loads the existing labels; with several ids only the title is set,
-                // so the dialog starts empty and save appends rather than replaces.
+                // A single id loads the existing labels; with several ids the title is set and the
+                // chips are drawn from the working set only, so the dialog starts empty and save
+                // appends rather than replaces.
                 if (!_rid.Contains(","))
                 {
                     int rid = int.Parse(_rid);
@@ -166,6 +167,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     {
                         html = String.Format("更改{0}等{1}份简历的标签", m.name, instr.Count());
                         this.Text = html;
+                    }
+                    for (int i = 0; i < sureTagList.Count; i++)
+                    {
+                        InitControl(i, sureTagList[i].tag_name, sureTagList[i]);
                     }
                 }
                 // The team's label list is cached after the first load; later calls reuse it.
@@ -295,12 +300,19 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     {
 
                         tagList.Remove(tag);
-                        sureTagList.Remove(tag);
                     }
                 }
-                // Called even when no match was found so the chips are redrawn; with a null tag
-                // the type 1 branch throws and the error is logged.
-                ReloadControl(tag, 1);
+                if (tagModel.id > 0)
+                {
+                    sureTagList.RemoveAll(p => p.id == tagModel.id);
+                }
+                else
+                {
+                    sureTagList.RemoveAll(p => p.tag_name == tagModel.tag_name);
+                }
+                // Called even when no match was found so the chips are redrawn; the chip's own
+                // label is passed in that case.
+                ReloadControl(tag ?? tagModel, 1);
 
             }
             catch (Exception ex)
