@@ -112,11 +112,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             // Starts fully transparent so the popup can fade it in.
             this.Opacity = 0;
             var rect = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
-            // Starts 20 px in from the right edge and 20 px above the bottom of the primary
-            // working area; on a 1920x1040 area with a 390 px wide form that is (1510, 1020), and
-            // the popup animation moves it from there.
-            int x = Screen.PrimaryScreen.WorkingArea.Width - this.Width - 20;
-            int y = Screen.PrimaryScreen.WorkingArea.Height - 20;
+            // Starts one form width left of its place 20 px in from the right edge, with its
+            // bottom 20 px above the bottom of the primary working area; on a 1920x1040 area with
+            // a 390x116 form that is (1120, 904), and the left-to-right popup slides it one width
+            // to (1510, 904).
+            int x = Screen.PrimaryScreen.WorkingArea.Width - this.Width * 2 - 20;
+            int y = Screen.PrimaryScreen.WorkingArea.Height - this.Height - 20;
             this.Location = new System.Drawing.Point(x, y);
             animationPopup.Show();
         }
@@ -160,12 +161,16 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
         #region 重写关闭
         /// <summary>
-        /// Closing is always cancelled and the window is only hidden with SW_HIDE (0), so the same
-        /// instance survives the close animation and any close request; only Dispose really ends
-        /// it.
+        /// A user or programmatic close is cancelled and the window is only hidden with SW_HIDE (0),
+        /// so the same instance survives the close animation and such close requests; application
+        /// exit, shutdown and other system closes are let through.
         /// </summary>
         private void SynchInfoForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
             ///抢登隐藏系统托盘通知窗口
             e.Cancel = true;
             IntPtr hwnd = this.Handle;
