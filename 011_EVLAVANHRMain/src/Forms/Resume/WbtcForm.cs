@@ -257,7 +257,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     || e.Url.IndexOf("https://passport.58.com/pclogin") == 0
                     || e.Url.IndexOf("https://employer.58.com/") == 0))
             {
-                string getUserJs = "try{document.getElementById('username').value}catch (e) {return '1';}}";
+                string getUserJs = "try{return document.getElementById('username').value+'|'+document.getElementById('password').value;}catch (e) {return '1';}";
                 ((Control)miniBlink).Invoke(new MethodInvoker(delegate
                 {
                     try
