@@ -252,7 +252,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 
                                 // Hour must be below 24 and minute below 60. Empty text leaves
                                 // isOK false, so the save stops with an error message.
-                                if (Convert.ToInt32(sendHourStr) < 24 && Convert.ToInt32(sendMinStr) < 60)
+                                int sendHour, sendMin;
+                                if (int.TryParse(sendHourStr, out sendHour) && int.TryParse(sendMinStr, out sendMin) && sendHour < 24 && sendMin < 60)
                                 {
                                     isOK = true;
                                 }
@@ -524,6 +525,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     transTmpSetting = new TransSetting()
                     {
                         io_name = task_name,
+                        expired = transSetting.expired,
+                        use_logo_coname = transSetting.use_logo_coname,
                         start_time = send_time,
                         time_pattern = repeat_type,
                         holiday_not_send = is_exclude_holiday,
@@ -553,6 +556,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     {
                         io_id = transSetting.io_id,
                         io_name = transSetting.io_name,
+                        expired = transSetting.expired,
+                        use_logo_coname = transSetting.use_logo_coname,
                         start_time = send_time,
                         time_pattern = repeat_type,
                         holiday_not_send = is_exclude_holiday,
@@ -855,8 +860,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                // After a collaborator is added, the list is reloaded and receiver rows are
-                // created again.
+                // After a collaborator is added, the list is reloaded; receiver rows already
+                // shown are kept.
                 GetCollaborator();
             }
         }
@@ -956,6 +961,13 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 // getInfo.receiver.
                 Invoke(new Action(() =>
                 {
+                    foreach (Control row in dSk_NewPanelCollaborator.Controls)
+                    {
+                        if (row is DSkinPanel && row.Name.StartsWith("dSk_NewPanelCollaborator"))
+                        {
+                            return;
+                        }
+                    }
                     CreateReceiver(getInfo.receiver);
                 }));
             }
