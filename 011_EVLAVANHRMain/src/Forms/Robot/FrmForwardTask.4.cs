@@ -191,10 +191,9 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 #endregion
                 #region 任务
                 TaskRule t = new TaskRule();
-                // to_where1 is filled only when dddl_ReceiverList has a selection. Otherwise the
-                // collected colleague ids are left out of the rule, even though at least one is
+                // to_where1 is filled with the collected colleague ids, at least one of which is
                 // required above.
-                if (dddl_ReceiverList.GetSelectObj<BindCBModel>() != null)
+                if (userlist.Count > 0)
                 {
                     t.to_where1 = userlist.ToArray();
                 }
