@@ -611,6 +611,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             if (!FolderManage.GetInstance().IsFolderPermission(t_folder))
             {
                 t_folder = null;
+                var picker = sender as ucConditionFolderDropUp;
+                if (null != picker)
+                {
+                    picker.SelectFolder = null;
+                }
                 ShowWarn(AuthorityManage.NoAuthorityMsg, false);
             }
         }
