@@ -137,6 +137,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     // The web call runs off the UI thread; every control change is posted back
                     // with BeginInvoke, because touching controls from this thread would throw.
                     this.form.BeginInvoke(new MethodInvoker(delegate {
+                        try
+                        {
                         if (job["succeed"].Value<bool>())
                         {
                             if (job["data"]["name"] != null)
@@ -291,6 +293,12 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                             // On a failed response only the message is shown; the loading panel
                             // stays up and the main panel stays hidden.
                             this.form.lb_msg.Text = job["msg"].Value<string>();
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            this.form.lb_msg.Text = "获取失败,请点击刷新进行重试";
+                            WebApi.Log(string.Format("获取失败原因^_^:{0}", ex.ToString()));
                         }
                     }));
                 }
