@@ -165,8 +165,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 if (json != null && json["status"].Value<bool>())
                 {
                     tastList = json["data"].ToObject(typeof(List<TaskStatusModel>)) as List<TaskStatusModel>;
-                    // The loading panel is hidden only inside this callback or in the failure
-                    // branch. A successful reply with an empty list leaves it shown.
+                    // The loading panel is hidden inside this callback, in the empty-list branch
+                    // below, or in the failure branch.
                     if (tastList != null && tastList.Count > 0)
                     {
                         this.BeginInvoke(new MethodInvoker(() =>
@@ -194,6 +194,13 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                                 var lb_1 = blIsThereTask ? lb_forward_look : lb_forward_task;
                                 SetInfo(blIsThereTask, tsmForward, pnl_forward_1, pnl_forward_2, lb_1, flp_forward, btn_start_forward, btn_stop_forward, btn_end_forward, btn_unusual_forward, pic_forward, lb_forward_info);
                             }
+                            IsShowLoad(false);
+                        }));
+                    }
+                    else
+                    {
+                        this.BeginInvoke(new MethodInvoker(() =>
+                        {
                             IsShowLoad(false);
                         }));
                     }
