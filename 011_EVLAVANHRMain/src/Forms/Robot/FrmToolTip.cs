@@ -27,7 +27,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 {
                     this.Height = 43;
                     this.html_lab.Size = new Size(155, 16);
-                    this.Location = new Point(16, 13);
+                    this.html_lab.Location = new Point(16, 13);
                     // The link's url value is HelpTask, and the count is formatted straight into
                     // the markup.
                     this.html_lab.Text = string.Format("<a url='HelpTask'><color=\"red\">■异常任务数：({0})  点击处理</color></a>", taskAbnormalNum);
