@@ -312,6 +312,9 @@ namespace EVLAVAN.HR.Main.Forms.SMS
             {
                 // Resetting the loaded flag and image here lets the QR code of the order about to
                 // be created take the place of the previous one.
+                if (SelectSmsModel == null)
+                    return;
+
                 pic_qrCode.IsLoadedImage = false;
                 pic_qrCode.Image = null;
 
