@@ -584,7 +584,7 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
                     txt_quotient.Focus();
                     return;
                 }
-                if (decimal.TryParse(txt_quotient.Text.Trim(), out currentRatio))
+                if (!decimal.TryParse(txt_quotient.Text.Trim(), out currentRatio) || currentRatio == 0)
                 {
                     // A zero ratio must be stopped here because it becomes the divisor in
                     // SetBaseArea.
