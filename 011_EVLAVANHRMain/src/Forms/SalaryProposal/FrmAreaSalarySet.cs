@@ -288,8 +288,9 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
             int FlowPanleHeight = pnl.Location.Y + pnl.Height;
             // The flow panel grows by one row height when the new row's bottom goes past its
             // height, so the scroll panel can reach every row. Delete shrinks it by the same
-            // amount.
-            if (FlowPanleHeight > this.flp.Height)
+            // amount when this row grew it.
+            bool grown = FlowPanleHeight > this.flp.Height;
+            if (grown)
                 this.flp.Height = this.flp.Height + pnl.Height;
 
             #region 省
@@ -561,7 +562,8 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
                 // Removing the panel drops its model from GetBaseAreaList. The index counter is
                 // not lowered, so names stay unique.
                 this.flp.Controls.Remove(pnl);
-                this.flp.Height = this.flp.Height - pnl.Height;
+                if (grown)
+                    this.flp.Height = this.flp.Height - pnl.Height;
             };
             pnl.Controls.Add(btn_del);
             #endregion

@@ -175,9 +175,10 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
             pnl.TabIndex = index;
             this.flp.Controls.Add(pnl);
             // The flow panel grows by one row height each time a row would fall below its bottom.
-            // The delete handler shrinks it by the same amount.
+            // The delete handler shrinks it by the same amount when this row grew it.
             int currHeight = pnl.Location.Y + pnl.Height;
-            if (currHeight > this.flp.Height)
+            bool grown = currHeight > this.flp.Height;
+            if (grown)
                 this.flp.Height = this.flp.Height + pnl.Height;
 
             #endregion
@@ -354,7 +355,8 @@ namespace EVLAVAN.HR.Main.Forms.SalaryProposal
                 // Removing the panel takes it out of the save list too, because saving reads only
                 // the controls still present.
                 flp.Controls.Remove(pnl);
-                flp.Height = flp.Height - pnl.Height;
+                if (grown)
+                    flp.Height = flp.Height - pnl.Height;
             });
             #endregion
             // Runs once before the handlers are attached, so a loaded band shows its summary at
