@@ -61,8 +61,8 @@ namespace EVLAVAN.HR.Main.Forms.Team
                 try
                 {
                     JObject obj = WebApi.GetGroupList();
-                    // When the status is false or the list is null, nothing is posted back, so the
-                    // loading panel stays up with no error text.
+                    // When the status is false or the list is null, the catch below shows the retry
+                    // message on the loading panel.
                     if (obj[KeyConst.KEY_STATUS].Value<bool>())
                     {
                         List<TeamInfo> list_Group = Config.JSONStringToList<TeamInfo>(obj[KeyConst.KEY_DATA]["list_Group"].ToString());
@@ -89,6 +89,14 @@ namespace EVLAVAN.HR.Main.Forms.Team
                                 pnl_main.Visible = true;
                             }));
                         }
+                        else
+                        {
+                            throw new InvalidOperationException();
+                        }
+                    }
+                    else
+                    {
+                        throw new InvalidOperationException();
                     }
                 }
                 catch (Exception)
