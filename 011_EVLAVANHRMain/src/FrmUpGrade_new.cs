@@ -123,17 +123,18 @@ namespace EVLAVAN.HR.Main
                 if (mClientVerAutoUpdateA != null)
                 {
                     //这里对升级程序的版本信息进行修改匹配
-                    lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVerAutoUpdateA.ProgramName && string.Compare(k.CurrentVersion, mClientVerAutoUpdateA.CurrentVersion) > 0).ToList();
+                    lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVerAutoUpdateA.ProgramName && CompareVersion(k.CurrentVersion, mClientVerAutoUpdateA.CurrentVersion) > 0).ToList();
                     if (lastServerVers != null && lastServerVers.Count > 0)
                     {
                         if (!DownLoad2("wdlauncher", lastServerVers, listClientVer, out psversion))
                         {
+                            return;
                         }
                     }
                 }
                 if (mClientVerAutoUpdateA == null || (mClientVerAutoUpdateA != null && mClientVerAutoUpdateA.CurrentVersion != mClientVer.CurrentVersion))
                 {
-                    lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVer.ProgramName && string.Compare(k.CurrentVersion, mClientVer.CurrentVersion) > 0).ToList();
+                    lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVer.ProgramName && CompareVersion(k.CurrentVersion, mClientVer.CurrentVersion) > 0).ToList();
                 }
                 //这里如果没有需要自动升级的模块则跳过。
                 if (lastServerVers == null)
@@ -188,12 +189,13 @@ namespace EVLAVAN.HR.Main
                 }
                 if (mClientVerAutoUpdateA != null)
                 {
-                    List<mVersionInfor> lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVerAutoUpdateA.ProgramName && string.Compare(k.CurrentVersion, mClientVerAutoUpdateA.CurrentVersion) > 0).ToList();
+                    List<mVersionInfor> lastServerVers = _listServerVer.Where(k => k.ProgramName == mClientVerAutoUpdateA.ProgramName && CompareVersion(k.CurrentVersion, mClientVerAutoUpdateA.CurrentVersion) > 0).ToList();
                     if (lastServerVers != null && lastServerVers.Count > 0)
                     {
                         string upGrate = string.Empty;
                         if (!DownLoad2("wdlauncher", lastServerVers, listClientVer, out upGrate))
                         {
+                            return;
                         }
                     }
                 }
@@ -611,6 +613,15 @@ namespace EVLAVAN.HR.Main
             timer1.Stop();
         }
         #endregion
+        private static int CompareVersion(string a, string b)
+        {
+            Version va, vb;
+            if (Version.TryParse((a ?? string.Empty).TrimStart('V', 'v'), out va) && Version.TryParse((b ?? string.Empty).TrimStart('V', 'v'), out vb))
+            {
+                return va.CompareTo(vb);
+            }
+            return string.Compare(a, b);
+        }
         private string GetFileVersion(string filePath)
         {
             if (File.Exists(filePath))
