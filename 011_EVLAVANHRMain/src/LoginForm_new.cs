@@ -58,7 +58,7 @@ namespace EVLAVAN.HR.Main
             try
             {
                 MiniBlinkInit.GetInstance().GetSynchronizationContext();
-                if (args != null && args.Length > 3)
+                if (args != null && args.Length > 4)
                 {
                     Opacity = 0;
                     IsAutomaticLogin = false;
@@ -178,7 +178,7 @@ namespace EVLAVAN.HR.Main
                    
                    
 
-                    if (args != null && args.Length > 3)
+                    if (args != null && args.Length > 4)
                     {
                         IsAutomaticLogin = false;
                         try
@@ -199,6 +199,7 @@ namespace EVLAVAN.HR.Main
                                         gid = f.gid;
                                     }
                                     f.Dispose();
+                                    this.Visible = true;
                                 }));
                                 if (gid == 0)
                                 {
@@ -434,6 +435,7 @@ namespace EVLAVAN.HR.Main
                                 gid = f.gid;
                             }
                             f.Dispose();
+                            this.Visible = true;
                         }));
                         if (gid == 0)
                         {
@@ -525,6 +527,7 @@ namespace EVLAVAN.HR.Main
                                     gid = f.gid;
                                 }
                                 f.Dispose();
+                                this.Visible = true;
                             }));
                             if (gid == 0)
                             {
