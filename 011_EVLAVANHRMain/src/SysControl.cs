@@ -36,11 +36,11 @@ namespace EVLAVAN.HR.Main
             string tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Templates), Guid.NewGuid().ToString() + ".txt");
             System.Diagnostics.ProcessStartInfo procStartInfo = new System.Diagnostics.ProcessStartInfo();
             procStartInfo.UseShellExecute = true;
-            procStartInfo.FileName = "netsh";
+            procStartInfo.FileName = "cmd.exe";
             procStartInfo.Verb = "runas";
             procStartInfo.CreateNoWindow = true; //不显示cmd
             //重位winsock2协议栈，修复1001套接字操作型错误。运行winsock2之前最好备份日志。必须重启电脑让winsock2生效。
-            procStartInfo.Arguments = @" winsock reset  > " + tempPath + "";
+            procStartInfo.Arguments = @"/c netsh winsock reset  > """ + tempPath + @"""";
             System.Diagnostics.Process process = System.Diagnostics.Process.Start(procStartInfo);
             // Waits at most 5 seconds; the result file is read even if netsh has not finished yet.
             process.WaitForExit(5000);
@@ -53,7 +53,7 @@ namespace EVLAVAN.HR.Main
                 //当前注册表已经是最新的，未更改任何设置。
                 //成功地重置 winsock 目录顺序。
                 //您必须重新启动计算机才能完成重置。
-                if (result.Contains("已经是最新的") || result.Contains("成功的重置"))
+                if (result.Contains("已经是最新的") || result.Contains("成功地重置"))
                 {
                     FrmMessageBox xWindow = new FrmMessageBox("已修复完成，请重新启动客户端。", MessageBoxIcon.Question);
                     xWindow.ShowDialog(owner);
