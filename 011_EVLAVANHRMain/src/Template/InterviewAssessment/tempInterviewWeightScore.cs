@@ -184,9 +184,9 @@ namespace EVLAVAN.HR.Main.Template.InterviewAssessment
                         // produce is rebuilt here from the caret or selection.
                         vcText = text.Insert(this.txt_score.CaretIndex, vcText);
                     }
-                    // The digit is refused when the resulting dot sits past index 1. For example,
-                    // "1.5" is accepted but "12.5" is not.
-                    if (vcText.LastIndexOf('.') > 1)
+                    // The digit is refused when the resulting dot sits past index 2. For example,
+                    // "12.5" is accepted but "123.5" is not.
+                    if (vcText.LastIndexOf('.') > 2)
                     {
                         e.Handled = true;//这一次输入的字符无效
                     }
