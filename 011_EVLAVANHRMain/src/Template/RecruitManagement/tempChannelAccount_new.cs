@@ -164,15 +164,15 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
         {
             //标题的字符串宽度高度
             Size titleSize = TextRenderer.MeasureText(lb_title.Text, lb_title.Font);
-            // The left padding only counts in the test; the width is capped at 120 or set to the
-            // bare text width.
+            // The left padding counts in the test and in the width; the width is capped at 120 or
+            // set to the text width plus the left padding.
             if (titleSize.Width + lb_title.TextInnerPadding.Left > 120)
             {
                 lb_title.Width = 120;
             }
             else
             {
-                lb_title.Width = titleSize.Width;
+                lb_title.Width = titleSize.Width + lb_title.TextInnerPadding.Left;
             }
         }
 
