@@ -84,7 +84,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
         {
             if (IsSelected == false)
             {
-                if (BackColor != Color.FromArgb(249, 249, 249) && BackColor != ColorTranslator.FromHtml("#ECF3FB"))
+                if (BackColor != ColorTranslator.FromHtml("#ECF3FB"))
                 {
                     BackColor = Color.White;
                     dui_lab_department.ForeColor = ColorTranslator.FromHtml("#555555");
