@@ -32,7 +32,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
 				this.dui_lb_name.ToolTip = text;
                 // The avatar download runs on the loading thread, so a slow server delays showing
                 // this item.
-                string url = (base.Eval("img").ToString() != null) ? base.Eval("img").ToString() : string.Empty;
+                string url = (base.Eval("img") != null) ? base.Eval("img").ToString() : string.Empty;
                 using (HPHttpClient hPHttpClient = new HPHttpClient(url))
                 {
                     using (System.Drawing.Image image = hPHttpClient.GetImage())
