@@ -120,9 +120,9 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tempCorrelateLeft_IsSelectedChanged(object sender, EventArgs e)
         {
-            // Unselected rows take the same colour that MouseEnter uses for hover, and selected
+            // Selected rows take the same colour that MouseEnter uses for hover, and unselected
             // rows turn white.
-            if (!this.IsSelected)
+            if (this.IsSelected)
             {
                 this.BackColor = ColorTranslator.FromHtml(StringTable.Get(1098));
             }
