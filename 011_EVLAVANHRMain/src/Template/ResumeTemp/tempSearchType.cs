@@ -91,7 +91,7 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
 
         private void tempCorrelateLeft_IsSelectedChanged(object sender, EventArgs e)
         {
-            if (!this.IsSelected)
+            if (this.IsSelected)
             {
                 this.BackColor = ColorTranslator.FromHtml("#3695FE");
             }
