@@ -234,10 +234,12 @@ namespace EVLAVAN.HR.Main.Template.Robot
                     // 448, so the title shrinks by 8 to 292.
                     if (lb_title.Width > 150)
                     {
+                        lb_title.AutoSize = false;
                         lb_title.Width = lb_title.Width - (j - i);
                     }
                     else if (lb_to_name.Width > 230)
                     {
+                        lb_to_name.AutoSize = false;
                         lb_to_name.Width = lb_to_name.Width - (j - i);
                     }
                 }
