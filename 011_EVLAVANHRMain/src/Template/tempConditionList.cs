@@ -657,6 +657,7 @@ namespace EVLAVAN.HR.Main.Template
             dui_pbJianHaoImg.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.close_touming;
             dui_pbJianHaoImg.Location = new System.Drawing.Point(dSkin_LabCondition.Width - 18, 0);
             dui_pbJianHaoImg.Name = "close_" + dSkin_LabCondition.TabIndex;
+            dui_pbJianHaoImg.TabIndex = dSkin_LabCondition.TabIndex;
             dui_pbJianHaoImg.Tag = dSkin_LabCondition.Tag;
             dui_pbJianHaoImg.Size = new System.Drawing.Size(18, 20);
             dui_pbJianHaoImg.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
@@ -666,7 +667,7 @@ namespace EVLAVAN.HR.Main.Template
         private void duiPbJianHaoImg_MouseClick(object sender, DuiMouseEventArgs e)
         {
             DuiPictureBox close = (DuiPictureBox)sender;
-            // The lookup uses the icon's own TabIndex, which is never set. The label is therefore
+            // The lookup uses the icon's own TabIndex, copied from its label. The label is therefore
             // resolved by name from that value, and the icon's Tag is not used.
             DuiBaseControl label = GetPbControl(conditionName + close.TabIndex);
             label.Controls.Remove(close);
@@ -790,10 +791,11 @@ namespace EVLAVAN.HR.Main.Template
                 return;
             }
             dSkin_LabCondition.IsSelected = true;
-            // A selected label is assumed to have a close icon. If none is found, close is null
-            // and the image assignment throws.
+            // A selected label may have no close icon after its icon was clicked, so a missing
+            // icon is skipped.
             DuiPictureBox close = (DuiPictureBox)GetPbControl("close_" + dSkin_LabCondition.TabIndex, dSkin_LabCondition.Controls);
-            close.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.close_shense;
+            if (close != null)
+                close.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.close_shense;
 
         }
 
@@ -807,7 +809,8 @@ namespace EVLAVAN.HR.Main.Template
             }
             dSkin_LabCondition.IsSelected = true;
             DuiPictureBox close = (DuiPictureBox)GetPbControl("close_" + dSkin_LabCondition.TabIndex, dSkin_LabCondition.Controls);
-            close.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.close_touming;
+            if (close != null)
+                close.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.close_touming;
 
         }
 
