@@ -121,6 +121,13 @@ namespace EVLAVAN.HR.Main.Template
 
         private void tempExcelImport_MouseLeave(object sender, EventArgs e)
         {
+            if (IsSelected)
+            {
+                this.BackColor = Color.FromArgb(200, 76, 137, 251);
+                duiLabel_source.ForeColor = Color.White;
+                duiLabel_matching.ForeColor = Color.White;
+                return;
+            }
             duiLabel_source.ForeColor = Color.FromArgb(153, 153, 153);
             duiLabel_matching.ForeColor = Color.FromArgb(51, 51, 51);
             // This assumes RowData is an ExcelMatchingModel. Nothing here catches a null, unlike
