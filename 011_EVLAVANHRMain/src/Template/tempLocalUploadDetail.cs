@@ -80,9 +80,9 @@ namespace EVLAVAN.HR.Main.Template
                         this.duiLabel_Status.Text = "点击重试";
                         this.duiLabel_Status.ForeColor = System.Drawing.Color.FromArgb(251, 76, 77);
                         this.duiLabel_operation.Text = "删除";
-                        // On failure the operation label reads "删除" but its click sends
-                        // "ResumeReUpload"; the status label is not wired to a click here.
-                        this.duiLabel_operation.MouseClick += ResumeReUpload_MouseClick;
+                        // On failure the status label's click sends "ResumeReUpload"; the
+                        // operation label is not wired to a click here.
+                        this.duiLabel_Status.MouseClick += ResumeReUpload_MouseClick;
                         this.pic_Flag.BackgroundImage = global::EVLAVAN.HR.Main.Properties.Resources.ic_caution_small;
 
                         break;
