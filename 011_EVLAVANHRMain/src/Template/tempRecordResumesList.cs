@@ -73,10 +73,10 @@ namespace EVLAVAN.HR.Main.Template
                 sTime1 = sTime1.Trim() == string.Empty ? string.Empty : sTime1.Insert(4, "-").Insert(7, "-");
 
                 sTime2 = (Eval("add_time") == null ? string.Empty : Eval("add_time").ToString());
-                if (!string.IsNullOrEmpty(sTime2)) sTime2 = EVLAVAN.HR.Common.Config.ConvertStringToDateTime(sTime2).ToString("yyyy-MM-dd hh:mm");
+                if (!string.IsNullOrEmpty(sTime2)) sTime2 = EVLAVAN.HR.Common.Config.ConvertStringToDateTime(sTime2).ToString("yyyy-MM-dd HH:mm");
 
                 sTime3 = (Eval("effective_time") == null ? string.Empty : Eval("effective_time").ToString());
-                if (!string.IsNullOrEmpty(sTime3)) sTime3 = EVLAVAN.HR.Common.Config.ConvertStringToDateTime(sTime3).ToString("yyyy-MM-dd hh:mm");
+                if (!string.IsNullOrEmpty(sTime3)) sTime3 = EVLAVAN.HR.Common.Config.ConvertStringToDateTime(sTime3).ToString("yyyy-MM-dd HH:mm");
 
                 // Source names which of the three timestamps the row shows, and sFalg gives the
                 // matching caption. Unknown or missing sources fall back to the download date.
