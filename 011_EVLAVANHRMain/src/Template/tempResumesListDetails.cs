@@ -53,11 +53,11 @@ namespace EVLAVAN.HR.Main.Template
 
             duiLabel_UpdateTime.Text = Eval("AddTime") == null ? string.Empty : Eval("AddTime").ToString();
             duiLabel_Company.Text = Eval("CurCompany") == null ? string.Empty : Eval("CurCompany").ToString().Replace(",", "");
-            // Only JobStart is checked for null; JobEnd is read whenever JobStart is present.
+            // JobEnd is read whenever JobStart is present; a missing JobEnd is treated as empty.
             // Commas are stripped from both. A JobEnd of "在校/应届" is shown as "现在".
             if (Eval("JobStart") != null)
             {
-                duiLabel_CompanyTime.Text = Eval("JobStart").ToString().Replace("至", "今").Replace(",", "") + "至" + (Eval("JobEnd").ToString().Replace(",", "") == "在校/应届" ? "现在" : Eval("JobEnd").ToString().Replace(",", ""));
+                duiLabel_CompanyTime.Text = Eval("JobStart").ToString().Replace("至", "今").Replace(",", "") + "至" + (Convert.ToString(Eval("JobEnd")).Replace(",", "") == "在校/应届" ? "现在" : Convert.ToString(Eval("JobEnd")).Replace(",", ""));
             }
             else
             {
