@@ -162,6 +162,8 @@ namespace EVLAVAN.HR.Main.Threads
                 }
                 while (!IsStop)
                 {
+                    try
+                    {
                     Sleep(500); //让出资源给其他线程
                     // Suspended, or the user lacks backup permission: poll every 3 seconds.
                     if (IsSuspend || !_isCanBackup)
@@ -398,12 +400,25 @@ namespace EVLAVAN.HR.Main.Threads
 
                         // Writes the final counters, which may not be a multiple of 10 and so were
                         // not saved inside the loop.
-                        recodeBLL.UpdateVernum(recode.gid, recode.vernum, recode.updated_time, recode.total_count, recode.finished_count);
+                        lock (locker)
+                        {
+                            if (batch != recode.batch)
+                            {
+                                continue;
+                            }
+                            recodeBLL.UpdateVernum(recode.gid, recode.vernum, recode.updated_time, recode.total_count, recode.finished_count);
+                        }
                     }
                     else
                     {
                         // Nothing pending: poll again in 20 seconds.
                         Sleep(20000);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        WebApi.Log("简历备份异常：" + ex.ToString());
+                        Sleep(3000);
                     }
                 }
             }
