@@ -816,13 +816,13 @@ namespace EVLAVAN.HR.Main.Threads
 
             JObject job = WebApi.GetDatabaseTable();
 
-            // A missing flag or data key throws here, and there is no try in this method. Any
-            // exception escapes the thread.
-            if (!job["flag"].Value<bool>())
+            // A null reply or a missing flag or data key ends the method here. There is no try in
+            // this method, so any other exception escapes the thread.
+            if (job == null || job["flag"] == null || !job["flag"].Value<bool>())
             {
                 return;
             }
-            if (job["data"].Count() <= 0)
+            if (job["data"] == null || job["data"].Count() <= 0)
             {
                 return;
             }
