@@ -180,6 +180,8 @@ namespace EVLAVAN.HR.Main.Threads
                 int nCount = 0;
                 while (!IsStop)
                 {
+                    try
+                    {
                     if (!NetWork.IsNetWork)
                     {
                         Thread.Sleep(1000);
@@ -310,6 +312,12 @@ namespace EVLAVAN.HR.Main.Threads
                     // waiting out the 60-second poll.
                     if (uploadFileInfo.state == 1)
                         IsSuspendSubmit = false;
+                    }
+                    catch (Exception e)
+                    {
+                        WebApi.Log("上传简历：" + e.ToString());
+                        Thread.Sleep(1000);
+                    }
                 }
             }
             catch (Exception e)
