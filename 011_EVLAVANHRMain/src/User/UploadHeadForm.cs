@@ -98,10 +98,12 @@ namespace EVLAVAN.HR.Main.User
                             mF.fileUrl = FileName;
 
                             // Upload and download run on a pool task to keep the dialog
-                            // responsive. Exceptions thrown inside the task are not caught by the
-                            // surrounding try blocks.
+                            // responsive. The surrounding try blocks do not reach into the task,
+                            // so it catches its own exceptions, logs them and warns the user.
                             System.Threading.Tasks.Task t = new System.Threading.Tasks.Task(() =>
                             {
+                              try
+                              {
                                 JObject job = WebApi.UploadHeadImg(mF);
                                 if (job["success"].Value<bool>())
                                 {
@@ -141,6 +143,17 @@ namespace EVLAVAN.HR.Main.User
                                         frmMessageBox.Dispose();
                                     }));
                                 }
+                              }
+                              catch (Exception ex)
+                              {
+                                WebApi.Log("上传头像异常：" + ex.ToString());
+                                this.BeginInvoke(new MethodInvoker(() =>
+                                {
+                                    FrmMessageBox frmMessageBox = new FrmMessageBox("上传头像失败！", MessageBoxButtons.OK, MessageBoxCaption.友情提示, MessageBoxButtonTextVal.确定按钮文字, MessageBoxButtonTextVal.取消按钮文字, MessageBoxIcon.Warning);
+                                    frmMessageBox.ShowDialog(this);
+                                    frmMessageBox.Dispose();
+                                }));
+                              }
                             });
 
                             t.Start();
