@@ -537,9 +537,11 @@ namespace EVLAVAN.HR.Main.WebUI.BaseCtrl
                         frmMain.SetOkButton(false, "处理中...");
                         Task task = new Task(() =>
                         {
-                            // If UnbindWX throws or its reply lacks "result", the exception stays
-                            // inside the task and is not caught by the outer catch; the dialog
-                            // then stays open with the button still disabled.
+                            // If UnbindWX throws or its reply lacks "result", the exception is
+                            // logged inside the task, the user is warned and the button is
+                            // enabled again.
+                            try
+                            {
                             var res = EVLAVAN.HR._2haoZP.Common.WebApi.UnbindWX();
                             bool b = res["result"].Value<bool>();
                             if (b)
@@ -568,6 +570,16 @@ namespace EVLAVAN.HR.Main.WebUI.BaseCtrl
                             }
                             else
                             {
+                                this.BeginInvoke((MethodInvoker)delegate ()
+                                {
+                                    this.ShowWarn("操作失败，请稍后再试");
+                                    frmMain.SetOkButton(true, "确定");
+                                });
+                            }
+                            }
+                            catch (Exception ex)
+                            {
+                                EVLAVAN.HR._2haoZP.Common.WebApi.Log("rcClient_ui_mng_WXBind异常=" + ex);
                                 this.BeginInvoke((MethodInvoker)delegate ()
                                 {
                                     this.ShowWarn("操作失败，请稍后再试");
