@@ -625,7 +625,8 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 List<MUserEmail> li = new List<MUserEmail>();
                 li.Add(me);
                 BUserEmail.GetInstance().Deletes(li);
-                // The result sent back to the page stays false here even when the delete succeeds.
+                // The result sent back to the page is true once the delete succeeds.
+                result.result = true;
                 ShowSuccess("删除邮箱成功");
             }
             catch (Exception ex)
