@@ -319,8 +319,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
         public string rcClient_ui_mng_AsPosition(string json)
         {
             RecruitManageResult result = new RecruitManageResult();
-            // result is never set to true on the success path, so the page receives result=false
-            // even when the request was accepted.
+            // result starts false and is set to true only once the request has been accepted.
             result.result = false;
             // An empty or whitespace-only request returns result=false with the ErrorParams message.
             // A null json would throw here before the try block.
@@ -359,6 +358,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                         ResumeTab(jobTitle.id, EventArgs.Empty);
                     }
                 }));
+                result.result = true;
             }
             catch (Exception ex)
             {
