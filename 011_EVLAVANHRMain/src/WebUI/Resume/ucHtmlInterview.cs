@@ -241,12 +241,13 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
 				// flag is true.
 				if ((bool)resumeObj[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)])
 				{
+					recruitManageResult.result = true;
 					new ResumeBLL().SetJobTitle(UserToken.TeamId, rid.ToString(), job_id);
 					Reload();
 					base.ShowSuccess(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(270444));
 					// Only the resume detail view, found exactly six parents up, is told about the
 					// change. Any other container is skipped.
-					if (base.Parent.Parent.Parent.Parent.Parent.Parent != null && base.Parent.Parent.Parent.Parent.Parent.Parent.GetType() == typeof(ucResumeDetail_new))
+					if (base.Parent?.Parent?.Parent?.Parent?.Parent?.Parent != null && base.Parent.Parent.Parent.Parent.Parent.Parent.GetType() == typeof(ucResumeDetail_new))
 					{
 						(base.Parent.Parent.Parent.Parent.Parent.Parent as ucResumeDetail_new)?.ucResumeDetailTop_SetStatusClick(rid, status);
 					}
