@@ -314,7 +314,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                             // The login form's bind notification is forwarded through this
                             // dialog's UnbindClick, so listeners of this form learn of the new
                             // binding.
-                            frmQcwy.BindClick += UnbindClick.Invoke;
+                            if (UnbindClick != null) frmQcwy.BindClick += UnbindClick.Invoke;
                             // The related-form step follows only a confirmed login. This dialog
                             // closes with OK only if that second step is confirmed as well.
                             if (frmQcwy.ShowDialog(this) == DialogResult.OK)
@@ -334,7 +334,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
 
                             ZlLoginForm frmZl = new ZlLoginForm(null);
                             frmZl.SelectFolder = folderTreeNode;
-                            frmZl.BindClick += UnbindClick.Invoke;
+                            if (UnbindClick != null) frmZl.BindClick += UnbindClick.Invoke;
                             if (frmZl.ShowDialog(this) == DialogResult.OK)
                             {
                                 RelatedForm relatedForm = new RelatedForm();

@@ -182,7 +182,7 @@ namespace EVLAVAN.HR.Main.WebUI.Robot
 			FrmExtendJob frmExtendJob = new FrmExtendJob();
 			// This copies the subscribers present right now. Handlers added to UnbindClick
 			// afterwards are not reached by this dialog.
-			frmExtendJob.UnbindClick += this.UnbindClick.Invoke;
+			if (this.UnbindClick != null) frmExtendJob.UnbindClick += this.UnbindClick.Invoke;
 			// Both third-party account states come from the main form, so the dialog reflects the
 			// current logins.
 			frmExtendJob.ThridAccountBind(EnumAccountType.QCWY, SingleResume.GetInstance()._mainForm.qcwyLoginResult);
