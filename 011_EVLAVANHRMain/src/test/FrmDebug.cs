@@ -366,7 +366,7 @@ namespace EVLAVAN.HR.Main.test
 
             DatabaseEngineEvlavan db = DatabaseEngineEvlavan.GetInstance();
 
-            DataSet ds = db.Query("select top 100 * from (" + sql);
+            DataSet ds = db.Query("select * from (" + sql + ") limit 100");
 
             dg_sql.DataSource = null;
 
