@@ -236,7 +236,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             if (this.smDuiDropDownListInner != null)
             {
                 List<T> dataSourceList = this.dataSource as List<T>;
-                T t = dataSourceList.Find(k => (dynamic)k.GetType().GetProperty(field).GetValue(k, null) == value);
+                T t = dataSourceList.Find(k => (dynamic)k.GetType().GetProperty(field).GetValue(k, null) == (dynamic)value);
                 // No match leaves the current selection unchanged.
                 if (t != null)
                     this.smDuiDropDownListInner.SetSelectItem(t, true);
