@@ -326,7 +326,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             }
 
 			// Sets the icon visibility and colour from the current text, so the hint text such as
-			// "开始时间" shows the icon in grey, overriding the choice made from IsShowPbImg above.
+			// "开始时间" shows the icon in grey when IsShowPbImg allows it.
 			IsDateTime();
 		}
 
@@ -336,7 +336,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 		private void IsDateTime()
 		{
 			DateTime tm;
-			if ( DateTime.TryParse( this.Text, out tm ) )
+			if ( DateTime.TryParse( this.Text, out tm ) || IsRangeText( this.Text ) )
 			{
 				this.pic.Visible = false;
 
@@ -344,10 +344,29 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 			}
 			else
 			{
-				this.pic.Visible = true;
+				this.pic.Visible = this._isShowPbImg;
 
 				this.ForeColor = ColorTranslator.FromHtml( "#9B9B9B" );
 			}
+		}
+
+		private bool IsRangeText( string text )
+		{
+			if ( string.IsNullOrEmpty( text ) )
+			{
+				return false;
+			}
+
+			DateTime a, b;
+			for ( int i = text.IndexOf( '-' ); i >= 0; i = text.IndexOf( '-', i + 1 ) )
+			{
+				if ( DateTime.TryParse( text.Substring( 0, i ), out a ) && DateTime.TryParse( text.Substring( i + 1 ), out b ) )
+				{
+					return true;
+				}
+			}
+
+			return false;
 		}
 
 		/// <summary>
