@@ -353,6 +353,8 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             //绑定日期选中事件
             _smCalendar.SelectTimeClick += monthCalendar1_OnSelectTimeClick;
             _smCalendar.Borders.AllColor = System.Drawing.Color.FromArgb(217, 217, 217);
+            if (_selectDateTime > DateTimePicker.MinimumDateTime)
+                _smCalendar.BindData(_selectDateTime);
 
             ucCtrl = new UserControl();
             ucCtrl.BorderStyle = BorderStyle.None;
