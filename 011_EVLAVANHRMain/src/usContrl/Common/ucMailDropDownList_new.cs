@@ -315,8 +315,11 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 this.ClearRecentContacts();
             }
             // Clear empties the very list shared through LastContact, so the owner's list is
-            // emptied too. It throws if LastContact was never set.
-            lastContact.Clear();
+            // emptied too. Nothing is cleared if LastContact was never set.
+            if (lastContact != null)
+            {
+                lastContact.Clear();
+            }
             RereshBindData();
         }
 
