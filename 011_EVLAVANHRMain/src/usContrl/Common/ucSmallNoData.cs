@@ -24,8 +24,8 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 
         public Image PiImg
         {
-            get{return pb_dataImg.Image;}
-            set{pb_dataImg.Image=value;}
+            get{return piImg;}
+            set{piImg=value;}
         }
 
         public ucSmallNoData()
