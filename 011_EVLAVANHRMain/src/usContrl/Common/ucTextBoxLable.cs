@@ -394,9 +394,9 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 }
             }
 
-            // This takes the digits that follow "id=$". For example, "x id=$12$ y" gives "12".
+            // This takes the "$"-wrapped digits that follow "id=". For example, "x id=$12$ y" gives "$12$".
             // With no match, Value is an empty string, which callers treat as "nothing found".
-            System.Text.RegularExpressions.Regex r1 = new System.Text.RegularExpressions.Regex(@"(?<=id=\$)[0-9]+");//正则表达式，[0-9]表示取数字，[a-z]表示小写字母，[A-Z]表示大写字母，（?<= ）表示在正则内容后面，（?= ）表示在正则表达式前面　　        
+            System.Text.RegularExpressions.Regex r1 = new System.Text.RegularExpressions.Regex(@"(?<=id=)\$[0-9]+\$");//正则表达式，[0-9]表示取数字，[a-z]表示小写字母，[A-Z]表示大写字母，（?<= ）表示在正则内容后面，（?= ）表示在正则表达式前面　　        
 
             System.Text.RegularExpressions.Match m1 = r1.Match(txt);
 
@@ -447,7 +447,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                     pnl_main.Controls.Add(lb);
                     pnl_main.Controls.SetChildIndex(lb, index + 1);
 
-                    DSkin.Controls.DSkinBaseControl c = CreateTextBox(txt.Split(new string[] { lbStr }, StringSplitOptions.None)[1], false);
+                    DSkin.Controls.DSkinBaseControl c = CreateTextBox(txt.Split(new string[] { lbStr }, 2, StringSplitOptions.None)[1], false);
                     pnl_main.Controls.Add(c);
                     pnl_main.Controls.SetChildIndex(c, index + 2);
                 }
