@@ -208,9 +208,19 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 int lastIndex = txt.Text.LastIndexOf(",");
                 if (txt.Text.Contains("@") && (txt.Text.Contains(";") || (lastIndex > 0 && lastIndex == txt.Text.Length - 1)))
                 {
-                    // With a null model, InsertLable works only from the box at _focusIndex. The
-                    // focus handler has set that index to this box.
-                    InsertLable(null, txt.Text, true);
+                    string entered = txt.Text;
+                    if (entered.Trim().TrimEnd(';').Contains(";"))
+                    {
+                        // Several addresses entered at once are loaded one by one, as SetValue does.
+                        txt.Text = "";
+                        SetValue(entered);
+                    }
+                    else
+                    {
+                        // With a null model, InsertLable works only from the box at _focusIndex. The
+                        // focus handler has set that index to this box.
+                        InsertLable(null, txt.Text, true);
+                    }
                 }
 
                 if (TextChange != null)
@@ -578,7 +588,8 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                     mail = txtEmail;
                 }
                 // Semicolons are stripped because the entries are split and joined on ";".
-                mail = mail.Replace(";", "");
+                // A trailing comma typed as a terminator is dropped as well.
+                mail = mail.Replace(";", "").TrimEnd(',');
             }
         }
         /// <summary>
@@ -1009,7 +1020,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                             result = true;
                             break;
                         }
-                        else if (model1.mail == text.Replace(";", ""))
+                        else if (model1.mail == text.Replace(";", "").TrimEnd(','))
                         {
                             result = true;
                             break;
@@ -1082,6 +1093,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             // Removes every box and chip, then adds a single empty box. This restores the layout
             // Load creates, so the even-index rule holds again.
             pnl_main.Controls.Clear();
+            _focusIndex = 0;
             DSkinBaseControl baseC = CreateTextBox("", false, 5); //初始化文本框
             pnl_main.Controls.Add(baseC);
         }
