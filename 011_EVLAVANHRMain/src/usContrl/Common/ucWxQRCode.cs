@@ -179,9 +179,12 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 }
                 catch (Exception ex)
                 {
-                    pic_qrcode.Image = Resources.二维码加载失败;
-                    pic_qrcode.Cursor = Cursors.Hand;
-                    _isLoadedImage = false;
+                    this.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        pic_qrcode.Image = Resources.二维码加载失败;
+                        pic_qrcode.Cursor = Cursors.Hand;
+                        _isLoadedImage = false;
+                    }));
                     EVLAVAN.HR._2haoZP.Common.WebApi.Log(String.Format("加载图片:{0},错误:{1}", url, ex.ToString()));
                 }
             });
