@@ -194,11 +194,12 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                     }
                 }
                 List<string> fileList = new List<string>();
-                fileList.AddRange(_list_attach.Select(k => k.file_path).ToList());
+                string base_path = Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName;
+                fileList.AddRange(_list_attach.Select(k => k.file_path == null ? null : Path.Combine(base_path, k.file_path)).ToList());
                 fileList.AddRange(openFileDialog.FileNames.ToList());
                 // The limit covers the files already attached plus the new picks, 5 * 1024 * 1024
-                // = 5,242,880 bytes. Stored file_path values are relative, so they count only when
-                // they resolve from the working directory.
+                // = 5,242,880 bytes. Stored file_path values are relative, so they are resolved
+                // against the same folder the copies are written under.
                 if (GetAttachsLength(fileList) > 5 * 1024 * 1024)
                 {
                     ShowWarn("上传的附件总大小不能超过5MB");
