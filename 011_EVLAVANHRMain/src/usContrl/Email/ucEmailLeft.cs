@@ -699,6 +699,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                             // The id is copied before the task starts, so the background work does
                             // not depend on the selection changing afterward.
                             var id = _selectEmailTreeNode.data.id;
+                            var deleteNode = _selectEmailTreeNode;
                             Task task = new Task(() =>
                             {
                                 // The server delete must succeed before any local data is removed.
@@ -719,7 +720,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                                     // UI thread.
                                     BeginInvoke(new MethodInvoker(() =>
                                     {
-                                        this.DeleteEmail(_selectEmailTreeNode);
+                                        this.DeleteEmail(deleteNode);
                                         // After a mailbox is deleted, the host is sent to the
                                         // unread-mail reminder page under the application folder.
                                         if (GotoUrl != null) { string path = AppDomain.CurrentDomain.BaseDirectory; GotoUrl(sender, new GotoUrlEventArgs(string.Format(@"{0}前台\文件\未读邮件提醒.html", path))); }
@@ -761,15 +762,16 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                         // hidden for the lowest mailbox, so selectIndex + 1 stays in range.
                         var toNode = selectNode.ParentNode.Nodes[selectIndex + 1];
                         EmailTreeNode toEmailTreeNode = toNode.Tag as EmailTreeNode;
+                        EmailTreeNode selectEmailTreeNode = selectNode.Tag as EmailTreeNode;
                         Task task = new Task(() =>
                         {
                             // The server swap must succeed first. Only then are the local sort
                             // values and the tree updated, so a failed request leaves both
                             // unchanged.
-                            var resultValue = _2haoZP.Common.WebApi.ChangeEmailSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, _selectEmailTreeNode.data.id, _selectEmailTreeNode.data.sort);
+                            var resultValue = _2haoZP.Common.WebApi.ChangeEmailSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, selectEmailTreeNode.data.id, selectEmailTreeNode.data.sort);
                             if (resultValue.Value<bool>(Constants.RESULT) == true)
                             {
-                                BUserEmail.GetInstance().UpdateSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, _selectEmailTreeNode.data.id, _selectEmailTreeNode.data.sort);
+                                BUserEmail.GetInstance().UpdateSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, selectEmailTreeNode.data.id, selectEmailTreeNode.data.sort);
                                 // The task runs on a pool thread, so the tree must be changed on
                                 // the UI thread.
                                 BeginInvoke(new MethodInvoker(() =>
@@ -816,14 +818,15 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                         // selectIndex - 1 never lands on root index 0 through the menu.
                         var toNode = selectNode.ParentNode.Nodes[selectIndex - 1];
                         EmailTreeNode toEmailTreeNode = toNode.Tag as EmailTreeNode;
+                        EmailTreeNode selectEmailTreeNode = selectNode.Tag as EmailTreeNode;
                         Task task = new Task(() =>
                         {
                             // The server swap must succeed first. Only then are the local sort
                             // values and the tree updated.
-                            var resultValue = _2haoZP.Common.WebApi.ChangeEmailSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, _selectEmailTreeNode.data.id, _selectEmailTreeNode.data.sort);
+                            var resultValue = _2haoZP.Common.WebApi.ChangeEmailSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, selectEmailTreeNode.data.id, selectEmailTreeNode.data.sort);
                             if (resultValue.Value<bool>(Constants.RESULT) == true)
                             {
-                                BUserEmail.GetInstance().UpdateSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, _selectEmailTreeNode.data.id, _selectEmailTreeNode.data.sort);
+                                BUserEmail.GetInstance().UpdateSort(toEmailTreeNode.data.id, toEmailTreeNode.data.sort, selectEmailTreeNode.data.id, selectEmailTreeNode.data.sort);
                                 BeginInvoke(new MethodInvoker(() =>
                                 {
                                     // The partner sits before the selected node, so removing it
