@@ -172,6 +172,10 @@ namespace Program.Tests.Manage
                 Assert.True(PageScript.Pump(() => list.DataSource != null));
                 PageScript.Run(form, "btn_add_Click");
                 PageScript.Run(form, "btn_add_Click");
+                // A third row, deleted with its row's button: the list drops it.
+                PageScript.Run(form, "btn_add_Click");
+                PageScript.Run(list.Items.Last(), "btn_del_MouseClick");
+                Assert.Equal(2, list.Items.Count);
                 var items = (List<EVLAVAN.HR.Main.Model.GetOutReasonModel>)list.DataSource;
                 items[0].reason = "薪资不符";
                 items[1].reason = "经验不足";
