@@ -124,8 +124,20 @@ namespace Program.Tests.Candidate
                 timer.Start();
                 templates.GetType().GetMethod("ucMailTemplateDropDown_My_AddTemplClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(templates, null);
             }
+
+            // 预览 shows the mail with the time written out, and leaves the candidate's time as it was typed.
+            CandidateFixture.Pump(() => ((DSkinGridList)Field(interview, "gridList_resume")).Rows.Count == 1);
+            var source = (IList<InterviewInfoModel>)Field(interview, "list_Source");
+            source[0].dateline = "2030-01-02 10:00";
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                timer.Start();
+                interview.GetType().GetMethod("btn_preview_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(interview, new object[] { null, null });
+            }
             interview.Dispose();
             Assert.Equal("面试邀请", chosen);
+            Assert.Equal("2030-01-02 10:00", source[0].dateline);
         }
 
         /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>
