@@ -57,6 +57,18 @@ namespace Program.Tests.Library
                     Mouse(python, "OnMouseMove");
                     Mouse(python, "OnMouseUp");
                     CandidateFixture.Pump(() => Order() == "java,python,lead");
+
+                    // java dragged right, after lead, then back left, after python: it takes the place after python, not python's own sort.
+                    foreach (var step in new[] { new[] { "lead", "python,lead,java" }, new[] { "python", "python,java,lead" } })
+                    {
+                        java = panel.Controls.OfType<DSkinButton>().Single(b => b.Text == "java");
+                        var target = panel.Controls.OfType<DSkinButton>().Single(b => b.Text == step[0]);
+                        Mouse(java, "OnMouseDown");
+                        Cursor.Position = panel.PointToScreen(new Point(target.Right + 5, target.Top + 2));
+                        Mouse(java, "OnMouseMove");
+                        Mouse(java, "OnMouseUp");
+                        CandidateFixture.Pump(() => Order() == step[1]);
+                    }
                 }
             }
             finally
