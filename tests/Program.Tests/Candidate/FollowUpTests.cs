@@ -49,6 +49,15 @@ namespace Program.Tests.Candidate
             Assert.False(CandidateFixture.Api("EditCalendarType", "", "复试提醒")["status"].Value<bool>());
             string type = added["data"]["id"].ToString();
             Assert.Equal("复试提醒", (string)CandidateFixture.Api("GetCalendarEditList", "", "1")["data"]["category"].Single()["name"]);
+            // The day's agenda lists its reminders in time order, also where the short time reads "9:00" (zh-CN).
+            int nine = (int)Config.ConvertDateTimeToInt(new System.DateTime(2030, 3, 4, 9, 0, 0));
+            CandidateFixture.Api("EditCalendar", "", type, "十点", nine + 3600, nine, 1, 1, "");
+            CandidateFixture.Api("EditCalendar", "", type, "九点", nine, nine - 1000, 1, 1, "");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+            var agenda = (System.Collections.Generic.List<ScheduleModel>)CandidateFixture.WebApi("GetTodayBusinessList", "2030-03-04", "2030-03-04", -1);
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            Assert.Equal(new[] { "九点", "十点" }, agenda.Select(s => s.content));
 
             var saved = CandidateFixture.Api("EditCalendar", "", type, "约张三复试", 1900000000, 1899999000, 1, 1, "1");
             Assert.True(saved["status"].Value<bool>());
