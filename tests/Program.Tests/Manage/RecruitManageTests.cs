@@ -231,7 +231,7 @@ namespace Program.Tests.Manage
                 Control<DSkin.DirectUI.DuiTextBox>(form, "duiTxt_Name").Text = "笔试邀请";
                 PageScript.Run(form, "btn_save_Click");
                 Assert.Equal("请输入邮件标题", Control<Control>(form, "lbMsg").Text);
-                Control<EVLAVAN.HR.Main.usContrl.Common.ucTextBoxLable>(form, "ucTextBoxLable_Title").SetValue("笔试通知", new List<EVLAVAN.HR.Main.Model.EmailCompany>());
+                Control<EVLAVAN.HR.Main.usContrl.Common.ucTextBoxLable>(form, "ucTextBoxLable_Title").SetValue("{{姓名}}的笔试通知：{{姓名}}", new List<EVLAVAN.HR.Main.Model.EmailCompany>());
                 var editor = Control<Knote.Widgets.NewKEditor>(form, "kEditor1");
                 Assert.True(PageScript.Pump(() => PageScript.Field<DSkinBlinkBrowserClient>(editor, "kBrowser1").IsLoadingCompleted));
                 // The editor holds the variable its 求职者姓名 button inserts (newbtn_Click); it is saved as its code.
@@ -245,7 +245,7 @@ namespace Program.Tests.Manage
 
             }));
             var tpl = server.State["emailtpls"].Single();
-            Assert.Equal(new object[] { "笔试邀请", "笔试通知", 4 }, new object[] { (string)tpl["name"], (string)tpl["title"], (int)tpl["type"] });
+            Assert.Equal(new object[] { "笔试邀请", "{{姓名}}的笔试通知：{{姓名}}", 4 }, new object[] { (string)tpl["name"], (string)tpl["title"], (int)tpl["type"] });
             Assert.Contains("请于周五参加笔试", (string)tpl["content"]);
             Assert.Contains("{{求职者姓名}}", (string)tpl["content"]);
             Assert.Equal("笔试", (string)server.State["email_types"]["1"]["4"]);
