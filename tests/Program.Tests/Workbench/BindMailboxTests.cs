@@ -186,6 +186,11 @@ namespace Program.Tests.Workbench
                 {
                     form.Show();
                     PageScript.Field<ucTextBoxMailLable>(form, "txt_receiver").SetValue("u1@test.local");
+                    // A contact picked for cc, the cc row closed and opened again (emptied), then another contact picked.
+                    var cc = PageScript.Field<ucTextBoxMailLable>(form, "txt_copyTo");
+                    cc.InsertLable(new EVLAVAN.HR.Main.Model.CollaboratorModel { mail = "u3@test.local" });
+                    PageScript.Run(form, "lb_copyto_Click"); PageScript.Run(form, "lb_copyto_Click");
+                    cc.InsertLable(new EVLAVAN.HR.Main.Model.CollaboratorModel { mail = "u1@test.local" });
                     PageScript.Field<Control>(form, "txt_theme").Text = subject;
                     var attach = PageScript.Field<ucEmailAttachAdd>(form, "ucEmailAttachAdd_my");
                     attach.List_attach = new List<e_email_attch> { new e_email_attch { file_name = "cv.doc", file_path = file } };
@@ -202,6 +207,7 @@ namespace Program.Tests.Workbench
                     .FirstOrDefault(m => m.Subject == subject);
                 MailServer.WaitFor(() => Sent() != null);
                 Assert.Contains("Please come on Monday", Sent().HtmlBody);
+                Assert.Equal("u1@test.local", Sent().Cc.Mailboxes.Single().Address);
                 var cv = (MimeKit.MimePart)Sent().Attachments.Single();
                 Assert.Equal("cv.doc", cv.FileName);
                 using (var content = new StreamReader(cv.Content.Open()))
