@@ -414,18 +414,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
                     // The prompt is modal over this dialog and is disposed right after the user
                     // closes it.
-                    if (isClose())
-                    {
-                        return;
-                    }
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
-                        frmMsg.ShowDialog(this);
-                        frmMsg.Dispose();
-                        ucButton_OK.Text = @"重新导出";
-                        ucButton_OK.Enabled = true;
-                    }));
+                    ShowClientClosed(msg);
                 }
                 else
                 {
@@ -509,18 +498,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     string msg = @"{0}电脑未安装简历客户端或未开启简历客户端，请开启客户端中的【简历中心】并完成至少1次以上的简历更新申请。简历客户端顺利更新自动下载完成共计{1}份简历，共享文件夹路径：{2}。";
                     msg = string.Format(msg, FolderPath, Count, j["data"].ToString());
 
-                    if (isClose())
-                    {
-                        return;
-                    }
-                    Invoke(new MethodInvoker(() =>
-                    {
-                        FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
-                        frmMsg.ShowDialog(this);
-                        frmMsg.Dispose();
-                        ucButton_OK.Text = @"重新导出";
-                        ucButton_OK.Enabled = true;
-                    }));
+                    ShowClientClosed(msg);
                 }
                 else
                 {
@@ -1305,6 +1283,27 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         #endregion
 
         #region 自定义函数
+        /// <summary>
+        /// The "close" reply from the worker thread ends here. On the UI thread the prompt is shown
+        /// modal over this dialog and disposed once the user closes it; the OK button then becomes
+        /// a retry button. If the dialog is already gone, nothing is shown.
+        /// </summary>
+        private void ShowClientClosed(string msg)
+        {
+            if (isClose())
+            {
+                return;
+            }
+            Invoke(new MethodInvoker(() =>
+            {
+                FrmMessageBox frmMsg = new FrmMessageBox(msg, MessageBoxButtons.OK, "确认", "", "确定", MessageBoxIcon.Warning);
+                frmMsg.ShowDialog(this);
+                frmMsg.Dispose();
+                ucButton_OK.Text = @"重新导出";
+                ucButton_OK.Enabled = true;
+            }));
+        }
+
         /// <summary>
         /// Every failure path from the worker thread ends here. On the UI thread it restores the OK
         /// button as a retry button and shows the message. If the handle was never created, or is

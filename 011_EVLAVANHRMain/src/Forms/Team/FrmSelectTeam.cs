@@ -61,8 +61,8 @@ namespace EVLAVAN.HR.Main.Forms.Team
                 try
                 {
                     JObject obj = WebApi.GetGroupList();
-                    // When the status is false or the list is null, the catch below shows the retry
-                    // message on the loading panel.
+                    // When the status is false or the list is null, the retry message is shown on
+                    // the loading panel, as for a failed request.
                     if (obj[KeyConst.KEY_STATUS].Value<bool>())
                     {
                         List<TeamInfo> list_Group = Config.JSONStringToList<TeamInfo>(obj[KeyConst.KEY_DATA]["list_Group"].ToString());
@@ -91,27 +91,33 @@ namespace EVLAVAN.HR.Main.Forms.Team
                         }
                         else
                         {
-                            throw new InvalidOperationException();
+                            ShowLoadError();
                         }
                     }
                     else
                     {
-                        throw new InvalidOperationException();
+                        ShowLoadError();
                     }
                 }
                 catch (Exception)
                 {
-                    // Any failure in the request or parsing swaps the spinner for the retry
-                    // message; the loading panel stays shown.
-                    this.BeginInvoke(new MethodInvoker(() =>
-                    {
-                        lb_loading.Text = "加载错误 >_< 请重试";
-                        lb_loading.Visible = true;
-                        pic_loading.Visible = false;
-
-                    }));
+                    ShowLoadError();
                 }
             });
+        }
+        /// <summary>
+        /// Any failure in the request or parsing swaps the spinner for the retry message; the
+        /// loading panel stays shown.
+        /// </summary>
+        private void ShowLoadError()
+        {
+            this.BeginInvoke(new MethodInvoker(() =>
+            {
+                lb_loading.Text = "加载错误 >_< 请重试";
+                lb_loading.Visible = true;
+                pic_loading.Visible = false;
+
+            }));
         }
         /// <summary>
         /// 创建团队
