@@ -309,6 +309,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 bLocalFolder.RemoveFolder(list_FolderId);
                                 // Local rows are already removed at this point. Only the tree
                                 // update is skipped when the control has no handle.
+                                string pushId = syncWait.CallBackResult["data"]["data"]["push_id"].Value<string>();
                                 if (this.IsHandleCreated)
                                 {
                                     if (setControl == null)
@@ -316,10 +317,10 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                         {
                                             #region 配正式表需要
                                             RefreshCountHd.UpdateCountFolder(true);
-                                            this.DeleteFolder(job["data"]["data"]["push_id"].Value<string>());
+                                            this.DeleteFolder(pushId);
                                             this.ClearMyFolder();
 
-                                            foreach (var folderInfo in FolderManage.GetInstance().GetChildFolders(job["data"]["data"]["push_id"].Value<string>()))
+                                            foreach (var folderInfo in FolderManage.GetInstance().GetChildFolders(pushId))
                                             {
                                                 // Trash children are left in place, while every
                                                 // other child of the pushed folder is dropped from
@@ -842,7 +843,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     var dsNode = FolderManage.GetInstance().GetNodeById(this.tv_Chanel, pid);
                     // The search-result callback is raised again only when the parent node has no
                     // children.
-                    if (dsNode.Nodes.Count > 0)
+                    if (dsNode == null || dsNode.Nodes.Count > 0)
                     {
                     }
                     else
