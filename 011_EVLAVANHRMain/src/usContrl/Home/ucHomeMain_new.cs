@@ -182,7 +182,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
                                     // HomeBind sets the bar visible only for a non-empty message.
                                     // An empty "AgentProclamation" therefore hides the bar even
                                     // when the rest of the data is present.
-                                    string noticeMsg = job["data"]["AgentProclamation"].ToString();
+                                    string noticeMsg = null != job["data"]["AgentProclamation"] ? job["data"]["AgentProclamation"].ToString() : string.Empty;
                                     HomeBind(noticeMsg);
 
                                     // Each count is optional. An absent field leaves the
