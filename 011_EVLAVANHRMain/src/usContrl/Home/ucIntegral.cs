@@ -17,8 +17,8 @@ namespace EVLAVAN.HR.Main.usContrl.Home
             }
             set
             {
-                // The text and layout are only touched when the value actually changes.
-                if (_signPoint != value)
+                // The text and layout are only touched when the value or the shown text differs.
+                if (_signPoint != value || lb_signIn_Count.Text != $"{value}")
                 {
                     _signPoint = value;
 
