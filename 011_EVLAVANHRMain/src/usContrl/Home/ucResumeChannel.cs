@@ -82,19 +82,19 @@ namespace EVLAVAN.HR.Main.usContrl.Home
         public void SetContrl()
         {
             // Each board is checked for the current user within the current team; a board with an
-            // existing account gets isEnable = false, so the negation on the next line is what
+            // existing account gets isEnable = true, so the flag passed on the next line is what
             // decides the look.
             bool qcwyBool = ztBLL.IsExist(UserToken.UserId, (int)EnumAccountType.QCWY, UserToken.TeamId);
-            this.SetBtnStatus(btn_guanlian_qcwy, !qcwyBool);
+            this.SetBtnStatus(btn_guanlian_qcwy, qcwyBool);
 
             bool zlzpBool = ztBLL.IsExist(UserToken.UserId, (int)EnumAccountType.ZHILIAN, UserToken.TeamId);
-            this.SetBtnStatus(btn_guanlian_zhilian, !zlzpBool);
+            this.SetBtnStatus(btn_guanlian_zhilian, zlzpBool);
 
             bool tcBool = ztBLL.IsExist(UserToken.UserId, (int)EnumAccountType.WUBATONGCHENG, UserToken.TeamId);
-            this.SetBtnStatus(btn_guanlian_58, !tcBool);
+            this.SetBtnStatus(btn_guanlian_58, tcBool);
 
             bool lpwBool = ztBLL.IsExist(UserToken.UserId, (int)EnumAccountType.LEIPIN, UserToken.TeamId);
-            this.SetBtnStatus(btn_guanlian_lpw, !lpwBool);
+            this.SetBtnStatus(btn_guanlian_lpw, lpwBool);
 
         }
 
@@ -127,7 +127,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
         public void SetZlzp(bool isVisible)
         {
             // The flag goes straight to SetBtnStatus, so true here enables and styles the button
-            // rather than changing Visible; unlike SetContrl there is no negation.
+            // rather than changing Visible; as in SetContrl there is no negation.
             this.SetBtnStatus(btn_guanlian_zhilian, isVisible);
         }
         /// <summary>
