@@ -161,12 +161,12 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         #region 选中数据源 设置表格是否打勾 
         private string _selectId;
         /// <summary>
-        /// Rebuilds _selectItems from List_DataSouce by substring match of each id against
-        /// _selectId. For example, with _selectId "12,30", the ids 1, 2, 3, 12 and 30 all match.
+        /// Rebuilds _selectItems from List_DataSouce by exact match of each id against the
+        /// comma-separated _selectId. For example, with _selectId "12,30", only the ids 12 and 30 match.
         /// Null or empty clears every tick. The list is always rebound, even when List_DataSouce is
         /// null.
         /// </summary>
-        public string SelectId { get { return _selectId; } set { _selectId = value; if (List_DataSouce != null && List_DataSouce.Count > 0) { _selectItems = new List<CollaboratorModel>(); for (int i = 0; i < List_DataSouce.Count; i++) { var model = List_DataSouce[i]; if (!string.IsNullOrEmpty(_selectId)) { model.IsCheck = _selectId.Contains(model.id.ToString()) ? true : false; } else { model.IsCheck = false; } if (model.IsCheck) { _selectItems.Add(model); } } } BindData(List_DataSouce, false); } }
+        public string SelectId { get { return _selectId; } set { _selectId = value; if (List_DataSouce != null && List_DataSouce.Count > 0) { _selectItems = new List<CollaboratorModel>(); for (int i = 0; i < List_DataSouce.Count; i++) { var model = List_DataSouce[i]; if (!string.IsNullOrEmpty(_selectId)) { model.IsCheck = _selectId.Split(',').Any(s => s.Trim() == model.id.ToString()) ? true : false; } else { model.IsCheck = false; } if (model.IsCheck) { _selectItems.Add(model); } } } BindData(List_DataSouce, false); } }
         #endregion
         [Description("选中面试官")]
         public event SelectChangeEventHandler SelectChange;
