@@ -95,8 +95,8 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                         CollaboratorModel coll = (CollaboratorModel)k.Data;
                         if (this._selectItems != null && _selectItems.Count > 0)
                         {
-                            // A ticked row whose id is already in _selectItems is added a second
-                            // time, so its name and address then appear twice in the box.
+                            // A ticked row whose id is already in _selectItems replaces that entry,
+                            // so its name and address appear once in the box.
                             var colls = _selectItems.Where(p => p.id == coll.id).FirstOrDefault();
                             if (colls != null)
                             {
@@ -109,7 +109,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                                     list.Where(p => p.id == coll.id).FirstOrDefault().IsCheck = false;
                                 }
                                 else
-                                    _selectItems.Add(coll);
+                                    _selectItems[_selectItems.IndexOf(colls)] = coll;
                             }
                             else
                                 _selectItems.Add(coll);
@@ -179,18 +179,22 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                     {
                         //选择邮箱地址（里面有可能有重复的邮箱，可以做标记，不让其重复显示）
                         string txt = this._txt_email.Text;
-                        // Box entries written by the tick handler have the form name（mail）, so
-                        // they never equal a bare address; only bare addresses added here are
-                        // matched.
+                        // Box entries written by the tick handler have the form name（mail）, and
+                        // bare addresses are added here; both forms are matched.
                         if (txt != "")
                         {
                         //字符串转成数组
                             string[] emailarr = txt.Split(';');
                             
-                            bool flag = emailarr.Contains(lcoll[i].mail);
+                            bool flag = emailarr.Contains(lcoll[i].mail) || emailarr.Contains(lcoll[i].name + "（" + lcoll[i].mail + "）");
                             if (flag == true)
                             {
                                 lcoll[i].IsCheck = true;
+                                var old = this._selectItems.FirstOrDefault(p => p.id == lcoll[i].id);
+                                if (old != null)
+                                    this._selectItems[this._selectItems.IndexOf(old)] = lcoll[i];
+                                else
+                                    this._selectItems.Add(lcoll[i]);
                             }
                             
                         }
