@@ -362,8 +362,8 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                                     // departments were already built.
                                     string add_time = token2[j]["add_time"] != null ? Config.ConvertStringToDateTime(token2[j]["add_time"].ToString()).ToString("yyyy.MM.dd HH:mm") : "";
                                     string start_time = token2[j]["start_time"] != null ? Config.ConvertStringToDateTime(token2[j]["start_time"].ToString()).ToString("yyyy.MM.dd HH:mm") : "";
-                                    jobTitle1.add_time = start_time;
-                                    jobTitle1.start_time = add_time;
+                                    jobTitle1.add_time = add_time;
+                                    jobTitle1.start_time = start_time;
                                     jobTitle1.count = token2[j]["count"].ToString();
                                     jobTitle1.desc = token2[j]["desc"].ToString();
                                     jobTitle1.remark = token2[j]["remark"].ToString();
