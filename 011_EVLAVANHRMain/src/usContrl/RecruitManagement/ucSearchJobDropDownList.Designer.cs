@@ -374,7 +374,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
                         DuiLabel lbl_name = ListBox_mailBox.Items[i].Controls[0] as DuiLabel;
                         if (i == index)
                         {
-                            if (lbl_name != null) lbl_name.ForeColor = System.Drawing.ColorTranslator.FromHtml("#4c89fb");
+                            if (lbl_name != null) lbl_name.ForeColor = System.Drawing.Color.White;
                             ListBox_mailBox.Items[i].BackColor = System.Drawing.ColorTranslator.FromHtml("#4c89fb");
                         }
                         else
