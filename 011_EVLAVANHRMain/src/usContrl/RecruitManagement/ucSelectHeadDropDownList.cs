@@ -55,6 +55,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             {
                 // Clearing first makes each bind replace the rows rather than append to them.
                 ListBox_mailBox.Items.Clear();
+                _list_DataSouce = cityList;
 
                 foreach (PositionHead item in cityList)
                 {
