@@ -78,9 +78,9 @@ namespace EVLAVAN.HR.Main.usContrl
             base.ToolStripDropDown.AutoSize = false;
             base.ToolStripDropDown.Opened += ToolStripDropDown_Opened;
 
-            // The default text shows only while no id has been chosen; a selection made before
-            // load keeps whatever text it set.
-            if (string.IsNullOrEmpty(_selectId))
+            // The default text shows only while no entry has been selected; a selection made
+            // before load keeps whatever text it set.
+            if (string.IsNullOrEmpty(_selectId) || this._selectCB == null)
             {
                 this.lb_txt.Text = this._defaultText;
             }
