@@ -221,12 +221,12 @@ namespace EVLAVAN.HR.Main.usContrl
         }
 
         /// <summary>
-        /// SelectCB is left unchanged here, so it can still hold the last entry after the selection
-        /// is cleared.
+        /// SelectCB is cleared here along with the id and the label.
         /// </summary>
         public void CleaarSelect()
         {
             this._selectId = string.Empty;
+            this._selectCB = null;
             this.lb_txt.Text = this._defaultText;
             if (this.ucCompanyDropDownList_My != null)
             {

@@ -76,8 +76,8 @@ namespace EVLAVAN.HR.Main.usContrl
             this.ToolStripDropDown.AutoSize = false;
             this.ToolStripDropDown.Opened += ToolStripDropDown_Opened;
             // A preselected id keeps the label text that SetSelectById already wrote; the prompt
-            // text is shown only when no id is set.
-            if (string.IsNullOrEmpty(_selectId))
+            // text is shown only when no item has been matched.
+            if (string.IsNullOrEmpty(_selectId) || _selectCB == null)
             {
                 lb_txt.Text = this._defaultText;
             }
@@ -219,8 +219,8 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void CleaarSelect()
         {
-            // SelectCB is not reset here, so it keeps the last chosen item after the label goes
-            // back to the prompt.
+            // SelectCB is reset here along with the label going back to the prompt.
+            this._selectCB = null;
             this._selectId = string.Empty;
             this.lb_txt.Text = this._defaultText;
             if (this.ucCustomDropDownList_My != null)

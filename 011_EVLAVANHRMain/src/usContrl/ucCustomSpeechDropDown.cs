@@ -272,8 +272,9 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void ClearSelect()
         {
-            // Resets the display to the placeholder; SelectCB still holds the last item.
+            // Resets SelectCB and the display to the placeholder.
             _selectId = string.Empty;
+            _selectCB = null;
             lb_txt.Text = _defaultText;
             pic.Image = null;
             if (ucCustomDropDownList_My != null)

@@ -270,9 +270,9 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void ClearSelect()
         {
-            // Resets the id and label but keeps _selectCB, so SelectCB still returns the last
-            // position after clearing.
+            // Resets the id, SelectCB and the label.
             this._selectId = string.Empty;
+            this._selectCB = null;
             this.lb_txt.Text = this._defaultText;
             this.lb_txt.ForeColor = Color.FromArgb(187, 187, 187);
             
