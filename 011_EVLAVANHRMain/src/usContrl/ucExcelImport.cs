@@ -281,7 +281,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     }
                 }
                 //判断是否有手机号匹配
-                if (!(list.Exists(k => k.match_code == "644_cellphone2") && list.Exists(k => k.match_code == "644_cellphone")))
+                if (!(list.Exists(k => k.match_code == "644_cellphone2") || list.Exists(k => k.match_code == "644_cellphone")))
                 {
                     FrmMessageBox alert = new FrmMessageBox("请选择 “手机号/手机号2” 其中1个字段进行匹配", MessageBoxButtons.OK);
                     alert.ShowDialog(this);
@@ -304,30 +304,34 @@ namespace EVLAVAN.HR.Main.usContrl
 
                 //判断手机号和固话
                 ExcelMatchingModel Model_tel = list.Find(k => k.match_code == "644_cellphone");
-                // Neither Find can return null here, because the check above returns unless both
-                // codes are present in the mapping list.
+                // Either Find can return null when only one code is mapped. The check above
+                // returns unless at least one of the two codes is present in the mapping list.
                 ExcelMatchingModel Model_mobile = list.Find(k => k.match_code == "644_cellphone2");
-                string tel_colname = Model_tel.source_name;
-                string mobile_colname = Model_mobile.source_name;
+                string tel_colname = Model_tel == null ? null : Model_tel.source_name;
+                string mobile_colname = Model_mobile == null ? null : Model_mobile.source_name;
                 List<int> list_remove_row = new List<int>();
-                // A row is dropped when the 644_cellphone column is blank, or the 644_cellphone2
-                // column is blank, not a whole number, or fails the pattern. Every kept row
-                // therefore has both columns filled.
+                // A row is dropped when both phone columns are blank, or when the 644_cellphone2
+                // column is filled but is not a whole number or fails the pattern. Every kept row
+                // therefore has at least one column filled.
                 for (int i = 0; i < dt_Excel.Rows.Count; i++)
                 {
-                    if (dt_Excel.Rows[i][tel_colname].ToString().Trim() == string.Empty)
+                    string tel = tel_colname == null ? string.Empty : dt_Excel.Rows[i][tel_colname].ToString().Trim();
+                    var str = mobile_colname == null ? string.Empty : dt_Excel.Rows[i][mobile_colname].ToString().Trim();
+                    if (tel == string.Empty && str == string.Empty)
                     {
                         list_remove_row.Add(i);
+                        continue;
+                    }
+                    if (str == string.Empty)
+                    {
                         continue;
                     }
                     long temp = 0;
-                    if (dt_Excel.Rows[i][mobile_colname].ToString().Trim() == string.Empty
-                        || !long.TryParse(dt_Excel.Rows[i][mobile_colname].ToString().Trim(), out temp))
+                    if (!long.TryParse(str, out temp))
                     {
                         list_remove_row.Add(i);
                         continue;
                     }
-                    var str = dt_Excel.Rows[i][mobile_colname].ToString().Trim();
                     // The value must be exactly 11 digits and start with one of the listed
                     // prefixes. For example, 13912345678 passes (13, then 9, then 8 more digits),
                     // while 12012345678 and 1391234567 are rejected.
@@ -444,8 +448,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 else
                 {
-                    // Type 3 statuses need a reason. Only OK copies OutReason and Remark, but the
-                    // Tag and Text below are set whether or not the dialog returns OK.
+                    // Type 3 statuses need a reason. Only OK copies OutReason and Remark and lets
+                    // the Tag and Text below be set; otherwise the current status is kept.
                     if (e.item.type == 3)
                     {
                         FrmReasonMsg frm = new FrmReasonMsg();
@@ -457,6 +461,11 @@ namespace EVLAVAN.HR.Main.usContrl
                             ucContextMenuStrip_My.SetSelectedStatus(e.item.id);
                             OutReason = frm.OutReason;
                             Remark = frm.Remark;
+                        }
+                        else
+                        {
+                            frm.Dispose();
+                            return;
                         }
                         frm.Dispose();
                     }
