@@ -354,9 +354,10 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void CleaarSelect()
         {
-            // This resets the text and the stored ID, but it does not remove existing tags or
-            // uncheck the data source items.
+            // This resets the text and the stored ID and removes existing tags; the list's empty
+            // SelectId unchecks the data source items.
             _selectId = string.Empty;
+            lb_txt.Controls.Clear();
             lb_txt.Text = _defaultText;
             if (ucInterviewerDropDownList_My != null)
             {
@@ -429,7 +430,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 // The check states are reset only when the label still shows the default text,
                 // meaning nothing has been picked yet. Once tags exist, the existing checks are
                 // kept.
-                if (lb_txt.Text == _defaultText)
+                if (lb_txt.Text == _defaultText && lb_txt.Controls.Count == 0)
                 {
                     var list = this.ucInterviewerDropDownList_My.List_DataSouce;
                     if(list != null && list.Count > 0)
