@@ -115,9 +115,9 @@ namespace EVLAVAN.HR.Main.usContrl
                             // Mode 1 deletes the one entry with this id. The clear button uses
                             // mode 2 with id 0.
                             JObject msgobj = WebApi.DelSearchHistory(1, this.HistoryKeywordModel.id);
-                            // "flag" must be present in a non-null reply. If it is missing, the
-                            // exception ends in the Load catch and is logged there.
-                            if (msgobj != null && msgobj["flag"].Value<bool>())
+                            // A reply without "flag" counts as failure; the Load catch does not
+                            // cover this handler, so nothing here may throw.
+                            if (msgobj != null && (bool?)msgobj["flag"] == true)
                             {
                                 // Match by id, because the bound instance may differ from the
                                 // model carried by the task.

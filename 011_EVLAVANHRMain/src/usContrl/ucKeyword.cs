@@ -157,9 +157,9 @@ namespace EVLAVAN.HR.Main.usContrl
 							// The list is only changed after the service reports success; on
 							// failure or a null reply the row stays visible.
 							JObject jObject = WebApi.DelSearchHistory(1, this.HistoryKeywordModel.id);
-							// Throws if the reply lacks "result"; the catch belongs to Load, not
-							// this handler, so it is not caught here.
-							if (jObject != null && jObject["result"].Value<bool>())
+							// A reply without "result" counts as failure; the catch belongs to
+							// Load, not this handler, so nothing here may throw.
+							if (jObject != null && (bool?)jObject["result"] == true)
 							{
 								HistoryKeyword historyKeyword = (from p in this.hisList
 								where p.id == this.HistoryKeywordModel.id
