@@ -193,13 +193,25 @@ namespace EVLAVAN.HR.Main.usContrl
                 dpBg.Controls.Add(duiLabelNumber);
             }
             //列表项是否隐藏
-            if (this._listChannel.Exists((k) => { return k.Name == ChanneItem.ParentName && k.IsOpen == false; }))
+            if (AnyAncestor(ChanneItem, (k) => { return k.IsOpen == false; }))
             {
                 duiBaseControl.Visible = false;
             }
             return duiBaseControl;
         }
         #endregion
+
+        private bool AnyAncestor(ChannelList item, Predicate<ChannelList> match)
+        {
+            var parent = _listChannel.Find((k) => { return k.Name == item.ParentName; });
+            for (int i = 0; parent != null && i < _listChannel.Count; i++)
+            {
+                if (match(parent)) return true;
+                var current = parent;
+                parent = _listChannel.Find((k) => { return k.Name == current.ParentName; });
+            }
+            return false;
+        }
 
         #region 取消选择
         public void SetUnClick()
@@ -253,18 +265,17 @@ namespace EVLAVAN.HR.Main.usContrl
             //修改数据源
             ChanneItem.IsOpen = !ChanneItem.IsOpen;
             //修改子项的隐藏情况
-            var listItem = _listChannel.FindAll((k) => { return k.ParentName == ChanneItem.Name; });
+            var listItem = _listChannel.FindAll((k) => { return AnyAncestor(k, (p) => { return p == ChanneItem; }); });
             // FindAll returns an empty list, not null, when nothing matches, so the loop simply
             // runs zero times.
             if (listItem != null)
             {
                 foreach (var item in listItem)
                 {
-                    // Only direct children follow the parent. Grandchildren keep their own Visible
-                    // state, so a collapsed parent can leave open grandchildren showing. Find
+                    // Every descendant is shown only when all of its ancestors are open. Find
                     // returns the first control whose Name matches, so names must be unique. A
                     // child with no listed control ends in a null dereference.
-                    listBox_Main.Items.Find((k) => { return k.Name == item.Name; }).Visible = ChanneItem.IsOpen;
+                    listBox_Main.Items.Find((k) => { return k.Name == item.Name; }).Visible = !AnyAncestor(item, (p) => { return p.IsOpen == false; });
                 }
             }
             //修改图形
