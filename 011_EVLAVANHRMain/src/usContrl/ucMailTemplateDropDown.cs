@@ -283,12 +283,13 @@ namespace EVLAVAN.HR.Main.usContrl
 
 
         /// <summary>
-        /// Clears the id and the list's selection and shows the default text again. SelectCB keeps
-        /// its last value and SelectChange is not raised.
+        /// Clears the id and the list's selection and shows the default text again. SelectCB gets
+        /// a null value and SelectChange is not raised.
         /// </summary>
         public void CleaarSelect()
         {
             this._selectId = string.Empty;
+            this._selectCB = null;
             this.lb_txt.Text = this._defaultText;
             if (ucMailTemplateDropDownList_My != null)
             {
