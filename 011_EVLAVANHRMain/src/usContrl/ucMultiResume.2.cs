@@ -270,8 +270,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 // menu is reloaded and the recruitment menu is flagged for refresh.
                 if (e.item == null)
                 {
-                    // The form is created and shown from a Task running on a thread-pool thread
-                    // rather than the UI thread.
+                    // The form is created and shown from a Task run synchronously on the UI
+                    // thread.
                     Task task = new Task(() =>
                     {
                         CreateNewJobProcessForm frm = new CreateNewJobProcessForm();
@@ -282,7 +282,8 @@ namespace EVLAVAN.HR.Main.usContrl
                         }
                         frm.Dispose();
                     });
-                    task.Start();
+                    task.RunSynchronously();
+                    task.Wait();
                     return;
                 }
                 // type 1 sets the stage directly through FrmLoadSetStatus. type 2 routes by the
@@ -292,9 +293,12 @@ namespace EVLAVAN.HR.Main.usContrl
                 {
                     Thread thread = new Thread(() =>
                     {
-                        FrmLoadSetStatus frm = new FrmLoadSetStatus(Rid.ToString(),e.item.id,e.item.name);
-                        frm.ShowDialog(this);
-                        frm.Dispose();
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            FrmLoadSetStatus frm = new FrmLoadSetStatus(Rid.ToString(),e.item.id,e.item.name);
+                            frm.ShowDialog(this);
+                            frm.Dispose();
+                        }));
                     });
                     thread.IsBackground = true;
                     thread.Start();
@@ -526,8 +530,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 {
                     action = () =>
                     {
-                        // The delete dialog is shown from a thread-pool task, the same way as the
-                        // job-process form above.
+                        // The delete dialog is shown from a thread-pool task.
                         FrmDeleteResume frm = new FrmDeleteResume(rids);
                         frm.ShowDialog(this);
                         frm.Dispose();
