@@ -188,28 +188,41 @@ namespace EVLAVAN.HR.Main.usContrl
                     // so a slow GetResume cannot draw stale résumés over a newer binding.
                     string oldrid = this._rid;
                     this.rid = this._rid;
-                    // This thread writes control properties and clears control collections
-                    // directly, with no Invoke. It also resets the shared x and pb fields, which
-                    // InitControl and InitMoreControl then advance as a layout cursor.
+                    // This thread loads the résumés and runs every control change on the UI
+                    // thread through Invoke. It also resets there the shared x and pb fields,
+                    // which InitControl and InitMoreControl then advance as a layout cursor.
                     Thread thread = new Thread(() =>
                     {
-                        // x is the left edge of the next thumbnail. It restarts at 60 on every
-                        // binding so thumbnails from an earlier call do not push the new ones to
-                        // the right.
-                        x = 60;
-                        pb = null;
-                        _x = 60;
-                        _y = 330;
-                        this.lb_smname.Text = String.Empty;
-                        this.lb_jobname.Text = String.Empty;
-                        this.lb_personguid.Text = String.Empty;
+                        bool stale = false;
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            if (oldrid != this._rid)
+                            {
+                                stale = true;
+                                return;
+                            }
+                            // x is the left edge of the next thumbnail. It restarts at 60 on every
+                            // binding so thumbnails from an earlier call do not push the new ones to
+                            // the right.
+                            x = 60;
+                            pb = null;
+                            _x = 60;
+                            _y = 330;
+                            this.lb_smname.Text = String.Empty;
+                            this.lb_jobname.Text = String.Empty;
+                            this.lb_personguid.Text = String.Empty;
 
-                        this.duiPictureBox1.Visible = false;
-                        this.lb_more.Visible = false;
+                            this.duiPictureBox1.Visible = false;
+                            this.lb_more.Visible = false;
 
-                        this.baseCtrol_top_resumes.DUIControls.Clear();
-                        this.baseCtrol_resumes.DUIControls.Clear();
-                        this.pnl_dynamic.Controls.Clear();
+                            this.baseCtrol_top_resumes.DUIControls.Clear();
+                            this.baseCtrol_resumes.DUIControls.Clear();
+                            this.pnl_dynamic.Controls.Clear();
+                        });
+                        if (stale)
+                        {
+                            return;
+                        }
                         int index = 0;
                         foreach (string id in rids)
                         {
@@ -235,63 +248,75 @@ namespace EVLAVAN.HR.Main.usContrl
                                     // may become the first one that draws the job thumbnails.
                                     continue;
                                 }
-                                if (oldrid != this._rid)
+                                this.Invoke((MethodInvoker)delegate
                                 {
-                                    return;
-                                }
-                                // Only the first résumé that loads contributes the job thumbnails.
-                                // The first applied job is not drawn, so at most two extra jobs
-                                // get numbered cards. For example, with 5 applyJobs cards "1" and
-                                // "2" are drawn, and since 5 - 1 > 2 a "更多" card is added.
-                                if (index == 0)
-                                {
-                                    if (resume.applyJobs != null && resume.applyJobs.Count > 1)
+                                    if (oldrid != this._rid)
                                     {
-                                        for (var id1 = 0; id1 < resume.applyJobs.Count - 1; id1++)
+                                        stale = true;
+                                        return;
+                                    }
+                                    // Only the first résumé that loads contributes the job thumbnails.
+                                    // The first applied job is not drawn, so at most two extra jobs
+                                    // get numbered cards. For example, with 5 applyJobs cards "1" and
+                                    // "2" are drawn, and since 5 - 1 > 2 a "更多" card is added.
+                                    if (index == 0)
+                                    {
+                                        if (resume.applyJobs != null && resume.applyJobs.Count > 1)
                                         {
-                                            if (id1 >= 2)
+                                            for (var id1 = 0; id1 < resume.applyJobs.Count - 1; id1++)
                                             {
-                                                break;
+                                                if (id1 >= 2)
+                                                {
+                                                    break;
+                                                }
+                                                else
+                                                {
+                                                    this.duiPictureBox1.Visible = true;
+                                                    this.lb_more.Visible = true;
+                                                    this.InitControl(id1, (id1 + 1).ToString());
+                                                }
                                             }
-                                            else
+                                            // The "更多" card is added only when more than two jobs
+                                            // remain after the first. It is created with index 0,
+                                            // which makes InitMoreControl build a new picture box.
+                                            if (resume.applyJobs.Count - 1 > 2)
                                             {
-                                                this.duiPictureBox1.Visible = true;
-                                                this.lb_more.Visible = true;
-                                                this.InitControl(id1, (id1 + 1).ToString());
+                                                this.InitMoreControl(0, "更多");
                                             }
-                                        }
-                                        // The "更多" card is added only when more than two jobs
-                                        // remain after the first. It is created with index 0,
-                                        // which makes InitMoreControl build a new picture box.
-                                        if (resume.applyJobs.Count - 1 > 2)
-                                        {
-                                            this.InitMoreControl(0, "更多");
                                         }
                                     }
-                                }
-                                if (oldrid != this._rid)
+                                    if (oldrid != this._rid)
+                                    {
+                                        stale = true;
+                                        return;
+                                    }
+                                    this.BindUI(resume);
+                                });
+                                if (stale)
                                 {
                                     return;
                                 }
-                                this.BindUI(resume);
                                 index++;
                             }
                         }
-                        // 判断简历是否带有个人token
-                        var p_guid = this.lb_personguid.Text;
-                        if (!string.IsNullOrWhiteSpace(p_guid))
+                        this.Invoke((MethodInvoker)delegate
                         {
-                            pnl_operate.Visible = false;
-                            pnl_tel.Visible = false;
-                            pnl_email.Visible = false;
-                            pnl_smtel.Visible = false;
-                            dSkinLabel2.Text = "仅查看";
-                            duiPictureBox2.BackgroundImage = EVLAVAN.HR.Main.Properties.Resources.ill_resumetemplate;
-                            pic_face.Visible = false;
-                            lb_more.Visible = false;
-                            duiPictureBox1.Visible = false;
+                            // 判断简历是否带有个人token
+                            var p_guid = this.lb_personguid.Text;
+                            if (!string.IsNullOrWhiteSpace(p_guid))
+                            {
+                                pnl_operate.Visible = false;
+                                pnl_tel.Visible = false;
+                                pnl_email.Visible = false;
+                                pnl_smtel.Visible = false;
+                                dSkinLabel2.Text = "仅查看";
+                                duiPictureBox2.BackgroundImage = EVLAVAN.HR.Main.Properties.Resources.ill_resumetemplate;
+                                pic_face.Visible = false;
+                                lb_more.Visible = false;
+                                duiPictureBox1.Visible = false;
 
-                        }
+                            }
+                        });
 
 
                     });
