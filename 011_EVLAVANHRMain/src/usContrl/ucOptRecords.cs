@@ -202,12 +202,12 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 else
                 {
-                    // twoType 0 keeps every entry of the chosen type, whatever its type_id. A
-                    // non-zero twoType also has to match type_id, which splits type 1 into posted
-                    // jobs and candidates.
+                    // twoType 0 keeps the entries of the chosen type, except candidate entries
+                    // (type_id 1) under type 1. A non-zero twoType also has to match type_id, which
+                    // splits type 1 into posted jobs and candidates.
                     if (twoType == 0)
                     {
-                        list = list.Where(p => p.type == searchType).ToList();
+                        list = list.Where(p => p.type == searchType && (searchType != 1 || p.type_id != 1)).ToList();
                     }
                     else
                     {
