@@ -106,6 +106,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 }
                 else
                 {
+                    pnl_main.Controls.Clear();
                     pnl_main.DUIControls.Clear();
                     pnl_main.Location = new Point(0, 0);
 
@@ -142,7 +143,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
                         pic.Image = bitmap;
                         pic.Size = new Size(this.pnl_main.Width, bitmap.Height);
-                        pic.Location = new Point(0, i * pic.Height);
+                        pic.Location = new Point(0, top);
                         pic.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                         pic.Virtualization = true;
                         pic.SizeMode = PictureBoxSizeMode.CenterImage;
@@ -337,7 +338,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 filelength = (int)fs.Length;           //获得文件长度 
                 Byte[] image = new Byte[filelength];   //建立一个字节数组 
                 fs.Read(image, 0, filelength);         //按字节流读取 
-                System.Drawing.Image result = System.Drawing.Image.FromStream(fs);
+                System.Drawing.Image result = System.Drawing.Image.FromStream(new MemoryStream(image));
 
                 fs.Close();
                 // Copying into a new Bitmap lets the returned image be used after the stream is
