@@ -89,7 +89,15 @@ namespace EVLAVAN.HR.Main.usContrl
 
             // The whole bar is rebuilt on every call. Old buttons and their handlers go away with
             // the cleared controls.
+            Control[] oldControls = new Control[Controls.Count];
+            Controls.CopyTo(oldControls, 0);
             Controls.Clear();
+            foreach (Control item in oldControls)
+            {
+                Font oldFont = item.Font;
+                item.Dispose();
+                oldFont.Dispose();
+            }
             // A page size of zero or less would break the page-count division, so it falls back to
             // 50.
             if (_pageSize <= 0)
@@ -116,6 +124,8 @@ namespace EVLAVAN.HR.Main.usContrl
             lb_TotalCount.AutoSize = true;
             lb_TotalCount.TabIndex = 1;
             lb_TotalCount.Text = string.Format("共{0}条", _totalCount);
+            Controls.Add(lb_TotalCount);
+            x += lb_TotalCount.Width;
 
             DSkin.Controls.DSkinButton btn_Previous = new DSkin.Controls.DSkinButton();
             SetButtonStyle(btn_Previous, 1, "");
