@@ -115,7 +115,16 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 // Every rebuild throws away all child controls and makes them again, so handlers
                 // and styles are attached fresh each time and no control outlives one call.
-                this.Controls.Clear();
+                while (this.Controls.Count > 0)
+                {
+                    Control oldCtrl = this.Controls[0];
+                    Font oldFont = oldCtrl.Font;
+                    oldCtrl.Dispose();
+                    if (!object.ReferenceEquals(oldFont, this.Font))
+                    {
+                        oldFont.Dispose();
+                    }
+                }
                 // A page size of zero or less is reset to 50 here, before the page count divides
                 // by it.
                 if (_pageSize <= 0)
