@@ -265,7 +265,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     #region TXT处理
                     try
                     {
-                        string content = System.IO.File.ReadAllText(_soursePath);
+                        string content = System.IO.File.ReadAllText(_soursePath, FilesHelper.GetFileEncodeType(_soursePath));
                         // The same doctype fix is applied to a file that is already .txt123.
                         // Because the file is rewritten in place with OpenOrCreate, the rewrite
                         // happens on the first view only, since the doctype is then present.
