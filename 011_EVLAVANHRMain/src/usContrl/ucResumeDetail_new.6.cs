@@ -548,8 +548,11 @@ namespace EVLAVAN.HR.Main.usContrl
                             html = RecommendReportManage.CreateResumeReportHtml((int)rid, report.content);
                         }
 
-                        brows_Report.HTML = html;
-                        ddl_RecommReport.Enabled = true;
+                        BeginInvoke(new MethodInvoker(() =>
+                        {
+                            brows_Report.HTML = html;
+                            ddl_RecommReport.Enabled = true;
+                        }));
                     }
                     catch (Exception ex)
                     {
