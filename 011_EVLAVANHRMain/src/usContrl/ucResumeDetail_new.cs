@@ -570,6 +570,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 itemModules.ucResumeDetailTop_my.FirstSetClick += new usContrl.ucResumeDetailTop_new.FirstSetClickEventHandler(ucResumeDetailTop_my_FirstSetClick);
                 itemModules.ucResumeDetailTop_my.ReLoadResumeListItem += new EventHandler<ReLoadResumeListItemEventArgs>(ucResumeDetailTop_my_ReLoadResumeListItem);
                 itemModules.ucResumeDetailTop_my.Rid = rid;
+                itemModules.Rid = rid;
                 itemModules.ucResumeDetailTop_my.SoursePath = sr.Resume.SoursePath;
                 itemModules.ucResumeDetailTop_my.Source = sr.Resume.Source;
                 itemModules.ucResumeDetailTop_my.Extension = sr.Resume.Extension;
