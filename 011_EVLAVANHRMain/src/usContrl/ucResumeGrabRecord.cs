@@ -52,8 +52,8 @@ namespace EVLAVAN.HR.Main.usContrl
             get { return _dataSource; }
             set
             {
-                // The old list is unhooked only when null is assigned.
-                if (value == null)
+                // The old list is unhooked on every assignment.
+                if (_dataSource != null)
                 {
                     if (_dataSource != null)
                     {
@@ -183,7 +183,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 else if (info.flag == 4)
                 {
                     List<GraspingRepeat> temliststatus = new List<GraspingRepeat>();
-                    temliststatus = Config.JSONStringToList<GraspingRepeat>(info.todoData);
+                    temliststatus = Config.JSONStringToList<GraspingRepeat>(info.todoData) ?? new List<GraspingRepeat>();
                     //设置类型
                     if (temliststatus != null&&temliststatus.Count > 0) {
                         temliststatus.ForEach(p =>
