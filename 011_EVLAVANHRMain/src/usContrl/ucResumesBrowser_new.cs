@@ -329,7 +329,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 _isLoaded = true;
                 // When Url was set before Load, OpenUrl only stored the address; this is where the
                 // stored address is first navigated to.
-                if (_url != string.Empty)
+                if (!string.IsNullOrEmpty(_url))
                 {
                     if (this.IsDisposed) return;
                     miniBlink.Url = _url;
