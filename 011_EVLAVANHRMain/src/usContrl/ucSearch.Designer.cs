@@ -263,7 +263,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         {
                             listBox.Items[i].BackColor = System.Drawing.ColorTranslator.FromHtml("#4C89FB"); ;
                             listBox.Items[i].Controls[0].ForeColor = Color.White;
-                            listBox.Items[i].BackColor = System.Drawing.ColorTranslator.FromHtml("#F6F6F6");
+                            listBox.Items[i].BackColor = System.Drawing.ColorTranslator.FromHtml("#4C89FB");
                         }
                         else
                         {
@@ -300,7 +300,7 @@ namespace EVLAVAN.HR.Main.usContrl
                             {
                                 HistoryKeyword historyKeywordModel = ((List<HistoryKeyword>)ucHisKeyword.dskin_listBox.DataSource)[index];
                                 if (historyKeywordModel != null)
-                                    this.txt_keyword.Text = historyKeywordModel.keyword;
+                                    selectKey = historyKeywordModel.keyword;
                                 _IsSelectedChanged(ucHisKeyword.dskin_listBox, index);
                             }
                         }
