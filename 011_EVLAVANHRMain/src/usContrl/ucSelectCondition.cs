@@ -121,8 +121,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 for (int i=0;i< list.Count; i++)
                 {
                     // The Tag carries the condition name, and the text joins the item names with
-                    // "、". For example, items "推荐给我的" and "我的推荐" with i = 2 give "推荐给我的、我的推荐2".
-                    InitBtnControl(i, list[i].conditionName, string.Join("、", list[i].conditionList.Select(p => p.name)) + i);
+                    // "、". For example, items "推荐给我的" and "我的推荐" give "推荐给我的、我的推荐".
+                    InitBtnControl(i, list[i].conditionName, string.Join("、", list[i].conditionList.Select(p => p.name)));
                 }
             }
         }
@@ -173,12 +173,13 @@ namespace EVLAVAN.HR.Main.usContrl
 
         private void dSkin_LabClear_Click(object sender, EventArgs e)
         {
-            // Removes only the buttons whose names run from btn0 to btn(Count-1). The list itself
-            // is left as it is.
+            // Removes only the buttons whose names run from btn0 to btn(Count-1), then empties
+            // the list itself.
             for (int i = 0; i < list.Count; i++)
             {
                 dSkin_panlSelect.Controls.Remove(GetPbControl("btn" + i));
             }
+            list.Clear();
         }
     }
 }
