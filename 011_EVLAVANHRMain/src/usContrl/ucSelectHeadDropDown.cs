@@ -222,7 +222,10 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         public void Clear()
         {
-            this._list_DataSource.Clear();
+            this._list_DataSource = new List<PositionHead>();
+            _selectId = string.Empty;
+            _selectCB = null;
+            lb_txt.Text = _defaultText;
             ucSelectTemplDropDownList_My.BindData(_list_DataSource);
             ucSelectTemplDropDownList_My.Height = 42;
             SetSize();
