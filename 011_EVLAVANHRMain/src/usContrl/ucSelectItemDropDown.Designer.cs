@@ -201,6 +201,7 @@ namespace EVLAVAN.HR.Main.usContrl
         public void CleaarSelect()
         {
             _selectId = string.Empty;
+            SelectCB = null;
             lb_txt.Text = _defaultText;
             SetForeColor();
             if (ucSelectItemDropDownList_My != null)
