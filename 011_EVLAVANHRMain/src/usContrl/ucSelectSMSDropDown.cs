@@ -265,6 +265,7 @@ namespace EVLAVAN.HR.Main.usContrl
         public void CleaarSelect()
         {
             _selectId = string.Empty;
+            _selectCB = null;
             lb_txt.Text = _defaultText;
             SetForeColor();
             if (ucSelectTemplDropDownList_My != null)
