@@ -227,6 +227,7 @@ public class ucSelectTemplDropDown : DuiComboBox
     public void CleaarSelect()
     {
         _selectId = string.Empty;
+        _selectCB = null;
         lb_txt.Text = _defaultText;
         SetForeColor();
         if (ucSelectTemplDropDownList_My != null)
