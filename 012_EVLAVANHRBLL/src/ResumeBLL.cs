@@ -294,10 +294,9 @@ namespace EVLAVAN.HR.BLL
 
                     foreach (var add_item in tags.Split(','))
                     {
-                        // This is a substring test, so a new tag that is part of an existing tag
-                        // (for example "Java" inside "JavaScript") is treated as already present
-                        // and is not added.
-                        if (!resumeTag.Contains(add_item))
+                        // Each existing tag is compared whole, so a new tag that is only part of an
+                        // existing tag (for example "Java" inside "JavaScript") is still added.
+                        if (!resumeTag.Split(',').Contains(add_item))
                         {
                             resumeTag += "," + add_item;
                         }
