@@ -190,9 +190,12 @@ namespace EVLAVAN.HR.DAL
             {
                 if (_list_MResumeSource != null)
                 {
-                    // Hands back the shared list itself, without taking the lock, so changes the
-                    // caller makes show up for every other user of the store.
-                    return _list_MResumeSource;
+                    // Hands back a copy taken under the lock, so the caller can enumerate it
+                    // safely and its changes do not reach the shared store.
+                    lock (locker)
+                    {
+                        return new List<MResumeSource>(_list_MResumeSource);
+                    }
                 }
                 return new List<MResumeSource>();
             }
