@@ -209,6 +209,7 @@ namespace EVLAVAN.HR.DAL
                     sqlLiteHelper.ExecuteSql(stringBuilder.ToString(), (string)null);
 
                     PragmaResult = "11362";
+                    sqlLiteHelper.ExecuteSql("PRAGMA user_version = 11362;", (string)null);
                 }
             }
             catch (Exception ex)
