@@ -165,12 +165,12 @@ namespace EVLAVAN.HR.DAL
                     // array in BAK2 of the group's first row; rows left without BAK2 are then
                     // dropped and BAK2 becomes JUDGE_VAL.
                     sqlLiteHelper.ExecuteSql("delete from V_RULE where TYPE='ygycp' and JUDGE_ITEM not in ('Contains','NotContains','NotEquals');" +
-                        "update V_RULE set JUDGE_MODULE=replace(JUDGE_MODULE,';ZCFL.NAME',''),JUDGE_ITEM='(ZCFL.NAME' where TYPE='ygycp' and JUDGE_MODULE like '%;ZCFL.NAME' order by INC_ID;" +
+                        "update V_RULE set JUDGE_MODULE=replace(JUDGE_MODULE,';ZCFL.NAME',''),JUDGE_ITEM='(ZCFL.NAME' where TYPE='ygycp' and JUDGE_MODULE like '%;ZCFL.NAME';" +
                         "delete from V_RULE where INC_ID not in(select min(INC_ID) as INC_ID from V_RULE GROUP BY JUDGE_MODULE,JUDGE_ITEM,JUDGE_VAL,TYPE);" +
-                        "update V_RULE set BAK2=(select json_group_array (JUDGE_VAL2) from (select JUDGE_VAL as JUDGE_VAL2 from V_RULE where JUDGE_MODULE=t.JUDGE_MODULE AND JUDGE_ITEM=t.JUDGE_ITEM and TYPE='ygycp' order by INC_ID)) where INC_ID in(select min(INC_ID) as INC_ID from V_RULE where TYPE='ygycp' GROUP BY JUDGE_MODULE,JUDGE_ITEM);" +
+                        "update V_RULE set BAK2=(select json_group_array (JUDGE_VAL2) from (select r.JUDGE_VAL as JUDGE_VAL2 from V_RULE r where r.JUDGE_MODULE=V_RULE.JUDGE_MODULE AND r.JUDGE_ITEM=V_RULE.JUDGE_ITEM and r.TYPE='ygycp' order by r.INC_ID)) where INC_ID in(select min(INC_ID) as INC_ID from V_RULE where TYPE='ygycp' GROUP BY JUDGE_MODULE,JUDGE_ITEM);" +
                         "delete from V_RULE where TYPE='ygycp' and BAK2 is null;" +
-                        "update V_RULE set JUDGE_VAL=BAK2;" +
-                        "update V_RULE set BAK2=null;" +
+                        "update V_RULE set JUDGE_VAL=BAK2 where TYPE='ygycp';" +
+                        "update V_RULE set BAK2=null where TYPE='ygycp';" +
                         "update V_RULE set JUDGE_ITEM='NotContains' where JUDGE_ITEM='Contains' and TYPE='ygycp' and (JUDGE_VAL like '[%[]%' or JUDGE_VAL like '%]%');" +
                         "update V_RULE set JUDGE_ITEM='Contains' where JUDGE_ITEM='NotContains' and TYPE='ygycp' and (JUDGE_MODULE like '%,CFMX.%');", (string)null);
                     PragmaResult = "11776";
@@ -226,9 +226,10 @@ namespace EVLAVAN.HR.DAL
                 {
                     sql = "CREATE TABLE V_ZZSQ_ZZXXDZ(\r\n\t\tINC_ID integer PRIMARY KEY AUTOINCREMENT NOT NULL,\r\n\t\tZZDH varchar(50) COLLATE NOCASE,--转诊号 编码255\r\n\t\tGRBH varchar(50) COLLATE NOCASE,--个人编号 编码30\r\n\t\tZJLX varchar(10) COLLATE NOCASE,--证件类型 52\r\n\t\tZJHM varchar(50) COLLATE NOCASE,--证件号码 编码17\r\n\t\tSJHM varchar(50) COLLATE NOCASE,--手机号码 编码255\r\n\t\tXM varchar(255) COLLATE NOCASE,--姓名 编码255\r\n\t\tXB varchar(10) COLLATE NOCASE,--性别 06\r\n\t\tNL int,\t\t\t\t\t\t\t\t\t\t\t\t--年龄\r\n\t\tSSQH varchar(50) COLLATE NOCASE,--设区市级统筹名称 编码10107\r\n\t\tJGBM_ID varchar(50) COLLATE NOCASE,--机构编码 编码255\r\n\t\tJGMC varchar(50) COLLATE NOCASE,--机构名称 编码255\r\n\t\tFYZE varchar(50) COLLATE NOCASE,--费用总额\r\n\t\tCYRQ datetime,\t\t\t\t\t\t\t\t\t--出院日期\r\n\t\tZZLBMC varchar(10) COLLATE NOCASE,--转诊类别 16\r\n\t\tZZYY varchar(10) COLLATE NOCASE,--转诊原因 编码10108\r\n\t\tZZLY varchar(10) COLLATE NOCASE,--转诊来源 编码253\r\n\t\tZZLXSJ datetime,\t\t\t\t\t\t\t\t--转诊立项时间\r\n\t\tSBSJ datetime,\t\t\t\t\t\t\t\t\t--上报时间\r\n\t\tQRSJ datetime,\t\t\t\t\t\t\t\t\t--确认时间\r\n\t\tBCFJRQ datetime,\t\t\t\t\t\t\t\t--补传附件日期\r\n\t\tHGFJRQ datetime,\t\t\t\t\t\t\t\t--回退附件日期\r\n\t\tSBRQ varchar(50) COLLATE NOCASE,--上报人员 255 身份认证卡号+操作员名称\r\n\t\tYWHDM varchar(50) COLLATE NOCASE,--业务号 编码255 操作员编码\r\n\t\tZTBS varchar(10) COLLATE NOCASE,--状态 8005\r\n\t\tCREATETIME datetime\t\t\t\t\t\t\t--创建时间\r\n);";
                     sqlLiteHelper.ExecuteSql(sql, (string)null);
-                    // The chain ends at 12270; no step writes the new number back to user_version
+                    // The chain ends at 12270; the new number is written back to user_version
                     // here.
                     PragmaResult = "12270";
+                    sqlLiteHelper.ExecuteSql("PRAGMA user_version=12270;", (string)null);
                 }
             }
             catch (Exception ex)
