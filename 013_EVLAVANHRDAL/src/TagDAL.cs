@@ -41,9 +41,9 @@ namespace EVLAVAN.HR.DAL
             {
                 lock (locker)
                 {
-                    // Add only checks id across all groups, so an id used in one group blocks the
-                    // same id in another, yet Add still returns 1 when nothing was added.
-                    if (!_list_Tag.Exists(k => k.id == bl.id))
+                    // Add checks id and gid together, matching how tags are looked up, so the
+                    // same id may be used in different groups.
+                    if (!_list_Tag.Exists(k => k.id == bl.id && k.gid == bl.gid))
                     {
                         _list_Tag.Add(bl);
                     }
