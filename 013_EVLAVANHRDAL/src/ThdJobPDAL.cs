@@ -270,8 +270,8 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("update  ThdJobBaseInfo set ");
 
             strSql.Append(" isUpLoad=@isUpLoad");
-            // Matches rows by job_id and account with sType 2, and sets only isUpLoad.
-            strSql.Append(" where job_id =@job_id and sType=2 and account=@account ");
+            // Matches rows by job_id and account with sType 3, and sets only isUpLoad.
+            strSql.Append(" where job_id =@job_id and sType=3 and account=@account ");
 
             List<KeyValuePair<String, SQLiteParameter[]>> myDE = new List<KeyValuePair<String, SQLiteParameter[]>>();
             int i = 0;
@@ -340,6 +340,17 @@ namespace EVLAVAN.HR.DAL
                     new SQLiteParameter("@isUpLoad", is_upload),
                     new SQLiteParameter("@account",ui.account),
                     new SQLiteParameter("@sType", 3.ToString()),
+                    new SQLiteParameter("@job_name", info.job_name),
+                    new SQLiteParameter("@company", info.company),
+                    new SQLiteParameter("@department", info.department),
+                    new SQLiteParameter("@addr", info.addr),
+                    new SQLiteParameter("@refresh_date", info.refresh_date),
+                    new SQLiteParameter("@status", info.status),
+                    new SQLiteParameter("@detail_url", info.detail_url),
+                    new SQLiteParameter("@hire_num", info.hire_num),
+                    new SQLiteParameter("@job_type", info.job_type),
+                    new SQLiteParameter("@salary_type", info.salary_type),
+                    new SQLiteParameter("@salary", info.salary),
 
             };
 
