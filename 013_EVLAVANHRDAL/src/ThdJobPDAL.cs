@@ -54,9 +54,11 @@ namespace EVLAVAN.HR.DAL
             }
             if (jobInfos.Count>0)
             {
-                // The result of the batch insert is ignored, so the return value is the number of
-                // postings accepted for insert, not the number written.
-                AddResumeInfoPList(jobInfos, ui, isUpload);
+                // If the insert fails, no postings are reported as added.
+                if (!AddResumeInfoPList(jobInfos, ui, isUpload))
+                {
+                    n = 0;
+                }
 
             }
             // Returns 0 when every item was skipped or the list is empty; nothing is written in

@@ -48,9 +48,11 @@ namespace EVLAVAN.HR.DAL
             }
             if (list_del.Count > 0)
             {
-                // The result is ignored, so the return value counts postings that passed the
-                // checks, not rows actually written.
-                AddResumeInfoTList(list_del, ui, isUpload);
+                // If the insert fails, no postings are reported as added.
+                if (!AddResumeInfoTList(list_del, ui, isUpload))
+                {
+                    count = 0;
+                }
             }
             return count;
         }
@@ -308,11 +310,20 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("addr=@addr");
             strSql.Append(" where [job_id]=@job_id and account=@account");
 
-            // The SQL names salary, hire_num, job_desc and other fields, but only job_id,
-            // is_upload, account and an unused isOpen are passed here.
+            // Every field named in the SQL is bound here, plus an unused isOpen.
             SQLiteParameter[] P = {
 				                    new SQLiteParameter("@job_id",info.job_id),
 				                    new SQLiteParameter("@is_upload",is_upload),
+				                    new SQLiteParameter("@salary",info.salary),
+				                    new SQLiteParameter("@hire_num",info.hire_num),
+				                    new SQLiteParameter("@job_desc",info.job_desc),
+				                    new SQLiteParameter("@job_type",info.job_type),
+				                    new SQLiteParameter("@detail_url",info.detail_url),
+				                    new SQLiteParameter("@job_year",info.job_year),
+				                    new SQLiteParameter("@left_num",DBNull.Value),
+				                    new SQLiteParameter("@refresh_date",info.refresh_date),
+				                    new SQLiteParameter("@end_date",info.end_date),
+				                    new SQLiteParameter("@addr",info.addr),
                                     new SQLiteParameter("@account", ui.account),
                                     new SQLiteParameter("@isOpen", 5.ToString())
                               };

@@ -52,7 +52,10 @@ namespace EVLAVAN.HR.DAL
             // An empty batch never reaches the transaction.
             if (listInfo.Count > 0)
             {
-                AddResumeInfoWList(listInfo, ui, isUpload);
+                if (!AddResumeInfoWList(listInfo, ui, isUpload))
+                {
+                    num = 0;
+                }
             }
             return num;
         }
