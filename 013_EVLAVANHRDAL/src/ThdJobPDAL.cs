@@ -37,10 +37,9 @@ namespace EVLAVAN.HR.DAL
             foreach (var item in list)
             {
 
-              // Duplicates are checked against stored rows only, by job_id and the sType 3 tag,
-              // not by account, so a job_id stored under any account is skipped here. Two items
-              // with the same job_id in one call both pass, because neither is stored yet when the
-              // other is checked.
+              // Duplicates are checked against stored rows only, by job_id, the sType 3 tag and
+              // the account. Two items with the same job_id in one call both pass, because
+              // neither is stored yet when the other is checked.
               b=  IsDuplicateData(item.job_id, ui);
                 // Postings with an empty title or description are dropped and not counted.
                 if (!b&&!string.IsNullOrEmpty(item.job_name)&&!string.IsNullOrEmpty(item.job_desc))
@@ -155,10 +154,11 @@ namespace EVLAVAN.HR.DAL
 
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from ThdJobBaseInfo");
-            strSql.Append(" where  job_id=@job_id and sType=@sType ");
+            strSql.Append(" where  job_id=@job_id and sType=@sType and account=@account ");
             SQLiteParameter[] parameters = {
                  new SQLiteParameter("@job_id", jobId),
-                 new SQLiteParameter("@sType", 3.ToString())
+                 new SQLiteParameter("@sType", 3.ToString()),
+                 new SQLiteParameter("@account", ui.account)
 
             };
             DataSet dsResult = sqlLiteHelper.Query(strSql.ToString(), parameters);

@@ -29,8 +29,7 @@ namespace EVLAVAN.HR.DAL
 
             foreach (JobInfo info in list)
             {
-                // The duplicate check matches job_id with isOpen 5 for any account, so a posting
-                // saved under one account is skipped for every other account.
+                // The duplicate check matches job_id with isOpen 5 for this account only.
                 bool isCheck = IsDuplicateData(info.job_id, ui);
 
                 // Only postings that are new and have both a name and a description are kept; the
@@ -129,11 +128,12 @@ namespace EVLAVAN.HR.DAL
         {
             StringBuilder strSql_1 = new StringBuilder();
             strSql_1.Append("select * from [ThdJob] ");
-            strSql_1.Append("where [job_id] =@job_id and [isOpen] =@isOpen ");
+            strSql_1.Append("where [job_id] =@job_id and [isOpen] =@isOpen and [account]=@account ");
 
             SQLiteParameter[] cmdParms = {
 				new SQLiteParameter("@job_id", jobId),
-                new SQLiteParameter("@isOpen", 5.ToString())
+                new SQLiteParameter("@isOpen", 5.ToString()),
+				new SQLiteParameter("@account", ui.account)
 
 				};
 

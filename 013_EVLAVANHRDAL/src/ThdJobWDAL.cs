@@ -126,11 +126,11 @@ namespace EVLAVAN.HR.DAL
         {
             //查询语句
             StringBuilder strSql = new StringBuilder("SELECT * FROM tb_JobInfo");
-            strSql.Append(" WHERE 1=1 and job_id = @job_id and is_third = @is_third");
+            strSql.Append(" WHERE 1=1 and job_id = @job_id and is_third = @is_third and account = @account");
 
             // is_third is passed as the string "1" while the insert stores the integer 1, and the
             // lookup relies on SQLite's type affinity to compare them.
-            SQLiteParameter[] parameters = { new SQLiteParameter("@job_id",jobId), new SQLiteParameter("@is_third", 1.ToString()) };
+            SQLiteParameter[] parameters = { new SQLiteParameter("@job_id",jobId), new SQLiteParameter("@is_third", 1.ToString()), new SQLiteParameter("@account",ui.account) };
             DataSet ds = sqlLiteHelper.Query(strSql.ToString(), parameters);
 
             if (ds != null && ds.Tables[0].Rows.Count > 0)
