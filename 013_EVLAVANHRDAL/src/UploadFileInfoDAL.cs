@@ -897,15 +897,18 @@ namespace EVLAVAN.HR.DAL
                     }
                     else
                     {
-                        // This parameter set has no uid, gid or re_type, so those values are not
-                        // taken from the record.
+                        // This parameter set takes uid and gid from the record and stores re_type
+                        // as "0", as the rid 0 branch does.
                         param = new SQLiteParameter[]
                         {
                             new SQLiteParameter("@fileid", m.client_file_id),
 					        new SQLiteParameter("@file_name", m.file_name),
 					        new SQLiteParameter("@extension", m.extension),
+					        new SQLiteParameter("@uid", m.uid),
+					        new SQLiteParameter("@gid", m.gid),
 					        new SQLiteParameter("@folderid",m.client_folder_id),
 					        new SQLiteParameter("@md5_value",m.md5_value),
+					        new SQLiteParameter("@re_type","0"),
 					        new SQLiteParameter("@state",tempState),
 					        new SQLiteParameter("@serverfolderid",dLocalFolder.GetServerId(m.client_folder_id)),
 					        new SQLiteParameter("@cate",m.cate),
