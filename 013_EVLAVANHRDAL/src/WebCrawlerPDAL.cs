@@ -54,7 +54,8 @@ namespace EVLAVAN.HR.DAL
             sq.Append("(id,uid,account,times,fail_times,date,gid)");
             sq.Append("values(@id,@uid,@account,@times,@fail_times,@date,@gid)");
 
-            SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@uid", info.uid),
+            SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@id", info.id > 0 ? (object)info.id : DBNull.Value),
+                                                                    new SQLiteParameter("@uid", info.uid),
                                                                     new SQLiteParameter("@account", info.account),
                                                                      new SQLiteParameter("@times", info.times),
                                                                      new SQLiteParameter("@fail_times", info.fail_times),
@@ -281,6 +282,7 @@ namespace EVLAVAN.HR.DAL
                                                                     new SQLiteParameter("@re_jobtime", resume.re_jobtime),
                                                                     new SQLiteParameter("@re_self", resume.re_self),
                                                                     new SQLiteParameter("@re_company", resume.re_company),
+                                                                    new SQLiteParameter("@re_jobname", resume.re_jobname),
                                                                     new SQLiteParameter("@re_description", resume.re_description),
                                                                     new SQLiteParameter("@keyFile", resume.keyFile),
                                                                     new SQLiteParameter("@pageTurnFlag", resume.pageTurnFlag),
@@ -396,7 +398,7 @@ namespace EVLAVAN.HR.DAL
             StringBuilder sq = new StringBuilder("update t_resumeInfoP set  ");
             // The {0} suffix gives each queued statement a distinct parameter name, for example
             // @id0 and @id1. Each statement still carries only its own parameter array.
-            sq.Append(" status=@status where resumeId = @id{0}");
+            sq.Append(" status=@status where id = @id{0}");
 
             List<KeyValuePair<string, SQLiteParameter[]>> sqllist = new List<KeyValuePair<string, SQLiteParameter[]>>();
             int i = 0;
@@ -404,7 +406,7 @@ namespace EVLAVAN.HR.DAL
             {
 
                 SQLiteParameter[] parameters = new SQLiteParameter[] { 
-                                                                     new SQLiteParameter("@id", res.id),
+                                                                     new SQLiteParameter("@id" + i, res.id),
                                                                         new SQLiteParameter("@status", status)
                                                                    
                 };
@@ -437,7 +439,7 @@ namespace EVLAVAN.HR.DAL
         public bool UpdatePackage(List<ResumeInfoP> ids, string package)
         {
             StringBuilder sq = new StringBuilder("update t_resumeInfoP set package=@package ");
-            sq.Append(" where resumeId = @id{0}");
+            sq.Append(" where id = @id{0}");
 
             List<KeyValuePair<string, SQLiteParameter[]>> sqllist = new List<KeyValuePair<string, SQLiteParameter[]>>();
             int i = 0;
@@ -445,7 +447,7 @@ namespace EVLAVAN.HR.DAL
             {
 
                 SQLiteParameter[] parameters = new SQLiteParameter[] { 
-                                                                     new SQLiteParameter("@id", res.id),
+                                                                     new SQLiteParameter("@id" + i, res.id),
                                                                         new SQLiteParameter("@package", package)
                                                                    
                 };
@@ -624,7 +626,7 @@ namespace EVLAVAN.HR.DAL
         {
 
             StringBuilder sq = new StringBuilder("update t_resumeInfoP set ");
-            sq.Append(" status=0 where status=1");
+            sq.Append(" status=0 where status=1 and uid=@uid and gid=@gid");
 
             SQLiteParameter[] parameters = new SQLiteParameter[] 
             { 
@@ -778,6 +780,7 @@ namespace EVLAVAN.HR.DAL
 
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@resumeType", resumeType),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                      new SQLiteParameter("@account", ui.account)
@@ -1186,8 +1189,6 @@ namespace EVLAVAN.HR.DAL
                 if ((null != ds) && (ds.Tables[0].Rows.Count > 0))
                 {
                     rows[0] = int.Parse(ds.Tables[0].Rows[0][0].ToString());
-                    rows[1] = int.Parse(ds.Tables[0].Rows[0][1].ToString());
-                    rows[2] = int.Parse(ds.Tables[0].Rows[0][2].ToString());
                 }
             }
 
