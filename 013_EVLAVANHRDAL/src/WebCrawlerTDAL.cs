@@ -1033,9 +1033,9 @@ namespace EVLAVAN.HR.DAL
             int[] str_Sum = new int[10];
             String sqlStr = string.Empty;
             //根据条件查出数据库中当日简历数
-            sqlStr = @"SELECT COUNT(IFNULL(case when status=42 then status else null end,0)) AS 'lpresume' , 
-                                    COUNT(IFNULL(case when status=43 then status else null end,0))  AS 'zlresume',
-                                    COUNT(IFNULL(case when status=44 then status else null end,0))  AS 'qcresume'
+            sqlStr = @"SELECT COUNT(case when status=42 then status else null end) AS 'lpresume' , 
+                                    COUNT(case when status=43 then status else null end)  AS 'zlresume',
+                                    COUNT(case when status=44 then status else null end)  AS 'qcresume'
                          FROM resume_info_t
                          WHERE uid=@uid AND gid=@gid AND account=@account ";
             if (sqlStr != string.Empty)
