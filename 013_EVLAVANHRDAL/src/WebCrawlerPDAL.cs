@@ -1188,7 +1188,7 @@ namespace EVLAVAN.HR.DAL
                 // when the user has no data.
                 if ((null != ds) && (ds.Tables[0].Rows.Count > 0))
                 {
-                    rows[0] = int.Parse(ds.Tables[0].Rows[0][0].ToString());
+                    int.TryParse(ds.Tables[0].Rows[0][0].ToString(), out rows[0]);
                 }
             }
 

@@ -297,10 +297,13 @@ namespace EVLAVAN.HR.DAL
             {
                 // When every item is already stored or repeated, nothing is written and the method
                 // returns 0.
-                AddResumeInfoWList(addlist);
+                if (!AddResumeInfoWList(addlist))
+                {
+                    count = 0;
+                }
             }
-            // The count is the number of items queued for insert. It is returned whatever
-            // AddResumeInfoWList reports, because that method's bool result is not checked.
+            // The count is the number of items queued for insert, or 0 when AddResumeInfoWList
+            // reports a failure.
             return count;
         }
 
@@ -864,11 +867,11 @@ namespace EVLAVAN.HR.DAL
         /// <param name="resumeType"></param>
         public ResumeInfoW GetMaxResumeInfoW(int resumeType, UserInfo ui)
         {
-            // Ordering is by the text id column, highest first.
+            // Ordering is by create_date, newest first.
             StringBuilder sb = new StringBuilder("SELECT * from resumeinfow where ");
             sb.Append("resumeType=@resumeType ");
             sb.Append("and uid=@uid and gid=@gid and account=@account ");
-            sb.Append("order by id desc limit 0,1");
+            sb.Append("order by create_date desc limit 0,1");
             SQLiteParameter[] @params = new SQLiteParameter[]{
                 new SQLiteParameter("@resumeType",resumeType),
                 new SQLiteParameter("@uid",ui.uid),
@@ -898,7 +901,7 @@ namespace EVLAVAN.HR.DAL
             sb.Append("and uid=@uid and gid=@gid and account=@account ");
             // count is an int, so only digits reach the SQL text. The default is 50. In SQLite, a
             // negative LIMIT means no upper bound.
-            sb.Append("order by id desc limit 0," + count.ToString());
+            sb.Append("order by create_date desc limit 0," + count.ToString());
             SQLiteParameter[] @params = new SQLiteParameter[]{
                 new SQLiteParameter("@resumeType",resumeType),
                 new SQLiteParameter("@uid",ui.uid),
@@ -924,7 +927,7 @@ namespace EVLAVAN.HR.DAL
             // properties of the results are left as SysHelper.ConvertTo sets them for missing
             // columns.
             StringBuilder sb = new StringBuilder("SELECT id, keyFile,account, resumeId , sendDate ");
-            sb.Append(",  case when length(resume_address)=0 then case when datalength(resume_address) is null  then '' else resume_address end else resume_address end as resume_address ");
+            sb.Append(",  case when length(resume_address)=0 then case when resume_address is null  then '' else resume_address end else resume_address end as resume_address ");
             sb.Append(" from resumeinfow where ");
             // Only rows with status above 0 are returned.
             sb.Append("uid=@uid and gid=@gid and account=@account and resumeType=@resumeType and status>0 ");
@@ -1062,7 +1065,7 @@ namespace EVLAVAN.HR.DAL
             sb.Append("uid=@uid and gid=@gid ");
             // Only status > 0 rows are returned. This covers every account of the uid and gid, not
             // just one.
-            sb.Append("and status>0 order by id desc limit 0," + count.ToString());
+            sb.Append("and status>0 order by create_date desc limit 0," + count.ToString());
             SQLiteParameter[] @params = new SQLiteParameter[]{
                 new SQLiteParameter("@uid",uid),
                 new SQLiteParameter("@gid",gid),                
@@ -1089,7 +1092,7 @@ namespace EVLAVAN.HR.DAL
             sb.Append("uid=@uid and gid=@gid ");
             // Only rows with status 6 or above are returned, across all accounts of the uid and
             // gid.
-            sb.Append("and status>=6 order by id desc limit 0," + count.ToString());
+            sb.Append("and status>=6 order by create_date desc limit 0," + count.ToString());
             SQLiteParameter[] @params = new SQLiteParameter[]{
                 new SQLiteParameter("@uid",uid),
                 new SQLiteParameter("@gid",gid),                
@@ -1233,8 +1236,7 @@ namespace EVLAVAN.HR.DAL
                     // Column 0 holds count(id) and column 1 holds max(seqId). Both are read
                     // through their string form.
                     array[0] = int.Parse(ds.Tables[0].Rows[0][0].ToString());
-                    array[1] = int.Parse(ds.Tables[0].Rows[0][1].ToString());
-                    array[2] = int.Parse(ds.Tables[0].Rows[0][2].ToString());
+                    array[1] = Convert.IsDBNull(ds.Tables[0].Rows[0][1]) ? 0 : int.Parse(ds.Tables[0].Rows[0][1].ToString());
                 }
             }
             return array;

@@ -1158,9 +1158,9 @@ namespace EVLAVAN.HR.DAL
                 {
                     // Columns are read by position: 0 is status 0, 1 is statuses 1 to 3, and 2 is
                     // status 4.
-                    extranetcount[0] = int.Parse(extranetState.Tables[0].Rows[0][0].ToString());
-                    extranetcount[1] = int.Parse(extranetState.Tables[0].Rows[0][1].ToString());
-                    extranetcount[2] = int.Parse(extranetState.Tables[0].Rows[0][2].ToString());
+                    int.TryParse(extranetState.Tables[0].Rows[0][0].ToString(), out extranetcount[0]);
+                    int.TryParse(extranetState.Tables[0].Rows[0][1].ToString(), out extranetcount[1]);
+                    int.TryParse(extranetState.Tables[0].Rows[0][2].ToString(), out extranetcount[2]);
 
                 }
             }
