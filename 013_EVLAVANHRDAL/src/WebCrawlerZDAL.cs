@@ -37,9 +37,9 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         public LogInfoZ GetLogInfoZ(UserInfo ui)
         {
-            // The statement has no filter, so the first row of logzs comes back whatever user is
-            // passed in.
-            string sql = "select * from logzs";
+            // The statement filters by uid, gid and account, so the first matching row of logzs
+            // for the passed user comes back.
+            string sql = "select * from logzs where uid=@uid and gid=@gid and account=@account";
             SQLiteParameter[] cmdParms = new SQLiteParameter[]  
             {  
                 new SQLiteParameter("@uid",ui.uid),
