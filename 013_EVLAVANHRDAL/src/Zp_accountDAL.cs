@@ -307,6 +307,11 @@ namespace EVLAVAN.HR.DAL
                         model.folder_id = EVLAVAN.HR.Common.ConvertObjectData.ConvertToInt(dt.Rows[n]["folder_id"]);
                     }
 
+                    if (dt.Columns.Contains("gid"))
+                    {
+                        model.gid = EVLAVAN.HR.Common.ConvertObjectData.ConvertToInt(dt.Rows[n]["gid"]);
+                    }
+
                     modelList.Add(model);
                 }
 
