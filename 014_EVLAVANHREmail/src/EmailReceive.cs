@@ -220,7 +220,7 @@ namespace EVLAVAN.HR.Email
                             }
                             else if (e.LogEntry.Exception.ToString().Contains("stablishing TCP connection"))// Timed out while establishing TCP connection
                             {
-                                rEmail.IsBadPsw = true;
+                                isTimeOut = true;
                                 rEmail.ErrorMessage = "尝试通过TCP建立连接超时";
                             }
 
@@ -300,7 +300,7 @@ namespace EVLAVAN.HR.Email
                     stopWatch.Start();
                     foreach (string item in uidlList)
                     {
-                        if (emailServerIDs.Exists(k => item.Contains(k)) == false)
+                        if (emailServerIDs.Exists(k => item.Trim().Split(' ').Length > 1 && item.Trim().Split(' ')[1].Trim() == k) == false)
                         {
                             string[] strArray = item.Trim().Split(' ');
                             if (strArray.Length > 1)
@@ -611,14 +611,23 @@ namespace EVLAVAN.HR.Email
                             {
                                 Directory.CreateDirectory(filepath);
                             }
-                            using (FileStream fs = new FileStream(System.IO.Path.Combine(filepath, cm_UID), FileMode.OpenOrCreate, FileAccess.Write))
+                            string backupFilePath = System.IO.Path.Combine(filepath, cm_UID);
+                            if (!IsPathInsideFolder(filepath, backupFilePath))
+                            {
+                                backupFilePath = System.IO.Path.Combine(filepath, Guid.NewGuid().ToString());
+                            }
+                            using (FileStream fs = new FileStream(backupFilePath, FileMode.OpenOrCreate, FileAccess.Write))
                             {
                                 fs.Write(byteData, 0, byteData.Length);
                                 byteData = null;
                             }
                             isSuccess = true;
                         }
-                        catch { }
+                        catch (Exception backupExp)
+                        {
+                            isSuccess = false;
+                            Config.LogEmail(String.Format("保存邮件源码失败 {0} {1} {2}", cm_UID, email, backupExp.ToString()));
+                        }
                     }
                 }
                 catch (System.OutOfMemoryException)
@@ -917,7 +926,7 @@ namespace EVLAVAN.HR.Email
             sb.Replace(">", " &gt; ");
             sb.Replace("\"", " &quot; ");
             sb.Replace("\n\r", "<br> ");
-            sb.Replace("\'", "<br> ");
+            sb.Replace("\'", "&#39;");
             sb.Replace("\t", " &nbsp;&nbsp;&nbsp;&nbsp; ");
             return sb.ToString();
         }
