@@ -76,12 +76,12 @@ namespace EVLAVAN.HR.Email.POP3
         /// <returns></returns>
         private static DateTime GetCSTDateTime(string value)
         {
-            string[] tempValues = value.Split(new char[] { ' ', ':' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] tempValues = value.Replace("出差", " ").Split(new char[] { ' ', ':' }, StringSplitOptions.RemoveEmptyEntries);
 
             //20130502 出差16:36:55
-            string validDate = string.Format("{0}-{2}-{1} {3}:{4}:{5} +0800",
-                tempValues[0],tempValues[2],tempValues[1],
-                tempValues[7], tempValues[3], tempValues[4], tempValues[5]);
+            string validDate = string.Format("{0}-{1}-{2} {3}:{4}:{5} +0800",
+                tempValues[0].Substring(0, 4), tempValues[0].Substring(4, 2), tempValues[0].Substring(6, 2),
+                tempValues[1], tempValues[2], tempValues[3]);
 
             DateTime oldDt = Convert.ToDateTime(validDate);
             oldDt = TimeZoneInfo.ConvertTimeToUtc(oldDt);
