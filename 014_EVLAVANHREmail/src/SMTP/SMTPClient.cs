@@ -720,8 +720,10 @@ namespace EVLAVAN.HR.Email.SMTP
                 MemoryStream msgStream = new MemoryStream();
                 // CreateMailMessage returns null on error. Any exception from that or from
                 // serialising the message lands in the outer catch, where Send returns false.
-                msg.ToStream(msgStream, _encodedWord, _defaultEncoding);
                 IList<Mail_t_Mailbox> destMailBoxs = this.GetDestMailBoxs(msg.To, msg.Cc, msg.Bcc);
+                // Bcc recipients are reached through RCPT TO only and are kept out of the headers.
+                msg.Bcc = null;
+                msg.ToStream(msgStream, _encodedWord, _defaultEncoding);
                 foreach(var mailBox in destMailBoxs)
                 {
                     // The message is serialised once into msgStream and replayed for every
@@ -757,10 +759,18 @@ namespace EVLAVAN.HR.Email.SMTP
                         mr.Result = false;
                         mr.ErrMsg = ex.Message + "\r\n";
 
-                        // The connection is dropped after a failed recipient. Later recipients in
-                        // the loop still run against that client, and any failure there is
-                        // recorded in their own MailResult.
-                        _smtpClient.Disconnect();
+                        // The transaction is reset after a failed recipient so that later
+                        // recipients can still be sent on the same connection. If the reset fails,
+                        // the connection is dropped and later failures are recorded in their own
+                        // MailResult.
+                        try
+                        {
+                            _smtpClient.Reset();
+                        }
+                        catch (Exception)
+                        {
+                            _smtpClient.Disconnect();
+                        }
                     }
                     _mailResults.Add(mr);
                 }

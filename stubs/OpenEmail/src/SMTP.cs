@@ -145,6 +145,17 @@ namespace OpenEmail.Net.SMTP.Client
             recipients.Clear();
         }
 
+        /// <summary>RSET: drops the open transaction's sender and recipients.</summary>
+        public void Reset()
+        {
+            if (!IsConnected)
+            {
+                throw new InvalidOperationException("You must connect first.");
+            }
+            from = null;
+            recipients.Clear();
+        }
+
         /// <summary>QUIT and close the connection.</summary>
         public void Disconnect()
         {
