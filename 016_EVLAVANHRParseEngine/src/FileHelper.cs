@@ -104,6 +104,7 @@ namespace EVLAVAN.HR.ParseEngine
         /// <returns></returns>
         public static int GetFileNum(string srcPath)
         {
+            int count = 0;
             try
             {
                 String[] fileList = Directory.GetFileSystemEntries(srcPath);
@@ -114,13 +115,12 @@ namespace EVLAVAN.HR.ParseEngine
                     //先当作目录处理如果存在这样的目录的话递归调用
                     if (Directory.Exists(file))
                     {
-                        // The result of the recursive call is ignored; counting works only through
-                        // the shared static field.
-                        GetFileNum(file);
+                        // The result of the recursive call is added to this folder's count.
+                        count += GetFileNum(file);
                     }
                     else
                     {
-                        fileNum++;
+                        count++;
                     }
                 }
             }
@@ -128,7 +128,7 @@ namespace EVLAVAN.HR.ParseEngine
             {
                 throw;
             }
-            return fileNum;
+            return count;
         }
 
         #endregion
