@@ -191,18 +191,17 @@ namespace EVLAVAN.HR.ParseEngine
                     if (reg.IsMatch(line))
                     {
                         MatchCollection mcs = reg.Matches(line);
-                        // With two date ranges on one line, the second range becomes end_time.
-                        // With one range, end_time gets the fixed literal below.
+                        // With two date ranges on one line, the end of the second range becomes end_time.
+                        // With one range, end_time gets the end of that range.
                         if (mcs.Count > 1)
                         {
                             work.start_time = mcs[0].Value;
-                            work.end_time =
-                                mcs[1].Value == "现在" ? "2015-01-01" : mcs[1].Value;
+                            work.end_time = GetRangeEnd(mcs[1].Value);
                         }
                         else
                         {
                             work.start_time = mcs[0].Value;
-                            work.end_time = "2015-01-01";
+                            work.end_time = GetRangeEnd(mcs[0].Value);
                         }
                     }
                     // Only the matched keyword is stored as the company, e.g. "公司", not the full
@@ -245,6 +244,13 @@ namespace EVLAVAN.HR.ParseEngine
             if(linCount>= docStringLine.Length)
                 return;
             GetWorkExperience(docStringLine.Skip(linCount).ToArray(), work_list);
+        }
+
+        private static string GetRangeEnd(string range)
+        {
+            MatchCollection dates = Regex.Matches(range, @"(\d{2,4}\s*[年\-.\/]\s*\d+(\/\d+)?)|[至今]");
+            string end = dates.Count > 0 ? dates[dates.Count - 1].Value : range;
+            return end == "至" || end == "今" ? DateTime.Now.ToString("yyyy-MM-dd") : end;
         }
     }
 }
