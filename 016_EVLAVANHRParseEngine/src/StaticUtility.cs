@@ -295,7 +295,7 @@ namespace EVLAVAN.HR.ParseEngine
                             continue;
                         }
                         Type genType = ps.PropertyType.GetGenericArguments()[0];
-                        object temp = ps.PropertyType.Assembly.CreateInstance(ps.PropertyType.FullName.Replace("`1", ""));
+                        object temp = Activator.CreateInstance(ps.PropertyType);
                         var enumerable = obj as IEnumerable;
                         foreach (var item in enumerable)
                         {
