@@ -133,7 +133,7 @@ namespace EVLAVAN.HR.ParseEngine
                             result = Regex.Match(strInfo, result).Value;
                             key.Start = strInfo.IndexOf(result);
                             key.End = key.Start + result.Length;
-                            key.KeyValue = Regex.Match(strInfo, result).Value;
+                            key.KeyValue = result;
 
                             if (parse.PropertiesMapping.ValidationsMapping != null)
                             {
@@ -205,7 +205,7 @@ namespace EVLAVAN.HR.ParseEngine
                     key.CurrentKeyName = result;
                     key.Start = strInfo.IndexOf(result);
                     key.End = key.Start + result.Length;
-                    key.KeyValue = Regex.Match(strInfo, result).Value;
+                    key.KeyValue = result;
                     if (parse.PropertiesMapping.ValidationsMapping != null)
                     {
                         key.KeyValue = parse.PropertiesMapping.ValidationsMapping.GetValidationResult(key.KeyValue);
