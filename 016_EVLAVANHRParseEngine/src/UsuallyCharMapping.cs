@@ -36,10 +36,10 @@ namespace EVLAVAN.HR.ParseEngine
                     foreach (string Commonly in Commonlys)
                     {
                         // Each entry is tried as a plain equality, as a pattern against the
-                        // content, and with the content used as a pattern against the entry.
-                        // Content holding regex metacharacters is therefore treated as a pattern.
+                        // content, and with the content searched for as literal text in the entry.
+                        // Regex metacharacters in the content are matched literally.
                         // The first hit in list order is returned.
-                        if (Commonly == Content || Regex.IsMatch(Commonly, Content) || Regex.IsMatch(Content, Commonly))
+                        if (Commonly == Content || Regex.IsMatch(Commonly, Regex.Escape(Content)) || Regex.IsMatch(Content, Commonly))
                         {
                             parseResult = Commonly;
                             break;
