@@ -101,7 +101,7 @@ namespace EVLAVAN.HR.ParseEngine
         {
             // Line breaks and "&gt;" left in the page markup are stripped, so only Base64
             // characters remain before decoding.
-            result = result.Trim().Replace("<br>", "").Replace("<br>", "").Replace("<br />", "\r\n").Replace("&gt;", "");
+            result = result.Trim().Replace("<br>", "").Replace("<br>", "").Replace("<br />", "").Replace("&gt;", "");
             if (result.Length % 4 > 0)
             {
                 // Pads to a multiple of 4 with '='. For example, a length of 10 becomes 12.
