@@ -499,10 +499,30 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             {
                 if (_control != value)
                 {
+                    if (_control != null)
+                    {
+                        this._control.DropDownListSelectChange -= ContrlDropDownListSelectChange;
+                        this._control.DropDownListSelectBefore -= ContrlDropDownListSelectBefore;
+                        this._control.DropDownListSelectAfter -= ContrlDropDownListSelectAfter;
+                        this._control.DropDownListItemClick -= ContrlDropDownListItemClick;
+                        this._control.ClickButton -= ContrlClickButton;
+                        this._control.SizeChanged -= ContrlSizeChanged;
+                        this._control.SearchTextChanged -= ContrlSearchTextChanged;
+                        if (uc != null)
+                        {
+                            uc.Controls.Remove(_control);
+                        }
+                    }
                     _control = value;
                     // The new control is wired up and configured from the current property values.
-                    // Its popup host is built only in the first OnLoad.
+                    // Its popup host is built in the first OnLoad; after that it is moved into the host.
                     InitControl();
+                    if (uc != null)
+                    {
+                        uc.Size = this._control.Size;
+                        uc.Controls.Add(this._control);
+                        ContrlSizeChanged(this._control, EventArgs.Empty);
+                    }
                 }
             }
         }
@@ -1230,11 +1250,15 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
                 // Only a DataSource that is exactly List<T> for the given T takes part in this
                 // lookup.
                 var list = this._dataSource as List<T>;
+                if (list == null)
+                {
+                    return;
+                }
                 // The dynamic casts make == bind at run time on the actual types of both operands,
                 // so boxed values of the same numeric type are compared by value and not by box
                 // reference. The first match wins, and a default(T) result means nothing is
                 // selected.
-                T t = list.Find(k => (dynamic)k.GetType().GetProperty(field).GetValue(k, null) == (dynamic)value);
+                T t = list.Find(k => { var p = k.GetType().GetProperty(field); return p != null && (dynamic)p.GetValue(k, null) == (dynamic)value; });
                 if (t != null)
                 {
                     this._control.SetSelectItem(t, isTriggerEvent);
