@@ -296,9 +296,8 @@ namespace EVLAVAN.HR.Controls.DirectUI
 					{
 						if (item is SmListItemTemplate)
 						{
-							// This compares the list entries with the item controls themselves,
-							// not with their RowData.
-							if (list_select.Exists((T k) => object.Equals(k, item)))
+							// This compares the list entries with the RowData of each item control.
+							if (list_select.Exists((T k) => object.Equals(k, ((SmListItemTemplate)item).RowData)))
 							{
 								item.IsSelected = true;
 							}
