@@ -353,13 +353,13 @@ namespace EVLAVAN.HR.Controls.DirectUI
             get
             {
                 // The getter always re-reads txt.Text, so it reflects what the user typed; the
-                // setter writes to txt only when the value differs from the cached copy.
+                // setter writes to txt only when the value differs from its current text.
                 _text = txt.Text;
                 return _text;
             }
             set
             {
-                if (_text != value)
+                if (txt.Text != value)
                 {
                     _text = value;
                     txt.Text = _text;
