@@ -424,7 +424,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     this.Parent.Height = this.Height;
                 }
             }
-            if (this.list_data.Items.Count == 0)
+            if (!this.list_data.Items.Exists(k => k != contrl))
             {
                 this.list_data.Visible = false;
                 this.base_empty.Visible = true;
@@ -467,10 +467,13 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     var row = ((DSkinListItemTemplate)k).RowData;
                     if (row != null)
                     {
-                        // Reads the DataMember property by reflection and casts it to string, so
-                        // that property must be a string. Matching is a case-sensitive substring
-                        // test against the trimmed text.
-                        if (((string)row.GetType().GetProperty(this.DataMember).GetValue(row, null)).Contains(txt.Trim()))
+                        // Reads the DataMember property by reflection, or the column of a bound
+                        // table row, and compares its text. A missing value does not match.
+                        // Matching is a case-sensitive substring test against the trimmed text.
+                        var prop = string.IsNullOrEmpty(this.DataMember) ? null : row.GetType().GetProperty(this.DataMember);
+                        object val = prop != null ? prop.GetValue(row, null) : null;
+                        if (val == null && !string.IsNullOrEmpty(this.DataMember) && row is DataRowView && ((DataRowView)row).Row.Table.Columns.Contains(this.DataMember)) val = ((DataRowView)row)[this.DataMember];
+                        if (val != null && val.ToString().Contains(txt.Trim()))
                         {
                             k.Visible = true;
                         }
