@@ -397,7 +397,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     this.Parent.Height = this.Height;
                 }
             }
-            if (this.list_data.Items.Count == 0)
+            if (!this.list_data.Items.Exists(k => k != this.contrl))
             {
                 this.list_data.Visible = false;
                 this.base_empty.Visible = true;
@@ -434,7 +434,7 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     {
                         // The DataMember property must be a string. Contains is ordinal and
                         // case-sensitive, and the search text is trimmed first.
-                        if (((String)obj.GetType().GetProperty(this.DataMember).GetValue(obj, null)).Contains(txt.Trim()))
+                        if (((String)obj.GetType().GetProperty(this.DataMember).GetValue(obj, null))?.Contains(txt.Trim()) == true)
                         {
                             k.Visible = true;
                         }
