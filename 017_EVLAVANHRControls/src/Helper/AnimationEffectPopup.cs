@@ -464,6 +464,11 @@ namespace EVLAVAN.HR.Controls.Helper
                 // Closed is raised before the control is hidden, so handlers still see it at its
                 // final position and opacity.
                 this.OnClosed(EventArgs.Empty);
+                if (_cotrol == null)
+                {
+                    _isClosing = false;
+                    return false;
+                }
                 if (_cotrol.GetType().IsSubclassOf(typeof(DSkin.Forms.DSkinForm)))
                 {
                     var form = _cotrol as DSkin.Forms.DSkinForm;
