@@ -427,7 +427,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             {
                 // Nothing is drawn for the skipped days. This loop only counts their Sundays, so
                 // the first visible day lands in the right row.
-                for (int i = 1; i <= startNumber; i++)
+                for (int i = 1; i < startNumber; i++)
                 {
                     string showDay = dt.ToString("yyyy-MM-") + i;
                     chineseCalendar = new ChineseCalendar(DateTime.Parse(showDay));
