@@ -113,7 +113,9 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
         /// <param name="e"></param>
         private void ucButton_Clear_Click(object sender, EventArgs e)
         {
-            // The calendars' MinDate and MaxDate limits from earlier picks are left in place.
+            // The calendars' MinDate and MaxDate limits from earlier picks are reset.
+            this.monthCalendar_End.MinDate = DateTimePicker.MinimumDateTime;
+            this.monthCalendar_Begin.MaxDate = DateTimePicker.MaximumDateTime;
             _begin_Time = DateTime.Now;
             _end_Time = DateTime.Now;
             this.txt_Begin.Text = _begin_Time.ToString(_dateTimeFormat);

@@ -99,6 +99,8 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// <param name="e"></param>
         private void ucButton_Clear_Click(object sender, EventArgs e)
         {
+            this.monthCalendar_End.MinDate = DateTimePicker.MinimumDateTime;
+            this.monthCalendar_Begin.MaxDate = DateTimePicker.MaximumDateTime;
             _begin_Time = DateTime.Now;
             _end_Time = DateTime.Now;
             this.txt_Begin.Text = _begin_Time.ToString(_dateTimeFormat);
