@@ -177,8 +177,8 @@ namespace EVLAVAN.HR.Controls
             }
 
             // Folding only applies when the items (which may already include the more button)
-            // outnumber ShowCount; otherwise no items are hidden or re-shown and only the height
-            // is refreshed.
+            // outnumber ShowCount; otherwise every item is shown, the more button is removed and
+            // the height is refreshed.
             if (_showCount < base.Items.Count)
             {
                 // Zero means "expanded" here, not "show zero items": every entry is made visible
@@ -203,6 +203,10 @@ namespace EVLAVAN.HR.Controls
                 else
                 {
                     _isOpened = false;
+                    base.Items.Where(o => o != this.SmListBox_btn_More).Take(this._showCount).ForEach(delegate (DuiBaseControl k)
+                    {
+                        k.Visible = true;
+                    });
                     // The more button is excluded before Skip, so with ShowCount 3 and items
                     // A,B,C,D,E plus the button, D and E are hidden and the button stays visible.
                     base.Items.Where(o => o != this.SmListBox_btn_More).Skip(this._showCount).ForEach(delegate (DuiBaseControl k)
@@ -221,6 +225,19 @@ namespace EVLAVAN.HR.Controls
 
                 // Text and icons follow _isOpened, so this must run after the flag is set above.
                 this.SetButtonMore();
+            }
+            else
+            {
+                base.Items.Where(o => o != this.SmListBox_btn_More).ForEach(delegate (DuiBaseControl k)
+                {
+                    k.Visible = true;
+                });
+
+                if (base.Items.Exists(o => o == this.SmListBox_btn_More))
+                {
+                    base.Items.Remove(this.SmListBox_btn_More);
+                }
+                base.LayoutContent();
             }
 
             // Runs on every call, including when nothing needs folding, so auto height tracks
