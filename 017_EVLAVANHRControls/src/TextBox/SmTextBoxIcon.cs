@@ -387,13 +387,13 @@ namespace EVLAVAN.HR.Controls.TextBox
 			get
 			{
 				// The getter always reads txt.Text, so _text follows edits made by the user. The
-				// setter's equality check compares against this value.
+				// setter's equality check compares against txt.Text directly.
 				_text = txt.Text;
 				return _text;
 			}
 			set
 			{
-				if (_text != value)
+				if (txt.Text != value)
 				{
 					_text = value;
 					// Writing txt.Text raises the inner TextChanged, which updates the watermark,
