@@ -408,6 +408,7 @@ namespace EVLAVAN.HR.Controls.Upload
                     else
                     {
                         _isLoadingEorro = true;
+                        _isLoading = false;
                         // This keeps the spinner up for at least 300 ms before the error icon
                         // replaces it.
                         System.Threading.Thread.Sleep(300);
@@ -423,7 +424,11 @@ namespace EVLAVAN.HR.Controls.Upload
                     IsLoading = false;
                 }
                 else
+                {
                     this._image = img;
+                    _isLoading = false;
+                    _isLoadingEorro = img == null;
+                }
             });
             task.Start();
         }
