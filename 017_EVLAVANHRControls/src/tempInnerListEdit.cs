@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Drawing;
 using System.Windows.Forms;
@@ -105,15 +106,20 @@ namespace EVLAVAN.HR.Controls
             {
                 // The save runs on a task. The row goes back to the title view only when the host
                 // accepts the text. Otherwise the edit box stays open with the typed text.
+                var text = txt_edit.Text;
+                var uiContext = SynchronizationContext.Current;
                 Task.Factory.StartNew(new Action(delegate ()
                 {
-                    var taskResult = SendTask("EditList_Edit", txt_edit.Text);
+                    var taskResult = SendTask("EditList_Edit", text);
                     if (taskResult != null && (bool)taskResult.Result)
                     {
-                        _isEditing = false;
-                        base_title.Visible = true;
-                        base_edit.Visible = false;
-                        lb_title.Text = txt_edit.Text;
+                        uiContext.Post(delegate (object state)
+                        {
+                            _isEditing = false;
+                            base_title.Visible = true;
+                            base_edit.Visible = false;
+                            lb_title.Text = text;
+                        }, null);
                     }
                 }));
             }
