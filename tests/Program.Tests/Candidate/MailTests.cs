@@ -140,6 +140,19 @@ namespace Program.Tests.Candidate
             Assert.Equal("2030-01-02 10:00", source[0].dateline);
         }
 
+        /// <summary>51: the form's interviewer menu ticks the candidate's interviewers by whole id, so "12,30" ticks neither 1, 2 nor 3.</summary>
+        [Fact]
+        public void InterviewerMenuTicksTheCandidatesInterviewers()
+        {
+            var people = new[] { 1, 2, 3, 12, 30 }.Select(i => new CollaboratorModel { id = i, name = "P" + i }).ToList();
+            using (var menu = new EVLAVAN.HR.Main.usContrl.Common.ucInterviewContextMenuStrip())
+            {
+                menu.BindData(people);
+                menu.SetSelectedStatus("12,30");
+                Assert.Equal(new[] { 12, 30 }, people.Where(p => p.IsCheck).Select(p => p.id));
+            }
+        }
+
         /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>
         [Fact]
         public void OfferIsKeptAndMailed()
