@@ -104,5 +104,40 @@ namespace Program.Tests.Intake
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void OneMappedPhoneColumnIsEnoughToImport()
+        {
+            using (var server = new AccountServer())
+            using (var form = new Form { Size = new System.Drawing.Size(1280, 760) })
+            {
+                JobSiteAccountTests.SignIn("ann", "pw-501");
+                EVLAVAN.HR.Main.Threads.StaticData.List_RecruitManageStatus = EVLAVAN.HR.Main.Threads.StaticData.List_RecruitManageStatus ?? new List<EVLAVAN.HR.Main.usContrl.RecruitManagement.RecruitManageLeftMenu>();
+                var mask = new DSkinPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(mask);
+                form.Show();
+                string path = Workbook();
+                var import = ResumeExcelImport.GetInstance();
+                import.pnl_Mask = mask;
+                import.GetExcelColoumnMacthing(path, "应聘者", path, "简历表.xlsx");
+                Pump(() => Ui.Field<Control>(import, "ucExcelImport_My") != null);
+                var panel = (EVLAVAN.HR.Main.usContrl.ucExcelImport)Ui.Field<Control>(import, "ucExcelImport_My");
+                // Only 电话 is mapped (to 手机号), as the prompt allows; 手机 and 爱好 stay unmapped.
+                ((List<ExcelMatchingModel>)Ui.Field<DSkinListBox>(panel, "listbox_hand").DataSource).Single(m => m.source_name == "电话").match_code = "644_cellphone";
+                panel.SetFolder(new FolderTreeNode_new { folderId = "31", cate = 1 });
+                EVLAVAN.HR.Common.Modl.STS.Expiration_Upload = null;
+                // The unmapped-columns question is answered with OK.
+                var confirm = new System.Windows.Forms.Timer { Interval = 200 };
+                confirm.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.FrmMessageBox>().ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                confirm.Start();
+                Ui.Click(Ui.Field<Control>(panel, "ucButton_Import"));
+                Pump(() => Ui.Field<Control>(import, "ucExcelImport_My") == null);
+                confirm.Dispose();
+                var resumes = server.State()["resumes"];
+                Assert.Equal(new[] { "张三", "李四" }, resumes.Select(r => (string)r["name"]));
+                Assert.Equal("010-62000002", (string)resumes[1]["mobile"]);
+                File.Delete(path);
+            }
+        }
     }
 }
