@@ -51,6 +51,19 @@ namespace Program.Tests.Library
                 var types = PageScript.Field<DSkinListBox>(PageScript.Field<ucSearchType>(box, "_ucSearchType"), "listBox_searchType");
                 Controls.Ui.Click(types.Items.OfType<DSkinListItemTemplate>().Single(r => ((EVLAVAN.HR.Main.Model.SearchTypeModel)r.RowData).name == "编号搜索"));
                 Assert.Equal("请输入编号关键字", PageScript.Field<DSkinTextBox>(box, "txt_keyword").WaterText);
+
+                // The arrow keys walk the earlier searches shown under the box: down twice, then up, is the first again.
+                var recent = new ucHistoryKeyword();
+                form.Controls.Add(recent);
+                recent.BindData(new List<HistoryKeyword> { new HistoryKeyword { id = 8, keyword = "java" }, new HistoryKeyword { id = 9, keyword = "php" } });
+                Assert.True(PageScript.Pump(() => recent.dskin_listBox != null && recent.dskin_listBox.Items.Count == 2));
+                dropDown.Visible = false;
+                box.ucKeyword = dropDown;
+                box.ucHisKeyword = recent;
+                var text = PageScript.Field<DSkinTextBox>(box, "txt_keyword");
+                foreach (var key in new[] { Keys.Down, Keys.Down, Keys.Up })
+                    typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(text, new object[] { new KeyEventArgs(key) });
+                Assert.Equal("java", text.Text);
             }
         }
     }
