@@ -41,6 +41,23 @@ namespace Program.Tests.Library
                 var names = Controls.Ui.Field<DSkinListBox>(Controls.Ui.Field<ucSearchOption>(form, "_ucSearchOptionName"), "listBox_searchType");
                 Assert.Contains(names.Items.OfType<DSkinListItemTemplate>(), r => ((SearchTypeModel)r.RowData).name == "Ann");
             }
+
+            // The resume detail's record tab: its row 发布的职位 keeps the posted jobs' records, not the candidates'.
+            using (var host = new System.Windows.Forms.Form())
+            {
+                var tab = new ucOptRecords { Dock = System.Windows.Forms.DockStyle.Fill };
+                host.Controls.Add(tab);
+                host.Show();
+                tab.dataList = new System.Collections.Generic.List<OperationModel>
+                {
+                    new OperationModel { type = 1, type_id = 0, Content = "发布职位：测试", Operator = "Ann", AddTime = "2026-01-01 10:00" },
+                    new OperationModel { type = 1, type_id = 1, Content = "标记为已读", Operator = "Ann", AddTime = "2026-01-01 10:01" },
+                };
+                Controls.Ui.Click(Controls.Ui.Field<DSkinLabel>(tab, "lb_optType"));
+                var rows = Controls.Ui.Field<DSkinListBox>(Controls.Ui.Field<ucSearchOption>(tab, "_ucSearchOption"), "listBox_searchType");
+                Controls.Ui.Click(rows.Items.OfType<DSkinListItemTemplate>().Single(r => ((SearchTypeModel)r.RowData).name == "发布的职位"));
+                Assert.Equal(1, Controls.Ui.Field<DSkinListBox>(tab, "listBox_records").Items.Count);
+            }
         }
     }
 }
