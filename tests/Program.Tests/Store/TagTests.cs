@@ -36,6 +36,10 @@ namespace Program.Tests.Store
             string onResume = resumes.GetResumeTag(9101, 72);
             Assert.Equal("31,32", onResume);
             Assert.Equal(new[] { "Java", "急招" }, tags.GetTagList(72, onResume).Select(k => k.tag_name));
+
+            // An id that is only part of one on the resume ("3" in "31") is still added.
+            resumes.AppendTags("9101", "3", 72);
+            Assert.Equal("31,32,3", resumes.GetResumeTag(9101, 72));
         }
     }
 }
