@@ -25,7 +25,7 @@ namespace Program.Tests.Email
             {
                 Subject = "Interview",
                 Content = "<p>Please come on Monday</p>",
-                Tos = new List<Mailbox> { new Mailbox("U4", "u4@test.local"), new Mailbox("Nobody", "nobody@test.local") },
+                Tos = new List<Mailbox> { new Mailbox("U4", "u4@test.local"), new Mailbox("Nobody", "nobody@test.local"), new Mailbox("U1", "u1@test.local") },
                 AttachPaths = new List<AttachFile> { new AttachFile("cv.txt", file) }
             };
             using (SMTPClient smtp = new SMTPClient(server.Account("u1"), message))
@@ -34,6 +34,8 @@ namespace Program.Tests.Email
                 Assert.True(smtp.MailResults[0].Result, smtp.MailResults[0].ErrMsg);
                 Assert.False(smtp.MailResults[1].Result);
                 Assert.StartsWith("550 ", smtp.MailResults[1].ErrMsg);
+                // A refused recipient leaves the session usable for the ones after it.
+                Assert.True(smtp.MailResults[2].Result, smtp.MailResults[2].ErrMsg);
             }
             MailServer.WaitFor(() => server.Messages("u4").Length == 1);
             string mail = server.Messages("u4")[0];
