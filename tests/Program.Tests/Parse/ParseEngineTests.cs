@@ -55,6 +55,7 @@ namespace Program.Tests.Parse
             Assert.Equal("12", resume.education);
             Assert.Equal(2, resume.work_list.Count);
             Assert.StartsWith("2015.07-2018.06", resume.work_list[0].start_time);
+            Assert.Equal("2018.06", resume.work_list[0].end_time);
             Assert.Contains("订单系统", resume.work_list[0].desc);
             Assert.StartsWith("2018.07", resume.work_list[1].start_time);
             Assert.Contains("支付平台", resume.work_list[1].desc);
