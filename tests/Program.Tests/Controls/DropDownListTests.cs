@@ -37,6 +37,9 @@ namespace Program.Tests.Controls
                 form.Controls.Add(list);
                 form.Show();
                 list.DataSource = Options();
+                // A field the items lack (the sender list's "is_default" when no mailbox is the default) selects nothing.
+                list.SetSelectItemByField<Option>("is_default", false);
+                Assert.Null(list.GetSelectObj<Option>());
                 Ui.Click(list);
                 Ui.Click(Row<tempInnerListBase>(Ui.Field<Control>(list, "uc"), "硕士"));
                 Assert.Equal("硕士", list.Text);
