@@ -246,6 +246,11 @@ namespace EVLAVAN.HR.ParseEngine
             GetWorkExperience(docStringLine.Skip(linCount).ToArray(), work_list);
         }
 
+        /// <summary>
+        /// 获取时间段的结束时间（至今取当天）
+        /// </summary>
+        /// <param name="range">时间段</param>
+        /// <returns>结束时间</returns>
         private static string GetRangeEnd(string range)
         {
             MatchCollection dates = Regex.Matches(range, @"(\d{2,4}\s*[年\-.\/]\s*\d+(\/\d+)?)|[至今]");

@@ -201,6 +201,9 @@ namespace EVLAVAN.HR.Main.usContrl
         }
         #endregion
 
+        /// <summary>
+        /// 是否有上级渠道满足条件
+        /// </summary>
         private bool AnyAncestor(ChannelList item, Predicate<ChannelList> match)
         {
             var parent = _listChannel.Find((k) => { return k.Name == item.ParentName; });
