@@ -192,7 +192,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
         private DSkinCheckBox dSk_CheckVXHideSalary;
         private DSkinCheckBox dSk_CheckEmailHideSalary;
         private DSkinCheckBox dSk_CheckLinkHideSalary;
-        // Options read and written by Initialization and the cache (ForwardResumeForm1.2.cs) that InitializeComponent does not create.
+        // Options read and written by Initialization and the cache (ForwardResumeForm1.Initialization.cs) that InitializeComponent does not create.
         private DSkinCheckBox chkAutoJob = new DSkinCheckBox();
         private DSkinCheckBox chkEmptyProcess = new DSkinCheckBox();
         private DSkinCheckBox chkContainResumeBasisInfo = new DSkinCheckBox();
