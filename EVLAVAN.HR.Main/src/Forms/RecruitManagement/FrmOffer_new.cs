@@ -143,7 +143,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 		private DSkinLabel lb_msg;
 
 		private DSkinLabel lb_list_msg;
-		// Shows the send mode set by SetComposing (FrmOffer_new.4.cs); InitializeComponent does not create it.
+		// Shows the send mode set by SetComposing (FrmOffer_new.SendSteps.cs); InitializeComponent does not create it.
 		private DSkinLabel lb_composing = new DSkinLabel();
 
 		private ucInterviewContextMenuStrip ucInterviewContextMenuStrip_my;

@@ -25,7 +25,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
         private delegate void DGSetSmsAmount(int total);
 
-        // The offer being sent: set by btn_send_Click (FrmOffer_new.4.cs), read by SendInterviewList.
+        // The offer being sent: set by btn_send_Click (FrmOffer_new.SendSteps.cs), read by SendInterviewList.
         private EVLAVAN.HR.Main.Model.EmailCompany _emailCompany;
         private System.Text.StringBuilder jsonData;
         private string collaborator, tpl, outbox_id, title;

@@ -444,7 +444,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // The button stays disabled until other code resets it, which stops a second click
                 // from queuing a duplicate plan.
                 SetBtn("正在发送...", false);
-                // SendInterviewList (FrmOffer_new.7.cs) sends from these fields off the UI thread.
+                // SendInterviewList (FrmOffer_new.OfferSubmit.cs) sends from these fields off the UI thread.
                 this._emailCompany = emailCompany;
                 this.jsonData = jsonData;
                 this.collaborator = collaborator;
