@@ -136,9 +136,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
         private DSkin.DirectUI.DuiLabel dui_cb_tiaoshu;
         private DSkin.DirectUI.DuiLabel dui_cb_tiaoshu_unit;
         private DSkin.DirectUI.DuiLabel dui_cb_kouchu;
-        // Separator placed by SetSmsLocation (FrmInterview.4.cs); InitializeComponent does not create it.
+        // Separator placed by SetSmsLocation (FrmInterview.SendSteps.cs); InitializeComponent does not create it.
         private DSkin.DirectUI.DuiLabel dui_cb_jg = new DSkin.DirectUI.DuiLabel();
-        // Holds the collaborator buttons renamed by SetCollaborator (FrmInterview.6.cs); InitializeComponent does not create it.
+        // Holds the collaborator buttons renamed by SetCollaborator (FrmInterview.RowActions.cs); InitializeComponent does not create it.
         private DSkin.Controls.DSkinBaseControl panelControl_my = new DSkin.Controls.DSkinBaseControl();
         private DSkin.DirectUI.DuiLabel dui_cb_recharge;
         private DSkin.DirectUI.DuiLabel dui_cb_kuohao_right;

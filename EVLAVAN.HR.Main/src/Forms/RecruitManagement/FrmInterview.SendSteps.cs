@@ -563,7 +563,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 SetBtn("正在发送简历...", false);
                 // Sending runs on a background task so the form stays responsive. The button is
                 // disabled first, so it cannot be clicked again while the batch is in progress.
-                // The send runs off the UI thread through InterviewRequest (FrmInterview.7.cs).
+                // The send runs off the UI thread through InterviewRequest (FrmInterview.NestedClasses.cs).
                 InterviewRequest request = new InterviewRequest { _emailCompany = emailCompany, collaborator = _collaborator, tpl = _tpl, title = _title, send_email = _isEmail, send_sms = _isSms, company_id = _companyId, outbox_id = _outbox_id, jsonData = sbStr, resumeSendEmail = resumeSendEmail, form = this };
                 Task t = new Task(request.Send);
                 t.Start();
