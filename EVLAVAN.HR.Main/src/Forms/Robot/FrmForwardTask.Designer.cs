@@ -1678,7 +1678,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         private DuiLabel dui_AddReceiver;
         private EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList dddl_ReceiverList;
         private DSkin.Controls.DSkinBaseControl dSkinBaseControl1;
-        // Controls read by TaskSave and TxtMsgBind (FrmForwardTask.3.cs) that InitializeComponent does not create.
+        // Controls read by TaskSave and TxtMsgBind (FrmForwardTask.SettingsAndSave.cs) that InitializeComponent does not create.
         private DSkin.Controls.DSkinPanel dSk_PanelTime = new DSkin.Controls.DSkinPanel();
         private DSkin.Controls.DSkinTextBox DSk_txtBoxHour = new DSkin.Controls.DSkinTextBox();
         private DSkin.Controls.DSkinTextBox DSk_txtBoxMin = new DSkin.Controls.DSkinTextBox();
