@@ -102,7 +102,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 		private DSkinLabel lb_CountAdd;
 		private DuiPictureBox pic_dropdown;
 		private DuiLabel dui_btn_text;
-		// Colored by dui_btn_ResumeManage_MouseEnter/MouseLeave (GrabResumeForm.4.cs); InitializeComponent does not create it.
+		// Colored by dui_btn_ResumeManage_MouseEnter/MouseLeave (GrabResumeForm.TabClearing.cs); InitializeComponent does not create it.
 		private DuiLabel dui_btn_ResumeManage = new DuiLabel();
 		private SmButton btn_checkRepeat;
 
