@@ -19,7 +19,7 @@ using Xunit;
 namespace Program.Tests.Library
 {
     /// <summary>
-    /// Delete, recycle bin, restore and purge (job 28) as the list menu's 删除 / 还原 / 彻底删除 run them (ucResumesList.7)
+    /// Delete, recycle bin, restore and purge (job 28) as the list menu's 删除 / 还原 / 彻底删除 run them (ucResumesList.ReparseAndBatch)
     /// and as the recycle bin's node (-9905, foderFlag 2) lists them.
     /// </summary>
     [Collection("Store")]
