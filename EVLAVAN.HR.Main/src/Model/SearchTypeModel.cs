@@ -1,74 +1,53 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
+using System.Drawing;
 
 namespace EVLAVAN.HR.Main.Model
 {
     /// <summary>
-    /// Marked serializable so saved filters can be written and read back; its conditionList holds
-    /// ConditionItem entries, which carry no such attribute.
+    /// One source site or group shown for selection. type 0 is a single site with no children and 1
+    /// is a group with children. file_name and keyFile hold the same name, which is used to pick
+    /// the highlighted icon.
     /// </summary>
-    [Serializable]
-    public class SearchCondition
+    public class SearchTypeModel
     {
-        public string condition { get; set; }
-
-        public string conditionName { get; set; }
-
-        public List<ConditionItem> conditionList { get; set; }
-
         /// <summary>
-        /// 筛选项的键（EnumSearchKey 的名称）
+        /// 来源ID
         /// </summary>
-        public string filterKey { get; set; }
-    }
-
-    public class ConditionItem : INotifyPropertyChanged
-    {
-        public event PropertyChangedEventHandler PropertyChanged = delegate { };
-        /// <summary>
-        /// 索引
-        /// </summary>
-        public int index { get; set; }
         public int id { get; set; }
-        public string name { get; set; }
-        /// <summary>The text the filter panel's lists show (their DataMember "TextValue").</summary>
-        public string TextValue { get { return name; } }
         /// <summary>
-        /// 是否选中
+        /// 名称
         /// </summary>
-        private bool _isSelect;
-        public bool IsSelect
-        {
-            get
-            {
-                return _isSelect;
-            }
-            set
-            {
-                if (_isSelect != value)
-                {
-                    _isSelect = value;
-                    // Raised only when the value actually changes, so setting the same value twice
-                    // notifies bound controls once. The field initializer gives PropertyChanged an
-                    // empty delegate, so this call never meets a null event even with no
-                    // subscribers.
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IsSelect"));
-                }
-            }
-        }
-        public string value { get; set; }
-        public object obj { get; set; }
-
-    }
-    /// <summary>
-    /// Free-text filter values matched against name, job title, company and school.
-    /// </summary>
-    public class SearchConditionModel
-    {
         public string name { get; set; }
-        public string job_title { get; set; }
-        public string company { get; set; }
-        public string school { get; set; }
+        /// <summary>
+        /// 资源类型【0单个类【没有下级】；1分组类【有下属】】
+        /// </summary>
+        public int type { get; set; }
+        /// <summary>
+        /// 类型ID
+        /// </summary>
+        public int type_id { get; set; }
+        /// <summary>
+        /// 是否被选中
+        /// </summary>
+        public bool IsSelected { get; set; }
+        /// <summary>
+        /// 图标
+        /// </summary>
+        public Image icoImg { get; set; }
+        /// <summary>
+        /// 图标文件名【文件名称；轮廊高亮使用】
+        /// </summary>
+        public string file_name { get; set; }
+        /// <summary>
+        /// 来源网站首页
+        /// </summary>
+        public string source_url { get; set; }
+        /// <summary>
+        /// 网站key【和文件名一样】
+        /// </summary>
+        public string keyFile { get; set; }
+        /// <summary>
+        /// 向爬取列表添加更新该网站首页的更新时间【避免该网站数据太多，被覆盖】
+        /// </summary>
+        public string updateTime { get; set; }
     }
 }
