@@ -1,6 +1,0 @@
-namespace EVLAVAN.HR.Main.Forms.Email
-{
-    partial class FrmEditEmail
-    {
-    }
-}
