@@ -28,31 +28,31 @@ namespace EVLAVAN.HR.Main
 {
     public partial class MainForm : FrmBase
     {
-        private sealed partial class ajg
+        private sealed partial class OfflineMessageState
         {
             public void ShowOfflineMessage()
             {
                 // Restore a minimized window (SW_RESTORE, 9), raise a visible one, or show a
                 // hidden one without activating it (SW_SHOWNA, 8). Show and Activate below then
                 // make sure the form ends up visible and focused in every case.
-                if (ibh.WindowState == FormWindowState.Minimized)
+                if (form.WindowState == FormWindowState.Minimized)
                 {
-                    ShowWindow(ibh.Handle, 9);
+                    ShowWindow(form.Handle, 9);
                 }
-                else if (ibh.Visible)
+                else if (form.Visible)
                 {
-                    SetForegroundWindow(ibh.Handle);
+                    SetForegroundWindow(form.Handle);
                 }
                 else
                 {
-                    ShowWindow(ibh.Handle, 8);
+                    ShowWindow(form.Handle, 8);
                 }
-                ibh.Show();
-                ibh.ShowInTaskbar = true;
-                ibh.Activate();
-                ibh.SetMsgModel(recordMsgIdList);
+                form.Show();
+                form.ShowInTaskbar = true;
+                form.Activate();
+                form.SetMsgModel(recordMsgIdList);
                 // The tray icon is hidden while the offline notice takes over the main window.
-                ibh.nico_Main.Visible = false;
+                form.nico_Main.Visible = false;
                 // These helper processes are stopped before any branch runs, so they are gone
                 // whether the client then switches team, exits or restarts.
                 ProcessHelper.KileProcess("");
@@ -68,12 +68,12 @@ namespace EVLAVAN.HR.Main
                 if (type == 98)
                 {
                     ShowError(msg, "", "");
-                    ibh.ChangeTeam("");
+                    form.ChangeTeam("");
                 }
                 else if (type == 103)
                 {
                     ShowError(msg, "", "");
-                    ibh.退出ToolStripMenuItem_Click(null, null);
+                    form.退出ToolStripMenuItem_Click(null, null);
                 }
                 else if (type == 100)
                 {
@@ -91,41 +91,41 @@ namespace EVLAVAN.HR.Main
                         frmTeamExpire.RemoveCount = data[""].Value<int>();
                         frmTeamExpire.All_member_count = data[""].Value<int>();
                         frmTeamExpire.Free_member_count = data[""].Value<int>();
-                        frmTeamExpire.JoinTeam += ibh.加入团队_Click;
-                        frmTeamExpire.CreateTeam += ibh.创建新团队_Click;
-                        frmTeamExpire.ChangeTeam += ibh.toolStrip_Click;
-                        frmTeamExpire.CloseApp += ibh.退出ToolStripMenuItem_Click;
+                        frmTeamExpire.JoinTeam += form.加入团队_Click;
+                        frmTeamExpire.CreateTeam += form.创建新团队_Click;
+                        frmTeamExpire.ChangeTeam += form.toolStrip_Click;
+                        frmTeamExpire.CloseApp += form.退出ToolStripMenuItem_Click;
                         // The client restarts only when the dialog returns OK. Other results leave
                         // the handlers wired to its events to do the work.
-                        if (frmTeamExpire.ShowDialog(ibh) == DialogResult.OK)
+                        if (frmTeamExpire.ShowDialog(form) == DialogResult.OK)
                         {
                             RestartClient(baseDir);
                         }
                     }
-                    else if (ibh.ucTeamExpire_My == null)
+                    else if (form.ucTeamExpire_My == null)
                     {
                         // The mask covers the whole form so the rest of the window cannot be
                         // clicked while the notice is up.
-                        ibh.pnl_Mask.Size = ibh.Size;
-                        ibh.ucTeamExpire_My = new ucTeamExpire();
-                        ibh.ucTeamExpire_My.JoinTeam += ibh.加入团队_Click;
-                        ibh.ucTeamExpire_My.CreateTeam += ibh.创建新团队_Click;
-                        ibh.ucTeamExpire_My.ChangeTeam += ibh.toolStrip_Click;
-                        ibh.ucTeamExpire_My.CloseApp += ibh.退出ToolStripMenuItem_Click;
-                        ibh.ucTeamExpire_My.Location = new Point((ibh.pnl_Mask.Width - ibh.ucTeamExpire_My.Width) / 2, (ibh.pnl_Mask.Height - ibh.ucTeamExpire_My.Height) / 2);
-                        ibh.ucTeamExpire_My.Anchor = AnchorStyles.Top | AnchorStyles.Left;
-                        ibh.pnl_Mask.Controls.Add(ibh.ucTeamExpire_My);
-                        ibh.pnl_Mask.BringToFront();
-                        ibh.pnl_Mask.Visible = true;
+                        form.pnl_Mask.Size = form.Size;
+                        form.ucTeamExpire_My = new ucTeamExpire();
+                        form.ucTeamExpire_My.JoinTeam += form.加入团队_Click;
+                        form.ucTeamExpire_My.CreateTeam += form.创建新团队_Click;
+                        form.ucTeamExpire_My.ChangeTeam += form.toolStrip_Click;
+                        form.ucTeamExpire_My.CloseApp += form.退出ToolStripMenuItem_Click;
+                        form.ucTeamExpire_My.Location = new Point((form.pnl_Mask.Width - form.ucTeamExpire_My.Width) / 2, (form.pnl_Mask.Height - form.ucTeamExpire_My.Height) / 2);
+                        form.ucTeamExpire_My.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+                        form.pnl_Mask.Controls.Add(form.ucTeamExpire_My);
+                        form.pnl_Mask.BringToFront();
+                        form.pnl_Mask.Visible = true;
                         // The control is centred again relative to the form after it has been
                         // added to the mask.
-                        ibh.ucTeamExpire_My.Location = new Point((ibh.Width - ibh.ucTeamExpire_My.Width) / 2, (ibh.Height - ibh.ucTeamExpire_My.Height) / 2);
+                        form.ucTeamExpire_My.Location = new Point((form.Width - form.ucTeamExpire_My.Width) / 2, (form.Height - form.ucTeamExpire_My.Height) / 2);
                     }
                     else
                     {
-                        ibh.ucTeamExpire_My.Location = new Point((ibh.Width - ibh.ucTeamExpire_My.Width) / 2, (ibh.Height - ibh.ucTeamExpire_My.Height) / 2);
-                        ibh.ucTeamExpire_My.Visible = true;
-                        ibh.pnl_Mask.Visible = true;
+                        form.ucTeamExpire_My.Location = new Point((form.Width - form.ucTeamExpire_My.Width) / 2, (form.Height - form.ucTeamExpire_My.Height) / 2);
+                        form.ucTeamExpire_My.Visible = true;
+                        form.pnl_Mask.Visible = true;
                     }
                 }
                 else
@@ -142,7 +142,7 @@ namespace EVLAVAN.HR.Main
             {
                 using (FrmMessageBox messageBox = new FrmMessageBox(text, MessageBoxButtons.OK, caption, "", buttonText, MessageBoxIcon.Hand))
                 {
-                    messageBox.ShowDialog(ibh);
+                    messageBox.ShowDialog(form);
                 }
             }
 

@@ -314,9 +314,9 @@ namespace EVLAVAN.HR.Main
             }
         }
 
-        private sealed partial class ajg
+        private sealed partial class OfflineMessageState
         {
-            public MainForm ibh;
+            public MainForm form;
             public int type;
             public string msg;
             public Newtonsoft.Json.Linq.JObject data;

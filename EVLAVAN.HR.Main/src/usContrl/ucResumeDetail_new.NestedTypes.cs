@@ -41,10 +41,10 @@ namespace EVLAVAN.HR.Main.usContrl
         #endregion
 
         #region 选中简历页签
-        private sealed partial class xe
+        private sealed partial class TabSelection
         {
             /// <summary>所属的简历详情控件</summary>
-            public ucResumeDetail_new fxe;
+            public ucResumeDetail_new control;
             /// <summary>要切换到的页签</summary>
             public EnumResumeSelectTab selectTab;
 
@@ -63,39 +63,39 @@ namespace EVLAVAN.HR.Main.usContrl
                     case EnumResumeSelectTab.None:
                         break;
                     case EnumResumeSelectTab.Standard:
-                        if (fxe.tabItem_standerd.Visible)
+                        if (control.tabItem_standerd.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_standerd);
+                            control.tabBar_resume.SetSelect(control.tabItem_standerd);
                         }
                         break;
                     case EnumResumeSelectTab.OriginalFile:
-                        if (fxe.tabItem_originalFile.Visible)
+                        if (control.tabItem_originalFile.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_originalFile);
+                            control.tabBar_resume.SetSelect(control.tabItem_originalFile);
                         }
                         break;
                     case EnumResumeSelectTab.Report:
-                        if (fxe.tabItem_Report.Visible)
+                        if (control.tabItem_Report.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_Report);
+                            control.tabBar_resume.SetSelect(control.tabItem_Report);
                         }
                         break;
                     case EnumResumeSelectTab.Interview:
-                        if (fxe.tabItem_interview.Visible)
+                        if (control.tabItem_interview.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_interview);
+                            control.tabBar_resume.SetSelect(control.tabItem_interview);
                         }
                         break;
                     case EnumResumeSelectTab.Evaluate:
-                        if (fxe.tabItem_evaluate.Visible)
+                        if (control.tabItem_evaluate.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_evaluate);
+                            control.tabBar_resume.SetSelect(control.tabItem_evaluate);
                         }
                         break;
                     case EnumResumeSelectTab.OperationRecords:
-                        if (fxe.tabItem_optRecords.Visible)
+                        if (control.tabItem_optRecords.Visible)
                         {
-                            fxe.tabBar_resume.SetSelect(fxe.tabItem_optRecords);
+                            control.tabBar_resume.SetSelect(control.tabItem_optRecords);
                         }
                         break;
                 }

@@ -22,12 +22,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
     public partial class FrmInterview : FrmBaseForm
     {
-        private sealed partial class oa
+        private sealed partial class DoubtToolTip
         {
             /// <summary>
             /// 所属窗体与其帮助图标（提示框按图标定位）
             /// </summary>
-            public FrmInterview dgu;
+            public FrmInterview form;
             public DuiPictureBox dui_pic_doubt;
 
             /// <summary>
@@ -36,21 +36,21 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             /// </summary>
             public void ShowDoubtToolTip(object sender, MouseEventArgs e)
             {
-                if ((this.dgu.frmToolTip == null) || this.dgu.frmToolTip.IsDisposed)
+                if ((this.form.frmToolTip == null) || this.form.frmToolTip.IsDisposed)
                 {
-                    this.dgu.frmToolTip = new FrmInfoToolTip();
+                    this.form.frmToolTip = new FrmInfoToolTip();
                 }
                 Point point = new Point();
                 // Centres the tooltip under the help icon: half the icon width to the left, moved
                 // 7 pixels right, and 20 pixels below its top.
                 point.X = this.dui_pic_doubt.LocationToScreen.X - (this.dui_pic_doubt.Width / 2) + 7;
                 point.Y = this.dui_pic_doubt.LocationToScreen.Y + 20;
-                this.dgu.frmToolTip.Msg("面试通知模版权限\r\n录用通知、面试邀请、\r\n拒绝面试、体检通知");
-                this.dgu.frmToolTip.Location = point;
+                this.form.frmToolTip.Msg("面试通知模版权限\r\n录用通知、面试邀请、\r\n拒绝面试、体检通知");
+                this.form.frmToolTip.Location = point;
                 // Owned by the parent form, so the tooltip stays above it and closes with it.
-                this.dgu.frmToolTip.Owner = this.dgu.ParentForm;
-                this.dgu.frmToolTip.ShowSystemMenu = false;
-                this.dgu.frmToolTip.Show();
+                this.form.frmToolTip.Owner = this.form.ParentForm;
+                this.form.frmToolTip.ShowSystemMenu = false;
+                this.form.frmToolTip.Show();
             }
         }
 
