@@ -412,10 +412,10 @@ namespace EVLAVAN.HR.Main
                     case ServerKey.SHOW_ACCOUNT_BIND:
                         // The binding prompts open in this order: types 1, 2, 5, 3. Each is queued
                         // with BeginInvoke, so they appear on the UI thread in that order.
-                        OpenAccountBind((EnumAccountType)1, false);
-                        OpenAccountBind((EnumAccountType)2, false);
-                        OpenAccountBind((EnumAccountType)5, false);
-                        OpenAccountBind((EnumAccountType)3, false);
+                        OpenAccountBind(EnumAccountType.QCWY, false);
+                        OpenAccountBind(EnumAccountType.ZLZP, false);
+                        OpenAccountBind(EnumAccountType.WBTC, false);
+                        OpenAccountBind(EnumAccountType.LPW, false);
                         break;
                     default:
                         break;

@@ -516,7 +516,7 @@ namespace EVLAVAN.HR.Main.Common
                     }
                     synchInfoForm.BindData();
                     synchInfoForm.Show();
-                    WindowsAPI.ShowWindow(synchInfoForm.Handle, 8);
+                    WindowsAPI.ShowWindow(synchInfoForm.Handle, (int)WindowsAPI.WindowStateNum.SW_SHOWNA);
                 }));
             }
         }

@@ -81,14 +81,14 @@ namespace EVLAVAN.HR.Main.Common
             }
             catch
             {
-                WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, 1);
+                WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, WindowsAPI.SW_SHOWNORMAL);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
         public static void OpenUrlInBrowser(string url)
         {
-            WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, 1);
+            WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, WindowsAPI.SW_SHOWNORMAL);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace EVLAVAN.HR.Main.Common
             frmBrowser.Show();
             // Command 1 restores the window if it is minimized, because Show alone leaves a
             // minimized form minimized.
-            WindowsAPI.ShowWindow(frmBrowser.Handle, 1);
+            WindowsAPI.ShowWindow(frmBrowser.Handle, WindowsAPI.SW_SHOWNORMAL);
             frmBrowser.Activate();
         }
     }

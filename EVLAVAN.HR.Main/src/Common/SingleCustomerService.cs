@@ -53,7 +53,7 @@ namespace EVLAVAN.HR.Main.Common
             this.frmBrowser.Show();
             // ShowWindow with 1 restores the window if it was minimized, which Show alone does not
             // do, so Activate can bring it to the front.
-            EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(this.frmBrowser.Handle, 1);
+            EVLAVAN.HR.Common.WinApi.WindowsAPI.ShowWindow(this.frmBrowser.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             this.frmBrowser.Activate();
         }
     }

@@ -82,7 +82,7 @@ namespace EVLAVAN.HR.Main.Common
             this.grabResumeForm.AddNewBrowserTab(url, string.Empty);
 
             this.grabResumeForm.Show();
-            ShowWindow(this.grabResumeForm.Handle, 1);
+            ShowWindow(this.grabResumeForm.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             this.grabResumeForm.Activate();
             this.grabResumeForm.Focus();
 
@@ -98,7 +98,7 @@ namespace EVLAVAN.HR.Main.Common
                     this.grabResumeForm.BeginInvoke(new Action(() =>
                     {
                         this.grabResumeForm.Show();
-                        ShowWindow(this.grabResumeForm.Handle, 1);
+                        ShowWindow(this.grabResumeForm.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
                         this.grabResumeForm.Activate();
                         this.grabResumeForm.Focus();
                     }));

@@ -65,7 +65,7 @@ namespace EVLAVAN.HR.Main.Common
             postRelease.Image = image;
             postRelease.Show();
             // Command 1 restores a minimized viewer before it is activated and focused.
-            ShowWindow(postRelease.Handle, 1);
+            ShowWindow(postRelease.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             postRelease.Activate();
             postRelease.Focus();
         }

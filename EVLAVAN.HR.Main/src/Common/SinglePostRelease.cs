@@ -57,7 +57,7 @@ namespace EVLAVAN.HR.Main.Common
 
             postRelease.Show();
             // nCmdShow 1 is SW_SHOWNORMAL, which also restores the window if it was minimized.
-            SinglePostRelease.ShowWindow(postRelease.Handle, 1);
+            SinglePostRelease.ShowWindow(postRelease.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             postRelease.Activate();
             postRelease.Focus();
             // The show and activate steps are repeated 400 ms later on the UI thread, for the case
@@ -72,7 +72,7 @@ namespace EVLAVAN.HR.Main.Common
                     postRelease.BeginInvoke(new System.Action(() =>
                     {
                         postRelease.Show();
-                        SinglePostRelease.ShowWindow(postRelease.Handle, 1);
+                        SinglePostRelease.ShowWindow(postRelease.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
                         postRelease.Activate();
                         postRelease.Focus();
                     }));

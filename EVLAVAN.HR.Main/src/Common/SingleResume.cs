@@ -94,7 +94,7 @@ namespace EVLAVAN.HR.Main.Common
 
             this.frmFullResumeForm.Show();
             // Restores the window if minimized before activating it.
-            ShowWindow(this.frmFullResumeForm.Handle, 1);
+            ShowWindow(this.frmFullResumeForm.Handle, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             this.frmFullResumeForm.Activate();
         }
 

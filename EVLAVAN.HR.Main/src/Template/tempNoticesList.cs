@@ -80,7 +80,7 @@ namespace EVLAVAN.HR.Main.Template
             {
                 // The link is handed to the shell's "open" verb, so it opens in the system's
                 // default browser.
-                EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", link.AbsoluteUri, null, null, 1);
+                EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", link.AbsoluteUri, null, null, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
             }
         }
         protected override void Dispose(bool disposing)

@@ -273,7 +273,7 @@ namespace EVLAVAN.HR.Main.Threads
                         string keyFile = string.Empty;
                         string uploadServer = string.Empty;
                         var putObjectResult = FileDeal.PutObjectFromFile(STS.AccessKeyId_Upload, STS.AccessKeySecret_Upload, STS.SecurityToken_Upload,
-                            uploadFileInfo.source_path, uploadFileInfo.fileid + uploadFileInfo.extension, UserToken.UserId, UserToken.TeamId, (EnumUploadType)0, ref keyFile, ref uploadServer, UserToken.time_diff);
+                            uploadFileInfo.source_path, uploadFileInfo.fileid + uploadFileInfo.extension, UserToken.UserId, UserToken.TeamId, EnumUploadType.Local, ref keyFile, ref uploadServer, UserToken.time_diff);
                         if (putObjectResult != null)
                         {
                             uploadFileInfo.keyFile = keyFile;

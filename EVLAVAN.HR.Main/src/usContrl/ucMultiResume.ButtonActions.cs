@@ -289,7 +289,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 // type 1 sets the stage directly through FrmLoadSetStatus. type 2 routes by the
                 // item id to a specific action. type 3 needs a reason entered through
                 // FrmReasonMsg.
-                if (e.item.type == 1)
+                if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.状态)
                 {
                     Thread thread = new Thread(() =>
                     {
@@ -303,18 +303,18 @@ namespace EVLAVAN.HR.Main.usContrl
                     thread.IsBackground = true;
                     thread.Start();
                 }
-                else if (e.item.type == 2)
+                else if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.操作)
                 {
                     // These ids are fixed menu-item ids. Any other type-2 id is ignored.
-                    if (e.item.id == 8)//安排面试
+                    if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.安排面试)//安排面试
                     {
                         ArrangeInterviews();
                     }
-                    else if (e.item.id == 14)//发OFFER
+                    else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发offer)//发OFFER
                     {
                         Offer();
                     }
-                    else if (e.item.id == 23)//转发简历
+                    else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发起投递)//转发简历
                     {
                         btn_forwarding_Click(null, null);
                     }

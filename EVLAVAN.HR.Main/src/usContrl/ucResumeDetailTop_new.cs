@@ -814,7 +814,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     return;
                 }
 
-                if (e.item.type==1)       //操作招聘进程状态
+                if (e.item.type==(int)TalraliaEnumHelper.RecruitManageStatusType.状态)       //操作招聘进程状态
                 {
                 
                     // Choosing the stage the résumé is already in does nothing.
@@ -873,19 +873,19 @@ namespace EVLAVAN.HR.Main.usContrl
                         th.Start();
                     }              
                 }
-                else if (e.item.type==2)  //操作简历操作按钮
+                else if (e.item.type==(int)TalraliaEnumHelper.RecruitManageStatusType.操作)  //操作简历操作按钮
                 {
                          // Type 2 ids: 8 schedules an interview, 14 makes an offer, 23 forwards,
                          // 28 asks the host for job matching. Other ids are ignored.
-                         if (e.item.id == 8)
+                         if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.安排面试)
                          {
                              ArrangeInterviews();
                          }
-                         else if (e.item.id == 14)
+                         else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发offer)
                          {
                              Offer();
                          }
-                         else if (e.item.id == 23)
+                         else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发起投递)
                          {
                               //转发
                                if (this.ShareJlClick != null)
@@ -1305,18 +1305,18 @@ namespace EVLAVAN.HR.Main.usContrl
 
             // Type 2 runs the same actions as the menu. Any other type sends the item's id as the
             // stage to SetJobNameStatusClick.
-            if (Item.type == 2)//操作简历操作按钮
+            if (Item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.操作)//操作简历操作按钮
             {
                 
-                    if (Item.id == 8)
+                    if (Item.id == (int)TalraliaEnumHelper.ProcessStatus.安排面试)
                     {
                         ArrangeInterviews();
                     }
-                    else if (Item.id == 14)
+                    else if (Item.id == (int)TalraliaEnumHelper.ProcessStatus.发offer)
                     {
                         Offer();
                     }
-                    else if (Item.id == 23)
+                    else if (Item.id == (int)TalraliaEnumHelper.ProcessStatus.发起投递)
                     {
                         //转发
                         if (this.ShareJlClick != null)

@@ -809,7 +809,7 @@ namespace EVLAVAN.HR.Main.usContrl
 
                 // Type 1 items change the stage directly, type 2 items open a dialog first, and
                 // type 3 items ask for a reason. Any other type is ignored.
-                if (e.item.type == 1)
+                if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.状态)
                 {
                     // Picking the stage the resume already has is a no-op, so no request is sent
                     // and no event fires.
@@ -874,11 +874,11 @@ namespace EVLAVAN.HR.Main.usContrl
                     t.IsBackground = true;
                     t.Start();
                 }
-                else if (e.item.type == 2)
+                else if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.操作)
                 {
                     // Item id 8 opens the interview dialog; on OK the stored stage becomes 9, not
                     // 8.
-                    if (e.item.id == 8)
+                    if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.安排面试)
                     {
                         FrmInterview FrmProcedureCheck = new FrmInterview(this.Rid.ToString());
                         FrmProcedureCheck.Type = 1;
@@ -917,7 +917,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         }
                         FrmProcedureCheck.Dispose();
                     }
-                    else if (e.item.id == 14)
+                    else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发offer)
                     {
                         FrmOffer_new FrmProcedureCheck = new FrmOffer_new(this.Rid.ToString());
                         FrmProcedureCheck.Type = 2;

@@ -398,7 +398,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     return;
                 }
                 //发起线程
-                if (e.item.type == 1)
+                if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.状态)
                 {
                     #region 流程状态还原线程
                     // The restore runs on a background thread so the server call does not block
@@ -415,12 +415,12 @@ namespace EVLAVAN.HR.Main.usContrl
                     thread.Start();
                     #endregion
                 }
-                else if (e.item.type == 2)
+                else if (e.item.type == (int)TalraliaEnumHelper.RecruitManageStatusType.操作)
                 {
                     #region 面试
                     // Menu item 8 opens the interview form and, on OK, moves the panel and menu to
                     // status 9.
-                    if (e.item.id == 8)
+                    if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.安排面试)
                     {
                         FrmInterview frm = new FrmInterview(rids);
                         frm.Type = 1;
@@ -457,7 +457,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         // when it closes.
                         frm.Dispose();
                     }
-                    else if (e.item.id == 14)
+                    else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.发offer)
                     {
                         FrmOffer_new frm = new FrmOffer_new(rids);
                         frm.Type = 2;

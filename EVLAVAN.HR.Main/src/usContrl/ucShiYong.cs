@@ -71,7 +71,7 @@ namespace EVLAVAN.HR.Main.usContrl
         /// </summary>
         private void dSkinPictureBox1_Click(object sender, EventArgs e)
         {
-            WindowsAPI.ShellExecute(IntPtr.Zero, "open", _url, null, null, 1);
+            WindowsAPI.ShellExecute(IntPtr.Zero, "open", _url, null, null, WindowsAPI.SW_SHOWNORMAL);
 
             if (ClosePromt != null)
                 ClosePromt();

@@ -65,7 +65,7 @@ namespace EVLAVAN.HR.Main.Forms.OpenPlatform
         [JSFunctin(6303745)]
         public void go_to_create_company()
         {
-            WindowsAPI.ShellExecute(IntPtr.Zero, "open", "http://job.example/member/enterpriseNo/certification?type=93", null, null, 1);
+            WindowsAPI.ShellExecute(IntPtr.Zero, "open", "http://job.example/member/enterpriseNo/certification?type=93", null, null, WindowsAPI.SW_SHOWNORMAL);
         }
 
         /// <summary>

@@ -167,7 +167,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             if (Uri.TryCreate(e.Url, UriKind.Absolute, out uri)
                 && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
             {
-                WindowsAPI.ShellExecute(IntPtr.Zero, "open", uri.AbsoluteUri, null, null, 1);
+                WindowsAPI.ShellExecute(IntPtr.Zero, "open", uri.AbsoluteUri, null, null, WindowsAPI.SW_SHOWNORMAL);
             }
             e.Continue = false;
         }

@@ -52,7 +52,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 		{
 			try
 			{
-				WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, 1);
+				WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, WindowsAPI.SW_SHOWNORMAL);
 			}
 			catch (Exception exception)
 			{

@@ -677,7 +677,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 // The link is opened with the shell, so it goes to the system's default handler
                 // for that URL.
-                WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, 1);
+                WindowsAPI.ShellExecute(IntPtr.Zero, "open", url, null, null, WindowsAPI.SW_SHOWNORMAL);
             }
             catch (Exception ex)
             {

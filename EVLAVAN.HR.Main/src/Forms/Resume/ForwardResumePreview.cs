@@ -64,7 +64,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             if (Uri.TryCreate(e.Url, UriKind.Absolute, out target)
                 && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
             {
-                WindowsAPI.ShellExecute(new IntPtr(), "open", target.AbsoluteUri, null, null, 1);
+                WindowsAPI.ShellExecute(new IntPtr(), "open", target.AbsoluteUri, null, null, WindowsAPI.SW_SHOWNORMAL);
             }
             e.Continue = false;
         }

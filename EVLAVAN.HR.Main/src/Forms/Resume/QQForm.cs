@@ -238,7 +238,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             if (e.action == "一键登录")
             {
                 WindowsAPI.ShellExecute(IntPtr.Zero, "open",
-                    UrlManage.webDomainName + "/resume/findBack/findBack1.aspx", null, null, 1);
+                    UrlManage.webDomainName + "/resume/findBack/findBack1.aspx", null, null, WindowsAPI.SW_SHOWNORMAL);
             }
             else if (e.action == "重置连接")
             {

@@ -223,11 +223,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         /// <returns></returns>
         private bool IsOptOtherTaskPermisstion(int task_myself)
         {
-            if (task_myself == 0 && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotStartStopDeleteOtherTask))//他人的任务
+            if (task_myself == (int)EnumTaskOptOther.OtherPerson && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotStartStopDeleteOtherTask))//他人的任务
             {
                 return false;
             }
-            else if (task_myself == 1 && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotAddEditRmShareTask))//自己的任务
+            else if (task_myself == (int)EnumTaskOptOther.Myself && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotAddEditRmShareTask))//自己的任务
             {
                 return false;
             }

@@ -831,7 +831,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 if (temple.Tag != null)
                 {
                     _repeatType = Convert.ToInt32(temple.Tag);
-                    if (_repeatType == 1)
+                    if (_repeatType == (int)EnumTaskCycle.Day)
                     {
                         SetcbkEnable(dSk_CheckExclude, false);
                     }

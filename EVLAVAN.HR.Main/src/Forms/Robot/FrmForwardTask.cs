@@ -52,7 +52,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         /// <summary>
         /// Allowed values are 1 for daily, 2 for once, 3 for weekly and 4 for custom.
         /// </summary>
-        private int _repeatType = 1;//数据记录 1：按天 2：一次 3：每周 4：自定义
+        private int _repeatType = (int)EnumTaskCycle.Day;//数据记录 1：按天 2：一次 3：每周 4：自定义
         List<BindCBModel> bindReceivers;//数据记录：绑定收件人列表
         private List<SearchCondition> List_SearchCondition;
         private List<ConditionItem> list_De_job_title;

@@ -525,13 +525,13 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     switch (enumTaskType)
                     {
                         case EnumTaskType.SaveResume://保存邮件
-                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/message_index.html#auth_id=" + WebApi.GetAuth(), null, null, 1);
+                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/message_index.html#auth_id=" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
                             break;
                         case EnumTaskType.MoveResume://转移简历
-                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/move_index.html#auth_id=" + WebApi.GetAuth(), null, null, 1);
+                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/move_index.html#auth_id=" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
                             break;
                         case EnumTaskType.ForwardResume://转发简历
-                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/share_index.html#auth_id=" + WebApi.GetAuth(), null, null, 1);
+                            WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.webDomainName + "/help/share_index.html#auth_id=" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
                             break;
                         default:
                             break;

@@ -257,11 +257,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         /// <returns></returns>
         private bool IsOptOtherTaskPermisstion(int task_myself)
         {
-            if (task_myself == 0 && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotStartStopDeleteOtherTask))
+            if (task_myself == (int)EnumTaskOptOther.OtherPerson && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotStartStopDeleteOtherTask))
             {
                 return false;
             }
-            else if (task_myself == 1 && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotAddEditRmMailTask))
+            else if (task_myself == (int)EnumTaskOptOther.Myself && !AuthorityManage.GetInstance().IsPermission(EnumAuthority.RobotAddEditRmMailTask))
             {
                 return false;
             }

@@ -214,7 +214,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
 
                 // Only plain resume folders of account type 0 can be converted; shared folders and
                 // other account types are ignored.
-                if (folder != null && folder.isFolder && folder.type == (int)FolderType.Resume && folder.account_type == 0)
+                if (folder != null && folder.isFolder && folder.type == (int)FolderType.Resume && folder.account_type == (int)AccountType.TYPE0)
                 {
                     Forms.Folder.FrmSetShareDirectory frmSetShare = new Forms.Folder.FrmSetShareDirectory(folder.folder.serverID, true);
                     frmSetShare.FolderName = folder.folder.folder_name;
@@ -468,7 +468,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 tempFolderTreeNode_new item = snode.Item.Controls[0] as tempFolderTreeNode_new;
                 var folder = item.Node.Tag as FolderTreeNode_new;
                 // Only shared folders of account type 0 can be renamed.
-                if (folder != null && !folder.isFolder && folder.type == (int)FolderType.ResumeShare && folder.account_type == 0)
+                if (folder != null && !folder.isFolder && folder.type == (int)FolderType.ResumeShare && folder.account_type == (int)AccountType.TYPE0)
                 {
                     item.SetEdit(true);
                 }
@@ -497,7 +497,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 DSkinTreeViewNodeTemplate item = snode.Item.Controls[0] as DSkinTreeViewNodeTemplate;
                 var folder = item.Node.Tag as FolderTreeNode_new;
 
-                if (folder != null && !folder.isFolder && folder.type == (int)FolderType.ResumeShare && folder.account_type == 0)
+                if (folder != null && !folder.isFolder && folder.type == (int)FolderType.ResumeShare && folder.account_type == (int)AccountType.TYPE0)
                 {
                     // Neither the folder nor its parent may be top-level, since a folder directly
                     // under the shared root has no level above it.

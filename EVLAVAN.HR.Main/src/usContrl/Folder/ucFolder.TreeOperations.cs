@@ -70,7 +70,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                     FolderTreeNode_new folderNew = selNode as FolderTreeNode_new;
                     // Only shared subdirectories of the company resume type with account_type 0
                     // are handled; any other selection falls through and does nothing.
-                    if (folderNew != null && !folderNew.isFolder && folderNew.type == (int)EnumFolderType.公司简历 && folderNew.account_type == 0)
+                    if (folderNew != null && !folderNew.isFolder && folderNew.type == (int)EnumFolderType.公司简历 && folderNew.account_type == (int)AccountType.TYPE0)
                     {
                         #region 删除子目录
                         int resumeCount = 0;
@@ -440,7 +440,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                         // Personal folders are routed to the ordinary delete only when
                         // _isShowOperate is set. Shared subdirectories are routed only when
                         // _isShowShareDirRight is set. Any other node ignores the key.
-                        if (folderNew != null && folderNew.isFolder && folderNew.type == (int)EnumFolderType.个人简历 && folderNew.account_type == 0)
+                        if (folderNew != null && folderNew.isFolder && folderNew.type == (int)EnumFolderType.个人简历 && folderNew.account_type == (int)AccountType.TYPE0)
                         {
                             //删除目录
 
@@ -451,7 +451,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                 #endregion
                             }
                         }
-                        else if (folderNew != null && !folderNew.isFolder && folderNew.type == (int)EnumFolderType.公司简历 && folderNew.account_type == 0)
+                        else if (folderNew != null && !folderNew.isFolder && folderNew.type == (int)EnumFolderType.公司简历 && folderNew.account_type == (int)AccountType.TYPE0)
                         {
                             //删除子目录
                             if (_isShowShareDirRight)

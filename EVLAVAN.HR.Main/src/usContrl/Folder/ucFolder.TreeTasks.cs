@@ -184,7 +184,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                         FolderTreeNode_new folder = temp.Node.Tag as FolderTreeNode_new;
                         // Only folders with account_type 0 can be renamed. Other nodes fall
                         // through to E.Result = false with no request.
-                        if (folder != null && folder.account_type == 0)
+                        if (folder != null && folder.account_type == (int)AccountType.TYPE0)
                         {
                             Action task = null ;
                             string editText = temp.editText.Trim();

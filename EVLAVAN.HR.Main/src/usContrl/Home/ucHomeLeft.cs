@@ -324,7 +324,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
         {
             // WebApi.GetAuth() is appended to the lottery page URL, which is opened in the default
             // browser.
-            WindowsAPI.ShellExecute(default(IntPtr), "open", UrlManage.homeDomainName + "/present/lottery.html" + WebApi.GetAuth(), null, null, 1);
+            WindowsAPI.ShellExecute(default(IntPtr), "open", UrlManage.homeDomainName + "/present/lottery.html" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
         }
 
         private void lb_resume_count_Click(object sender, EventArgs e)

@@ -546,7 +546,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
 
 		private void lb_sweepstakes_Click(object sender, EventArgs e)
 		{
-			WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.homeDomainName + "/lottery/daily?" + WebApi.GetAuth(), null, null, 1);
+			WindowsAPI.ShellExecute(IntPtr.Zero, "open", UrlManage.homeDomainName + "/lottery/daily?" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
 		}
 
 		/// <summary>

@@ -60,7 +60,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
         {
             //跳转到抽奖
             WindowsAPI.ShellExecute(IntPtr.Zero, "Open", UrlManage.homeDomainName
-    + "/resumemarket/experts/view/slkj-choujiang.html?auth=" + WebApi.GetAuth(), null, null, 1);
+    + "/resumemarket/experts/view/slkj-choujiang.html?auth=" + WebApi.GetAuth(), null, null, WindowsAPI.SW_SHOWNORMAL);
         }
 
         private void ucIntegral_SizeChanged(object sender, EventArgs e)
