@@ -3,7 +3,7 @@ using System.Drawing;
 namespace EVLAVAN.HR.AutoUpdateA.Properties
 {
     /// <summary>
-    /// 升级窗口资源。原图不在代码中，每张图为空白占位图。
+    /// 升级窗口资源。每张图为空白占位图。
     /// </summary>
     internal class Resources
     {

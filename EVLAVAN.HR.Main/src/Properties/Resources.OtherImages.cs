@@ -1,7 +1,7 @@
 namespace EVLAVAN.HR.Main.Properties
 {
     /// <summary>
-    ///   代码读取、而各资源分片中没有的图片（空白占位图）。
+    ///   代码读取的其余图片（空白占位图）。
     /// </summary>
     internal partial class Resources
     {

@@ -1,5 +1,5 @@
 // Start-up call of the code protector, as ModuleInit.Run() at the top of some templates' constructors.
-// The protector is not part of this build; the call does nothing (see CONVENTIONS: obfuscator start-up calls are empty).
+// The protector is not part of this build, so the call does nothing.
 namespace EVLAVAN.HR.Main.Template
 {
     internal static class ModuleInit

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace EVLAVAN.HR.Model.Properties
 {
     /// <summary>
-    /// 文件夹图标资源。原图不在代码中，每个图标为空白占位图。
+    /// 文件夹图标资源。每个图标为空白占位图。
     /// </summary>
     internal class Resources
     {

@@ -5,7 +5,7 @@ using System.IO;
 namespace Installer.Properties
 {
     /// <summary>
-    /// 安装程序资源。原图不在代码中，每张图为空白占位图；
+    /// 安装程序资源。每张图为空白占位图；
     /// 三个文件资源（Ionic.Zip 库、卸载程序、安装包 Data.db）取安装程序旁随程序发布的文件。
     /// </summary>
     internal class Resources

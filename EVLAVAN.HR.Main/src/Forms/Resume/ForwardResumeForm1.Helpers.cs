@@ -12,7 +12,7 @@ using EVLAVAN.HR.Model;
 namespace EVLAVAN.HR.Main.Forms.Resume
 {
     /// <summary>
-    /// 转发简历窗口：各分片读取而未声明的字段与方法
+    /// 转发简历窗口：微信转发与人才库查询状态的字段，分享链接、消息模板与邮件的辅助方法
     /// </summary>
     public partial class ForwardResumeForm1 : FrmBaseForm
     {
