@@ -219,34 +219,34 @@ namespace EVLAVAN.HR.AutoUpdateA
 					this.SetMessage(StringLookup.Strings.ol99ukmDA(656));
 					Thread.Sleep(100);
 					string verDownUrl = string.Empty;
-					string text = string.Empty;
-					string text2 = string.Empty;
-					string text3 = string.Empty;
+					string zipFileName = string.Empty;
+					string fileSize = string.Empty;
+					string fileMd5 = string.Empty;
 					if (param == StringLookup.Strings.ol99ukmDA(644))
 					{
 						verDownUrl = mVersionInfor2.FullPageDownUrl;
-						text = FrmUpGrade.CheckFileName(mVersionInfor2.FullFileName);
-						text2 = mVersionInfor2.FullFileSize;
-						text3 = mVersionInfor2.FullMd5.Trim();
+						zipFileName = FrmUpGrade.CheckFileName(mVersionInfor2.FullFileName);
+						fileSize = mVersionInfor2.FullFileSize;
+						fileMd5 = mVersionInfor2.FullMd5.Trim();
 					}
 					else
 					{
 						verDownUrl = mVersionInfor2.VerDownUrl;
-						text = FrmUpGrade.CheckFileName(mVersionInfor2.FileName);
-						text2 = mVersionInfor2.FileSize;
-						text3 = mVersionInfor2.Md5.Trim();
+						zipFileName = FrmUpGrade.CheckFileName(mVersionInfor2.FileName);
+						fileSize = mVersionInfor2.FileSize;
+						fileMd5 = mVersionInfor2.Md5.Trim();
 					}
-					string text4 = Path.Combine(fullName, StringLookup.Strings.ol99ukmDA(678), mVersionInfor2.ProgramName, text);
-					if (File.Exists(text4) && FilesHelper.getMD5(text4) == text3)
+					string downloadPath = Path.Combine(fullName, StringLookup.Strings.ol99ukmDA(678), mVersionInfor2.ProgramName, zipFileName);
+					if (File.Exists(downloadPath) && FilesHelper.getMD5(downloadPath) == fileMd5)
 					{
 						this.SetProcessBar(0, false);
 						this.SetMessage(StringLookup.Strings.ol99ukmDA(696));
 					}
 					else
 					{
-						this.SetMessage(StringLookup.Strings.ol99ukmDA(718) + mVersionInfor2.ProgramName + StringLookup.Strings.ol99ukmDA(730) + text2 + StringLookup.Strings.ol99ukmDA(750));
+						this.SetMessage(StringLookup.Strings.ol99ukmDA(718) + mVersionInfor2.ProgramName + StringLookup.Strings.ol99ukmDA(730) + fileSize + StringLookup.Strings.ol99ukmDA(750));
 						this.SetProcessBar(0, true);
-						DownLoadHelper downLoadHelper = new DownLoadHelper(verDownUrl, text4);
+						DownLoadHelper downLoadHelper = new DownLoadHelper(verDownUrl, downloadPath);
 						if (!downLoadHelper.DownloadFile(this.hInfo))
 						{
 							this.SetMessage(downLoadHelper._Exception.Message);
@@ -257,15 +257,15 @@ namespace EVLAVAN.HR.AutoUpdateA
 						this.SetMessage(StringLookup.Strings.ol99ukmDA(696));
 						Thread.Sleep(200);
 						this.SetMessage(StringLookup.Strings.ol99ukmDA(760));
-						if (FilesHelper.getMD5(text4) == text3)
+						if (FilesHelper.getMD5(downloadPath) == fileMd5)
 						{
 							this.SetMessage(StringLookup.Strings.ol99ukmDA(792));
 						}
 						else
 						{
-							if (File.Exists(text4))
+							if (File.Exists(downloadPath))
 							{
-								File.Delete(text4);
+								File.Delete(downloadPath);
 							}
 							this.SetMessage(StringLookup.Strings.ol99ukmDA(818));
 							this.SetCloseButten(true);
@@ -361,7 +361,7 @@ namespace EVLAVAN.HR.AutoUpdateA
 					if (param == StringLookup.Strings.ol99ukmDA(644))
 					{
 						string fullFileName = sHRApp.FullFileName;
-						string text = string.Concat(new string[]
+						string zipPath = string.Concat(new string[]
 						{
 							fullName,
 							StringLookup.Strings.ol99ukmDA(896),
@@ -370,7 +370,7 @@ namespace EVLAVAN.HR.AutoUpdateA
 							fullFileName
 						});
 						this.SetMessage(StringLookup.Strings.ol99ukmDA(1076) + ProgramName + StringLookup.Strings.ol99ukmDA(1088));
-						UnZipClass.UnZip(text, Path.Combine(fullName, StringLookup.Strings.ol99ukmDA(1106)));
+						UnZipClass.UnZip(zipPath, Path.Combine(fullName, StringLookup.Strings.ol99ukmDA(1106)));
 						Thread.Sleep(1000);
 						this.ClearMemory();
 						this.SetMessage(StringLookup.Strings.ol99ukmDA(1118));
