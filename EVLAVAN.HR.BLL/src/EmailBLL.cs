@@ -23,7 +23,7 @@ namespace EVLAVAN.HR.BLL
         {
             // Returns false for a null or empty list, and also for any exception in the lookup or
             // the table creation; list_create is then left as an empty list.
-            bool flag = false;
+            bool succeeded = false;
             list_create = new List<MUserEmail>();
             try
             {
@@ -59,14 +59,14 @@ namespace EVLAVAN.HR.BLL
                 // Hands back only the mailboxes whose tables were created in this call, not the
                 // whole input.
                 list_create = models;
-                flag = true;
+                succeeded = true;
             }
             catch
             {
-                flag = false;
+                succeeded = false;
             }
 
-            return flag;
+            return succeeded;
         }
 
         /// <summary>

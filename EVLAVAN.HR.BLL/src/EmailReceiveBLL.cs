@@ -22,7 +22,7 @@ namespace EVLAVAN.HR.BLL
         {
             // Returns false for a null or empty list or on any exception; unlike
             // EmailBLL.InitDataBase it reports no list of created tables.
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 if (list == null || list.Count == 0)
@@ -48,14 +48,14 @@ namespace EVLAVAN.HR.BLL
                         emailReceiveDAL.SynchronousData(k.id);
                     }
                 }
-                flag = true;
+                succeeded = true;
             }
             catch
             {
-                flag = false;
+                succeeded = false;
             }
 
-            return flag;
+            return succeeded;
         }
 
         /// <summary>
