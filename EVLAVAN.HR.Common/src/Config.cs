@@ -628,7 +628,7 @@ namespace EVLAVAN.HR.Common
         public static int CharStat(string str, int type)
         {
             int count = 0;
-            int num = 0;  //数字，
+            int digit = 0;  //数字，
             int letter = 0; //字母
             int space = 0;  //空白，
             int cpletter = 0;//中文 
@@ -637,7 +637,7 @@ namespace EVLAVAN.HR.Common
             {
                 if (Char.IsDigit(str, i))
                 {
-                    num++;
+                    digit++;
                     continue;
                 }
                 else if (Char.IsWhiteSpace(str, i))
@@ -664,7 +664,7 @@ namespace EVLAVAN.HR.Common
             }
             switch (type)
             {
-                case 1: count = num; break;
+                case 1: count = digit; break;
                 case 2: count = space; break;
                 case 3: count = cpletter; break;
                 case 4: count = letter; break;
@@ -914,9 +914,9 @@ namespace EVLAVAN.HR.Common
         public static int GetStringToNum(string str)
         {
             str = Regex.Replace(str, "[^\\d.\\d]", "");
-            int num = 1;
-            int.TryParse(str,out num);
-            return num;
+            int number = 1;
+            int.TryParse(str,out number);
+            return number;
         }
 
         /// <summary>

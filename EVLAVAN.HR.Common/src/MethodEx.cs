@@ -53,9 +53,9 @@ namespace EVLAVAN.HR.Common
             {
                 return false;
             }
-            string text = value.ToString().Trim();
+            string valueText = value.ToString().Trim();
             bool result;
-            return bool.TryParse(text, out result) ? result : text == "1";
+            return bool.TryParse(valueText, out result) ? result : valueText == "1";
         }
 
         /// <summary>

@@ -124,16 +124,16 @@ namespace EVLAVAN.HR.Common
 		public bool Exists(string strSql)
 		{
 			object single = GetSingle(strSql);
-			int num;
+			int count;
 			if (object.Equals(single, null) || object.Equals(single, DBNull.Value))
 			{
-				num = 0;
+				count = 0;
 			}
 			else
 			{
-				num = int.Parse(single.ToString());
+				count = int.Parse(single.ToString());
 			}
-			if (num == 0)
+			if (count == 0)
 			{
 				return false;
 			}
@@ -144,16 +144,16 @@ namespace EVLAVAN.HR.Common
 		public bool Exists(string strSql, params SQLiteParameter[] cmdParms)
 		{
 			object single = GetSingle(strSql, cmdParms);
-			int num;
+			int count;
 			if (object.Equals(single, null) || object.Equals(single, DBNull.Value))
 			{
-				num = 0;
+				count = 0;
 			}
 			else
 			{
-				num = int.Parse(single.ToString());
+				count = int.Parse(single.ToString());
 			}
-			if (num == 0)
+			if (count == 0)
 			{
 				return false;
 			}
@@ -267,16 +267,16 @@ namespace EVLAVAN.HR.Common
 				sQLiteCommand.Connection = sQLiteConnection;
 				SQLiteTransaction sQLiteTransaction = sQLiteConnection.BeginTransaction();
 				sQLiteCommand.Transaction = sQLiteTransaction;
-				string text = string.Empty;
+				string currentSql = string.Empty;
 				try
 				{
 					for (int i = 0; i < SQLStringList.Count; i++)
 					{
-						string text2 = SQLStringList[i].ToString();
-						text = text2;
-						if (text2.Trim().Length > 1)
+						string sql = SQLStringList[i].ToString();
+						currentSql = sql;
+						if (sql.Trim().Length > 1)
 						{
-							sQLiteCommand.CommandText = text2;
+							sQLiteCommand.CommandText = sql;
 							sQLiteCommand.ExecuteNonQuery();
 						}
 					}
@@ -285,7 +285,7 @@ namespace EVLAVAN.HR.Common
 				catch (SQLiteException ex)
 				{
 					sQLiteTransaction.Rollback();
-					StaticHelper.WriteSqlLog(ex.Message, text, _dataName);
+					StaticHelper.WriteSqlLog(ex.Message, currentSql, _dataName);
 					throw ex;
 				}
 				finally
@@ -315,12 +315,12 @@ namespace EVLAVAN.HR.Common
 								sQLiteCommand.Parameters.Add(value);
 							}
 						}
-						object obj = sQLiteCommand.ExecuteScalar();
-						if (object.Equals(obj, null) || object.Equals(obj, DBNull.Value))
+						object scalar = sQLiteCommand.ExecuteScalar();
+						if (object.Equals(scalar, null) || object.Equals(scalar, DBNull.Value))
 						{
 							return null;
 						}
-						return obj;
+						return scalar;
 					}
 					catch (SQLiteException ex)
 					{
@@ -450,14 +450,14 @@ namespace EVLAVAN.HR.Common
 				sQLiteConnection.Open();
 				using (SQLiteTransaction sQLiteTransaction = sQLiteConnection.BeginTransaction())
 				{
-					string text = string.Empty;
+					string currentSql = string.Empty;
 					SQLiteCommand sQLiteCommand = new SQLiteCommand();
 					try
 					{
 						foreach (DictionaryEntry sQLStringList in SQLStringList)
 						{
 							string sQLString = sQLStringList.Key.ToString();
-							text = sQLString;
+							currentSql = sQLString;
 							SQLiteParameter[] cmdParms = (SQLiteParameter[])sQLStringList.Value;
 							PrepareCommand(sQLiteCommand, sQLiteConnection, sQLiteTransaction, sQLString, cmdParms);
 							sQLiteCommand.ExecuteNonQuery();
@@ -469,7 +469,7 @@ namespace EVLAVAN.HR.Common
 					{
 						sQLiteTransaction.Rollback();
 						sQLiteConnection.Close();
-						StaticHelper.WriteSqlLog(ex.Message, text, _dataName);
+						StaticHelper.WriteSqlLog(ex.Message, currentSql, _dataName);
 						throw ex;
 					}
 					finally
@@ -490,13 +490,13 @@ namespace EVLAVAN.HR.Common
 				using (SQLiteTransaction sQLiteTransaction = sQLiteConnection.BeginTransaction())
 				{
 					SQLiteCommand sQLiteCommand = new SQLiteCommand();
-					string text = string.Empty;
+					string currentSql = string.Empty;
 					try
 					{
 						foreach (KeyValuePair<string, SQLiteParameter[]> item in SQLStringList)
 						{
 							string sQLString = item.Key.ToString();
-							text = sQLString;
+							currentSql = sQLString;
 							SQLiteParameter[] cmdParms = item.Value;
 							PrepareCommand(sQLiteCommand, sQLiteConnection, sQLiteTransaction, sQLString, cmdParms);
 							sQLiteCommand.ExecuteNonQuery();
@@ -508,7 +508,7 @@ namespace EVLAVAN.HR.Common
 					{
 						sQLiteTransaction.Rollback();
 						sQLiteConnection.Close();
-						StaticHelper.WriteSqlLog(ex.Message, text, _dataName);
+						StaticHelper.WriteSqlLog(ex.Message, currentSql, _dataName);
 						throw ex;
 					}
 					finally
@@ -530,13 +530,13 @@ namespace EVLAVAN.HR.Common
 					try
 					{
 						PrepareCommand(sQLiteCommand, sQLiteConnection, null, SQLString, cmdParms);
-						object obj = sQLiteCommand.ExecuteScalar();
+						object scalar = sQLiteCommand.ExecuteScalar();
 						sQLiteCommand.Parameters.Clear();
-						if (object.Equals(obj, null) || object.Equals(obj, DBNull.Value))
+						if (object.Equals(scalar, null) || object.Equals(scalar, DBNull.Value))
 						{
 							return null;
 						}
-						return obj;
+						return scalar;
 					}
 					catch (SQLiteException ex)
 					{
