@@ -124,10 +124,10 @@ namespace EVLAVAN.HR.Controls
         {
             // Centre with a fixed 16 rather than the font height: a 32-high label gets 8 above and
             // 8 below. A result of zero or less keeps the designer padding.
-            int num = (this.lb_title.Height - 0x10) / 2;
-            if (num > 0)
+            int verticalPadding = (this.lb_title.Height - 0x10) / 2;
+            if (verticalPadding > 0)
             {
-                this.lb_title.TextInnerPadding = new Padding(10, num, 0, num);
+                this.lb_title.TextInnerPadding = new Padding(10, verticalPadding, 0, verticalPadding);
             }
         }
     }

@@ -201,10 +201,10 @@ namespace EVLAVAN.HR.Controls
         {
             // Centre the caption vertically: a 32-high label with a 14-high font gets 9 above and
             // 9 below. A result of zero or less keeps the designer padding.
-            int num = (this.lb_title.Height - this.lb_title.Font.Height) / 2;
-            if (num > 0)
+            int verticalPadding = (this.lb_title.Height - this.lb_title.Font.Height) / 2;
+            if (verticalPadding > 0)
             {
-                this.lb_title.TextInnerPadding = new Padding(5, num, 0, num);
+                this.lb_title.TextInnerPadding = new Padding(5, verticalPadding, 0, verticalPadding);
             }
         }
 

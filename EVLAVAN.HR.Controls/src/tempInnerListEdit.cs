@@ -106,11 +106,11 @@ namespace EVLAVAN.HR.Controls
             {
                 // The save runs on a task. The row goes back to the title view only when the host
                 // accepts the text. Otherwise the edit box stays open with the typed text.
-                var text = txt_edit.Text;
+                var typedText = txt_edit.Text;
                 var uiContext = SynchronizationContext.Current;
                 Task.Factory.StartNew(new Action(delegate ()
                 {
-                    var taskResult = SendTask("EditList_Edit", text);
+                    var taskResult = SendTask("EditList_Edit", typedText);
                     if (taskResult != null && (bool)taskResult.Result)
                     {
                         uiContext.Post(delegate (object state)
@@ -118,7 +118,7 @@ namespace EVLAVAN.HR.Controls
                             _isEditing = false;
                             base_title.Visible = true;
                             base_edit.Visible = false;
-                            lb_title.Text = text;
+                            lb_title.Text = typedText;
                         }, null);
                     }
                 }));

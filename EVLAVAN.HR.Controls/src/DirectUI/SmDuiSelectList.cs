@@ -212,14 +212,14 @@ namespace EVLAVAN.HR.Controls.DirectUI
 			}
 			List<object> list = new List<object>();
 			List<object> list2 = new List<object>();
-			int num = 0;
+			int rowIndex = 0;
 			if (_dataList != null)
 			{
 				foreach (object item in _dataList)
 				{
 					// With ShowCount 10 and 25 rows, rows 0 to 9 are shown and rows 10 to 24 go to
 					// the drop-down. Zero or a negative count sends every row to the drop-down.
-					if (num < _showCount)
+					if (rowIndex < _showCount)
 					{
 						list2.Add(item);
 					}
@@ -227,7 +227,7 @@ namespace EVLAVAN.HR.Controls.DirectUI
 					{
 						list.Add(item);
 					}
-					num++;
+					rowIndex++;
 				}
 			}
 			// Setting the base DataSource rebuilds the visible items, so the add button has to be

@@ -240,19 +240,19 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     tempInnerListBase inner = e.Control as tempInnerListBase;
                     if (inner != null)
                     {
-                        string text = inner.Text;
+                        string itemText = inner.Text;
                         // Stays null when there is no DataMember value or row, as with the default
                         // entry, so handlers get only the item text.
-                        object obj = null;
+                        object rowData = null;
                         if (this.DataMember != null && this.DataMember != string.Empty
                             && inner.RowData != null && inner.Eval(this.DataMember) != null
                             )
                         {
-                            text = inner.Eval(this.DataMember).ToString();
-                            obj = inner.RowData;
+                            itemText = inner.Eval(this.DataMember).ToString();
+                            rowData = inner.RowData;
                         }
-                        DropDownListSelectChangeEventArgs e1 = new DropDownListSelectChangeEventArgs(obj,
-                            text
+                        DropDownListSelectChangeEventArgs e1 = new DropDownListSelectChangeEventArgs(rowData,
+                            itemText
                             , inner.IsSelected,
                             e.Control
                         );

@@ -90,14 +90,14 @@ namespace EVLAVAN.HR.Controls.DropDownList
         private void txt_add_KeyDown(object sender, KeyEventArgs e)
         {
             // Each Enter press starts its own request, even if an earlier one is still pending.
-            string text = this.txt_add.Text;
+            string typedText = this.txt_add.Text;
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 Task.Factory.StartNew(() =>
                 {
                     // EditData subscribers are raised here on a thread-pool thread, not the UI
                     // thread, so they must not touch controls directly. Any screen changes go back
                     // through Invoke.
-                    EditDataEventArgs ed = new EditDataEventArgs(EditDataStatus.Add, null, text);
+                    EditDataEventArgs ed = new EditDataEventArgs(EditDataStatus.Add, null, typedText);
                     this.OnEditData(ed);
                     // The input is cleared and closed only when the handler approves. On rejection
                     // the typed text stays for correction.

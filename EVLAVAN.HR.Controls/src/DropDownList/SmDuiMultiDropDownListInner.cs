@@ -429,12 +429,12 @@ namespace EVLAVAN.HR.Controls.DropDownList
             {
                 this.list_data.Items.ForEach((k) =>
                 {
-                    object obj = ((DSkin.Controls.DSkinListItemTemplate)k).RowData;
-                    if (obj != null)
+                    object rowData = ((DSkin.Controls.DSkinListItemTemplate)k).RowData;
+                    if (rowData != null)
                     {
                         // The DataMember property must be a string. Contains is ordinal and
                         // case-sensitive, and the search text is trimmed first.
-                        if (((String)obj.GetType().GetProperty(this.DataMember).GetValue(obj, null))?.Contains(txt.Trim()) == true)
+                        if (((String)rowData.GetType().GetProperty(this.DataMember).GetValue(rowData, null))?.Contains(txt.Trim()) == true)
                         {
                             k.Visible = true;
                         }

@@ -416,10 +416,10 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                 allDays = maxDate.Day;
             }
 
-            // zhou is the grid row (week) and num a running cell counter. Weeks run Monday to
+            // zhou is the grid row (week) and cellIndex a running cell counter. Weeks run Monday to
             // Sunday, matching the 一…日 header, so the row advances after each Sunday.
             int zhou = 0;
-            int num = 0;
+            int cellIndex = 0;
 
             //显示上个月时间
             int startNumber = isBeyondMinDate ? minDate.Day : 1;
@@ -466,7 +466,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                         string lastMonthShowDay = lastMonthTime.ToString("yyyy-MM-") + lastMonthDay;
                         ChineseCalendar lastMonthShowChineseDay = new ChineseCalendar(DateTime.Parse(lastMonthShowDay));
 
-                        DuiBaseControl lastMonthDayBaseControl = CreateBaseCtrl(num, lastMonthDay,
+                        DuiBaseControl lastMonthDayBaseControl = CreateBaseCtrl(cellIndex, lastMonthDay,
                             CalendarCommon.Index(lastMonthShowChineseDay.WeekDayStr),
                             zhou, lastMonthShowChineseDay, notCurrenMonthFontColor);
                         MonthBaseControl.DUIControls.Add(lastMonthDayBaseControl);
@@ -474,11 +474,11 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                         {
                             zhou += 1;
                         }
-                        num += 1;
+                        cellIndex += 1;
                     }
                 }
 
-                DuiBaseControl baseControl = CreateBaseCtrl(num, i, CalendarCommon.Index(chineseCalendar.WeekDayStr),
+                DuiBaseControl baseControl = CreateBaseCtrl(cellIndex, i, CalendarCommon.Index(chineseCalendar.WeekDayStr),
                     zhou, chineseCalendar, currenMonthFontColor, selectDay);
                 MonthBaseControl.DUIControls.Add(baseControl);
                 // The row bump for the last day is held back so rowIndex below is computed from
@@ -487,7 +487,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                 {
                     zhou += 1;
                 }
-                num += 1;
+                cellIndex += 1;
 
                 int rowIndex = 0;
                 if (i == allDays && !isBeyondMaxDate)
@@ -511,7 +511,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                             chineseCalendar = new ChineseCalendar(DateTime.Parse(showDay));
                             index = CalendarCommon.Index(chineseCalendar.WeekDayStr);
 
-                            DuiBaseControl nextMonthDayBaseControl = CreateBaseCtrl(num, j,
+                            DuiBaseControl nextMonthDayBaseControl = CreateBaseCtrl(cellIndex, j,
                                 CalendarCommon.Index(chineseCalendar.WeekDayStr),
                                 zhou, chineseCalendar, notCurrenMonthFontColor);
                             MonthBaseControl.DUIControls.Add(nextMonthDayBaseControl);
@@ -520,7 +520,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
                             {
                                 zhou += 1;
                             }
-                            num += 1;
+                            cellIndex += 1;
                         }
                     }
                 }
