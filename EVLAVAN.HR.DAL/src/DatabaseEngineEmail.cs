@@ -410,12 +410,12 @@ namespace EVLAVAN.HR.DAL
         public object GetSingle(string SQLString, params SQLiteParameter[] cmdParms)
         {
             // The result is captured inside the lock and returned after it is released.
-            object obj = null;
+            object result = null;
             lock (locker)
             {
-                obj = sqlLiteHelper.GetSingle(SQLString, cmdParms);
+                result = sqlLiteHelper.GetSingle(SQLString, cmdParms);
             }
-            return obj;
+            return result;
         }
         #endregion
 

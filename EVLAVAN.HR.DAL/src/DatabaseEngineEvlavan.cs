@@ -395,12 +395,12 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         public object GetSingle(string SQLString, params SQLiteParameter[] cmdParms)
         {
-            object obj = null;
+            object result = null;
             lock (locker)
             {
-                obj = sqlLiteHelper.GetSingle(SQLString, cmdParms);
+                result = sqlLiteHelper.GetSingle(SQLString, cmdParms);
             }
-            return obj;
+            return result;
         }
         #endregion
 
@@ -421,10 +421,10 @@ namespace EVLAVAN.HR.DAL
         /// <returns>结果非空且非0时返回true</returns>
         public bool Exists(string strSql, params SQLiteParameter[] cmdParms)
         {
-            object obj = GetSingle(strSql, cmdParms);
+            object single = GetSingle(strSql, cmdParms);
             int cmdresult;
             // Null and DBNull both count as 0, so an empty result returns false.
-            if (object.Equals(obj, null) || object.Equals(obj, DBNull.Value))
+            if (object.Equals(single, null) || object.Equals(single, DBNull.Value))
             {
                 cmdresult = 0;
             }
@@ -432,7 +432,7 @@ namespace EVLAVAN.HR.DAL
             {
                 // int.Parse throws for non-integer text such as "1.5", so the query must return a
                 // whole number.
-                cmdresult = int.Parse(obj.ToString());
+                cmdresult = int.Parse(single.ToString());
             }
             if (cmdresult == 0)
             {

@@ -1421,10 +1421,10 @@ namespace EVLAVAN.HR.DAL
             try
             {
                 // Whatever GetSingle returns is converted to int, and any exception returns 0.
-                object obj = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), info.email_id), parameters);
+                object rowId = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), info.email_id), parameters);
                 // The insert gives back no value; the callers queue the new row by its id, found by the row's guid.
-                obj = obj ?? sqlLiteHelper.GetSingle(string.Format("select id from t_email_resume_{0} where guid=@guid", info.email_id), new SQLiteParameter("@guid", info.guid));
-                return Convert.ToInt32(obj);
+                rowId = rowId ?? sqlLiteHelper.GetSingle(string.Format("select id from t_email_resume_{0} where guid=@guid", info.email_id), new SQLiteParameter("@guid", info.guid));
+                return Convert.ToInt32(rowId);
             }
             catch
             {
@@ -2065,14 +2065,14 @@ namespace EVLAVAN.HR.DAL
                 // Only the first record for the account is read. A null or DBNull result, or a
                 // failed query, comes back as an empty string, so the caller cannot tell "no
                 // record" from an error.
-                object obj = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), email_id), parameters);
-                if (object.Equals(obj, null) || object.Equals(obj, DBNull.Value))
+                object record = sqlLiteHelper.GetSingle(string.Format(strSql.ToString(), email_id), parameters);
+                if (object.Equals(record, null) || object.Equals(record, DBNull.Value))
                 {
                     return string.Empty;
                 }
                 else
                 {
-                    return obj.ToString();
+                    return record.ToString();
                 }
 
             }

@@ -326,15 +326,15 @@ namespace EVLAVAN.HR.DAL
             try
             {
                 int cmdresult;
-                object obj = sqlLiteHelper.GetSingle(String.Format(strSql.ToString(), email_id), parameters);
+                object single = sqlLiteHelper.GetSingle(String.Format(strSql.ToString(), email_id), parameters);
                 // A null or DBNull scalar counts as zero matches.
-                if ((Object.Equals(obj, null)) || (Object.Equals(obj, System.DBNull.Value)))
+                if ((Object.Equals(single, null)) || (Object.Equals(single, System.DBNull.Value)))
                 {
                     cmdresult = 0;
                 }
                 else
                 {
-                    cmdresult = int.Parse(obj.ToString());
+                    cmdresult = int.Parse(single.ToString());
                 }
                 if (cmdresult == 0)
                 {
@@ -415,15 +415,15 @@ namespace EVLAVAN.HR.DAL
 
             try
             {
-                object obj = sqlLiteHelper.GetSingle(String.Format(strSql.ToString(), email_id), parameters);
-                if ((Object.Equals(obj, null)) || (Object.Equals(obj, System.DBNull.Value)))
+                object record = sqlLiteHelper.GetSingle(String.Format(strSql.ToString(), email_id), parameters);
+                if ((Object.Equals(record, null)) || (Object.Equals(record, System.DBNull.Value)))
                 {
                     // No record, and also any error below, both yield an empty string.
                     return string.Empty;
                 }
                 else
                 {
-                    return obj.ToString();
+                    return record.ToString();
                 }
             }
             catch

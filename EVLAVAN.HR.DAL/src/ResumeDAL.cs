@@ -1002,20 +1002,20 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         private static string ToSqlValue(string value)
         {
-            string text = value.Trim();
+            string trimmed = value.Trim();
             // Removing every doubled quote from the inner text must leave no quote behind.
             // Otherwise a lone quote could end the literal early.
-            if (text.Length >= 2 && text[0] == '\'' && text[text.Length - 1] == '\''
-                && !text.Substring(1, text.Length - 2).Replace("''", "").Contains("'"))
+            if (trimmed.Length >= 2 && trimmed[0] == '\'' && trimmed[trimmed.Length - 1] == '\''
+                && !trimmed.Substring(1, trimmed.Length - 2).Replace("''", "").Contains("'"))
             {
-                return text;
+                return trimmed;
             }
             double number;
-            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            if (!double.TryParse(trimmed, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
             {
                 throw new FormatException();
             }
-            return text;
+            return trimmed;
         }
 
 

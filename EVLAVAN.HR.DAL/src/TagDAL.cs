@@ -125,13 +125,13 @@ namespace EVLAVAN.HR.DAL
         /// <returns>存在返回true</returns>
         public bool IsExsitTagName(string tagName, int gid)
         {
-            bool flag = false;
+            bool exists = false;
 
             lock (locker)
             {
-                flag = _list_Tag.Exists(k => k.gid == gid && k.tag_name == tagName);
+                exists = _list_Tag.Exists(k => k.gid == gid && k.tag_name == tagName);
             }
-            return flag;
+            return exists;
         }
         /// <summary>
         /// 根据tag_name，gid获取

@@ -254,11 +254,11 @@ namespace EVLAVAN.HR.DAL
             {
                 // Counts every stored row, across all accounts and sType values.
                 string strSql = "select count(*) from ThdJobBaseInfo";
-                object obj = sqlLiteHelper.GetSingle(strSql);
-                if (obj != null)
+                object count = sqlLiteHelper.GetSingle(strSql);
+                if (count != null)
                 {
                     // Returns 0 when the query gives no value or throws.
-                    return Convert.ToInt32(obj);
+                    return Convert.ToInt32(count);
                 }
                 return 0;
             }

@@ -29,7 +29,7 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         public int AddJobInfoW(List<JobInfo> list, UserInfo ui,int isUpload = 0)
         {
-            int num = 0;
+            int addedCount = 0;
             List<JobInfo> listInfo = new List<JobInfo>();
             foreach (JobInfo info in list)
             {
@@ -43,7 +43,7 @@ namespace EVLAVAN.HR.DAL
                         continue;
                     }
                     listInfo.Add(info);
-                    num++;
+                    addedCount++;
                     // Pauses 100 ms for each accepted posting, so a batch of 50 new postings adds
                     // about 5 seconds before the insert.
                     System.Threading.Thread.Sleep(100);
@@ -54,10 +54,10 @@ namespace EVLAVAN.HR.DAL
             {
                 if (!AddResumeInfoWList(listInfo, ui, isUpload))
                 {
-                    num = 0;
+                    addedCount = 0;
                 }
             }
-            return num;
+            return addedCount;
         }
         /// <summary>
         /// 批量加数据
@@ -208,10 +208,10 @@ namespace EVLAVAN.HR.DAL
                 //查询语句
                 StringBuilder strSql = new StringBuilder("SELECT count(1) FROM tb_JobInfo");
 
-                object obj = sqlLiteHelper.GetSingle(strSql.ToString());
-                if (obj != null)
+                object count = sqlLiteHelper.GetSingle(strSql.ToString());
+                if (count != null)
                 {
-                    return Convert.ToInt32(obj);
+                    return Convert.ToInt32(count);
                 }
                 return 0;
             }

@@ -786,10 +786,10 @@ namespace EVLAVAN.HR.DAL
 
             // COUNT returns a number even when no row matches, so the 0 branch covers only a null
             // result from GetSingle.
-            object obj = sqlLiteHelper.GetSingle(strSql.ToString(), parameters);
-            if (obj != null)
+            object count = sqlLiteHelper.GetSingle(strSql.ToString(), parameters);
+            if (count != null)
             {
-                return Convert.ToInt32(obj);
+                return Convert.ToInt32(count);
             }
             else
             {

@@ -965,10 +965,10 @@ namespace EVLAVAN.HR.DAL
             };
                 // count(*) always yields one row. The null check only covers a helper that returns
                 // null.
-                object obj = sqlLiteHelper.GetSingle(sb.ToString(), @params);
-                if (obj != null)
+                object count = sqlLiteHelper.GetSingle(sb.ToString(), @params);
+                if (count != null)
                 {
-                    return Convert.ToInt32(obj);
+                    return Convert.ToInt32(count);
                 }
                 else
                 {
@@ -1192,10 +1192,10 @@ namespace EVLAVAN.HR.DAL
                 new SQLiteParameter("@resumeType",resumeType),
             };
                 // With no matching rows, count(*) gives 0.
-                object obj = sqlLiteHelper.GetSingle(sb.ToString(), @params);
-                if (obj != null)
+                object count = sqlLiteHelper.GetSingle(sb.ToString(), @params);
+                if (count != null)
                 {
-                    return Convert.ToInt32(obj);
+                    return Convert.ToInt32(count);
                 }
                 else
                 {
