@@ -289,14 +289,14 @@ namespace EVLAVAN.HR.ParseEngine
                     }
                     else if (ps.PropertyType.Namespace == "System.Collections.Generic")
                     {
-                        object obj = ps.GetValue(value, null);
-                        if (obj == null)
+                        object sourceCollection = ps.GetValue(value, null);
+                        if (sourceCollection == null)
                         {
                             continue;
                         }
                         Type genType = ps.PropertyType.GetGenericArguments()[0];
                         object temp = Activator.CreateInstance(ps.PropertyType);
-                        var enumerable = obj as IEnumerable;
+                        var enumerable = sourceCollection as IEnumerable;
                         foreach (var item in enumerable)
                         {
                             MethodInfo mi = temp.GetType().GetMethod("Add");

@@ -296,7 +296,7 @@ namespace EVLAVAN.HR.ParseEngine
                         //那么这一行其实就是关于该key的文本
                         if (keySameRow.Count == 1)
                         {
-                            string text = string.Empty;
+                            string valueText = string.Empty;
 
                             if (emptyKeyList[i].IsList)
                             {
@@ -358,27 +358,27 @@ namespace EVLAVAN.HR.ParseEngine
                                 // rows up to docLength, joined with "\r". For example, a label at
                                 // row 4 with the next eligible key at row 9 collects rows 5 to 8.
                                 // Row docLength itself is left for that next key.
-                                text = docStringLine[emptyKeyList[i].RowNumber].Substring(emptyKeyList[i].End).Trim();
+                                valueText = docStringLine[emptyKeyList[i].RowNumber].Substring(emptyKeyList[i].End).Trim();
                                 for (int l = emptyKeyList[i].RowNumber + 1; l < docLength; l++)
                                 {
-                                    text = text + (string.IsNullOrEmpty(text) ? "" : "\r") + docStringLine[l];
+                                    valueText = valueText + (string.IsNullOrEmpty(valueText) ? "" : "\r") + docStringLine[l];
                                 }
 
                             }
                             else
                             {
-                                text = docStringLine[emptyKeyList[i].RowNumber].Substring(emptyKeyList[i].End).Trim();
+                                valueText = docStringLine[emptyKeyList[i].RowNumber].Substring(emptyKeyList[i].End).Trim();
                                 // A non-list label with nothing after it on its row takes the
                                 // following row, passed through StaticUtility.RemoveSpace. If it
                                 // is the last row, the value stays empty.
-                                if (string.IsNullOrEmpty(text) && emptyKeyList[i].RowNumber + 1 < docStringLine.Length)
+                                if (string.IsNullOrEmpty(valueText) && emptyKeyList[i].RowNumber + 1 < docStringLine.Length)
                                 {
                                     string nextLine = StaticUtility.RemoveSpace(docStringLine[emptyKeyList[i].RowNumber + 1]);
-                                    text = nextLine;
+                                    valueText = nextLine;
                                 }
                             }
 
-                            _parseResult[emptyKeyList[i].KeyName] = new ResultMapping() { ContentText = text };
+                            _parseResult[emptyKeyList[i].KeyName] = new ResultMapping() { ContentText = valueText };
                         }
                         //如果有多个key一行 那么久按照顺序排序，取出值进行处理
                         else

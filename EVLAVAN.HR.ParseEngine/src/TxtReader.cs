@@ -11,16 +11,16 @@ namespace EVLAVAN.HR.ParseEngine
         {
             try
             {
-                string text = string.Empty;
+                string content = string.Empty;
                 // Code page 936 is used only when the file has no byte order mark; with a mark,
                 // detection picks the encoding.
                 using (StreamReader sr = new StreamReader(fileFullName, Encoding.GetEncoding(936), true))
                 {
-                    text = sr.ReadToEnd();
+                    content = sr.ReadToEnd();
                     sr.Close();
                 }
 
-                return text;
+                return content;
             }
             catch (Exception ex)
             {
