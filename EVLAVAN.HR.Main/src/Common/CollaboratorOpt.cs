@@ -54,16 +54,16 @@ namespace EVLAVAN.HR.Main.Common
                 if (!string.IsNullOrEmpty(txt_email.Text.Trim()))
                 {
                     string mailText = txt_email.Text.Trim();
-                    string[] text = mailText.Split(';');
-                    if (text != null && text.Length > 1)
+                    string[] mails = mailText.Split(';');
+                    if (mails != null && mails.Length > 1)
                     {
-                        for (int i = 0; i < text.Length; i++)
+                        for (int i = 0; i < mails.Length; i++)
                         {
-                            if (string.IsNullOrWhiteSpace(text[i]))
+                            if (string.IsNullOrWhiteSpace(mails[i]))
                             {
                                 continue;
                             }
-                            var mailModel = SetCollaboratorModel(text[i]);
+                            var mailModel = SetCollaboratorModel(mails[i]);
                             if (!writeMailList.Contains(mailModel))
                             {
                                 writeMailList.Add(mailModel);
@@ -93,11 +93,11 @@ namespace EVLAVAN.HR.Main.Common
             {
                 // "Name<mail>" gives the name before '<'; text without '<' is treated as a bare
                 // address.
-                string[] text = mail.Split('<');
-                if (text != null && text.Length > 1)
+                string[] nameAndMail = mail.Split('<');
+                if (nameAndMail != null && nameAndMail.Length > 1)
                 {
-                    model.name = text[0];
-                    model.mail = text[1].Replace(kgbOBx7BanbFa22Hp9.ol99ukmDA(1406), "");
+                    model.name = nameAndMail[0];
+                    model.mail = nameAndMail[1].Replace(kgbOBx7BanbFa22Hp9.ol99ukmDA(1406), "");
                 }
                 else
                 {

@@ -206,12 +206,12 @@ namespace EVLAVAN.HR.Main.Common
                     return;
                 }
 
-                var obj = WebApi.GetShareDirAndFolder();
-                if (obj != null)
+                var response = WebApi.GetShareDirAndFolder();
+                if (response != null)
                 {
-                    if (obj["success"].Value<bool>() == true)
+                    if (response["success"].Value<bool>() == true)
                     {
-                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(obj["result"].ToString());
+                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(response["result"].ToString());
                         if (list_result != null && list_result.Count > 0)
                         {
                             bLocalFolder.AddLocalFolderList(list_result);
@@ -260,22 +260,22 @@ namespace EVLAVAN.HR.Main.Common
             Config.Log("更新私人文件夹" + sender.ToString());
             try
             {
-                var obj = JObject.Parse(sender.ToString());
-                if (obj["success"].Value<bool>() == true)
+                var message = JObject.Parse(sender.ToString());
+                if (message["success"].Value<bool>() == true)
                 {
-                    if (obj["result"] == null || obj["result"].Count() == 0 || obj["result"]["uid"] == null)
+                    if (message["result"] == null || message["result"].Count() == 0 || message["result"]["uid"] == null)
                     {
                         return;
                     }
                     //操作人的uid
-                    int uid = obj["result"]["uid"].Value<int>();
+                    int uid = message["result"]["uid"].Value<int>();
                     // Changes made by the current user are skipped. Only the members listed in
                     // "shareuids" have their private folders refreshed.
                     if (uid != UserToken.UserId)
                     {
 
                         //有权限查看简历的用户 需要修改私人文件夹
-                        var list = obj["result"]["shareuids"].ToObject(typeof(List<int>)) as List<int>;
+                        var list = message["result"]["shareuids"].ToObject(typeof(List<int>)) as List<int>;
                         UpdatePersonalFolder(list);
                     }
                 }
@@ -299,19 +299,19 @@ namespace EVLAVAN.HR.Main.Common
             Config.Log("有新的共享文件夹需要更新" + sender.ToString());
             try
             {
-                var obj = JObject.Parse(sender.ToString());
-                if (obj["success"].Value<bool>() == true)
+                var message = JObject.Parse(sender.ToString());
+                if (message["success"].Value<bool>() == true)
                 {
                     // An empty or missing result still triggers a full shared-folder refresh. A
                     // result with a uid refreshes only when another user made the change.
-                    if (obj["result"] == null || obj["result"].Count() == 0)
+                    if (message["result"] == null || message["result"].Count() == 0)
                     {
                         UpdateShareDir();
                         return;
                     }
-                    if (obj["result"]["uid"] != null)
+                    if (message["result"]["uid"] != null)
                     {
-                        int uid = obj["result"]["uid"].Value<int>();
+                        int uid = message["result"]["uid"].Value<int>();
                         if (uid != UserToken.UserId)
                         {
                             UpdateShareDir();
@@ -374,12 +374,12 @@ namespace EVLAVAN.HR.Main.Common
                 }
                 // All uids go in one request as a comma-joined list, for example "3,8,12". The
                 // result is then split per uid below.
-                var obj = WebApi.GetPersonalFolder(string.Join(",", list_selectUid));
-                if (obj != null)
+                var response = WebApi.GetPersonalFolder(string.Join(",", list_selectUid));
+                if (response != null)
                 {
-                    if (obj["success"].Value<bool>() == true)
+                    if (response["success"].Value<bool>() == true)
                     {
-                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(obj["result"].ToString());
+                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(response["result"].ToString());
                         foreach (int selectUid in list_selectUid)
                         {
                             var list = bLocalFolder.QueryFolder(selectUid, false);
@@ -467,12 +467,12 @@ namespace EVLAVAN.HR.Main.Common
                 {
                     return false;
                 }
-                var obj = WebApi.GetShareDir();
-                if (obj != null)
+                var response = WebApi.GetShareDir();
+                if (response != null)
                 {
-                    if (obj["success"].Value<bool>() == true)
+                    if (response["success"].Value<bool>() == true)
                     {
-                        var list_new = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(obj["result"].ToString());
+                        var list_new = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MLocalFolder>(response["result"].ToString());
                         // Same diff rules as the private sync, applied to the shared folders in
                         // the local store.
                         var list = bLocalFolder.QueryShareDir(false);
@@ -543,15 +543,15 @@ namespace EVLAVAN.HR.Main.Common
                 {
                     return;
                 }
-                var obj = WebApi.GetChannelUserList();
-                if (obj != null)
+                var response = WebApi.GetChannelUserList();
+                if (response != null)
                 {
-                    if (obj["success"].Value<bool>() == true)
+                    if (response["success"].Value<bool>() == true)
                     {
 
                         // Every channel returned is added locally. The channel node then receives
                         // the full local list, not just the new rows.
-                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MUserChannel>(obj["result"].ToString());
+                        var list_result = EVLAVAN.HR.Common.Config.JSONStringToList<EVLAVAN.HR.Model.MUserChannel>(response["result"].ToString());
                         if (list_result != null)
                         {
                             foreach (var item in list_result)
@@ -635,11 +635,11 @@ namespace EVLAVAN.HR.Main.Common
             try
             {
                 MUserChannel channel = null;
-                var obj = JObject.Parse(json);
+                var message = JObject.Parse(json);
                 // A message without user_channel_id returns null and changes nothing.
-                if (obj != null && obj["user_channel_id"] != null)
+                if (message != null && message["user_channel_id"] != null)
                 {
-                    int user_channel_id = obj["user_channel_id"].Value<int>();
+                    int user_channel_id = message["user_channel_id"].Value<int>();
                     channel = DeleteChannel(user_channel_id);
                 }
                 return channel;
@@ -1372,12 +1372,12 @@ namespace EVLAVAN.HR.Main.Common
             folder.type = (int)FolderType.私有文件夹;
             folder.folderName = bLocalFolder.GetFolderDefaultName(folderParent.folderId, folderName, folder.type);
             folder.sort = bLocalFolder.GetMaxSort(folderParent.folderId, folder.type);
-            var obj = EVLAVAN.HR._2haoZP.Common.WebApi.CreatePersonalFolder(folder.pid, folder.folderName, folder.sort, folder.client_id, folder.uid);
+            var response = EVLAVAN.HR._2haoZP.Common.WebApi.CreatePersonalFolder(folder.pid, folder.folderName, folder.sort, folder.client_id, folder.uid);
             // The local store and tree are changed only after the server accepts the folder, and
             // the server id from the reply is kept.
-            if (obj["success"].Value<bool>() == true)
+            if (response["success"].Value<bool>() == true)
             {
-                folder.id = obj["result"].Value<int>();
+                folder.id = response["result"].Value<int>();
                 bLocalFolder.AddFolder(folder);
                 var list_add = new List<MLocalFolder>();
                 list_add.Add(folder);
@@ -1387,7 +1387,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             else
             {
-                erromsg = obj["errorMsg"] == null ? "创建文件夹失败" : obj["errorMsg"].Value<string>();
+                erromsg = response["errorMsg"] == null ? "创建文件夹失败" : response["errorMsg"].Value<string>();
                 return null;
             }
 
@@ -1415,10 +1415,10 @@ namespace EVLAVAN.HR.Main.Common
             folder.type = (int)FolderType.共享文件夹;
             folder.folderName = bLocalFolder.GetFolderDefaultName(folderParent.folderId, folderName, folder.type);
             folder.sort = bLocalFolder.GetMaxSort(folderParent.folderId, folder.type);
-            var obj = EVLAVAN.HR._2haoZP.Common.WebApi.CreateShareFolder(folder.pid, folder.folderName, folder.sort, folder.client_id);
-            if (obj["success"].Value<bool>() == true)
+            var response = EVLAVAN.HR._2haoZP.Common.WebApi.CreateShareFolder(folder.pid, folder.folderName, folder.sort, folder.client_id);
+            if (response["success"].Value<bool>() == true)
             {
-                folder.id = obj["result"].Value<int>();
+                folder.id = response["result"].Value<int>();
                 bLocalFolder.AddFolder(folder);
                 var list_add = new List<MLocalFolder>();
                 list_add.Add(folder);
@@ -1427,7 +1427,7 @@ namespace EVLAVAN.HR.Main.Common
             }
             else
             {
-                erromsg = obj["errorMsg"] == null ? "创建文件夹失败" : obj["errorMsg"].Value<string>();
+                erromsg = response["errorMsg"] == null ? "创建文件夹失败" : response["errorMsg"].Value<string>();
                 return null;
             }
         }
@@ -1451,7 +1451,7 @@ namespace EVLAVAN.HR.Main.Common
         /// <returns></returns>
         internal bool IsFolderPermission(FolderTreeNode_new folder)
         {
-            bool flag = false;
+            bool hasPermission = false;
             // Root nodes, which have no folder behind them, always give permission.
             if (folder.folder != null)
             {
@@ -1461,17 +1461,17 @@ namespace EVLAVAN.HR.Main.Common
                     // 1, then the folder's own has_auth.
                     if (AuthorityManage.GetInstance().IsPermission(EnumAuthority.ViewAllSharedDir))
                     {
-                        flag = true;
+                        hasPermission = true;
                     }
                     else
                     {
                         if (folder.folder.see_by_all == 1)
                         {
-                            flag = true;
+                            hasPermission = true;
                         }
                         else
                         {
-                            flag = folder.folder.has_auth;
+                            hasPermission = folder.folder.has_auth;
                         }
                     }
                 }
@@ -1481,22 +1481,22 @@ namespace EVLAVAN.HR.Main.Common
                     // ownership by the logged-in user.
                     if (AuthorityManage.GetInstance().IsPermission(EnumAuthority.ViewPersonalFolders))
                     {
-                        flag = true;
+                        hasPermission = true;
                     }
                     else
                     {
                         if (folder.folder.uid == UserToken.UserId)
                         {
-                            flag = true;
+                            hasPermission = true;
                         }
                     }
                 }
             }
             else
             {
-                flag = true;
+                hasPermission = true;
             }
-            return flag;
+            return hasPermission;
         }
         #endregion
 

@@ -15,13 +15,13 @@ namespace EVLAVAN.HR.Main.Common
         public static void GetGrabCfg()
         {
             string json = JsCache.GetFromCache("GrabCfg", "", "");
-            var obj = JObject.Parse(json);
-            if (!CommonFunc.IsEmptyJObject(obj) && !CommonFunc.IsEmptyJObject(obj["body"]))
+            var settings = JObject.Parse(json);
+            if (!CommonFunc.IsEmptyJObject(settings) && !CommonFunc.IsEmptyJObject(settings["body"]))
             {
-                for (int i = 0; i < obj["body"].Count(); i++)
+                for (int i = 0; i < settings["body"].Count(); i++)
                 {
-                    string key = obj["body"][i]["key"].AllowNullToString();
-                    string value = obj["body"][i]["value"].AllowNullToString();
+                    string key = settings["body"][i]["key"].AllowNullToString();
+                    string value = settings["body"][i]["value"].AllowNullToString();
                     value = CommonFunc.FromBase64String(value);
                     PropertyInfo pi = typeof(GrabCfg).GetProperty(key);
                     pi.SetValue(typeof(GrabCfg), value, null);

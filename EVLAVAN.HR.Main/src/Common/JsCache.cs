@@ -67,11 +67,11 @@ namespace EVLAVAN.HR.Main.Common
             }
             else
             {
-                var obj = WebApi.GetJs(jsc.Url);
-                jsc.Data = obj.ToString();
-                if (!CommonFunc.IsEmptyJObject(obj)&&!CommonFunc.IsEmptyJObject(obj["data"]))
+                var response = WebApi.GetJs(jsc.Url);
+                jsc.Data = response.ToString();
+                if (!CommonFunc.IsEmptyJObject(response)&&!CommonFunc.IsEmptyJObject(response["data"]))
                 {
-                    jsc.Url = MethodEx.AllowNullToString(obj["data"][0]["url"]);
+                    jsc.Url = MethodEx.AllowNullToString(response["data"][0]["url"]);
                 }
                 jsc.Exprie = UserToken.ServerTimeNow.AddMinutes(30);
                 if (ParamModel.JsCacheList == null)

@@ -444,8 +444,8 @@ namespace EVLAVAN.HR.Main.Common
         {
             if (jobj[keyName] != null && !string.IsNullOrEmpty(jobj[keyName].Value<string>()))
             {
-                string[] array = jobj[keyName].Value<string>().Split(',');
-                if (array != null && array.Count() > 0)
+                string[] values = jobj[keyName].Value<string>().Split(',');
+                if (values != null && values.Count() > 0)
                 {
                     SearchCondition searchCondition = new SearchCondition();
                     searchCondition.conditionName = keyName;
@@ -454,7 +454,7 @@ namespace EVLAVAN.HR.Main.Common
                     ConditionItem item;
                     ChannelAccountModel accountName = null;
 
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < values.Length; i++)
                     {
                         item = new ConditionItem();
                         // These three keys keep the raw text as both value and name.
@@ -462,13 +462,13 @@ namespace EVLAVAN.HR.Main.Common
                         // so the two methods must list the same three names.
                         if (keyName.Equals("生活城市") || keyName == "tags" || keyName == "简历类型")
                         {
-                            item.value = array[i];
-                            item.name = array[i];
+                            item.value = values[i];
+                            item.name = values[i];
 
                             if (keyName.Equals("生活城市"))
                             {
                                 var list_ca = SingleTeamAccount.GetInstance().GetTeamAccountList();
-                                accountName = list_ca.Find(p => p.account == array[i]);
+                                accountName = list_ca.Find(p => p.account == values[i]);
                                 // A "生活城市" entry that matches no team account gets id 0, but it
                                 // keeps its text value.
                                 item.id = accountName != null ? System.Convert.ToInt32(accountName.id) : 0;
@@ -480,16 +480,16 @@ namespace EVLAVAN.HR.Main.Common
                             // GetSelectCondition maps that name back to "includeresume", so the
                             // two strings must stay paired.
                             searchCondition.conditionName = "包含简历";
-                            item.id = System.Convert.ToInt32(array[i]);
+                            item.id = System.Convert.ToInt32(values[i]);
                         }
                         else
                         {
-                            item.id = System.Convert.ToInt32(array[i]);
+                            item.id = System.Convert.ToInt32(values[i]);
 
                             if (keyName.Equals("意向职位"))
                             {
-                                item.value = array[i];
-                                item.name = array[i];
+                                item.value = values[i];
+                                item.name = values[i];
                                 // Only "意向职位" items carry the JobTitle object. They also keep the
                                 // text, as well as the numeric id.
                                 item.obj = jobTitle;

@@ -1148,11 +1148,11 @@ namespace EVLAVAN.HR.Main.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         bool SocketConectAndLogin(string token)
         {
-            int num = 0;
+            int connectAttempts = 0;
             while (!Connect())
             {
-                num++;
-                if (num > 5)
+                connectAttempts++;
+                if (connectAttempts > 5)
                 {
                     return false;
                 }
@@ -1161,12 +1161,12 @@ namespace EVLAVAN.HR.Main.Common
 
             if (IsConnected)
             {
-                int num2 = 0;
+                int loginAttempts = 0;
                 Token = token;
                 while (!Login())
                 {
-                    num2++;
-                    if (num2 > 5)
+                    loginAttempts++;
+                    if (loginAttempts > 5)
                     {
                         return false;
                     }
@@ -1332,18 +1332,18 @@ namespace EVLAVAN.HR.Main.Common
                     return true;
                 }
 
-                string text = string.Empty;
+                string address = string.Empty;
                 try
                 {
                     IPHostEntry hostEntry = Dns.GetHostEntry(host);
                     if (hostEntry.AddressList[0].ToString().Contains(":"))
                     {
-                        text = hostEntry.AddressList[0].ToString();
+                        address = hostEntry.AddressList[0].ToString();
                         point = 8282;
                     }
                     else
                     {
-                        text = hostEntry.AddressList[0].ToString();
+                        address = hostEntry.AddressList[0].ToString();
                     }
                 }
                 catch
@@ -1352,8 +1352,8 @@ namespace EVLAVAN.HR.Main.Common
                     return false;
                 }
 
-                EVLAVAN.HR.Common.Config.Log(string.Format("即将连接{0}:{1}", text, point));
-                _isConnected = tcpClient.Connect(text, point);
+                EVLAVAN.HR.Common.Config.Log(string.Format("即将连接{0}:{1}", address, point));
+                _isConnected = tcpClient.Connect(address, point);
                 return _isConnected;
             }
             catch (Exception ex)

@@ -369,15 +369,15 @@ namespace EVLAVAN.HR.Main.Common.Email
             }
             foreach (string item in addresses.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                string text = item.Trim();
-                int start = text.IndexOf('<');
-                if (start >= 0 && text.EndsWith(">"))
+                string address = item.Trim();
+                int start = address.IndexOf('<');
+                if (start >= 0 && address.EndsWith(">"))
                 {
-                    list.Add(new Mailbox(text.Substring(0, start).Trim().Trim('"'), text.Substring(start + 1, text.Length - start - 2).Trim()));
+                    list.Add(new Mailbox(address.Substring(0, start).Trim().Trim('"'), address.Substring(start + 1, address.Length - start - 2).Trim()));
                 }
-                else if (text.Length > 0)
+                else if (address.Length > 0)
                 {
-                    list.Add(new Mailbox(text, text));
+                    list.Add(new Mailbox(address, address));
                 }
             }
             return list;
