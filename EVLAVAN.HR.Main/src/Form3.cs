@@ -198,20 +198,20 @@ namespace EVLAVAN.HR.Main
 		/// </summary>
 		private int GetStatus(object rid)
 		{
-			int num = 0;
+			int status = 0;
 			try
 			{
 				JObject procedureInfo = WebApi.GetProcedureInfo(rid.ToString());
 				if (procedureInfo != null && procedureInfo["data"] != null && procedureInfo["data"].Count() > 0)
 				{
-					num = int.Parse(procedureInfo["data"]["status"].ToString());
+					status = int.Parse(procedureInfo["data"]["status"].ToString());
 				}
 			}
 			catch (Exception ex)
 			{
 				WebApi.Log("简历详情页GetStatus，" + ex.ToString());
 			}
-			return num;
+			return status;
 		}
 
 

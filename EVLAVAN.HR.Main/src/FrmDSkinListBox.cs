@@ -61,15 +61,15 @@ namespace EVLAVAN.HR.Main
 		private void FriendGroupMouseUp(object sender, MouseEventArgs e)
 		{
 			// The label "关闭" hides the group's rows and switches the label to "打开"; the other
-			// label shows them again. The rows hidden are num+1 through num+ItemsCount, e.g. a
+			// label shows them again. The rows hidden are headerIndex+1 through headerIndex+ItemsCount, e.g. a
 			// header at index 0 with 10 items covers rows 1 to 10.
 			TagGroupInfo tagGroupInfo = (TagGroupInfo)((DuiBaseControl)sender).Tag;
-			int num = Convert.ToInt32(((DuiBaseControl)sender).Name);
+			int headerIndex = Convert.ToInt32(((DuiBaseControl)sender).Name);
 			if (tagGroupInfo.OpenCloseStyle == "关闭")
 			{
 				tagGroupInfo.OpenCloseStyle = "打开";
 				((DuiBaseControl)sender).Tag = tagGroupInfo;
-				for (int i = num + 1; i <= tagGroupInfo.ItemsCount + num; i++)
+				for (int i = headerIndex + 1; i <= tagGroupInfo.ItemsCount + headerIndex; i++)
 				{
 					try
 					{
@@ -88,7 +88,7 @@ namespace EVLAVAN.HR.Main
 			}
 			tagGroupInfo.OpenCloseStyle = "关闭";
 			((DuiBaseControl)sender).Tag = tagGroupInfo;
-			for (int j = num + 1; j <= tagGroupInfo.ItemsCount + num; j++)
+			for (int j = headerIndex + 1; j <= tagGroupInfo.ItemsCount + headerIndex; j++)
 			{
 				try
 				{

@@ -390,15 +390,15 @@ namespace EVLAVAN.HR.Main.Forms.InterviewAssessment
             txt_mode_name.SetCheck(true);
 
             lb_msg.Text = string.Empty;
-            string text = txt_mode_name.Text.Trim();
-            if (text == string.Empty)
+            string modelName = txt_mode_name.Text.Trim();
+            if (modelName == string.Empty)
             {
                 txt_mode_name.SetCheck(false);
                 txt_mode_name.Focus();
                 lb_msg.Text = "模板名称不能为空";
                 return;
             }
-            _assessmentModel.model_name = text;
+            _assessmentModel.model_name = modelName;
             btn_ok.Enabled = false;
             btn_ok.Text = "正在保存...";
             Task.Factory.StartNew(() =>

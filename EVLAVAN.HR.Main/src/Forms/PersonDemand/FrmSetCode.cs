@@ -820,7 +820,7 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
         {
             try
             {
-                string text = string.Empty;
+                string buttonText = string.Empty;
                 SmButton btn = _ucDropDownCheckBox.Tag as SmButton;
 
                 // An empty selection clears var_map, so a required field fails validation again.
@@ -833,8 +833,8 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                             // as object here.
                             multilist.Add(new BindCBModel() { Name = (string)p.GetType().GetProperty(clsPublicHelper.ol99ukmDA(68912)).GetValue(p, null) });
                         });
-                    text = ConvertObjectData.GetCnEnSubString(string.Join(clsPublicHelper.ol99ukmDA(6578), multilist.Select(p => p.Name)), 20);
-                    btn.Text = string.IsNullOrEmpty(text) ? _ucDropDownCheckBox.DefaultText : text;
+                    buttonText = ConvertObjectData.GetCnEnSubString(string.Join(clsPublicHelper.ol99ukmDA(6578), multilist.Select(p => p.Name)), 20);
+                    btn.Text = string.IsNullOrEmpty(buttonText) ? _ucDropDownCheckBox.DefaultText : buttonText;
                     JobMapModel jobMapModel = (JobMapModel)btn.Tag;
                     jobMapModel.var_map = string.Join(clsPublicHelper.ol99ukmDA(6578), multilist.Select(p => p.Name));
                     btn.Tag = jobMapModel;

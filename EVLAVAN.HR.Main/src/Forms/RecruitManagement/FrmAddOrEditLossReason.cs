@@ -191,14 +191,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                                 // chosen status does not leave reasons from the previous status in
                                 // the lower boxes.
                                 ClearText();
-                                int num = 0;
+                                int matchedIndex = 0;
                                 for (int i = 0; i < list.Count; i++)
                                 {
                                     if (this._reason == list[i].reason)
                                     {
                                         // If several reasons match, the last one wins. If none
-                                        // match, num stays 0 and box 1 is the one focused.
-                                        num = i;
+                                        // match, matchedIndex stays 0 and box 1 is the one focused.
+                                        matchedIndex = i;
                                     }
                                     // Reason i goes to box txt_(i+1). With more than ten reasons,
                                     // txt_11 and higher are not found, so the extra reasons are
@@ -212,7 +212,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                                 }
                                 if (this._reason != string.Empty)
                                 {
-                                    var controls = this.Controls.Find("txt_" + (num + 1), true);
+                                    var controls = this.Controls.Find("txt_" + (matchedIndex + 1), true);
                                     if (controls.Length > 0)
                                     {
                                         controls[0].Focus();

@@ -342,16 +342,16 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // 2; any other wxstatus value leaves is_enterprise unchanged.
                 if ((this.job["result"] != null) && (this.job["result"].Count<JToken>() > 0))
                 {
-                    int num = this.job["result"]["wxstatus"].Value<int>();
-                    if (num == 0)
+                    int wxStatus = this.job["result"]["wxstatus"].Value<int>();
+                    if (wxStatus == 0)
                     {
                         this.form.is_enterprise = false;
                     }
-                    else if (num == 1)
+                    else if (wxStatus == 1)
                     {
                         this.form.is_enterprise = true;
                     }
-                    else if (num == 2)
+                    else if (wxStatus == 2)
                     {
                         this.form.is_enterprise = false;
                     }

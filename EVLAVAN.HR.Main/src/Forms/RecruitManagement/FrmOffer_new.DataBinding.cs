@@ -39,13 +39,13 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				if (flag)
 				{
 					string value = "";
-					string text = string.Empty;
+					string collaboratorIds = string.Empty;
 					bool flag2 = selectItems != null && selectItems.Count > 0;
 					if (flag2)
 					{
 						value = string.Join(",", from x in selectItems
 												 select x.CollaboratorName);
-						text = string.Join(",", from x in selectItems
+						collaboratorIds = string.Join(",", from x in selectItems
 												select x.ID);
 					}
 					InterviewInfoModel interviewInfoModel = selectedItem.RowData as InterviewInfoModel;
@@ -53,7 +53,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 					if (flag3)
 					{
 						interviewInfoModel.cname = value;
-						interviewInfoModel.cid = text;
+						interviewInfoModel.cid = collaboratorIds;
 					}
 					// Column 5 is the interviewer column. The model fields hold the names and the
 					// IDs, and the cell shows only the names.
@@ -215,13 +215,13 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			{
 				this.selectInterwerItems = selectItems;
 				string value = "";
-				string text = string.Empty;
+				string collaboratorIds = string.Empty;
 				bool flag = selectItems != null && selectItems.Count > 0;
 				if (flag)
 				{
 					value = string.Join(",", from x in selectItems
 											 select x.CollaboratorName);
-					text = string.Join(",", from x in selectItems
+					collaboratorIds = string.Join(",", from x in selectItems
 											select x.ID);
 				}
 				bool flag2 = this.gridList_resume != null && this.gridList_resume.Rows.Count > 0;
@@ -233,7 +233,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 						// and the rest of the loop is skipped.
 						InterviewInfoModel interviewInfoModel = dskinGridListRow.RowData as InterviewInfoModel;
 						interviewInfoModel.cname = value;
-						interviewInfoModel.cid = text;
+						interviewInfoModel.cid = collaboratorIds;
 						dskinGridListRow.Cells[5].Value = value;
 					}
 				}
@@ -288,12 +288,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									// rest, so "Zhang" becomes "Z****". An empty name throws here,
 									// and the exception ends the whole row loop in the catch
 									// below.
-									string text = item.rname.Substring(0, 1);
+									string maskedName = item.rname.Substring(0, 1);
 									for (int i = 1; i < item.rname.Length; i++)
 									{
-										text += "*";
+										maskedName += "*";
 									}
-									item.rname = text;
+									item.rname = maskedName;
 									dskinGridListRow.Cells[1].AllowCellControl = true;
 									dskinGridListRow.Cells[2].Value = item.rname;
 									DSkinGridListCell dskinGridListCell = dskinGridListRow.Cells[3];
@@ -324,33 +324,33 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									{
 										string str3 = "";
 										string text2 = item.remail.Trim();
-										string[] array = text2.Split(new char[]
+										string[] emailParts = text2.Split(new char[]
 										{
 										'@'
 										});
-										if (array != null && array.Length != 0)
+										if (emailParts != null && emailParts.Length != 0)
 										{
 											// Local parts of 3 or more characters keep the first
 											// and the last two, so "abcdef" becomes "a***ef".
 											// Shorter local parts are shown as they are.
-											bool flag3 = array[0].Length >= 3;
+											bool flag3 = emailParts[0].Length >= 3;
 											if (flag3)
 											{
-												str3 = array[0].Substring(0, 1);
-												for (int k = 1; k < array[0].Length - 2; k++)
+												str3 = emailParts[0].Substring(0, 1);
+												for (int k = 1; k < emailParts[0].Length - 2; k++)
 												{
 													str3 += "*";
 												}
-												str3 += array[0].Substring(array[0].Length - 2, 2);
+												str3 += emailParts[0].Substring(emailParts[0].Length - 2, 2);
 											}
 											else
 											{
-												str3 = array[0];
+												str3 = emailParts[0];
 											}
 										}
 										// Takes only the part after the first '@'. Any text after
 										// a second '@' is dropped.
-										str2 = str3 + "@" + array[1];
+										str2 = str3 + "@" + emailParts[1];
 									}
 									else
 									{

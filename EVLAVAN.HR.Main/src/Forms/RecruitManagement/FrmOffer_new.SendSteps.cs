@@ -65,12 +65,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         return;
                     }
                 }
-                // Email alone is refused only when every resume lacks an email; num > 0 is already
+                // Email alone is refused only when every resume lacks an email; emptyEmailCount > 0 is already
                 // implied when the list is not empty.
                 if (cb_email.Checked && !cb_SMS.Checked)
                 {
-                    int num = GetEmailEmptyNum();
-                    if (num > 0 && list_Source.Count == num)
+                    int emptyEmailCount = GetEmailEmptyNum();
+                    if (emptyEmailCount > 0 && list_Source.Count == emptyEmailCount)
                     {
                         SetLbListMsg("所选简历没有邮箱地址不可以发送邮件", true);
                         return;

@@ -293,11 +293,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     {
                         // The warning reports how many candidates lack an e-mail address; they are
                         // skipped rather than blocking the send.
-                        int num = GetEmailEmptyNum();
-                        if (num > 0)
+                        int emptyEmailCount = GetEmailEmptyNum();
+                        if (emptyEmailCount > 0)
                         {
                             lb_info.Visible = true;
-                            lb_info.Text = string.Format("因关注储备人才邮箱为空，已为您自动默认不发送 (邮箱为空{0}个)", num);
+                            lb_info.Text = string.Format("因关注储备人才邮箱为空，已为您自动默认不发送 (邮箱为空{0}个)", emptyEmailCount);
                         }
                         else
                         {

@@ -589,7 +589,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 		{
 			try
 			{
-				int num = 0;
+				int companyId = 0;
 				EmailCompany emailCompany = ucCustomCompanyTemplate_my.GetEmailCompany();
 				// The preview works on its own list. Adding or removing rows in list_Source
 				// afterwards does not change which items the preview enumerates.
@@ -601,11 +601,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				previewContext.emailCompany = emailCompany;
 				previewContext.list = list;
 				// With no company chosen, every item gets company id 0.
-				num = ((previewContext.emailCompany != null) ? previewContext.emailCompany.id : 0);
+				companyId = ((previewContext.emailCompany != null) ? previewContext.emailCompany.id : 0);
 				foreach (InterviewInfoModel item in previewContext.list)
 				{
 					DateTime result = default(DateTime);
-					item.company_id = num;
+					item.company_id = companyId;
 					// Every item is stamped with type 6 before the preview, whatever type it had
 					// before.
 					item.type = 6;

@@ -190,10 +190,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 // Array position is the label number (index 0 is label 1), so reordering this list
                 // saves names under other labels. Each box allows at most 8 characters.
-                string[] obj = new string[] { txt_1.Text, txt_2.Text, txt_3.Text, txt_4.Text, txt_5.Text, txt_6.Text, txt_7.Text, txt_8.Text, txt_9.Text, txt_10.Text };
+                string[] labelNames = new string[] { txt_1.Text, txt_2.Text, txt_3.Text, txt_4.Text, txt_5.Text, txt_6.Text, txt_7.Text, txt_8.Text, txt_9.Text, txt_10.Text };
                 //禁用保存按钮
                 IsSubmit(true);
-                string jsonString = Config.JSONtoString(obj);
+                string jsonString = Config.JSONtoString(labelNames);
                 // 保存数据
                 Submit(jsonString, id);
             }
@@ -250,9 +250,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 {
                     Invoke(new MethodInvoker(() =>
                     {
-                        string text = id > 0? "修改失败" : "添加失败";
+                        string message = id > 0? "修改失败" : "添加失败";
                         IsSubmit(false);
-                        ShowWarn(text, false);
+                        ShowWarn(message, false);
                     }));
                 }
             }

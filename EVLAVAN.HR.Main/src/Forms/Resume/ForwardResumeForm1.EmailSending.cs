@@ -421,12 +421,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
             if (ddl_SendEmail.SelectObj != null)
             {
-                var obj = ddl_SendEmail.GetSelectObj<MUserOutbox>();
+                var outbox = ddl_SendEmail.GetSelectObj<MUserOutbox>();
                 // int.Parse throws on a non-numeric outbox id. With no outbox selected, id stays 0
                 // and the agreement and display name are not set.
-                emailInfo.email_id = int.Parse(obj.id);
+                emailInfo.email_id = int.Parse(outbox.id);
                 id = emailInfo.email_id;
-                emailInfo.from_email = obj.display_name;
+                emailInfo.from_email = outbox.display_name;
             }
             emailInfo.server_id = "";
             emailInfo.inbox_id = "";
@@ -498,10 +498,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     e_email_data emailInfo = new e_email_data();
                     if (ddl_SendEmail.SelectObj != null)
                     {
-                        var obj = ddl_SendEmail.GetSelectObj<MUserOutbox>();
-                        emailInfo.email_id = int.Parse(obj.id);
+                        var outbox = ddl_SendEmail.GetSelectObj<MUserOutbox>();
+                        emailInfo.email_id = int.Parse(outbox.id);
                         id = emailInfo.email_id;
-                        emailInfo.from_email = obj.display_name;
+                        emailInfo.from_email = outbox.display_name;
                     }
                     emailInfo.server_id = "";
                     emailInfo.inbox_id = "";

@@ -825,8 +825,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             ddl_file_type.Enabled = true;
             if (e.SelectObj != null)
             {
-                var obj = e.SelectObj as BindCBModel;
-                if (obj.Id == "3")
+                var selectedType = e.SelectObj as BindCBModel;
+                if (selectedType.Id == "3")
                 {
                     ddl_file_type.Visible = true;
                     // Reports are fetched once per dialog. Later selections reuse the cached list.
@@ -887,20 +887,20 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 
 
                 }
-                else if (obj.Id == "2")
+                else if (selectedType.Id == "2")
                 {
                     ddl_file_type.Visible = false;
                     btn_detail.Visible = false;
                     lb_wanning.Visible = false;
 
                 }
-                else if (obj.Id == "1")
+                else if (selectedType.Id == "1")
                 {
                     ddl_file_type.Visible = true;
                     btn_detail.Visible = false;
                     lb_wanning.Visible = false;
                 }
-                else if (obj.Id == "4")
+                else if (selectedType.Id == "4")
                 {
                     ddl_file_type.Visible = true;
                     if (_list_UserDemand == null)

@@ -383,17 +383,17 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 		{
 			try
 			{
-				int num = (int)((object[])obj)[0];
+				int tagId = (int)((object[])obj)[0];
 				string name = (string)((object[])obj)[1];
 				// The local store is written only after the service reports success, so the two
 				// never disagree on a failed call. The on-screen name has already changed either
 				// way.
-				if (WebApi.Update_tag(num, name)["success"].Value<bool>())
+				if (WebApi.Update_tag(tagId, name)["success"].Value<bool>())
 				{
 					// The form closes with DialogResult.OK only when at least one server change
 					// succeeded; see FormClosing.
 					_isUpdateTag = true;
-					tabBLL.Update(num, name, UserToken.TeamId);
+					tabBLL.Update(tagId, name, UserToken.TeamId);
 				}
 			}
 			catch (Exception ex)
@@ -456,14 +456,14 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 		{
 			try
 			{
-				int num = (int)((object[])obj)[0];
-				if (WebApi.Delete_tag(num)["success"].Value<bool>())
+				int tagId = (int)((object[])obj)[0];
+				if (WebApi.Delete_tag(tagId)["success"].Value<bool>())
 				{
 					_isUpdateTag = true;
-					tabBLL.Delete(num, UserToken.TeamId);
+					tabBLL.Delete(tagId, UserToken.TeamId);
 					// Runs on the worker thread. RemoveTag marshals itself to the UI thread
 					// because it rebuilds controls.
-					RemoveTag(tagList, num);
+					RemoveTag(tagList, tagId);
 					SetTags();
 				}
 			}
@@ -579,16 +579,16 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 					{
 						try
 						{
-							int num = 0;
+							int tagId = 0;
 							JObject job = WebApi.Add_tag(UserToken.UserId, tagName, maxSort);
 							if (job["success"].Value<bool>())
 							{
 								_isUpdateTag = true;
-								num = job["value"].Value<int>();
+								tagId = job["value"].Value<int>();
 								Tag tag = new Tag
 								{
 									dateline = Config.GetTimestamp(),
-									id = num,
+									id = tagId,
 									tag_name = tagName,
 									uid = UserToken.UserId,
 									gid = UserToken.TeamId,
@@ -728,10 +728,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 						// The cursor is converted from form coordinates to panel coordinates
 						// through pnl_all and pnl_modify_tag, then clamped at 0 so a drop above or
 						// left of the panel lands on the edge.
-						int num = ((pCursor.X - pnl_modify_tag.Location.X - pnl_all.Location.X > 0) ? (pCursor.X - pnl_modify_tag.Location.X - pnl_all.Location.X) : 0);
-						int num2 = ((pCursor.Y - pnl_modify_tag.Location.Y - pnl_all.Location.Y > 0) ? (pCursor.Y - pnl_modify_tag.Location.Y - pnl_all.Location.Y) : 0);
+						int dropX = ((pCursor.X - pnl_modify_tag.Location.X - pnl_all.Location.X > 0) ? (pCursor.X - pnl_modify_tag.Location.X - pnl_all.Location.X) : 0);
+						int dropY = ((pCursor.Y - pnl_modify_tag.Location.Y - pnl_all.Location.Y > 0) ? (pCursor.Y - pnl_modify_tag.Location.Y - pnl_all.Location.Y) : 0);
 						originalPoint = dSkinButton.Location;
-						dSkinButton.Location = new Point(num, num2);
+						dSkinButton.Location = new Point(dropX, dropY);
 						Refresh();
 						RefreshControls(dSkinButton);
 						// After the new sort values are worked out, the panel is rebuilt from the
@@ -782,10 +782,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 									string[] array = moveBtn.Tag.ToString().Split(',');
 									int num = int.Parse(array[1]);
 									string[] array2 = dSkinButton.Tag.ToString().Split(',');
-									int num2 = int.Parse(array2[1]);
+									int neighbourSort = int.Parse(array2[1]);
 									if (tempTagList[moveBtn.TabIndex] != null)
 									{
-										tempTagList[moveBtn.TabIndex].sort = num2;
+										tempTagList[moveBtn.TabIndex].sort = neighbourSort;
 									}
 									for (int j = 0; j <= dSkinButton.TabIndex; j++)
 									{
@@ -803,10 +803,10 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 								string[] array3 = moveBtn.Tag.ToString().Split(',');
 								int num = int.Parse(array3[1]);
 								string[] array4 = dSkinButton.Tag.ToString().Split(',');
-								int num2 = int.Parse(array4[1]);
+								int neighbourSort = int.Parse(array4[1]);
 								if (tempTagList[moveBtn.TabIndex] != null)
 								{
-									tempTagList[moveBtn.TabIndex].sort = num2 + 1;
+									tempTagList[moveBtn.TabIndex].sort = neighbourSort + 1;
 								}
 								// Moving left: the dragged tag takes the sort right after the
 								// neighbour's, and every tag after the neighbour moves up by one.

@@ -224,21 +224,21 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 					{
 						base.BeginInvoke(new MethodInvoker(delegate()
 						{
-							string[] array = CommonFunc.SearchOne(" . * name.? value.(.*?)<.*?member_name.? value.(.*?)<.*?password.? value.(.*?)<.*?", jsresult, new string[]
+							string[] accountFields = CommonFunc.SearchOne(" . * name.? value.(.*?)<.*?member_name.? value.(.*?)<.*?password.? value.(.*?)<.*?", jsresult, new string[]
 							{
 								"1",
 								"2",
 								"3"
 							});
-							if (array.Count<string>() == 3)
+							if (accountFields.Count<string>() == 3)
 							{
 								if (this.UInfo == null)
 								{
 									this.UInfo = new UserInfo();
 								}
-								this.UInfo.Ctname = array[0];
-								this.UInfo.UserName = array[1];
-								this.UInfo.Psw = array[2];
+								this.UInfo.Ctname = accountFields[0];
+								this.UInfo.UserName = accountFields[1];
+								this.UInfo.Psw = accountFields[2];
 							}
 						}));
 					}
@@ -458,14 +458,14 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 					{
 						string member = UtilityHelper.DESEncrypt(this.UInfo.Ctname, "");
 						member = Base64.EncodeBase64(member);
-						string text = UtilityHelper.DESEncrypt(this.UInfo.UserName, "");
+						string encryptedUserName = UtilityHelper.DESEncrypt(this.UInfo.UserName, "");
 						string str = string.Empty;
 						if (!string.IsNullOrEmpty(this.UInfo.Psw))
 						{
 							str = UtilityHelper.DESEncrypt(this.UInfo.Psw, "");
 						}
 						int num = (this.selectFolder != null) ? BLocalFolder.GetInstance().GetServerId(this.selectFolder.folderId) : 0;
-						bool flag = WebApi.Save_account(EnumAccountType.zhilian, text, member, str, num.ToString(), this.UInfo.Ctname);
+						bool flag = WebApi.Save_account(EnumAccountType.zhilian, encryptedUserName, member, str, num.ToString(), this.UInfo.Ctname);
 						this.SetZhilianLog(string.Concat(new string[]
 						{
 							"保存账户到客户端",

@@ -212,11 +212,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                             // list keep their defaults.
                             if ((job["data"]["cycle"] != null) && ((job["data"]["cycle"]["type"] != null) && (job["data"]["cycle"]["value"] != null)))
                             {
-                                int num = Convert.ToInt32(job["data"]["cycle"]["type"].ToString());
+                                int cycleType = Convert.ToInt32(job["data"]["cycle"]["type"].ToString());
                                 int a = Convert.ToInt32(job["data"]["cycle"]["value"].ToString());
                                 // A type number outside the four listed cycles matches no case, so
                                 // no radio button is checked and the time list is not refilled.
-                                switch (((EnumTaskCycle) num))
+                                switch (((EnumTaskCycle) cycleType))
                                 {
                                     case EnumTaskCycle.OnLyOneTime:
                                         this.form.rdb_OnlyOneTime.Checked = true;
@@ -242,13 +242,13 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                                         break;
                                 }
                             }
-                            int num3 = 0;
+                            int excludeHoliday = 0;
                             if (job["data"]["is_exclude_holiday"] != null)
                             {
-                                num3 = Convert.ToInt32(job["data"]["is_exclude_holiday"].ToString());
+                                excludeHoliday = Convert.ToInt32(job["data"]["is_exclude_holiday"].ToString());
                                 // Only 1 turns holiday skipping on; any other value leaves the
                                 // check box as it stands, without unchecking it.
-                                if (num3 == 1)
+                                if (excludeHoliday == 1)
                                 {
                                     this.form.ckb_holiday.Checked = true;
                                 }
@@ -342,7 +342,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 {
                     var otherFilterTag = this.form.GetOtherFilterTag();
 
-                    var obj1 = new
+                    var filters = new
                     {
                         from_where1 = from_where1,
                         from_where2 = from_where2,
@@ -351,7 +351,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         task_time = task_time
                     };
 
-                    var obj2 = new
+                    var cycle = new
                     {
                         type = type,
                         value = value
@@ -359,7 +359,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     
                     // The filters and the cycle go out as two separate JSON strings; the final 2
                     // is a fixed argument sent with every save from this form.
-                    JObject job = WebApi.SaveTask(this.form._taskId, this.task_name, Config.JSONTToString(obj1), Config.JSONTToString(obj2), this.is_exclude_holiday, 2);
+                    JObject job = WebApi.SaveTask(this.form._taskId, this.task_name, Config.JSONTToString(filters), Config.JSONTToString(cycle), this.is_exclude_holiday, 2);
                     this.form.BeginInvoke(new MethodInvoker(delegate {
                         if (job["succeed"].Value<bool>())
                         {

@@ -355,7 +355,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 return false;
             }
-            bool flag = false;
+            bool deadCycle = false;
             List<MLocalFolder> list = BLocalFolder.GetInstance().GetFolderIdList(cb_fromFolder.SelectFolder.folder.folderID, cb_fromFolder.SelectFolder.folder.type);
             if (list != null && list.Count > 0)
             {
@@ -377,12 +377,12 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     int id = toFidList[i];
                     if (list.Any(s => s.id == id) && !isFullDj)
                     {
-                        flag = true;
+                        deadCycle = true;
                         break;
                     }
                 }
             }
-            return flag;
+            return deadCycle;
         }
 
         /// <summary>

@@ -275,16 +275,16 @@ namespace EVLAVAN.HR.Main.Forms.Robot
 					{
 						if (job["Success"].Value<bool>())
 						{
-							int num = job["Data"]["TotalCount"].Value<int>();
+							int totalCount = job["Data"]["TotalCount"].Value<int>();
 							List<TaskRunRecodeModel> list = job["Data"]["Data"].ToObject(typeof(List<TaskRunRecodeModel>)) as List<TaskRunRecodeModel>;
 							this.listBox_recode.DataSource = list;
 							this.listBox_recode.DataBind();
-							this.ucPage_Page.TotalCount = num;
+							this.ucPage_Page.TotalCount = totalCount;
 							// Scroll position is reset so a new page starts at the top.
 							this.listBox_recode.Value = 0.0;
 							// An empty result hides the whole list panel, pager included, and
 							// shows the no-data view.
-							if (num == 0)
+							if (totalCount == 0)
 							{
 								this.pnl_recode_list.Visible = false;
 								this.base_noData.Visible = true;
