@@ -173,16 +173,16 @@ namespace EVLAVAN.HR.Main.Template.InterviewAssessment
                 if (!(this.txt_score.Text.LastIndexOf('.') == -1))
                 {
                     string vcText = e.KeyChar.ToString();   //刚刚输入的文本
-                    string text = this.txt_score.Text;  //原有的文本
+                    string currentText = this.txt_score.Text;  //原有的文本
                     if (this.txt_score.SelectedText != String.Empty)
                     {
-                        vcText = text.Remove(this.txt_score.SelectionStart, this.txt_score.SelectionLength).Insert(this.txt_score.SelectionStart, vcText);
+                        vcText = currentText.Remove(this.txt_score.SelectionStart, this.txt_score.SelectionLength).Insert(this.txt_score.SelectionStart, vcText);
                     }
                     else
                     {
                         // KeyPress runs before the character is inserted, so the text it would
                         // produce is rebuilt here from the caret or selection.
-                        vcText = text.Insert(this.txt_score.CaretIndex, vcText);
+                        vcText = currentText.Insert(this.txt_score.CaretIndex, vcText);
                     }
                     // The digit is refused when the resulting dot sits past index 2. For example,
                     // "12.5" is accepted but "123.5" is not.

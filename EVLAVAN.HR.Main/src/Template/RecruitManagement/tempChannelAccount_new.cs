@@ -51,25 +51,25 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
                     // is shown.
                     int.TryParse(Eval("BoundStatus").ToString(), out boundStatus);
 
-                    string text = string.Empty;
+                    string statusText = string.Empty;
                     switch (boundStatus)
                     {
                         case (int)EnumBoundStatus.已绑定:
                             // The account named "自定义" never shows the bound suffix.
                             if (Eval("AccountName").ToString() != "自定义")
-                                text = "(已绑定)";
+                                statusText = "(已绑定)";
                             break;
                         case (int)EnumBoundStatus.已被绑定:
                             // When no company name is present, the suffix stays empty instead of
                             // showing "()绑定中".
-                            text = !string.IsNullOrEmpty(Eval("CompanyName").ToString()) ? "(" + Eval("CompanyName").ToString() + "绑定中)" : "";//(被abc绑定中)
+                            statusText = !string.IsNullOrEmpty(Eval("CompanyName").ToString()) ? "(" + Eval("CompanyName").ToString() + "绑定中)" : "";//(被abc绑定中)
                             break;
                         default:
                             break;
                     }
 
-                    lb_optName.Text = text;
-                    lb_optName.ToolTip = text;
+                    lb_optName.Text = statusText;
+                    lb_optName.ToolTip = statusText;
                 }
                 else
                 {

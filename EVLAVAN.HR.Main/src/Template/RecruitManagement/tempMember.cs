@@ -27,9 +27,9 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
 			try
 			{
 				base.OnLoad(e);
-				string text = base.Eval("jobname").ToString();
-				this.dui_lb_name.Text = text;
-				this.dui_lb_name.ToolTip = text;
+				string jobName = base.Eval("jobname").ToString();
+				this.dui_lb_name.Text = jobName;
+				this.dui_lb_name.ToolTip = jobName;
                 // The avatar download runs on the loading thread, so a slow server delays showing
                 // this item.
                 string url = (base.Eval("img") != null) ? base.Eval("img").ToString() : string.Empty;
@@ -49,9 +49,9 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
                     }
                 }
                 this.Name = base.Eval("userid").ToString();
-				this.Text = text;
+				this.Text = jobName;
 				// The shared-position entry "共享职位" is shown without an avatar.
-				if (text.Equals("共享职位"))
+				if (jobName.Equals("共享职位"))
 				{
 					this.pic_img.Visible = false;
 				}

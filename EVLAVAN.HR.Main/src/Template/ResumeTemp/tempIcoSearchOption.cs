@@ -33,12 +33,12 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
 				int num = int.Parse(base.Eval("value").ToString());
 				// The "selected" field must be a boxed bool; any other type throws here and the
 				// catch only logs it, leaving the rest of the setup undone.
-				bool flag = (bool)base.Eval("selected");
+				bool selected = (bool)base.Eval("selected");
 				this.duiPic_icon.BackgroundImage = (System.Drawing.Image)base.Eval("image");
 				this.Name = base.Eval("typeCode").ToString();
 				// A row bound as already selected marks its model and notifies the list at load
 				// time, without waiting for a click.
-				if (flag)
+				if (selected)
 				{
 					EVLAVAN.HR.Main.Model.SearchTypeModel searchTypeModel = (EVLAVAN.HR.Main.Model.SearchTypeModel)base.RowData;
 					searchTypeModel.IsSelected = true;

@@ -94,11 +94,11 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
                 // throws and lands in the catch below, leaving the row partly filled.
                 this.dui_lab_name.Text = base.Eval(StringTable.Get(314)).ToString();
                 int num = int.Parse(base.Eval(StringTable.Get(114962)).ToString());
-                bool flag = (bool) base.Eval(StringTable.Get(336556));
+                bool selected = (bool) base.Eval(StringTable.Get(336556));
                 // Replaces the designer icon, so every row shows the image carried by its own data
                 // rather than the default.
                 this.duiPic_icon.BackgroundImage = (Image) base.Eval(StringTable.Get(335874));
-                if (flag)
+                if (selected)
                 {
                     // Flags the row data itself and reports it, so a row bound as preselected is
                     // treated like a clicked one once it loads.

@@ -37,9 +37,9 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                 dui_lb.Font = new Font("PingFang SC", 12f, _fontStyle, GraphicsUnit.Pixel, 134);
                 // A null value shows as empty text; the " / 调度单" suffix is removed wherever it
                 // occurs.
-                string text = Value == null ? string.Empty : Value.ToString().Replace(" / 调度单", "");
-                dui_lb.Text = text;
-                dui_lb.ToolTip = text;
+                string displayText = Value == null ? string.Empty : Value.ToString().Replace(" / 调度单", "");
+                dui_lb.Text = displayText;
+                dui_lb.ToolTip = displayText;
             }
             catch (Exception ex)
             {

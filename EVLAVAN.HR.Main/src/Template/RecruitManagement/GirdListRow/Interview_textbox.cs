@@ -54,7 +54,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                 if (datapropname != string.Empty)
                 {
                     PropertyInfo pi = this.DSkinGridListCell.DSkinGridListRow.RowData.GetType().GetProperty(datapropname);
-                    object obj = this.dui_txt_value.Text;
+                    object propertyValue = this.dui_txt_value.Text;
                     // Int properties take the parsed number, and empty or non-numeric text stores
                     // 0. Other types get the raw string.
                     if (pi.PropertyType == typeof(int))
@@ -62,9 +62,9 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                         int n = 0;
                         if (int.TryParse(this.dui_txt_value.Text, out n))
                         { }
-                        obj = n;
+                        propertyValue = n;
                     }
-                    pi.SetValue(this.DSkinGridListCell.DSkinGridListRow.RowData, obj, null);
+                    pi.SetValue(this.DSkinGridListCell.DSkinGridListRow.RowData, propertyValue, null);
                 }
             }
 
