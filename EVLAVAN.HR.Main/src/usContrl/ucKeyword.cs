@@ -258,9 +258,9 @@ namespace EVLAVAN.HR.Main.usContrl
 		{
 			// Splits the control into two halves, e.g. width 320 gives 160 each; the history panel
 			// starts one pixel left so the borders overlap.
-			int num = this.Width / 2;
-			this.panl_leftkeyword.Width = num;
-			this.panl_history.Width = num;
+			int halfWidth = this.Width / 2;
+			this.panl_leftkeyword.Width = halfWidth;
+			this.panl_history.Width = halfWidth;
 			this.panl_history.Location = new Point(this.panl_leftkeyword.Width - 1, this.panl_history.Location.Y);
 		}
 	}

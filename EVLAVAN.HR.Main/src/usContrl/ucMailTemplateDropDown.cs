@@ -267,15 +267,15 @@ namespace EVLAVAN.HR.Main.usContrl
             if (_list_DataSource != null)
             {
                 // Ids are compared as strings, so 7 matches only an Id of exactly "7".
-                var obj = _list_DataSource.Find(k => k.Id == source_id.ToString());
-                if (obj != null)
+                var matched = _list_DataSource.Find(k => k.Id == source_id.ToString());
+                if (matched != null)
                 {
-                    _selectCB = obj;
-                    _selectId = obj.Id;
-                    this.lb_txt.Text = obj.Name;
+                    _selectCB = matched;
+                    _selectId = matched.Id;
+                    this.lb_txt.Text = matched.Name;
                     if (ucMailTemplateDropDownList_My != null)
                     {
-                        ucMailTemplateDropDownList_My.SelectId = obj.Id;
+                        ucMailTemplateDropDownList_My.SelectId = matched.Id;
                     }
                 }
             }

@@ -78,10 +78,10 @@ namespace EVLAVAN.HR.Main.usContrl
                 lb.Click += (s, e) =>
                 {
                     pnl_list.Controls.Remove(lb);
-                    int num = Math.Max(0, MsgCount.ToInt() - 1);
-                    MsgCount = num.ToString();
-                    lb_count.Text = num + " 条未读消息";
-                    MsgNumClick?.Invoke(num);
+                    int unreadCount = Math.Max(0, MsgCount.ToInt() - 1);
+                    MsgCount = unreadCount.ToString();
+                    lb_count.Text = unreadCount + " 条未读消息";
+                    MsgNumClick?.Invoke(unreadCount);
                 };
                 pnl_list.Controls.Add(lb);
             }

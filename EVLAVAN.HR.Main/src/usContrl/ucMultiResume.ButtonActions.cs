@@ -58,8 +58,8 @@ namespace EVLAVAN.HR.Main.usContrl
                     }
                     // The count field is the number of selected résumés whose applied-talent stage
                     // is "none". Any value above zero needs the user to confirm before going on.
-                    int num1 = jMsg[Keyword.Data][Keyword.Count].Value<int>();
-                    if (num1 > 0)
+                    int noStageCount = jMsg[Keyword.Data][Keyword.Count].Value<int>();
+                    if (noStageCount > 0)
                     {
                         string msg = string.Empty;
                         if (count == 1)
@@ -68,7 +68,7 @@ namespace EVLAVAN.HR.Main.usContrl
                         }
                         else
                         {
-                            msg = string.Format("{0}份简历应用人才阶段是“无”,请先修改应用人才的进度!", num1);
+                            msg = string.Format("{0}份简历应用人才阶段是“无”,请先修改应用人才的进度!", noStageCount);
                         }
                         bool isOK = false;
                         // The dialog is marshalled onto the UI thread with Invoke, so this method
@@ -369,10 +369,10 @@ namespace EVLAVAN.HR.Main.usContrl
                 // for the message.
                 rids = string.Join(",", list);
                 count = list.Count;
-                // Here Count is the number that already have a job type, so num1 is the number of
-                // new résumés still missing one. Example: 4 accepted and 1 typed gives num1 = 3.
-                int num1 = count - jMsg[Keyword.Data][Keyword.Count].Value<int>();
-                if (num1 > 0)
+                // Here Count is the number that already have a job type, so missingJobTypeCount is the number of
+                // new résumés still missing one. Example: 4 accepted and 1 typed gives missingJobTypeCount = 3.
+                int missingJobTypeCount = count - jMsg[Keyword.Data][Keyword.Count].Value<int>();
+                if (missingJobTypeCount > 0)
                 {
                     string msg = string.Empty;
                     if (count == 1)
@@ -381,7 +381,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     }
                     else
                     {
-                        msg = string.Format("{0}份简历是新求职简历,请先选择求职类型!", num1);
+                        msg = string.Format("{0}份简历是新求职简历,请先选择求职类型!", missingJobTypeCount);
                     }
                     bool isOK = false;
                     int job_id = 0;

@@ -216,9 +216,9 @@ namespace EVLAVAN.HR.Main.usContrl
                             // int.TryParse leaves 0 when an id is not a number, so such ids are
                             // looked up as member 0. This includes the current entry, whose id is
                             // its guid.
-                            int num = 0;
-                            int.TryParse(p.id, out num);
-                            p.Belonger = TeamManage.GetInstance().GetMemberNameByRid(num);
+                            int memberId = 0;
+                            int.TryParse(p.id, out memberId);
+                            p.Belonger = TeamManage.GetInstance().GetMemberNameByRid(memberId);
                         });
                     }
                     // With no mobile the current entry is settled against similar candidates,

@@ -591,8 +591,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 {
                     // Line breaks are stripped from the label text, while the tooltip keeps the
                     // full text with HTML tags removed by ReplaceHtmlTag.
-                    string text = operationModel.Operator + "：" + operationModel.AddTime + "：" + operationModel.Content;
-                    this.dui_lb_opt.Text = "操作：" + text.Replace("\r\n", "");
+                    string operationText = operationModel.Operator + "：" + operationModel.AddTime + "：" + operationModel.Content;
+                    this.dui_lb_opt.Text = "操作：" + operationText.Replace("\r\n", "");
                     this.lb_opt.Visible = true;
                     this.dui_lb_more.Visible = operationModel.IsShowMore;
                     // The "more" link takes about 30 px, so the text is narrowed from 216 to 186
@@ -604,7 +604,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     else {
                         this.dui_lb_opt.Size = new Size(216, 18);
                     }
-                    commonOpt.ShowToolTip(this.lb_opt, Config.ReplaceHtmlTag(text));
+                    commonOpt.ShowToolTip(this.lb_opt, Config.ReplaceHtmlTag(operationText));
                 }
                 else
                 {

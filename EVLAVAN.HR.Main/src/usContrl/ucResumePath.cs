@@ -90,10 +90,10 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 // Runs on a background thread, so the lookup blocks nothing; any exception is only
                 // logged and the label keeps its previous text.
-                var obj = resumeBLL.GetResume(rid, UserToken.TeamId);
-                if (obj != null)
+                var resume = resumeBLL.GetResume(rid, UserToken.TeamId);
+                if (resume != null)
                 {
-                    var path = Main.Common.FolderManage.GetInstance().GetFilePath(obj.folder_id.GetValueOrDefault(), obj.status, obj.folder_type.GetValueOrDefault(), true);
+                    var path = Main.Common.FolderManage.GetInstance().GetFilePath(resume.folder_id.GetValueOrDefault(), resume.status, resume.folder_type.GetValueOrDefault(), true);
                     // An empty path from the folder lookup means no folder resolved; with a
                     // nickname known, it is shown marked as possibly deleted, otherwise the empty
                     // path is shown.

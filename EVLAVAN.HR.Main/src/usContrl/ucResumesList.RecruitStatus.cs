@@ -561,11 +561,11 @@ namespace EVLAVAN.HR.Main.usContrl
 
                 if (checkCount > 0)
                 {
-                    string text = string.Empty;
+                    string prompt = string.Empty;
                     if (ridsSelectCount == 1)
-                        text = "简历的职位状态已变更，是否选择新职位？";
+                        prompt = "简历的职位状态已变更，是否选择新职位？";
                     else
-                        text = string.Format("选中{0}份简历的职位状态已变更，是否批量选择新职位？", checkCount);
+                        prompt = string.Format("选中{0}份简历的职位状态已变更，是否批量选择新职位？", checkCount);
 
                     #region 是否选择新职位
                     Model.JobTitle jobTitle = new Model.JobTitle();
@@ -577,7 +577,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     Invoke(new MethodInvoker(delegate
                     {
                         //post 弹框页面
-                        FrmSelfMsgBox frm = new FrmSelfMsgBox(text);
+                        FrmSelfMsgBox frm = new FrmSelfMsgBox(prompt);
                         if (frm.ShowDialog(this) == DialogResult.OK)
                         {
                             isOK = true;

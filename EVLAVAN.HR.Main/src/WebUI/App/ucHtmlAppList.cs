@@ -96,16 +96,16 @@ namespace EVLAVAN.HR.Main.WebUI.App
         {
             try
             {
-                var obj = JObject.Parse(json);
+                var args = JObject.Parse(json);
 
-                if (obj == null)
+                if (args == null)
                 {
                     ShowWarn("操作失败！");
                     return;
                 }
                 // A missing "url" key throws here and ends up in the log; it does not fall through
                 // to the download tool.
-                string url = obj["url"].ToString();
+                string url = args["url"].ToString();
                 DataDownload(url);
             }
             catch (Exception ex)

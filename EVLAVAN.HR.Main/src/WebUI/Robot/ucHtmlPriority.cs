@@ -157,11 +157,11 @@ namespace EVLAVAN.HR.Main.WebUI.Robot
 				frmJobDesc.ExtendJobClick += SetExtendJob;
 				if (frmJobDesc.ShowDialog(this) == DialogResult.OK)
 				{
-					string text = EVLAVAN.HR.Common.Config.JSONTToString(frmJobDesc.selelctJob);
+					string jobJson = EVLAVAN.HR.Common.Config.JSONTToString(frmJobDesc.selelctJob);
 					// Escaping keeps quotes and line breaks in the serialised job from breaking
 					// the script that SetJob builds.
-					text = HttpUtility.JavaScriptStringEncode(text);
-					SetJob(text);
+					jobJson = HttpUtility.JavaScriptStringEncode(jobJson);
+					SetJob(jobJson);
 					recruitManageResult.result = true;
 				}
 				frmJobDesc.Dispose();

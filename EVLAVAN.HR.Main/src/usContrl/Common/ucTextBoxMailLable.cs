@@ -902,19 +902,19 @@ namespace EVLAVAN.HR.Main.usContrl.Common
             List<string> TextList2 = new List<string>();
             if (TextList != null && TextList.Count > 0)
             {
-                string text = string.Empty;
+                string address = string.Empty;
                 foreach (var item in TextList)
                 {
-                    text = string.Empty;
+                    address = string.Empty;
                     if (!string.IsNullOrEmpty(item.name) && !string.IsNullOrEmpty(item.mail))
                     {
-                        text = String.Format("{0}<{1}>", item.name, item.mail);
+                        address = String.Format("{0}<{1}>", item.name, item.mail);
                     }
                     else
                     {
-                        text = item.mail;
+                        address = item.mail;
                     }
-                    TextList2.Add(text);
+                    TextList2.Add(address);
                 }
             }
             return string.Join(";", TextList2);
@@ -1072,15 +1072,15 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// </summary>
         public string GetEngterText()
         {
-            string text = string.Empty;
+            string enteredText = string.Empty;
             foreach (Control ctrl in pnl_main.Controls)
             {
                 if (ctrl.GetType() == typeof(DSkinBaseControl))
                 {
-                    text = GetTextBoxText(ctrl as DSkinBaseControl);
+                    enteredText = GetTextBoxText(ctrl as DSkinBaseControl);
                 }
             }
-            return text;
+            return enteredText;
         }
         #endregion
 

@@ -128,7 +128,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			// each call. The Guid makes each URL unique, so setting GotoUrl again still counts as
 			// a change. The format has no {0}, so path fills that slot and is never written into
 			// the URL.
-			string text = "http://myhuanying/v1_1/EmailViewList?path={1}&id={2}&uuid={3}";
+			string listUrlFormat = "http://myhuanying/v1_1/EmailViewList?path={1}&id={2}&uuid={3}";
 			string arg = "http://myhuanying/v1_1/EmailContactsList?path={0}&id={1}";
 			string result;
 			if (_selectEmailTreeNode == null)
@@ -141,27 +141,27 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 				{
 					// Location codes are 11 for inbox, 12 for unread, 13 for sent, 14 for drafts
 					// and 15 for garbage. Any other location falls back to 11.
-					result = string.Format(text, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 				else if (_selectEmailTreeNode.mailLocation == EnumEmail.MailLocation.UnreadEmail)
 				{
-					result = string.Format(text, path, 12, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 12, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 				else if (_selectEmailTreeNode.mailLocation == EnumEmail.MailLocation.SendEmail)
 				{
-					result = string.Format(text, path, 13, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 13, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 				else if (_selectEmailTreeNode.mailLocation == EnumEmail.MailLocation.DraftEmail)
 				{
-					result = string.Format(text, path, 14, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 14, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 				else if (_selectEmailTreeNode.mailLocation == EnumEmail.MailLocation.GarbageEmail)
 				{
-					result = string.Format(text, path, 15, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 15, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 				else
 				{
-					result = string.Format(text, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
+					result = string.Format(listUrlFormat, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString());
 				}
 			}
 			else if (_selectEmailTreeNode.type == EnumEmail.EnumEmailTreeNodeType.LabelEmail)
@@ -172,7 +172,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			{
 				// A DeleteEmail node always uses code 10 with account id 0. Any other node type
 				// not handled above falls back to code 11 with its own account id.
-				result = ((_selectEmailTreeNode.type != EnumEmail.EnumEmailTreeNodeType.DeleteEmail) ? string.Format(text, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString()) : string.Format(text, path, 10, 0, Guid.NewGuid().ToString()));
+				result = ((_selectEmailTreeNode.type != EnumEmail.EnumEmailTreeNodeType.DeleteEmail) ? string.Format(listUrlFormat, path, 11, _selectEmailTreeNode.data.id, Guid.NewGuid().ToString()) : string.Format(listUrlFormat, path, 10, 0, Guid.NewGuid().ToString()));
 			}
 			return result;
 		}

@@ -226,8 +226,8 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             try
             {
                 //移动服务器
-                var obj = WebApi.MovePersonalFolder(mSenderFrom.id, pid, sort);
-                if (obj["IsSuccess"].Value<bool>())
+                var response = WebApi.MovePersonalFolder(mSenderFrom.id, pid, sort);
+                if (response["IsSuccess"].Value<bool>())
                 {
                     // The local record and the tree are only changed after the server reports
                     // success. This keeps the client from moving ahead of the server.
@@ -240,7 +240,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                 }
                 else
                 {
-                    ShowWarn(obj["ErrorMsg"].Value<string>());
+                    ShowWarn(response["ErrorMsg"].Value<string>());
                 }
             }
             catch (Exception ex)

@@ -341,9 +341,9 @@ namespace EVLAVAN.HR.Main.usContrl.Home
 
 		public void GetUserInfo(string nickName)
 		{
-			string text = $"{GetTimeName()}，{nickName}";
-			lb_userInfo.Text = text;
-			SetToolTip(lb_userInfo, text);
+			string greeting = $"{GetTimeName()}，{nickName}";
+			lb_userInfo.Text = greeting;
+			SetToolTip(lb_userInfo, greeting);
 		}
 
 		/// <summary>
@@ -506,21 +506,21 @@ namespace EVLAVAN.HR.Main.usContrl.Home
 		{
 			try
 			{
-				int num = 152;
-				if (pnl_right.Width / 4 < num)
+				int minTileWidth = 152;
+				if (pnl_right.Width / 4 < minTileWidth)
 				{
-					pnl_personDemand.Width = num;
-					pnl_resume.Width = num;
-					pnl_candidate.Width = num;
-					pnl_schedule.Width = pnl_right.Width - num * 3;
+					pnl_personDemand.Width = minTileWidth;
+					pnl_resume.Width = minTileWidth;
+					pnl_candidate.Width = minTileWidth;
+					pnl_schedule.Width = pnl_right.Width - minTileWidth * 3;
 				}
 				else
 				{
-					int num2 = pnl_right.Width / 4;
-					pnl_personDemand.Width = num2;
-					pnl_resume.Width = num2;
-					pnl_candidate.Width = num2;
-					pnl_schedule.Width = pnl_right.Width - num2 * 3;
+					int tileWidth = pnl_right.Width / 4;
+					pnl_personDemand.Width = tileWidth;
+					pnl_resume.Width = tileWidth;
+					pnl_candidate.Width = tileWidth;
+					pnl_schedule.Width = pnl_right.Width - tileWidth * 3;
 				}
 				// Each tile is placed at the right edge of the one before it. Widths must
 				// therefore be set before locations, and tiles are positioned in this order.

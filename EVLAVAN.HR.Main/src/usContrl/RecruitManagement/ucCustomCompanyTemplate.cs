@@ -387,14 +387,14 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
             // Replacements run in this order, so a placeholder that contains an earlier one as a
             // substring is already altered when its own turn comes: "联系电话" has no "公司", but any
             // filled value containing a later placeholder word is replaced again.
-            var text = template.Replace("人姓", encode(interviewInfoModel.name.Trim())).Replace("公司", encode(item.name)).Replace("时间", encode(intertime)).Replace("职位", encode(interviewInfoModel.job_name))
+            var filledText = template.Replace("人姓", encode(interviewInfoModel.name.Trim())).Replace("公司", encode(item.name)).Replace("时间", encode(intertime)).Replace("职位", encode(interviewInfoModel.job_name))
                 .Replace("联系电话", encode(item.tel))
                 .Replace("地址", encode(StaticData.GetCity(item.province.ToString()) + StaticData.GetCity(item.city.ToString()) + StaticData.GetCity(item.area.ToString()) + item.addr))
                 .Replace("联系人", encode(item.contacts))
                 .Replace("网址", encode(string.Format("http://{0}.recruit.example/", UrlManage.zpDomainName)));
             // Only the invitation text fills the reply-email placeholder; the result text leaves
             // "回复邮箱" as written in the template.
-            return withEmail ? text.Replace("回复邮箱", encode(interviewInfoModel.email)) : text;
+            return withEmail ? filledText.Replace("回复邮箱", encode(interviewInfoModel.email)) : filledText;
         }
         #endregion
 
