@@ -206,7 +206,7 @@ namespace BelriRio.IPC
                 case WinMessages.WM_SETCURSOR:
                     {
                         IntPtr result = IntPtr.Zero;
-                        if (mbPInvoke.mbFireWindowsMessage(miniBlinkHandle, m.HWnd, (uint)WinMessages.WM_SETCURSOR, IntPtr.Zero, IntPtr.Zero, result))
+                        if (mbPInvoke.mbFireWindowsMessage(miniBlinkHandle, m.HWnd, WinMessages.WM_SETCURSOR, IntPtr.Zero, IntPtr.Zero, result))
                         {
                             m.Result = result;
                         }
