@@ -51,7 +51,7 @@ namespace EVLAVAN.HR.BLL
             {
                 // ConvertTo's result is cast with "as", so a result of any other type would come
                 // back as null rather than throwing.
-                list = SysHelper.ConvertTo<Industry>(ds.Tables[0]) as List<Industry>;              
+                list = SysHelper.ConvertTo<Industry>(ds.Tables[0]);              
                 return list;               
             }
         }
@@ -69,7 +69,7 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                list = SysHelper.ConvertTo<Job>(ds.Tables[0]) as List<Job>;                
+                list = SysHelper.ConvertTo<Job>(ds.Tables[0]);                
                 return list;
             }
         }
@@ -90,7 +90,7 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                list = SysHelper.ConvertTo<City>(ds.Tables[0]) as List<City>;
+                list = SysHelper.ConvertTo<City>(ds.Tables[0]);
                 return list;
             }
         }
@@ -108,7 +108,7 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                list = SysHelper.ConvertTo<City>(ds.Tables[0]) as List<City>;
+                list = SysHelper.ConvertTo<City>(ds.Tables[0]);
                 return list;
             }
         }
@@ -125,7 +125,7 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                list = SysHelper.ConvertTo<City>(ds.Tables[0]) as List<City>;
+                list = SysHelper.ConvertTo<City>(ds.Tables[0]);
                 return list[0];
             }
         }
@@ -143,7 +143,7 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                list = SysHelper.ConvertTo<City>(ds.Tables[0]) as List<City>;
+                list = SysHelper.ConvertTo<City>(ds.Tables[0]);
                 return list;
             }
         }

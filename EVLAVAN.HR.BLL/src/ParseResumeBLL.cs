@@ -27,7 +27,7 @@ namespace EVLAVAN.HR.BLL
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     List<ParseResume> listDate = new List<ParseResume>();
-                    listDate = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]) as List<ParseResume>;
+                    listDate = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]);
                     return listDate;
                 }
                 return null;

@@ -88,7 +88,7 @@ namespace EVLAVAN.HR.BLL
             // an empty table.
             if (page == 1)
                 dtCityAndJob = ds.Tables[2];
-            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]) as List<ResumeList>;
+            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]);
             return list;
         }
 
@@ -125,7 +125,7 @@ namespace EVLAVAN.HR.BLL
             {
                 return null;
             }
-            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]) as List<ResumeList>;
+            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]);
             return list;
         }
 
@@ -150,7 +150,7 @@ namespace EVLAVAN.HR.BLL
             }
             // Total count comes from the first cell of table 1, as in GetResumesList.
             totalCount = int.Parse(ds.Tables[1].Rows[0][0].ToString());
-            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]) as List<ResumeList>;
+            list = SysHelper.ConvertTo<ResumeList>(ds.Tables[0]);
             return list;
         }
 
@@ -608,7 +608,7 @@ namespace EVLAVAN.HR.BLL
             {
                 return new List<ResumeDistinct>();
             }
-            list = SysHelper.ConvertTo<ResumeDistinct>(ds.Tables[0]) as List<ResumeDistinct>;
+            list = SysHelper.ConvertTo<ResumeDistinct>(ds.Tables[0]);
             return list;
         }
 
@@ -674,7 +674,7 @@ namespace EVLAVAN.HR.BLL
             {
                 return null;
             }
-            list = SysHelper.ConvertTo<Resume>(ds.Tables[0]) as List<Resume>;
+            list = SysHelper.ConvertTo<Resume>(ds.Tables[0]);
             return list;
         }
 

@@ -115,7 +115,7 @@ namespace EVLAVAN.HR.BLL
                     List<UploadFileInfo> list = new List<UploadFileInfo>();
                     // Only the first row is used; the data layer is expected to order the rows so
                     // the newest pending file comes first.
-                    list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]) as List<UploadFileInfo>;
+                    list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]);
                     if (list.Count > 0)
                         return list[0];
                     else
@@ -146,7 +146,7 @@ namespace EVLAVAN.HR.BLL
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     List<UploadFileInfo> list = new List<UploadFileInfo>();
-                    list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]) as List<UploadFileInfo>;
+                    list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]);
                     return list;
                 }
                 else
@@ -263,7 +263,7 @@ namespace EVLAVAN.HR.BLL
                 // The data layer returns two tables: the page rows in table 0 and the total row
                 // count in the single cell of table 1.
                 total = Int32.Parse(ds.Tables[1].Rows[0][0].ToString());
-                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]) as List<UploadFileInfo>;
+                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]);
                 return list;
             }
             catch
@@ -319,7 +319,7 @@ namespace EVLAVAN.HR.BLL
                 List<UploadFileInfo> list = new List<UploadFileInfo>();
                 DataSet ds = uploadFileInfoDAL.GetUploaded(uid, gid);
                 // A null DataSet or a missing table throws here and is turned into an empty list.
-                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]) as List<UploadFileInfo>;
+                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]);
                 return list;
             }
             catch
@@ -342,7 +342,7 @@ namespace EVLAVAN.HR.BLL
                 DataSet ds = uploadFileInfoDAL.GetUploadFail(uid, gid, addtime);
                 // Per the summary, this returns the failed files of the user added at addtime; any
                 // error gives an empty list.
-                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]) as List<UploadFileInfo>;
+                list = SysHelper.ConvertTo<UploadFileInfo>(ds.Tables[0]);
                 return list;
             }
             catch

@@ -515,7 +515,7 @@ namespace EVLAVAN.HR.BLL
                     // If ConvertTo's result is not a List<ParseResume>, the as-cast yields null
                     // and the method returns null. The list created just above is discarded either
                     // way.
-                    bl = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]) as List<ParseResume>;
+                    bl = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]);
                     return bl;
                 }
                 else

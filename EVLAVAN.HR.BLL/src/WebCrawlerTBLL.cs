@@ -324,7 +324,7 @@ namespace EVLAVAN.HR.BLL
                     List<ParseResume> list = new List<ParseResume>();
                     // The "as" cast gives null if ConvertTo does not return a List<ParseResume>,
                     // which replaces the empty list created just above.
-                    list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]) as List<ParseResume>;
+                    list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]);
                     return list;
                 }
                 return null;

@@ -409,7 +409,7 @@ namespace EVLAVAN.HR.BLL
                     List<ParseResume> list = new List<ParseResume>();
                     // If the converted result is not a List<ParseResume>, the "as" cast yields
                     // null and the placeholder list is discarded.
-                    list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]) as List<ParseResume>;
+                    list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]);
                     return list;
                 }
                 return null;

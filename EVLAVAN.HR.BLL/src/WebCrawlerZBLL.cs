@@ -444,7 +444,7 @@ namespace EVLAVAN.HR.BLL
             if (ds != null && ds.Tables.Count > 0)
             {
                 List<ParseResume> infoList = new List<ParseResume>();
-                infoList = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]) as List<ParseResume>;
+                infoList = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]);
                 return infoList;
             }
             else
