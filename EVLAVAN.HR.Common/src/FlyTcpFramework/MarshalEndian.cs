@@ -48,13 +48,13 @@ namespace EVLAVAN.HR.Common.FlyTcpFramework
 
             byte[] buffer = msg.MsgBuffer;
             #region dataHeader 请注意该部分的顺序
-            bin.Write((int)262063548); //数据头 
+            bin.Write(262063548); //数据头 
 
             if (buffer != null)
             {
                 bin.Write((long)buffer.Length + 4); //消息长度  = int型消息大小 + 该消息之长度
 
-                bin.Write((int)msg.MsgID); //消息ID
+                bin.Write(msg.MsgID); //消息ID
 
                 //业务数据段
                 bin.Write(buffer);
@@ -107,7 +107,7 @@ namespace EVLAVAN.HR.Common.FlyTcpFramework
                     for (;;)
                     {
                         int sgBit32 = bin.ReadInt32();
-                        if (sgBit32 == (int)262063548)
+                        if (sgBit32 == 262063548)
                         {
                             break;
                         }
