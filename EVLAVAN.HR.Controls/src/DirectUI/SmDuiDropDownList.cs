@@ -1276,7 +1276,7 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             this.SearchText = string.Empty;
             // The cast selects the object overload and not the int-index one. Passing null means
             // deselect, which raises SelectChange with IsSelect false when isTriggerEvent is true.
-            this.SetSelectItem((object)null, isTriggerEvent);
+            this.SetSelectItem(null, isTriggerEvent);
         }
         /// <summary>
         /// 设置显示某些分类元素

@@ -48,7 +48,7 @@ namespace EVLAVAN.HR.Controls.DirectUI
 
 		[AttributeProvider(typeof(IListSource))]
 		[RefreshProperties(RefreshProperties.Repaint)]
-		[DefaultValue((string)null)]
+		[DefaultValue(null)]
 		[Category("数据")]
 		public object DataSource
 		{

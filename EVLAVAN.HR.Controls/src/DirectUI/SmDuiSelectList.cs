@@ -37,7 +37,7 @@ namespace EVLAVAN.HR.Controls.DirectUI
 
 		private SmDuiDropDownList _duiDropDownList;
 
-		[DefaultValue((string)null)]
+		[DefaultValue(null)]
 		[RefreshProperties(RefreshProperties.Repaint)]
 		[Category("数据")]
 		[AttributeProvider(typeof(IListSource))]

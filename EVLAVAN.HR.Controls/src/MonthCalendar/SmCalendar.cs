@@ -999,7 +999,7 @@ namespace EVLAVAN.HR.Controls.MonthCalendar
             {
                 num = num * 4 + 4;
             }
-            double c = (double)num / (double)list.Count;
+            double c = num / (double)list.Count;
             _smDuiDropDownListInner.SetScrollBarValue(c);
         }
 
