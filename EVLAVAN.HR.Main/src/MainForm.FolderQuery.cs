@@ -83,7 +83,7 @@ namespace EVLAVAN.HR.Main
                     // The team folder node itself (-9903) is excluded, so only the server IDs of
                     // real shared folders are joined, for example "12,15,20". With no shared
                     // folders the value is an empty string.
-                    List<int> fids = fmlist.Where(f => f.id != -9903).Select(f => (int)f.serverID).ToList();
+                    List<int> fids = fmlist.Where(f => f.id != -9903).Select(f => f.serverID).ToList();
 
                     dic.Add("serverIDs", string.Join(",", fids));
 
@@ -94,7 +94,7 @@ namespace EVLAVAN.HR.Main
 
                     dic.Add("foderFlag", "2");
                     List<MLocalFolder> fmlist = browseFolderBll.QueryShareDirHasAuth();
-                    List<int> fids = fmlist.Where(f => f.id != -9903).Select(f => (int)f.serverID).ToList();
+                    List<int> fids = fmlist.Where(f => f.id != -9903).Select(f => f.serverID).ToList();
                     // Shared folders join the all-résumés query only when at least one exists and
                     // the user may use shared folders; otherwise serverIDs is left out.
                     if (fids.Count > 0 && AuthorityManage.GetInstance().IsPermission(EnumAuthority.EnableSharedDir))

@@ -971,7 +971,7 @@ namespace EVLAVAN.HR.Main.Common
                 type = 3,
                 type_select = 2,
                 cate = 0,
-                folderId = ((int)-1).ToString(),
+                folderId = (-1).ToString(),
                 nor_icon = null,
                 sel_icon = null,
             });

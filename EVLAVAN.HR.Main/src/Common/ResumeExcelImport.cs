@@ -256,7 +256,7 @@ namespace EVLAVAN.HR.Main.Common
                     {
                         foreach (DataRow dr in dtSheetName.Rows)
                         {
-                            string tableName = (string)dr["TABLE_NAME"].ToString();
+                            string tableName = dr["TABLE_NAME"].ToString();
                             if (tableName.Contains('$'))
                             {
                                 // A worksheet name ends in '$', and the name may be wrapped in

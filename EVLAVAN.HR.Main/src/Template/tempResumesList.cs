@@ -477,20 +477,20 @@ namespace EVLAVAN.HR.Main.Template
             // #0099FF.
             isReaded=true;
             duiLabel_FullName.ForeColor = duiLabel_FullName.Text == "已离职" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_FullName.Font = new Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_FullName.Font = new Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             duiLabel_Sex.ForeColor = duiLabel_Sex.Text == "男" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_Sex.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Sex.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             duiLabel_Year.ForeColor = duiLabel_Year.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_Year.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Year.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             duiLabel_Education.ForeColor = duiLabel_Education.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_Education.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Education.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             duiLabel_City.ForeColor = duiLabel_City.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_City.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_City.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             duiLabel_Experience.ForeColor = duiLabel_Experience.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_Experience.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Experience.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
             
             duiLabel_FileName.ForeColor = System.Drawing.ColorTranslator.FromHtml("#757575");
-            duiLabel_FileName.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_FileName.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel, 134);
 
             duiLabel_Position.ForeColor = System.Drawing.ColorTranslator.FromHtml("#B2B9C0");
             duiLabel_UpdateUser.ForeColor = System.Drawing.ColorTranslator.FromHtml("#8B99AA");
@@ -505,20 +505,20 @@ namespace EVLAVAN.HR.Main.Template
             // defaults.
             isReaded = false;
             duiLabel_FullName.ForeColor = duiLabel_FullName.Text == "已离职" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_FullName.Font = new Font("微软雅黑", 14F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_FullName.Font = new Font("微软雅黑", 14F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             duiLabel_Sex.ForeColor = duiLabel_Sex.Text == "男" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_Sex.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Sex.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             duiLabel_Year.ForeColor = duiLabel_Year.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_Year.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Year.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             duiLabel_Education.ForeColor = duiLabel_Education.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_Education.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Education.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             duiLabel_City.ForeColor = duiLabel_City.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_City.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_City.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             duiLabel_Experience.ForeColor = duiLabel_Experience.Text == "不限" ? System.Drawing.ColorTranslator.FromHtml("#0099FF") : System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_Experience.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_Experience.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
             
             duiLabel_FileName.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
-            duiLabel_FileName.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, (Byte)134);
+            duiLabel_FileName.Font = new Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, GraphicsUnit.Pixel, 134);
 
             duiLabel_Position.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
             duiLabel_UpdateUser.ForeColor = System.Drawing.Color.FromArgb(139, 153, 170);

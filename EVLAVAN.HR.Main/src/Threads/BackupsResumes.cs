@@ -616,7 +616,7 @@ namespace EVLAVAN.HR.Main.Threads
                     // Converts bytes to whole MB, rounding down. For example, 52,428,800 bytes
                     // gives 50. drive.Name is the root form, such as "C:\", which is what
                     // GetDirectoryRoot returns. If no drive matches, the result is 0.
-                    freeSpace = (long)(drive.TotalFreeSpace) / (1024 * 1024);
+                    freeSpace = drive.TotalFreeSpace / (1024 * 1024);
                 }
             }
             return freeSpace;

@@ -88,7 +88,7 @@ namespace EVLAVAN.HR.Main.Threads
                 // Mono's user32 has no GetLastInputInfo: taken as a failed call, so the system never counts as idle.
                 return 0;
             }
-            return Environment.TickCount - (long)vLastInputInfo.dwTime;
+            return Environment.TickCount - vLastInputInfo.dwTime;
         }
 
         private void run()

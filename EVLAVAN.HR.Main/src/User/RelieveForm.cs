@@ -165,7 +165,7 @@ namespace EVLAVAN.HR.Main.User
                         }
                         // This runs for every successful reply, whether or not the form is still
                         // alive.
-                        BindAccountManage.GetInstance().UnbindAccount((int)accountType);
+                        BindAccountManage.GetInstance().UnbindAccount(accountType);
                         if (this.IsDisposed)
                             return;
                         // Invoke is needed because this handler can run off the UI thread. The

@@ -106,7 +106,7 @@ namespace EVLAVAN.HR.Main.usContrl
                 // list hold different objects; if no name matches, item is null and that null is
                 // what gets passed to SetSelectItem.
                 ConditionItem item = _list_De_job_title.Find(p => p.name == selectConditionItem.name);
-                this.ddl_de_job_title.SetSelectItem((object)item, true);
+                this.ddl_de_job_title.SetSelectItem(item, true);
             }
             else
             {
@@ -134,7 +134,7 @@ namespace EVLAVAN.HR.Main.usContrl
             if (selectConditionItem != null)
             {
                 ConditionItem item = _list_Last_job_title.Find(p => p.name == selectConditionItem.name);
-                this.ddl_last_job_title.SetSelectItem((object)item, true);
+                this.ddl_last_job_title.SetSelectItem(item, true);
             }
             else
             {

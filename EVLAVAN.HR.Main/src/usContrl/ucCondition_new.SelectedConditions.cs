@@ -128,7 +128,7 @@ namespace EVLAVAN.HR.Main.usContrl
             // The comparison is by reference, so an equal but distinct node object still replaces
             // the folder. A null leaves the current folder in place. Team members are reloaded in
             // every case.
-            if (selectFolder != null && (object)selectFolder != (object)_selectFolder)
+            if (selectFolder != null && selectFolder != _selectFolder)
             {
                 _selectFolder = selectFolder;
                 ucConditionFolderDrop_My.SelectFolder = selectFolder;

@@ -693,7 +693,7 @@ namespace EVLAVAN.HR.Main.usContrl
         private int GetBrowserVer()
         {
             // Only the cached IE version value is read here; nothing is detected at call time.
-            return (int)usContrl.Common.ResumeMange.ieVersion;
+            return usContrl.Common.ResumeMange.ieVersion;
         }
 
         private void resizePanel()

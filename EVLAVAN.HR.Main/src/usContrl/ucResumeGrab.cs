@@ -241,7 +241,7 @@ namespace EVLAVAN.HR.Main.usContrl
         {
             get
             {
-                return tempBrowser as ucResumesBrowser_new;
+                return tempBrowser;
             }
         }
         /// <summary>

@@ -1144,7 +1144,7 @@ namespace EVLAVAN.HR.Main.usContrl
             int lin = (int)Math.Ceiling(lbContent.Width / 6.5);
             int rowHeight = 17;
             //计算行数
-            int numHeight = (int)Math.Ceiling((float)charStat / (float)lin);
+            int numHeight = (int)Math.Ceiling(charStat / (float)lin);
 
             if (numHeight < 1)
             {

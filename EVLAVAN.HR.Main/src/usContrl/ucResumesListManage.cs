@@ -560,23 +560,23 @@ namespace EVLAVAN.HR.Main.usContrl
             switch (type)
             {
                 case EnumSearchTypeSort.SortByMatching:
-                    btn_updateTime.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.pic_match_nor;
-                    btn_updateTime.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.pic_match_hov;
+                    btn_updateTime.Icon = EVLAVAN.HR.Main.Properties.Resources.pic_match_nor;
+                    btn_updateTime.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.pic_match_hov;
                     commonOpt.ShowToolTip(btn_updateTime, "按匹配度排序");
                     break;
                 case EnumSearchTypeSort.SortByUpdateTime:
-                    btn_updateTime.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_Arrangement_nor;
-                    btn_updateTime.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_Arrangement_hov;
+                    btn_updateTime.Icon = EVLAVAN.HR.Main.Properties.Resources.ic_Arrangement_nor;
+                    btn_updateTime.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.ic_Arrangement_hov;
                     commonOpt.ShowToolTip(btn_updateTime, "最近更新");
                     break;
                 case EnumSearchTypeSort.SortByOptTime:
-                    btn_updateTime.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_resumestorage_nor;
-                    btn_updateTime.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_resumestorage_hov2;
+                    btn_updateTime.Icon = EVLAVAN.HR.Main.Properties.Resources.ic_resumestorage_nor;
+                    btn_updateTime.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.ic_resumestorage_hov2;
                     commonOpt.ShowToolTip(btn_updateTime, "按操作时间排序");
                     break;
                 case EnumSearchTypeSort.SortByCreateTime:
-                    btn_updateTime.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_opt_time_nor;
-                    btn_updateTime.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_opt_time_hov;
+                    btn_updateTime.Icon = EVLAVAN.HR.Main.Properties.Resources.ic_opt_time_nor;
+                    btn_updateTime.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.ic_opt_time_hov;
                     commonOpt.ShowToolTip(btn_updateTime, "最新入库");
                     break;
             }
@@ -752,14 +752,14 @@ namespace EVLAVAN.HR.Main.usContrl
             {
                 if (type == 1)
                 {
-                    btn_city.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_city_nor;
-                    btn_city.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_city_hov32_32;
+                    btn_city.Icon = EVLAVAN.HR.Main.Properties.Resources.ic_city_nor;
+                    btn_city.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.ic_city_hov32_32;
                     commonOpt.ShowToolTip(btn_city, "现住城市");
                 }
                 else if (type == 2)
                 {
-                    btn_city.Icon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_live_nor;
-                    btn_city.HoverIcon = (System.Drawing.Image)EVLAVAN.HR.Main.Properties.Resources.ic_live_hov32_32;
+                    btn_city.Icon = EVLAVAN.HR.Main.Properties.Resources.ic_live_nor;
+                    btn_city.HoverIcon = EVLAVAN.HR.Main.Properties.Resources.ic_live_hov32_32;
                     commonOpt.ShowToolTip(btn_city, "是否意向城市");
                 }
             }

@@ -93,7 +93,7 @@ namespace EVLAVAN.HR.Main.usContrl
                                 if (OnAccurateSearch != null)
                                 {
                                     // Subscribers receive the chosen entry's type as an int.
-                                    OnAccurateSearch((int)model.type);
+                                    OnAccurateSearch(model.type);
                                 }
                             }
                         }

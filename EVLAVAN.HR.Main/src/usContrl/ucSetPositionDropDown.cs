@@ -47,7 +47,7 @@ namespace EVLAVAN.HR.Main.usContrl
 			{
 				// Reference comparison only; assigning the same instance again falls to the else
 				// branch and shows the grey prompt even when that instance holds a valid id.
-				if ((object)_selectCB != (object)value)
+				if (_selectCB != value)
 				{
 					_selectCB = value;
 					// A JobTitle without an id counts as no selection, so the prompt is shown in

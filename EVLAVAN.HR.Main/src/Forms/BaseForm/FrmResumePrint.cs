@@ -439,7 +439,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                             // The render DPI is worked out from the PDF page's own width in points
                             // (72 per inch), so the page fills the bitmap width. For a 595-point
                             // page and a 3174-pixel bitmap: 3174 / (595 / 72) ≈ 384.
-                            int dpi = (int)((double)paper.Width / (pdfpagewidth / 72));
+                            int dpi = (int)(paper.Width / (pdfpagewidth / 72));
                             bool ret = DSkinBlinkBrowser.RenderPDFPageToDC(pdf_buffer, pdf_buffer_size, index, hdc, dpi, 0, 0, paper.Width, paper.Height, false, false, true, false, false);
                             if (ret)
                             {
@@ -468,7 +468,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                             // Same fit-to-width rule as the preview, but measured against the
                             // printer-pixel width in printSettings. For example, 4960 / (595 / 72)
                             // ≈ 600.
-                            int dpi = (int)((double)printSettings.width / (pdfpagewidth / 72));
+                            int dpi = (int)(printSettings.width / (pdfpagewidth / 72));
                             bool ret = DSkinBlinkBrowser.RenderPDFPageToDC(pdf_buffer, pdf_buffer_size, index, hdc, dpi, 0, 0, printSettings.width, printSettings.height, false, false, false, false, false);
                             if (ret)
                             {

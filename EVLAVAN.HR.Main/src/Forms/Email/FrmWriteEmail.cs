@@ -1023,7 +1023,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         inserId = emailBll.AddEmailData(sendEmailData, emailId);
                         if (inserId > 0)
                         {
-                            emailBll.DeleteEmailData(emailData.uid, new List<long> { (long)emailData.id }, emailData.email_id);
+                            emailBll.DeleteEmailData(emailData.uid, new List<long> { emailData.id }, emailData.email_id);
                         }
                     }
                     else 
@@ -1154,7 +1154,7 @@ namespace EVLAVAN.HR.Main.Forms.Email
                                 result = emailBll.AddEmailData(model, emailId);
                                 if (result > 0)
                                 {
-                                    emailBll.DeleteEmailData(emailData.uid, new List<long> { (long)emailData.id }, emailData.email_id);
+                                    emailBll.DeleteEmailData(emailData.uid, new List<long> { emailData.id }, emailData.email_id);
                                 }
                             }
                             else 

@@ -268,7 +268,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 				// In convert mode the id is not sent, so the server answers as it would for a new
 				// folder; otherwise the shared folder id goes along, which is 0 when creating.
 				JObject job = _2haoZP.Common.WebApi.GetCreateShareData(this._isChange ? 0 : this._id);
-				if (((JToken)job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)]).Value<bool>())
+				if (job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].Value<bool>())
 				{
 					// This runs on a worker thread, so member controls and fields are filled
 					// inside a delegate posted to the UI thread.
@@ -295,8 +295,8 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 						// name and visibility; a visibility of 1 selects "all members".
 						if (!this._isChange && this._id > 0)
 						{
-							this.txt_shareDirName.Text = ((JToken)job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(499040)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(361206)]).Value<string>();
-							if (((JToken)job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(499040)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(369598)]).Value<int>() == 1)
+							this.txt_shareDirName.Text = job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(499040)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(361206)].Value<string>();
+							if (job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(499040)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(369598)].Value<int>() == 1)
 							{
 								this.rdobtn_all.Checked = true;
 							}
@@ -314,7 +314,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 				}
 				else
 				{
-					this.ShowError(((JToken)job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)]).Value<string>(), true);
+					this.ShowError(job[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)].Value<string>(), true);
 					base.Close();
 				}
 			}
@@ -394,12 +394,12 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 						if (this._isChange)
 						{
 							JObject jObject = _2haoZP.Common.WebApi.PersonalToShareDir(share_name, list_auth, users, this._id);
-							if (((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)]).Value<bool>())
+							if (jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].Value<bool>())
 							{
 								// Code 0 means the conversion finished at once. Code 399 means the
 								// server handed it to a background job, whose result comes back
 								// one "data" level deeper.
-								if (((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1152)]).Value<int>() == 0)
+								if (jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1152)].Value<int>() == 0)
 								{
 									this._folderName = share_name;
 									this._see_by_all = list_auth;
@@ -436,10 +436,10 @@ namespace EVLAVAN.HR.Main.Forms.Folder
                                         this.ShowSuccess(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(499056), true);
                                     }
 								}
-								else if (((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1152)]).Value<int>() == 399)
+								else if (jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(1152)].Value<int>() == 399)
 								{
-									string value = ((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(132)]).Value<string>();
-									int value2 = ((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(351280)]).Value<int>();
+									string value = jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(132)].Value<string>();
+									int value2 = jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(351280)].Value<int>();
 									// Start blocks this worker until the background job reports
 									// back; a null CallBackResult leaves the folder unchanged and
 									// shows no message.
@@ -448,7 +448,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 										asynchrWaitManage.Start();
 										if (asynchrWaitManage.CallBackResult != null)
 										{
-											if (((JToken)asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)]).Value<bool>())
+											if (asynchrWaitManage.CallBackResult[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)][btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].Value<bool>())
 											{
 												this._folderName = share_name;
 												this._see_by_all = list_auth;
@@ -485,13 +485,13 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 							}
 							else
 							{
-								this.ShowError(((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)]).Value<string>(), false);
+								this.ShowError(jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)].Value<string>(), false);
 							}
 						}
 						else if (this._id > 0)
 						{
 							JObject jObject = _2haoZP.Common.WebApi.UpdateShareDir(share_name, list_auth, users, this._id);
-							if (((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)]).Value<bool>())
+							if (jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].Value<bool>())
 							{
 								this._folderName = share_name;
 								this._see_by_all = list_auth;
@@ -507,7 +507,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 							}
 							else
 							{
-								this.ShowError(((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)]).Value<string>(), false);
+								this.ShowError(jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)].Value<string>(), false);
 							}
 						}
 						else
@@ -516,11 +516,11 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 							// caller.
 							this._client_id = Guid.NewGuid().ToString(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(8984));
 							JObject jObject = _2haoZP.Common.WebApi.CreateShareDir(share_name, list_auth, users, this._client_id);
-							if (((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)]).Value<bool>())
+							if (jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(252)].Value<bool>())
 							{
 								// On create, "data" holds the new folder id, which replaces the 0
 								// the dialog was opened with.
-								this._id = ((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)]).Value<int>();
+								this._id = jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(120)].Value<int>();
 								this._folderName = share_name;
 								this._see_by_all = list_auth;
 								if (this._see_by_all == 0)
@@ -535,7 +535,7 @@ namespace EVLAVAN.HR.Main.Forms.Folder
 							}
 							else
 							{
-								this.ShowError(((JToken)jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)]).Value<string>(), false);
+								this.ShowError(jObject[btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9474)].Value<string>(), false);
 							}
 						}
 					}

@@ -363,7 +363,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                             if (rowData != null)
                             {
-                                List<TurnsModel> turns = ((object)(rowData as InterviewInfoModel).turns as List<TurnsModel>);
+                                List<TurnsModel> turns = ((object)rowData.turns as List<TurnsModel>);
 
                                 if (turns != null && turns.Count > 0)
                                 {

@@ -346,19 +346,19 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 					{
 						string msg = string.Empty;
 						bool isSuccess = false;
-						if (((object)result["result"]["msg"]).ToString() == "cusid")
+						if (result["result"]["msg"].ToString() == "cusid")
 						{
-							msg = string.Format("智联账户已被客户“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", ((object)result["result"]["cus_name"]).ToString());
+							msg = string.Format("智联账户已被客户“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", result["result"]["cus_name"].ToString());
 							isSuccess = true;
 						}
-						else if (((object)result["result"]["is_log"]).ToString() == "1")
+						else if (result["result"]["is_log"].ToString() == "1")
 						{
-							msg = string.Format("智联账户已被猎头公司“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", ((object)result["result"]["log_name"]).ToString());
+							msg = string.Format("智联账户已被猎头公司“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", result["result"]["log_name"].ToString());
 							isSuccess = false;
 						}
 						else
 						{
-							msg = string.Format("智联账号已被账户“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", ((object)result["result"]["cus_name"]).ToString());
+							msg = string.Format("智联账号已被账户“{0}”绑定，如果继续绑定，会取消对方绑定，请确认是否继续绑定该账户?", result["result"]["cus_name"].ToString());
 							isSuccess = false;
 						}
 						base.Invoke(new MethodInvoker(delegate()

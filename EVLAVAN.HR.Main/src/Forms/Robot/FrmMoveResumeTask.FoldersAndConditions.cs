@@ -567,14 +567,14 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 {
                     // When the start date falls on a weekend, skipping holidays is disabled for
                     // both the every-day cycle and the WorkDay_Work cycle.
-                    bool isEnable = (EnumTaskCycle.EveryDay == (EnumTaskCycle)GetTaskCycle() || EnumTaskCycle.WorkDay_Work == (EnumTaskCycle)GetTaskCycle()) ? false : true;
+                    bool isEnable = (EnumTaskCycle.EveryDay == GetTaskCycle() || EnumTaskCycle.WorkDay_Work == GetTaskCycle()) ? false : true;
                     SetcbkEnable(ckb_holiday, isEnable);
                 }
                 else
                 {
                     // When the start date falls on a weekday, skipping holidays is disabled only
                     // for the WorkDay_Work cycle.
-                    bool isEnable = (EnumTaskCycle.WorkDay_Work == (EnumTaskCycle)GetTaskCycle()) ? false : true;
+                    bool isEnable = (EnumTaskCycle.WorkDay_Work == GetTaskCycle()) ? false : true;
                     SetcbkEnable(ckb_holiday, isEnable);
                 }
             }

@@ -76,14 +76,14 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             // the count. Otherwise the normal image is used.
             if (UserToken.userInitData.task_abnormal_num > 0)
             {
-                pic_robot.Image = (System.Drawing.Image)Resources.机器人_异常;
+                pic_robot.Image = Resources.机器人_异常;
                 ControlManage.RemoveToolTip();
                 string tip = string.Format("当前有{0}个任务异常,请重新运行该任务", UserToken.userInitData.task_abnormal_num);
                 ControlManage.SetToolTip(pic_robot, tip);
             }
             else
             {
-                pic_robot.Image = (System.Drawing.Image)Resources.机器人_正常;
+                pic_robot.Image = Resources.机器人_正常;
                 ControlManage.RemoveToolTip();
                 string tip = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(146400);
                 ControlManage.SetToolTip(pic_robot, tip);

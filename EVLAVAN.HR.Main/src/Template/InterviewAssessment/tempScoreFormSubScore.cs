@@ -80,7 +80,7 @@ namespace EVLAVAN.HR.Main.Template.InterviewAssessment
         private void txt_score_TextChanged(object sender, EventArgs e)
         {
             int score;
-            this._subModel.score = int.TryParse(this.txt_score.Text.Trim(), out score) ? score : (int?)null;
+            this._subModel.score = int.TryParse(this.txt_score.Text.Trim(), out score) ? score : null;
         }
 
         private void btn_del_MouseClick(object sender, DuiMouseEventArgs e)

@@ -121,7 +121,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 }
                 // The company list is parsed before the dialog is queued, so malformed JSON is
                 // reported here instead of inside the dialog.
-                var com_list = Config.JSONStringToList<EmailCompany>(((System.Object)jobject["companyListDetail"]).ToString());
+                var com_list = Config.JSONStringToList<EmailCompany>(jobject["companyListDetail"].ToString());
                 // The dialog opens through BeginInvoke, after this method has returned to the
                 // page. Exceptions thrown inside the lambda are not caught by the surrounding try.
                 this.BeginInvoke(new Action(() =>
@@ -161,17 +161,17 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     ShowWarn("请求参数错误");
                     return;
                 }
-                var emailTpl = Config.JSONStringToT<EmaiTplModel>(((System.Object)jobject["emailDetail"]).ToString());
-                var com_list = Config.JSONStringToList<EmailCompany>(((System.Object)jobject["companyListDetail"]).ToString());
+                var emailTpl = Config.JSONStringToT<EmaiTplModel>(jobject["emailDetail"].ToString());
+                var com_list = Config.JSONStringToList<EmailCompany>(jobject["companyListDetail"].ToString());
                 bool isView = false;
                 // If "isView" is present but not a boolean, TryParse leaves isView false.
                 if (jobject["isView"] != null)
-                    bool.TryParse((((System.Object)jobject["isView"])).ToString(), out isView);
+                    bool.TryParse(jobject["isView"].ToString(), out isView);
                 int type = 1;
                 // TryParse writes 0 on failure, overwriting the default of 1: a tpl_type of "abc"
                 // gives type 0, not 1. A missing tpl_type throws on ToString and goes to the
                 // catch.
-                int.TryParse(((System.Object)jobject["emailDetail"]["tpl_type"]).ToString(), out type);
+                int.TryParse(jobject["emailDetail"]["tpl_type"].ToString(), out type);
                 this.BeginInvoke(new Action(() =>
                 {
                     UserManagement.FrmEditEmailDemo frm = new UserManagement.FrmEditEmailDemo();
@@ -363,7 +363,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                 // A null or missing id becomes 0 instead of throwing. A missing type or reason
                 // still throws.
                 var id = jobject["id"].Value<int?>().GetValueOrDefault();
-                var reason = ((System.Object)jobject["reason"]).ToString();
+                var reason = jobject["reason"].ToString();
                 var type = jobject["type"].Value<int>();
 
                 var frm = new FrmAddOrEditLossReason_new();

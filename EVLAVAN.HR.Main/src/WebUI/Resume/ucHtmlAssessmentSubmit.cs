@@ -145,7 +145,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
 			}
 			try
 			{
-				string text = string.Join("&", ((IEnumerable<KeyValuePair<string, string>>)(((JToken)JObject.Parse(json)).ToObject(typeof(Dictionary<string, string>)) as Dictionary<string, string>)).ToArray().Select((KeyValuePair<string, string> k) => $"{k.Key}={k.Value}"));
+				string text = string.Join("&", (JObject.Parse(json).ToObject(typeof(Dictionary<string, string>)) as Dictionary<string, string>).ToArray().Select((KeyValuePair<string, string> k) => $"{k.Key}={k.Value}"));
 				WindowsAPI.ShellExecute(IntPtr.Zero, "open", $"{UrlManage.InterviewGuidelines}?{text}", null, null, WindowsAPI.SW_SHOWNORMAL);
 			}
 			catch (Exception ex)

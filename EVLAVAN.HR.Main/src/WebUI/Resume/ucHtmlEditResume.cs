@@ -233,7 +233,7 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
                     OutReason = string.Empty;
                     Remark = string.Empty;
                     ucButton_SetStatus.Tag = e.item.id;
-                    string txt = RecruitManage.GetStatusTxt(StaticData.List_RecruitManageStatus, (int)e.item.id);
+                    string txt = RecruitManage.GetStatusTxt(StaticData.List_RecruitManageStatus, e.item.id);
                     // Only type 3 statuses ask for a rejection reason and remark.
                     if (e.item.type == 3)
                     {

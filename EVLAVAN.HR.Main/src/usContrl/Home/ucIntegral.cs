@@ -43,7 +43,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
             {
                 // Both links share these handlers; the font matches the designer font except for
                 // the underline.
-                lab.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, (byte)134);
+                lab.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Pixel, 134);
             }
         }
 
@@ -52,7 +52,7 @@ namespace EVLAVAN.HR.Main.usContrl.Home
             DSkin.Controls.DSkinLabel lab = sender as DSkin.Controls.DSkinLabel;
             if (lab != null)
             {
-                lab.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, (byte)134);
+                lab.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 134);
             }
         }
 

@@ -98,7 +98,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         private void lb_selectResume_MouseEnter(object sender, EventArgs e)
         {
             // Pixel size 12 matches the designer font, so the label does not change size on hover.
-            lb_selectResume.Font = new Font("微软雅黑", 12, FontStyle.Underline, GraphicsUnit.Pixel, (byte)134);
+            lb_selectResume.Font = new Font("微软雅黑", 12, FontStyle.Underline, GraphicsUnit.Pixel, 134);
         }
         /// <summary>
         /// 鼠标移到文字除去下划线
@@ -107,7 +107,7 @@ namespace EVLAVAN.HR.Main.usContrl.RecruitManagement
         /// <param name="e"></param>
         private void lb_selectResume_MouseLeave(object sender, EventArgs e)
         {
-            lb_selectResume.Font = new Font("微软雅黑", 12, FontStyle.Regular, GraphicsUnit.Pixel, (byte)134);
+            lb_selectResume.Font = new Font("微软雅黑", 12, FontStyle.Regular, GraphicsUnit.Pixel, 134);
         }
         /// <summary>
         /// 控制文本提示的显示

@@ -72,7 +72,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                 {
                     // Centers the add prompt. With the designer sizes: x = (120 - 90) / 2 = 15, y
                     // = (26 - 26) / 2 = 0.
-                    dui_lb_job.Location = new Point((int)((this.Width) - dui_lb_job.Width) / 2, (this.Height - dui_lb_job.Height) / 2);
+                    dui_lb_job.Location = new Point(((this.Width) - dui_lb_job.Width) / 2, (this.Height - dui_lb_job.Height) / 2);
                 }
                 else
                 {
@@ -147,7 +147,7 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
                 // resized.
                 if (textAlign == ContentAlignment.MiddleCenter)//中间
                 {
-                    dui_lb_job.Location = new Point((int)((this.Width) - dui_lb_job.Width) / 2, (this.Height - dui_lb_job.Height) / 2);
+                    dui_lb_job.Location = new Point(((this.Width) - dui_lb_job.Width) / 2, (this.Height - dui_lb_job.Height) / 2);
                 }
                 else
                 {
@@ -220,12 +220,12 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement.GirdListRow
             // Centers the icon plus the "编辑" label as one group, with a 6 px gap, inside the
             // overlay. With the designer sizes: (120 - 16 - 29 - 6) / 2 = 34, so the icon sits at
             // x = 34 and the label at 34 + 16 + 6 = 56.
-            pic_edit.Location = new Point((int)(dui_basectrl.Width - pic_edit.Width - dui_lb_edit.Width - 6) / 2, pic_edit.Location.Y);
+            pic_edit.Location = new Point((dui_basectrl.Width - pic_edit.Width - dui_lb_edit.Width - 6) / 2, pic_edit.Location.Y);
             dui_lb_edit.Location = new Point(pic_edit.Location.X + pic_edit.Width + 6, dui_lb_edit.Location.Y);
 
             // Pads the name text vertically so a 14 px text line is centered. With a 26 px height:
             // (26 - 14) / 2 = 6 px top and bottom.
-            int textpadding = (int)(duilb_Name.Height - 14) / 2;
+            int textpadding = (duilb_Name.Height - 14) / 2;
             duilb_Name.TextInnerPadding = new Padding(0, textpadding, 0, textpadding);
         }
 
