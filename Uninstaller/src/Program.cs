@@ -67,7 +67,7 @@ namespace Uninstaller
                         // Opening the file read-write with exclusive sharing (OF_READWRITE |
                         // OF_SHARE_EXCLUSIVE) fails with HFILE_ERROR while another process holds
                         // it, which is taken to mean an earlier uninstaller copy is running.
-                        IntPtr vHandle = (IntPtr)_lopen(Path.Combine(path, "Uninstall", "Newtonsoft.Json.dll"), (int)(0x00000002 | 0x00000040));
+                        IntPtr vHandle = _lopen(Path.Combine(path, "Uninstall", "Newtonsoft.Json.dll"), 0x00000002 | 0x00000040);
                         if (vHandle != HFILE_ERROR)
                         {
                             CloseHandle(vHandle);
@@ -87,7 +87,7 @@ namespace Uninstaller
                                     IntPtr tWindow = process.MainWindowHandle;       //获取进程句柄                                                                 
                                     if (IsIconic(tWindow))            //判断是否最小化
                                     {
-                                        ShowWindowAsync(tWindow, (int)0x9);  //还原窗口
+                                        ShowWindowAsync(tWindow, 0x9);  //还原窗口
                                     }
                                     SetForegroundWindow(tWindow);          //激活窗体
                                     return;
@@ -109,7 +109,7 @@ namespace Uninstaller
                         IntPtr HFILE_ERROR = new IntPtr(-1);
                         // This is the same lock probe as for Newtonsoft.Json.dll. Both libraries
                         // must sit beside the relaunched copy, or it cannot load them.
-                        IntPtr vHandle = (IntPtr)_lopen(Path.Combine(path, "Uninstall", "DCMSLib.dll"), (int)(0x00000002 | 0x00000040));
+                        IntPtr vHandle = _lopen(Path.Combine(path, "Uninstall", "DCMSLib.dll"), 0x00000002 | 0x00000040);
                         if (vHandle != HFILE_ERROR)
                         {
                             CloseHandle(vHandle);
@@ -125,7 +125,7 @@ namespace Uninstaller
                                     IntPtr tWindow = process.MainWindowHandle;       //获取进程句柄                                                                 
                                     if (IsIconic(tWindow))            //判断是否最小化
                                     {
-                                        ShowWindowAsync(tWindow, (int)0x9);  //还原窗口
+                                        ShowWindowAsync(tWindow, 0x9);  //还原窗口
                                     }
                                     SetForegroundWindow(tWindow);          //激活窗体
                                     return;
