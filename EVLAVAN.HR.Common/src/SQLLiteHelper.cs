@@ -212,8 +212,7 @@ namespace EVLAVAN.HR.Common
 					try
 					{
 						sQLiteConnection.Open();
-						int result = sQLiteCommand.ExecuteNonQuery();
-						return result;
+						return sQLiteCommand.ExecuteNonQuery();
 					}
 					catch (SQLiteException ex)
 					{
@@ -240,8 +239,7 @@ namespace EVLAVAN.HR.Common
 					{
 						sQLiteConnection.Open();
 						sQLiteCommand.CommandTimeout = Times;
-						int result = sQLiteCommand.ExecuteNonQuery();
-						return result;
+						return sQLiteCommand.ExecuteNonQuery();
 					}
 					catch (SQLiteException ex)
 					{
