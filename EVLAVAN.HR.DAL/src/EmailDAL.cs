@@ -896,8 +896,7 @@ namespace EVLAVAN.HR.DAL
                 // holds the total in its first table and the page rows in its second; callers read
                 // the tables in that order. {0} is the account table suffix, {1} the row offset
                 // and {2} the page size.
-                DataSet result = sqlLiteHelper.Query(string.Format(sqlTotal.ToString() + sql.ToString(), email_id, pageIndex, dic["PageSize"]), parameters.ToArray());
-                return result;
+                return sqlLiteHelper.Query(string.Format(sqlTotal.ToString() + sql.ToString(), email_id, pageIndex, dic["PageSize"]), parameters.ToArray());
             }
             catch
             {
@@ -1000,8 +999,7 @@ namespace EVLAVAN.HR.DAL
                 // The DataSet has the summed total as its first table and the merged page as its
                 // second. The same parameter set serves every unioned subquery, because each one
                 // uses the same names.
-                DataSet result = sqlLiteHelper.Query(sql_in_email_ids, parameters.ToArray());
-                return result;
+                return sqlLiteHelper.Query(sql_in_email_ids, parameters.ToArray());
             }
             catch
             {
@@ -1036,8 +1034,7 @@ namespace EVLAVAN.HR.DAL
             string sql_in_email_ids = "select * from (" + string.Join(" union all ", email_ids.Select(id => string.Format(sql.ToString(), id))) + ")";
             try
             {
-                DataSet result = sqlLiteHelper.Query(sql_in_email_ids, parameters.ToArray());
-                return result;
+                return sqlLiteHelper.Query(sql_in_email_ids, parameters.ToArray());
             }
             catch
             {
