@@ -90,9 +90,8 @@ namespace EVLAVAN.HR.ParseEngine
                     }
                 }
                 #endregion
-                int result = age ;
 
-                return result;
+                return age;
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
