@@ -108,8 +108,7 @@ namespace EVLAVAN.HR.Main.Model
             try
             {
                 System.Web.Script.Serialization.JavaScriptSerializer __JavaScriptSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-                UserModel result = __JavaScriptSerializer.Deserialize<UserModel>(json);
-                return result;
+                return __JavaScriptSerializer.Deserialize<UserModel>(json);
             }
             catch
             {

@@ -35,13 +35,11 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			try
 			{
 				DSkinGridListRow selectedItem = this.gridList_resume.SelectedItem;
-				bool flag = selectedItem != null;
-				if (flag)
+				if (selectedItem != null)
 				{
 					string value = "";
 					string collaboratorIds = string.Empty;
-					bool flag2 = selectItems != null && selectItems.Count > 0;
-					if (flag2)
+					if (selectItems != null && selectItems.Count > 0)
 					{
 						value = string.Join(",", from x in selectItems
 												 select x.CollaboratorName);
@@ -49,8 +47,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 												select x.ID);
 					}
 					InterviewInfoModel interviewInfoModel = selectedItem.RowData as InterviewInfoModel;
-					bool flag3 = interviewInfoModel != null;
-					if (flag3)
+					if (interviewInfoModel != null)
 					{
 						interviewInfoModel.cname = value;
 						interviewInfoModel.cid = collaboratorIds;
@@ -59,8 +56,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 					// IDs, and the cell shows only the names.
 					selectedItem.Cells[5].Value = value;
 					this.gridList_resume.SelectedItem = selectedItem;
-					bool flag4 = this.ucInterviewerDropDown_my.List_DataSource != null && this.ucInterviewerDropDown_my.List_DataSource.Count > 0;
-					if (flag4)
+					if (this.ucInterviewerDropDown_my.List_DataSource != null && this.ucInterviewerDropDown_my.List_DataSource.Count > 0)
 					{
 						foreach (CollaboratorModel collaboratorModel in this.ucInterviewerDropDown_my.List_DataSource)
 						{
@@ -190,8 +186,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 			try
 			{
 				AddOrEditCollaboraForm addOrEditCollaboraForm = new AddOrEditCollaboraForm();
-				bool flag = addOrEditCollaboraForm.ShowDialog(this) == DialogResult.OK;
-				if (flag)
+				if (addOrEditCollaboraForm.ShowDialog(this) == DialogResult.OK)
 				{
 					// Reloads the collaborators only when the dialog confirms, so the new entry
 					// appears in the drop-downs.
@@ -216,16 +211,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				this.selectInterwerItems = selectItems;
 				string value = "";
 				string collaboratorIds = string.Empty;
-				bool flag = selectItems != null && selectItems.Count > 0;
-				if (flag)
+				if (selectItems != null && selectItems.Count > 0)
 				{
 					value = string.Join(",", from x in selectItems
 											 select x.CollaboratorName);
 					collaboratorIds = string.Join(",", from x in selectItems
 											select x.ID);
 				}
-				bool flag2 = this.gridList_resume != null && this.gridList_resume.Rows.Count > 0;
-				if (flag2)
+				if (this.gridList_resume != null && this.gridList_resume.Rows.Count > 0)
 				{
 					foreach (DSkinGridListRow dskinGridListRow in this.gridList_resume.Rows)
 					{
@@ -255,11 +248,9 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 		{
 			try
 			{
-				bool flag = !string.IsNullOrEmpty(this._rid);
-				if (flag)
+				if (!string.IsNullOrEmpty(this._rid))
 				{
-					bool flag2 = base.IsHandleCreated;
-					if (flag2)
+					if (base.IsHandleCreated)
 					{
 						// All of this, including the network call in GetInterviewInfoModel, runs
 						// on the UI thread through Invoke, so the form stays blocked until the
@@ -333,8 +324,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 											// Local parts of 3 or more characters keep the first
 											// and the last two, so "abcdef" becomes "a***ef".
 											// Shorter local parts are shown as they are.
-											bool flag3 = emailParts[0].Length >= 3;
-											if (flag3)
+											if (emailParts[0].Length >= 3)
 											{
 												str3 = emailParts[0].Substring(0, 1);
 												for (int k = 1; k < emailParts[0].Length - 2; k++)
@@ -378,16 +368,14 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 									this.gridList_resume.Rows.Add(dskinGridListRow);
 									// The new row becomes selected only when some row was already
 									// selected, so a grid with no selection stays unselected.
-									bool flag4 = this.gridList_resume.SelectedItem != null;
-									if (flag4)
+									if (this.gridList_resume.SelectedItem != null)
 									{
 										this.gridList_resume.SelectedItem = dskinGridListRow;
 									}
 								}
 								// The change flags are reset before the templates rebind, so
 								// loading data is not taken as a user edit.
-								bool flag5 = this.gridList_resume.Rows.Count > 0;
-								if (flag5)
+								if (this.gridList_resume.Rows.Count > 0)
 								{
 									this.ucCustomCompanyTemplate_my.IsChanSms = false;
 									this.ucCustomEmailTemplate_my.IsChangeEmail = false;
@@ -414,12 +402,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				// Requires a true "status" and a non-empty "result". Any missing key or parse
 				// error below is logged and leaves the list empty, so the caller must handle zero
 				// rows.
-				bool flag = offerInfo["status"] != null && offerInfo["status"].Value<bool>() && offerInfo["result"].Count<JToken>() > 0;
-				if (flag)
+				if (offerInfo["status"] != null && offerInfo["status"].Value<bool>() && offerInfo["result"].Count<JToken>() > 0)
 				{
 					List<InterviewInfoModel> list_InterviewInfo = Config.JSONStringToList<InterviewInfoModel>(offerInfo["result"]["list_InterviewInfo"].ToString());
-					bool flag2 = list_InterviewInfo != null && list_InterviewInfo.Count > 0;
-					if (flag2)
+					if (list_InterviewInfo != null && list_InterviewInfo.Count > 0)
 					{
 						list_InterviewInfo.ForEach(delegate (InterviewInfoModel x)
 						{
@@ -433,8 +419,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 					// Cleared first so a previous QR code does not survive a response that lacks
 					// "qrCodeImgFormat".
 					this.qrCode = string.Empty;
-					bool flag3 = offerInfo["result"]["qrCodeImgFormat"] != null;
-					if (flag3)
+					if (offerInfo["result"]["qrCodeImgFormat"] != null)
 					{
 						this.qrCode = offerInfo["result"]["qrCodeImgFormat"].ToString();
 					}

@@ -164,8 +164,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 											Ctname = member,
 											gid = UserToken.TeamId
 										};
-										bool flag = BindAccountManage.GetInstance().BindAccountResponse(job["result"]["tp"], job["result"]["map_ctid"], user_account, EnumAccountType.zhilian, this.selectFolder, this.pc);
-										if (flag)
+										if (BindAccountManage.GetInstance().BindAccountResponse(job["result"]["tp"], job["result"]["map_ctid"], user_account, EnumAccountType.zhilian, this.selectFolder, this.pc))
 										{
 											base.DialogResult = DialogResult.OK;
 											base.Dispose();

@@ -422,8 +422,7 @@ namespace EVLAVAN.HR.Main.Forms.Team
             int.TryParse(txt_Num.Text, out allNum);
             int num = Config.GetStringToNum(sonProductName);
             // Example: quantity "3" and a son_name that GetStringToNum reads as 10 give 30.
-            int result = allNum * num;
-            return result;
+            return allNum * num;
         }
         /// <summary>
         /// 创建子元素

@@ -95,8 +95,7 @@ namespace EVLAVAN.HR.Main.Template.ResumeTemp
                 this.dui_lab_name.ToolTip = str3;
                 // A row bound as preselected flags its data and reports it in the same way a click
                 // does.
-                bool flag = (bool) base.Eval(StringTable.Get(336556));
-                if (flag)
+                if ((bool) base.Eval(StringTable.Get(336556)))
                 {
                     rowData.IsSelected = true;
                     base.SendTask(StringTable.Get(336978), rowData);

@@ -684,8 +684,7 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     {
                         ResumeBLL resumeBLL = new ResumeBLL();
                         // Deletes the resume from the local store of the given team.
-                        bool flag = resumeBLL.DeleteResumes(rid, UserToken.TeamId);
-                        if (flag)
+                        if (resumeBLL.DeleteResumes(rid, UserToken.TeamId))
                         {
                             this.ShowSuccess("简历已删除");
                             WebApi.DeleteResumes(rid);

@@ -444,8 +444,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             string result = WebApi.CreateFolder(f.EditText, "", (int)FolderType.共享文件夹, folder.folder.id.ToString()).ToString();
             //保存文件夹
             JObject obj = JObject.Parse(result);
-            bool flag = obj["IsSuccess"].Value<bool>();
-            if (flag)
+            if (obj["IsSuccess"].Value<bool>())
             {
                 // A shared folder only appears after the invitee accepts it, so the tree is not
                 // rebuilt in that case.
