@@ -54,7 +54,7 @@ namespace Program.Tests.Candidate
             return server.Mail.Messages(user).First(m => m.Contains(subject));
         }
 
-        /// <summary>The form's list takes its cells' clicks (issue 30): a press picks the row, the phone cell's click opens the editor on the row's
+        /// <summary>The form's list takes its cells' clicks: a press picks the row, the phone cell's click opens the editor on the row's
         /// phone and keeps the phone saved in it, the delete cell's button removes the row.</summary>
         private static void CellsEditAndDelete(Form form, string mobile, int delete)
         {
