@@ -250,7 +250,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
                 ToolStripDropDown.DropShadowEnabled = true;
                 ToolStripDropDown.BorderColor = ColorTranslator.FromHtml("#D9D9D9");
                 ToolStripDropDown.Items.Add(item);
-                ToolStripDropDown.Closing += new ToolStripDropDownClosingEventHandler(fip);
+                ToolStripDropDown.Closing += new ToolStripDropDownClosingEventHandler(ToolStripDropDown_Closing);
                 #endregion
             }
             IsDateTime();
@@ -491,7 +491,7 @@ namespace EVLAVAN.HR.Main.usContrl.Common
         /// not stay open on its own. This handler is attached only in single mode, where
         /// monthCalendar1 is always set.
         /// </summary>
-        private void fip(object obj, ToolStripDropDownClosingEventArgs ee)
+        private void ToolStripDropDown_Closing(object obj, ToolStripDropDownClosingEventArgs ee)
         {
             if (monthCalendar1._smCalendar != null && monthCalendar1._smCalendar.timeDropDown != null)
                 monthCalendar1._smCalendar.timeDropDown.Close();
