@@ -49,8 +49,6 @@ namespace EVLAVAN.HR.BLL
             }
             else
             {
-                // ConvertTo's result is cast with "as", so a result of any other type would come
-                // back as null rather than throwing.
                 list = SysHelper.ConvertTo<Industry>(ds.Tables[0]);              
                 return list;               
             }

@@ -512,9 +512,7 @@ namespace EVLAVAN.HR.BLL
                 {
                     // 定义接受解析内容的list
                     var bl = new List<ParseResume>();
-                    // If ConvertTo's result is not a List<ParseResume>, the as-cast yields null
-                    // and the method returns null. The list created just above is discarded either
-                    // way.
+                    // The list created just above is discarded.
                     bl = SysHelper.ConvertTo<ParseResume>(ds.Tables[0]);
                     return bl;
                 }

@@ -322,8 +322,7 @@ namespace EVLAVAN.HR.BLL
                 if (dataSet != null && dataSet.Tables.Count > 0)
                 {
                     List<ParseResume> list = new List<ParseResume>();
-                    // The "as" cast gives null if ConvertTo does not return a List<ParseResume>,
-                    // which replaces the empty list created just above.
+                    // The converted list replaces the empty list created just above.
                     list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]);
                     return list;
                 }

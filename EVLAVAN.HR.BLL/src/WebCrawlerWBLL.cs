@@ -407,8 +407,7 @@ namespace EVLAVAN.HR.BLL
                 if (dataSet != null && dataSet.Tables.Count > 0)
                 {
                     List<ParseResume> list = new List<ParseResume>();
-                    // If the converted result is not a List<ParseResume>, the "as" cast yields
-                    // null and the placeholder list is discarded.
+                    // The converted list replaces the placeholder list.
                     list = SysHelper.ConvertTo<ParseResume>(dataSet.Tables[0]);
                     return list;
                 }

@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Drawing;
 using System.Windows.Forms;
@@ -107,19 +106,18 @@ namespace EVLAVAN.HR.Controls
                 // The save runs on a task. The row goes back to the title view only when the host
                 // accepts the text. Otherwise the edit box stays open with the typed text.
                 var typedText = txt_edit.Text;
-                var uiContext = SynchronizationContext.Current;
                 Task.Factory.StartNew(new Action(delegate ()
                 {
                     var taskResult = SendTask("EditList_Edit", typedText);
                     if (taskResult != null && (bool)taskResult.Result)
                     {
-                        uiContext.Post(delegate (object state)
+                        this.BeginInvoke(new MethodInvoker(delegate ()
                         {
                             _isEditing = false;
                             base_title.Visible = true;
                             base_edit.Visible = false;
                             lb_title.Text = typedText;
-                        }, null);
+                        }));
                     }
                 }));
             }

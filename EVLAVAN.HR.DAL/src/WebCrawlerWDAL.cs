@@ -1236,7 +1236,7 @@ namespace EVLAVAN.HR.DAL
                     // Column 0 holds count(id) and column 1 holds max(seqId). Both are read
                     // through their string form.
                     array[0] = int.Parse(ds.Tables[0].Rows[0][0].ToString());
-                    array[1] = Convert.IsDBNull(ds.Tables[0].Rows[0][1]) ? 0 : int.Parse(ds.Tables[0].Rows[0][1].ToString());
+                    array[1] = ConvertObjectData.ConvertToInt(ds.Tables[0].Rows[0][1]);
                 }
             }
             return array;

@@ -61,8 +61,8 @@ namespace EVLAVAN.HR.Main
 		private void FriendGroupMouseUp(object sender, MouseEventArgs e)
 		{
 			// The label "关闭" hides the group's rows and switches the label to "打开"; the other
-			// label shows them again. The rows hidden are headerIndex+1 through headerIndex+ItemsCount, e.g. a
-			// header at index 0 with 10 items covers rows 1 to 10.
+			// label shows them again. The rows hidden are headerIndex+1 through
+			// headerIndex+ItemsCount, e.g. a header at index 0 with 10 items covers rows 1 to 10.
 			TagGroupInfo tagGroupInfo = (TagGroupInfo)((DuiBaseControl)sender).Tag;
 			int headerIndex = Convert.ToInt32(((DuiBaseControl)sender).Name);
 			if (tagGroupInfo.OpenCloseStyle == "关闭")

@@ -452,7 +452,7 @@ namespace EVLAVAN.HR.Main
 
                 // Resumes already marked read never show the prompt, and any prompt left open is
                 // hidden.
-                if (resume != null && resume.is_read == ((int)IsRead.yiRead))
+                if (resume != null && resume.is_read == (int)IsRead.yiRead)
                 {
                     if (this.toolTipForm != null)
                     {

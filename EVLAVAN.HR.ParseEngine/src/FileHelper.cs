@@ -94,9 +94,6 @@ namespace EVLAVAN.HR.ParseEngine
 
         #region 获取目录文件数
 
-        //定义目录下文件数
-        private static int fileNum = 0;
-
         /// <summary>
         /// 获取目录下文件数
         /// </summary>

@@ -37,9 +37,8 @@ namespace EVLAVAN.HR.ParseEngine
                     {
                         // Each entry is tried as a plain equality, as a pattern against the
                         // content, and with the content searched for as literal text in the entry.
-                        // Regex metacharacters in the content are matched literally.
                         // The first hit in list order is returned.
-                        if (Commonly == Content || Regex.IsMatch(Commonly, Regex.Escape(Content)) || Regex.IsMatch(Content, Commonly))
+                        if (Commonly == Content || Commonly.Contains(Content) || Regex.IsMatch(Content, Commonly))
                         {
                             parseResult = Commonly;
                             break;

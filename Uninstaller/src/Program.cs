@@ -71,7 +71,6 @@ namespace Uninstaller
                         if (vHandle != HFILE_ERROR)
                         {
                             CloseHandle(vHandle);
-                            vHandle = IntPtr.Zero;
                             File.Copy(Path.Combine(Application.StartupPath, "Newtonsoft.Json.dll"), Path.Combine(path, "Uninstall", "Newtonsoft.Json.dll"), true);
                         }
                         else
@@ -94,10 +93,6 @@ namespace Uninstaller
                                 }
                             }
                         }
-                        // The probe handle is already closed before the copy on the success path,
-                        // and the failure branch either returns or finds no match with an invalid
-                        // handle, so this call releases nothing that is still open.
-                        CloseHandle(vHandle);
                     }
                     else
                     {
@@ -113,7 +108,6 @@ namespace Uninstaller
                         if (vHandle != HFILE_ERROR)
                         {
                             CloseHandle(vHandle);
-                            vHandle = IntPtr.Zero;
                             File.Copy(Path.Combine(Application.StartupPath, "DCMSLib.dll"), Path.Combine(path, "Uninstall", "DCMSLib.dll"), true);
                         }
                         else
@@ -132,7 +126,6 @@ namespace Uninstaller
                                 }
                             }
                         }
-                        CloseHandle(vHandle);
                     }
                     else
                     {

@@ -924,7 +924,7 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             if (_control == null)
             {
                 // A default inner list is created only when no custom control has been assigned.
-                SmDuiDropDownListInner control = (SmDuiDropDownListInner)(new SmDuiDropDownListInner());
+                SmDuiDropDownListInner control = new SmDuiDropDownListInner();
                 this._control = control;
             }
             // The wrapper forwards all inner-control events through its own events, so consumers
@@ -1274,7 +1274,7 @@ DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Descri
             // The search text is cleared first, so the list is unfiltered when the selection is
             // reset.
             this.SearchText = string.Empty;
-            // The cast selects the object overload and not the int-index one. Passing null means
+            // null can only bind to the object overload, not the int-index one. Passing null means
             // deselect, which raises SelectChange with IsSelect false when isTriggerEvent is true.
             this.SetSelectItem(null, isTriggerEvent);
         }

@@ -467,12 +467,10 @@ namespace EVLAVAN.HR.Controls.DropDownList
                     var row = ((DSkinListItemTemplate)k).RowData;
                     if (row != null)
                     {
-                        // Reads the DataMember property by reflection, or the column of a bound
-                        // table row, and compares its text. A missing value does not match.
+                        // Reads the DataMember field through Eval (a property, or the column of a
+                        // bound table row) and compares its text. A missing value does not match.
                         // Matching is a case-sensitive substring test against the trimmed text.
-                        var prop = string.IsNullOrEmpty(this.DataMember) ? null : row.GetType().GetProperty(this.DataMember);
-                        object val = prop != null ? prop.GetValue(row, null) : null;
-                        if (val == null && !string.IsNullOrEmpty(this.DataMember) && row is DataRowView && ((DataRowView)row).Row.Table.Columns.Contains(this.DataMember)) val = ((DataRowView)row)[this.DataMember];
+                        object val = ((DSkinListItemTemplate)k).Eval(this.DataMember);
                         if (val != null && val.ToString().Contains(txt.Trim()))
                         {
                             k.Visible = true;

@@ -417,8 +417,8 @@ namespace EVLAVAN.HR.Controls.DropDownList
             {
                 this.list_data.Items.ForEach((k) =>
                 {
-                    object obj = ((DSkin.Controls.DSkinListItemTemplate)k).RowData;
-                    if (obj != null)
+                    object rowData = ((DSkin.Controls.DSkinListItemTemplate)k).RowData;
+                    if (rowData != null)
                     {
                         k.Visible = true;
 

@@ -450,7 +450,6 @@ namespace EVLAVAN.HR.Main.Common
                 WebApi.Log("GetMyFolder:" + ex.ToString());
                 return retry;
             }
-            return false;
         }
 
         /// <summary>

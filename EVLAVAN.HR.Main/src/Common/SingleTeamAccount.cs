@@ -68,7 +68,10 @@ namespace EVLAVAN.HR.Main.Common
                         JObject jb = WebApi.GetGroupAccount();
                         // The list is emptied before the request, so lookups return nothing until
                         // new data arrives or when the request fails or returns no data.
-                        lock (locker) { list_Team_Account = new List<ChannelAccountModel>(); }
+                        lock (locker)
+                        {
+                            list_Team_Account = new List<ChannelAccountModel>();
+                        }
                         if (jb != null)
                         {
                             if (jb["success"].Value<bool>() && jb["data"].Count() > 0)

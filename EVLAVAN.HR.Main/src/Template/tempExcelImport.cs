@@ -123,9 +123,7 @@ namespace EVLAVAN.HR.Main.Template
         {
             if (IsSelected)
             {
-                this.BackColor = Color.FromArgb(200, 76, 137, 251);
-                duiLabel_source.ForeColor = Color.White;
-                duiLabel_matching.ForeColor = Color.White;
+                tempExcelImport_IsSelectedChanged(sender, e);
                 return;
             }
             duiLabel_source.ForeColor = Color.FromArgb(153, 153, 153);

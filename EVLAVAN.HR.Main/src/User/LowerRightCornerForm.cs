@@ -97,7 +97,7 @@ namespace EVLAVAN.HR.Main.User
                     this.Link = this.Link + "?" + EVLAVAN.HR._2haoZP.Common.WebApi.GetAuth();
                 }
             }
-            EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", this.Link, null, null, WindowsAPI.SW_SHOWNORMAL);
+            EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", this.Link, null, null, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
         }
 
         private void Lb_content_MouseEnter(object sender, EventArgs e)

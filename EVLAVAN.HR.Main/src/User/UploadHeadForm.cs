@@ -102,58 +102,58 @@ namespace EVLAVAN.HR.Main.User
                             // so it catches its own exceptions, logs them and warns the user.
                             System.Threading.Tasks.Task t = new System.Threading.Tasks.Task(() =>
                             {
-                              try
-                              {
-                                JObject job = WebApi.UploadHeadImg(mF);
-                                if (job["success"].Value<bool>())
+                                try
                                 {
-                                    OutParamModel model1 = job["data"].ToObject(typeof(OutParamModel)) as OutParamModel;
-                                    // An empty url from a successful response does nothing: no
-                                    // picture, no event, no message, and the dialog stays open.
-                                    if (!string.IsNullOrEmpty(model1.url))
+                                    JObject job = WebApi.UploadHeadImg(mF);
+                                    if (job["success"].Value<bool>())
                                     {
-                                        UserToken.HeadUrl = model1.url;
-                                        // The returned address is stored before the host swap, so
-                                        // the rewritten host is used only for this download and
-                                        // UserToken.HeadUrl keeps the address exactly as the
-                                        // server sent it.
-                                        var url = UserToken.HeadUrl.Replace("old-host.example", "new-host.example");
-                                        var img = Config.ReadURLImageToStream(url);
-                                        // The task runs off the UI thread, so the picture box, the
-                                        // event and DialogResult are touched only through
-                                        // BeginInvoke; setting DialogResult on a modal form closes
-                                        // it.
+                                        OutParamModel model1 = job["data"].ToObject(typeof(OutParamModel)) as OutParamModel;
+                                        // An empty url from a successful response does nothing: no
+                                        // picture, no event, no message, and the dialog stays open.
+                                        if (!string.IsNullOrEmpty(model1.url))
+                                        {
+                                            UserToken.HeadUrl = model1.url;
+                                            // The returned address is stored before the host swap, so
+                                            // the rewritten host is used only for this download and
+                                            // UserToken.HeadUrl keeps the address exactly as the
+                                            // server sent it.
+                                            var url = UserToken.HeadUrl.Replace("old-host.example", "new-host.example");
+                                            var img = Config.ReadURLImageToStream(url);
+                                            // The task runs off the UI thread, so the picture box, the
+                                            // event and DialogResult are touched only through
+                                            // BeginInvoke; setting DialogResult on a modal form closes
+                                            // it.
+                                            this.BeginInvoke(new MethodInvoker(() =>
+                                            {
+                                                dSkinpbHeadImg.Image = img;
+                                                if (UpdateIHeadermage != null)
+                                                {
+                                                    UpdateIHeadermage();
+                                                }
+                                                this.DialogResult = DialogResult.OK;
+                                            }));
+                                        }
+                                    }
+                                    else
+                                    {
                                         this.BeginInvoke(new MethodInvoker(() =>
                                         {
-                                            dSkinpbHeadImg.Image = img;
-                                            if (UpdateIHeadermage != null)
-                                            {
-                                                UpdateIHeadermage();
-                                            }
-                                            this.DialogResult = DialogResult.OK;
+                                            FrmMessageBox frmMessageBox = new FrmMessageBox(job["msg"].Value<string>(), MessageBoxButtons.OK, MessageBoxCaption.友情提示, MessageBoxButtonTextVal.确定按钮文字, MessageBoxButtonTextVal.取消按钮文字, MessageBoxIcon.Warning);
+                                            frmMessageBox.ShowDialog(this);
+                                            frmMessageBox.Dispose();
                                         }));
                                     }
                                 }
-                                else
+                                catch (Exception ex)
                                 {
+                                    WebApi.Log("上传头像异常：" + ex.ToString());
                                     this.BeginInvoke(new MethodInvoker(() =>
                                     {
-                                        FrmMessageBox frmMessageBox = new FrmMessageBox(job["msg"].Value<string>(), MessageBoxButtons.OK, MessageBoxCaption.友情提示, MessageBoxButtonTextVal.确定按钮文字, MessageBoxButtonTextVal.取消按钮文字, MessageBoxIcon.Warning);
+                                        FrmMessageBox frmMessageBox = new FrmMessageBox("上传头像失败！", MessageBoxButtons.OK, MessageBoxCaption.友情提示, MessageBoxButtonTextVal.确定按钮文字, MessageBoxButtonTextVal.取消按钮文字, MessageBoxIcon.Warning);
                                         frmMessageBox.ShowDialog(this);
                                         frmMessageBox.Dispose();
                                     }));
                                 }
-                              }
-                              catch (Exception ex)
-                              {
-                                WebApi.Log("上传头像异常：" + ex.ToString());
-                                this.BeginInvoke(new MethodInvoker(() =>
-                                {
-                                    FrmMessageBox frmMessageBox = new FrmMessageBox("上传头像失败！", MessageBoxButtons.OK, MessageBoxCaption.友情提示, MessageBoxButtonTextVal.确定按钮文字, MessageBoxButtonTextVal.取消按钮文字, MessageBoxIcon.Warning);
-                                    frmMessageBox.ShowDialog(this);
-                                    frmMessageBox.Dispose();
-                                }));
-                              }
                             });
 
                             t.Start();

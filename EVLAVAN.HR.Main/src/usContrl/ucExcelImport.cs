@@ -316,18 +316,18 @@ namespace EVLAVAN.HR.Main.usContrl
                 for (int i = 0; i < dt_Excel.Rows.Count; i++)
                 {
                     string tel = tel_colname == null ? string.Empty : dt_Excel.Rows[i][tel_colname].ToString().Trim();
-                    var str = mobile_colname == null ? string.Empty : dt_Excel.Rows[i][mobile_colname].ToString().Trim();
-                    if (tel == string.Empty && str == string.Empty)
+                    string mobile = mobile_colname == null ? string.Empty : dt_Excel.Rows[i][mobile_colname].ToString().Trim();
+                    if (tel == string.Empty && mobile == string.Empty)
                     {
                         list_remove_row.Add(i);
                         continue;
                     }
-                    if (str == string.Empty)
+                    if (mobile == string.Empty)
                     {
                         continue;
                     }
                     long temp = 0;
-                    if (!long.TryParse(str, out temp))
+                    if (!long.TryParse(mobile, out temp))
                     {
                         list_remove_row.Add(i);
                         continue;
@@ -335,7 +335,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     // The value must be exactly 11 digits and start with one of the listed
                     // prefixes. For example, 13912345678 passes (13, then 9, then 8 more digits),
                     // while 12012345678 and 1391234567 are rejected.
-                    if (!Regex.IsMatch(str, @"^(13\d|14[5|7]|15\d|166|17[3|6|7]|18\d)\d{8}$"))
+                    if (!Regex.IsMatch(mobile, @"^(13\d|14[5|7]|15\d|166|17[3|6|7]|18\d)\d{8}$"))
                     {
                         list_remove_row.Add(i);
                         continue;

@@ -270,20 +270,14 @@ namespace EVLAVAN.HR.Main.usContrl
                 // menu is reloaded and the recruitment menu is flagged for refresh.
                 if (e.item == null)
                 {
-                    // The form is created and shown from a Task run synchronously on the UI
-                    // thread.
-                    Task task = new Task(() =>
+                    // The form is created and shown directly on the UI thread.
+                    CreateNewJobProcessForm frm = new CreateNewJobProcessForm();
+                    if (frm.ShowDialog(this) == DialogResult.OK)
                     {
-                        CreateNewJobProcessForm frm = new CreateNewJobProcessForm();
-                        if (frm.ShowDialog(this) == DialogResult.OK)
-                        {
-                            ucContextMenuStrip_My.Reload();
-                            MenuManage.GetInstance().RecruitManageMenuHasRefresh = true;
-                        }
-                        frm.Dispose();
-                    });
-                    task.RunSynchronously();
-                    task.Wait();
+                        ucContextMenuStrip_My.Reload();
+                        MenuManage.GetInstance().RecruitManageMenuHasRefresh = true;
+                    }
+                    frm.Dispose();
                     return;
                 }
                 // type 1 sets the stage directly through FrmLoadSetStatus. type 2 routes by the
@@ -318,7 +312,7 @@ namespace EVLAVAN.HR.Main.usContrl
                     {
                         btn_forwarding_Click(null, null);
                     }
-                    else if (e.item.id == 28)//其他
+                    else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.未知)//其他
                     {
                         SetJobStatus(e.item);
                     }
@@ -369,8 +363,9 @@ namespace EVLAVAN.HR.Main.usContrl
                 // for the message.
                 rids = string.Join(",", list);
                 count = list.Count;
-                // Here Count is the number that already have a job type, so missingJobTypeCount is the number of
-                // new résumés still missing one. Example: 4 accepted and 1 typed gives missingJobTypeCount = 3.
+                // Here Count is the number that already have a job type, so missingJobTypeCount is
+                // the number of new résumés still missing one. Example: 4 accepted and 1 typed gives
+                // missingJobTypeCount = 3.
                 int missingJobTypeCount = count - jMsg[Keyword.Data][Keyword.Count].Value<int>();
                 if (missingJobTypeCount > 0)
                 {

@@ -285,11 +285,6 @@ namespace EVLAVAN.HR.Main.usContrl
                                             }
                                         }
                                     }
-                                    if (oldrid != this._rid)
-                                    {
-                                        stale = true;
-                                        return;
-                                    }
                                     this.BindUI(resume);
                                 });
                                 if (stale)

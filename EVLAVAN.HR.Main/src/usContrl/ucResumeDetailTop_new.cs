@@ -895,7 +895,7 @@ namespace EVLAVAN.HR.Main.usContrl
                                     ShareJlClick(Rid, 2,name);
                                 }
                          }
-                         else if (e.item.id == 28)
+                         else if (e.item.id == (int)TalraliaEnumHelper.ProcessStatus.未知)
                          {
                                //用人需求模糊匹配
                                if (SetJobNameStatusClick != null)
@@ -1326,7 +1326,7 @@ namespace EVLAVAN.HR.Main.usContrl
                             ShareJlClick(Rid, 2, name);
                         }
                     }
-                    else if (Item.id == 28)
+                    else if (Item.id == (int)TalraliaEnumHelper.ProcessStatus.未知)
                     {
                         //职位
                         if (SetJobNameStatusClick != null)

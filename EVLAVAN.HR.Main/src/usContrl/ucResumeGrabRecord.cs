@@ -55,11 +55,8 @@ namespace EVLAVAN.HR.Main.usContrl
                 // The old list is unhooked on every assignment.
                 if (_dataSource != null)
                 {
-                    if (_dataSource != null)
-                    {
-                        _dataSource.AddingNew -= _dataSource_AddingNew;
-                        _dataSource.ListChanged -= _dataSource_ListChanged;
-                    }
+                    _dataSource.AddingNew -= _dataSource_AddingNew;
+                    _dataSource.ListChanged -= _dataSource_ListChanged;
                 }
                 _dataSource = value;
                 if (_dataSource != null)
@@ -214,11 +211,11 @@ namespace EVLAVAN.HR.Main.usContrl
                         temliststatus.ForEach(p =>
                         {
                             // int.TryParse leaves 0 when an id is not a number, so such ids are
-                            // looked up as member 0. This includes the current entry, whose id is
+                            // looked up as resume 0. This includes the current entry, whose id is
                             // its guid.
-                            int memberId = 0;
-                            int.TryParse(p.id, out memberId);
-                            p.Belonger = TeamManage.GetInstance().GetMemberNameByRid(memberId);
+                            int rid = 0;
+                            int.TryParse(p.id, out rid);
+                            p.Belonger = TeamManage.GetInstance().GetMemberNameByRid(rid);
                         });
                     }
                     // With no mobile the current entry is settled against similar candidates,

@@ -1148,11 +1148,11 @@ namespace EVLAVAN.HR.Main.Forms.Email
                             }));
                             return;
                         }
-                        // client_inbox 3 marks sent mail; drafts use 2.
                         string title = null;
                         string content = null;
                         this.Invoke(new MethodInvoker(delegate ()
                         {
+                            // client_inbox 3 marks sent mail; drafts use 2.
                             this.emailData = this.GetEmailData(3);
                             title = EamilDemoManage.ConvertToNoLable(this.ucTextBoxLable_title.GetText(), null);
                             content = EamilDemoManage.ConvertToNoLable(this.uEdit.GetHtmlContent(), null);

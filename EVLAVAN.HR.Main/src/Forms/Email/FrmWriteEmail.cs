@@ -1204,14 +1204,14 @@ namespace EVLAVAN.HR.Main.Forms.Email
                         }
                         else
                         {
-                            Invoke(new MethodInvoker(delegate { ShowWarn("发送失败", false); }));
+                            ShowWarn("发送失败", false);
                         }
 
                     }
                     catch (Exception ex)
                     {
                         WebApi.Log("写邮件--发送邮件--out：" + ex.ToString());
-                        Invoke(new MethodInvoker(delegate { ShowWarn("发送失败", false); }));
+                        ShowWarn("发送失败", false);
                     }
                     finally
                     {

@@ -644,37 +644,37 @@ namespace EVLAVAN.HR.Main.Forms.PersonDemand
                 
                 Task.Factory.StartNew(() =>
                 {
-                  try
-                  {
-                    // This runs on a worker task. The result is inspected back on the UI thread,
-                    // and the dialog closes with OK only when the server reports success.
-                    string userDemandJobMap = GetJobMap();
-                    // The full option list is sent along with the mapping. dropdownList must be
-                    // non-null at this point.
-                    string userDemandJson = Config.JSONTToString(dropdownList.Select(p => p.Name).ToList());
-                    JObject jObject =WebApi.SaveDDUserDemandSetting(processCode, userDemandJobMap, userDemandJson);
-                    BeginInvoke(new MethodInvoker(() =>
+                    try
                     {
-                        bool boolenOK = jObject[clsPublicHelper.ol99ukmDA(252)].Value<bool>();
-                        if (boolenOK)
+                        // This runs on a worker task. The result is inspected back on the UI thread,
+                        // and the dialog closes with OK only when the server reports success.
+                        string userDemandJobMap = GetJobMap();
+                        // The full option list is sent along with the mapping. dropdownList must be
+                        // non-null at this point.
+                        string userDemandJson = Config.JSONTToString(dropdownList.Select(p => p.Name).ToList());
+                        JObject jObject =WebApi.SaveDDUserDemandSetting(processCode, userDemandJobMap, userDemandJson);
+                        BeginInvoke(new MethodInvoker(() =>
                         {
-                            DialogResult = DialogResult.OK;
-                        }
-                        else
+                            bool boolenOK = jObject[clsPublicHelper.ol99ukmDA(252)].Value<bool>();
+                            if (boolenOK)
+                            {
+                                DialogResult = DialogResult.OK;
+                            }
+                            else
+                            {
+                                ControlManage.SetCtrlIsVisible(lb_msg, true, jObject[clsPublicHelper.ol99ukmDA(9474)].Value<string>());
+                                ControlManage.SetCtrlIsEnable(btn_sure, true, clsPublicHelper.ol99ukmDA(85140));
+                            }
+                        }));
+                    }
+                    catch (Exception ex)
+                    {
+                        WebApi.Log(clsPublicHelper.ol99ukmDA(85148) + ex.ToString());
+                        BeginInvoke(new MethodInvoker(() =>
                         {
-                            ControlManage.SetCtrlIsVisible(lb_msg, true, jObject[clsPublicHelper.ol99ukmDA(9474)].Value<string>());
                             ControlManage.SetCtrlIsEnable(btn_sure, true, clsPublicHelper.ol99ukmDA(85140));
-                        }
-                    }));
-                  }
-                  catch (Exception ex)
-                  {
-                    WebApi.Log(clsPublicHelper.ol99ukmDA(85148) + ex.ToString());
-                    BeginInvoke(new MethodInvoker(() =>
-                    {
-                        ControlManage.SetCtrlIsEnable(btn_sure, true, clsPublicHelper.ol99ukmDA(85140));
-                    }));
-                  }
+                        }));
+                    }
                 });
 
             }

@@ -261,7 +261,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             }
             catch (Exception ex)
             {
-                if (!this.IsDisposed && this.IsHandleCreated)
                 Invoke(new MethodInvoker(() =>
                 {
                     btn_sure.Enabled = true;

@@ -278,7 +278,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     //赋值给public公司
                     eCompany = ec;
 
-                    if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
                     Invoke(new MethodInvoker(() =>
                     {
                         IsSubmit(false);
@@ -290,7 +289,6 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 }
                 else
                 {
-                    if (base.IsHandleCreated && !base.IsDisposed && !Disposing)
                     Invoke(new MethodInvoker(() =>
                     {
                         IsSubmit(false);

@@ -452,19 +452,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
             {
                 // Failures are logged here, and the user is warned and the button reset.
                 WebApi.Log("保存简历信息：" + ex.ToString());
-                try
+                Invoke(new MethodInvoker(delegate ()
                 {
-                    Invoke(new MethodInvoker(delegate ()
-                    {
-                        ShowWarn("保存失败！", false);
-                        this.btn_save.Text = "保 存";
-                        this.btn_save.Enabled = true;
-                    }));
-                }
-                catch (Exception ex2)
-                {
-                    WebApi.Log("保存简历信息：" + ex2.ToString());
-                }
+                    ShowWarn("保存失败！", false);
+                    this.btn_save.Text = "保 存";
+                    this.btn_save.Enabled = true;
+                }));
             }
         }
 

@@ -480,15 +480,12 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                 // Failures here are logged, and the warning and button label are marshalled to
                 // the UI thread while the form still exists.
                 WebApi.Log("--------保存简历失败-----------" + err.ToString());
-                if (!this.IsDisposed && this.IsHandleCreated)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    this.Invoke((MethodInvoker)delegate
-                    {
-                        ShowWarn("保存Offer失败!", false);
-                        this.btn_save.Text = "保存";
-                        this.btn_save.Enabled = true;
-                    });
-                }
+                    ShowWarn("保存Offer失败!", false);
+                    this.btn_save.Text = "保存";
+                    this.btn_save.Enabled = true;
+                });
             }
         }
 

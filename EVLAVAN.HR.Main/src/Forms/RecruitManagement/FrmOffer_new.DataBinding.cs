@@ -338,8 +338,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 												str3 = emailParts[0];
 											}
 										}
-										// Takes only the part after the first '@'. Any text after
-										// a second '@' is dropped.
+										// Joins the masked local part with the part after the '@'.
 										str2 = str3 + "@" + emailParts[1];
 									}
 									else

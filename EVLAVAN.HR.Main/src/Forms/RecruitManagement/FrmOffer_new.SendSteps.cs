@@ -65,8 +65,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                         return;
                     }
                 }
-                // Email alone is refused only when every resume lacks an email; emptyEmailCount > 0 is already
-                // implied when the list is not empty.
+                // Email alone is refused only when every resume lacks an email; emptyEmailCount > 0
+                // is already implied when the list is not empty.
                 if (cb_email.Checked && !cb_SMS.Checked)
                 {
                     int emptyEmailCount = GetEmailEmptyNum();

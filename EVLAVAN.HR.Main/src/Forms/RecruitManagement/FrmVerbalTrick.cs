@@ -238,8 +238,8 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
                     {
                         // id above zero is reported as an edit, otherwise as an add; id stays 0
                         // unless the caller sets Id.
-                        string text = id > 0? "修改成功" : "添加成功";                       
-                        ShowSuccess(text, true);
+                        string message = id > 0? "修改成功" : "添加成功";                       
+                        ShowSuccess(message, true);
                         IsSubmit(false);
                         // Setting DialogResult closes a form shown with ShowDialog and lets the
                         // caller check for OK.

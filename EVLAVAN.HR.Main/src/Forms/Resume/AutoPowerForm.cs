@@ -86,8 +86,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             {
                 AutomaticModel automaticModel = new AutomaticModel();
                 // The file lands in the program folder, whatever the current working directory.
-                // FileMode.Create truncates any earlier content, so the
-                // file holds exactly one 4-byte Int32.
+                // FileMode.Create truncates any earlier content, so the file holds exactly one
+                // 4-byte Int32.
                 using (FileStream fileStream = new FileStream(Path.Combine(Application.StartupPath, "Automatic.bin"), FileMode.Create))
                 {
                     BinaryWriter binaryWriter = new BinaryWriter(fileStream);

@@ -233,7 +233,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 if (type == EnumProcessType.淘汰)
                 {
                     // Picking the elimination status the dialog opened with skips the reason
-                    // dialog. It also clears remark and outReason, so none are resent.
+                    // dialog. It also clears remark, outReason and the mail settings, so no reason or
+                    // mail is resent.
                     if (oldStatus == e.item.id)
                     {
                         remark = string.Empty;
@@ -422,66 +423,66 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                 ControlManage.SetCtrlIsEnable(btn_sure, false, "处...理...中");
                 Task.Factory.StartNew(() =>
                 {
-                  try
-                  {
-                    JObject json;
-                    json = WebApi.SetResumeProcessJobtitle(joibId, rids, _status, remark, outReason);
-                    if (json != null && (bool)json["Tstatus"] == true)
+                    try
                     {
-                        this.list_ids = json["Data"]["ids"].ToObject(typeof(List<int>)) as List<int>;
-
-                        // The server response is accepted only when Tstatus is true. Its Data.ids
-                        // list then becomes list_ids, which drives both the candidate emails and
-                        // the local job-title update below.
-                        this.Invoke(new MethodInvoker(delegate
+                        JObject json;
+                        json = WebApi.SetResumeProcessJobtitle(joibId, rids, _status, remark, outReason);
+                        if (json != null && (bool)json["Tstatus"] == true)
                         {
-                            //发送邮件
-                            if (this.isSendMail && this._status == 12)
-                            {
-                                var sendEmail = new ResumeSendEmail();
-                                sendEmail.SendMail(this.list_ids, this.list_Source, this.remark, this.outReason, this._jobTitle, this.emaiTplModel, this.list_attach);
+                            this.list_ids = json["Data"]["ids"].ToObject(typeof(List<int>)) as List<int>;
 
-                                //添加邮件发送日志
-                                if (this.list_Source != null && this.list_Source.Count > 0 && this.list_Source.Where(k => k.id > 0).Count() > 0)
+                            // The server response is accepted only when Tstatus is true. Its Data.ids
+                            // list then becomes list_ids, which drives both the candidate emails and
+                            // the local job-title update below.
+                            this.Invoke(new MethodInvoker(delegate
+                            {
+                                //发送邮件
+                                if (this.isSendMail && this._status == 12)
                                 {
-                                    var re = WebApi.SetResumeOperateLog(string.Join<int>(",",
-                                        this.list_Source.Where(k => k.id > 0).Select(k => k.id).ToList())
-                                        , 1, this.emaiTplModel.name);
-                                    if (!(bool)re["Tstatus"])
+                                    var sendEmail = new ResumeSendEmail();
+                                    sendEmail.SendMail(this.list_ids, this.list_Source, this.remark, this.outReason, this._jobTitle, this.emaiTplModel, this.list_attach);
+
+                                    //添加邮件发送日志
+                                    if (this.list_Source != null && this.list_Source.Count > 0 && this.list_Source.Where(k => k.id > 0).Count() > 0)
                                     {
-                                        WebApi.Log("发送邮件后添加操作日志失败：" + string.Join<int>(",",
-                                        this.list_Source.Where(k => k.id > 0).Select(k => k.id).ToList()));
+                                        var re = WebApi.SetResumeOperateLog(string.Join<int>(",",
+                                            this.list_Source.Where(k => k.id > 0).Select(k => k.id).ToList())
+                                            , 1, this.emaiTplModel.name);
+                                        if (!(bool)re["Tstatus"])
+                                        {
+                                            WebApi.Log("发送邮件后添加操作日志失败：" + string.Join<int>(",",
+                                            this.list_Source.Where(k => k.id > 0).Select(k => k.id).ToList()));
+                                        }
                                     }
                                 }
-                            }
-                            // joibId is empty when the batch "职位退回" box is checked. TryParse then
-                            // fails and leaves jobId at 0.
-                            int jobId = 0;
-                            int.TryParse(joibId, out jobId);
-                            // The local job-title update runs for a single résumé, or for a batch
-                            // where "职位退回" is not checked. A batch returned to no position
-                            // therefore leaves local records untouched.
-                            if (!Isbatch() || (!this.ckb_personDemard.Checked && Isbatch()))
-                            {
-                                var jobtitleBll = new ResumeBLL();
-                                jobtitleBll.SetJobTitle(UserToken.TeamId, this.list_ids, jobId);
-                            }
-                            ControlManage.SetCtrlIsEnable(this.btn_sure, true, "确定");
-                            this.DialogResult = DialogResult.OK;
-                        }));
+                                // joibId is empty when the batch "职位退回" box is checked. TryParse then
+                                // fails and leaves jobId at 0.
+                                int jobId = 0;
+                                int.TryParse(joibId, out jobId);
+                                // The local job-title update runs for a single résumé, or for a batch
+                                // where "职位退回" is not checked. A batch returned to no position
+                                // therefore leaves local records untouched.
+                                if (!Isbatch() || (!this.ckb_personDemard.Checked && Isbatch()))
+                                {
+                                    var jobtitleBll = new ResumeBLL();
+                                    jobtitleBll.SetJobTitle(UserToken.TeamId, this.list_ids, jobId);
+                                }
+                                ControlManage.SetCtrlIsEnable(this.btn_sure, true, "确定");
+                                this.DialogResult = DialogResult.OK;
+                            }));
+                        }
+                        else
+                        {
+                            ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
+                            this.ShowWarn("设置失败", false);
+                        }
                     }
-                    else
+                    catch (Exception ex)
                     {
-                        ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
-                        this.ShowWarn("设置失败", false);
+                          ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
+                          this.ShowWarn("设置失败", false);
+                          WebApi.Log("设置职位与流程状态发送异常：" + ex.ToString());
                     }
-                  }
-                  catch (Exception ex)
-                  {
-                      ControlManage.SetCtrlIsEnable(btn_sure, true, "确定");
-                      this.ShowWarn("设置失败", false);
-                      WebApi.Log("设置职位与流程状态发送异常：" + ex.ToString());
-                  }
                 });
             }
             catch (Exception ex)

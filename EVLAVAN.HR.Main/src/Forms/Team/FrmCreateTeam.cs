@@ -248,14 +248,11 @@ namespace EVLAVAN.HR.Main.Forms.Team
             catch (Exception ex)
             {
                 EVLAVAN.HR._2haoZP.Common.WebApi.Log("创建团队时有异常：" + ex.ToString());
-                if (!this.IsDisposed && this.IsHandleCreated)
+                this.BeginInvoke(new MethodInvoker(() =>
                 {
-                    this.BeginInvoke(new MethodInvoker(() =>
-                    {
-                        this.dSk_lblTips.Text = "操作失败，请重试";
-                        this.dSk_btnOK.Enabled = true;
-                    }));
-                }
+                    this.dSk_lblTips.Text = "操作失败，请重试";
+                    this.dSk_btnOK.Enabled = true;
+                }));
             }
         }
 

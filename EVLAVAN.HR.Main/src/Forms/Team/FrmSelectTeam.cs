@@ -106,11 +106,11 @@ namespace EVLAVAN.HR.Main.Forms.Team
             });
         }
         /// <summary>
-        /// Any failure in the request or parsing swaps the spinner for the retry message; the
-        /// loading panel stays shown.
+        /// 加载失败：显示重试提示
         /// </summary>
         private void ShowLoadError()
         {
+            // The spinner is swapped for the retry message; the loading panel stays shown.
             this.BeginInvoke(new MethodInvoker(() =>
             {
                 lb_loading.Text = "加载错误 >_< 请重试";

@@ -542,40 +542,40 @@ namespace EVLAVAN.HR.Main.WebUI.BaseCtrl
                             // enabled again.
                             try
                             {
-                            var res = EVLAVAN.HR._2haoZP.Common.WebApi.UnbindWX();
-                            bool b = res["result"].Value<bool>();
-                            if (b)
-                            {
-                                //清除微信头像
-                                EVLAVAN.HR.Common.Modl.UserToken.wexin = 0;
-                                EVLAVAN.HR.Common.Modl.UserToken.wexinNickName = string.Empty;
-                                // result is captured by the lambda and filled in on the worker
-                                // thread before the dialog is closed, so the value read after
-                                // ShowDialog returns already holds the cleared account.
-                                result.data = new Mirodor.Struct.KeyValue<int, string>(EVLAVAN.HR.Common.Modl.UserToken.wexin, EVLAVAN.HR.Common.Modl.UserToken.wexinNickName);
+                                var res = EVLAVAN.HR._2haoZP.Common.WebApi.UnbindWX();
+                                bool b = res["result"].Value<bool>();
+                                if (b)
+                                {
+                                    //清除微信头像
+                                    EVLAVAN.HR.Common.Modl.UserToken.wexin = 0;
+                                    EVLAVAN.HR.Common.Modl.UserToken.wexinNickName = string.Empty;
+                                    // result is captured by the lambda and filled in on the worker
+                                    // thread before the dialog is closed, so the value read after
+                                    // ShowDialog returns already holds the cleared account.
+                                    result.data = new Mirodor.Struct.KeyValue<int, string>(EVLAVAN.HR.Common.Modl.UserToken.wexin, EVLAVAN.HR.Common.Modl.UserToken.wexinNickName);
 
-                                result.result = true;
-                                // The task runs off the UI thread, so touching the dialog or
-                                // showing a notice must be marshalled back with BeginInvoke;
-                                // calling ShowSuccess or setting DialogResult directly from the
-                                // task would be a cross-thread control access.
-                                this.BeginInvoke((MethodInvoker)delegate ()
+                                    result.result = true;
+                                    // The task runs off the UI thread, so touching the dialog or
+                                    // showing a notice must be marshalled back with BeginInvoke;
+                                    // calling ShowSuccess or setting DialogResult directly from the
+                                    // task would be a cross-thread control access.
+                                    this.BeginInvoke((MethodInvoker)delegate ()
+                                    {
+                                        this.ShowSuccess("解除成功");
+                                        // Setting DialogResult closes the modal dialog, which lets
+                                        // ShowDialog below return and the method go on to return the
+                                        // JSON with result true.
+                                        frmMain.DialogResult = DialogResult.OK;
+                                    });
+                                }
+                                else
                                 {
-                                    this.ShowSuccess("解除成功");
-                                    // Setting DialogResult closes the modal dialog, which lets
-                                    // ShowDialog below return and the method go on to return the
-                                    // JSON with result true.
-                                    frmMain.DialogResult = DialogResult.OK;
-                                });
-                            }
-                            else
-                            {
-                                this.BeginInvoke((MethodInvoker)delegate ()
-                                {
-                                    this.ShowWarn("操作失败，请稍后再试");
-                                    frmMain.SetOkButton(true, "确定");
-                                });
-                            }
+                                    this.BeginInvoke((MethodInvoker)delegate ()
+                                    {
+                                        this.ShowWarn("操作失败，请稍后再试");
+                                        frmMain.SetOkButton(true, "确定");
+                                    });
+                                }
                             }
                             catch (Exception ex)
                             {

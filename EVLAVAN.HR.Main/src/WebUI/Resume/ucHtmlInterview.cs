@@ -247,9 +247,9 @@ namespace EVLAVAN.HR.Main.WebUI.Resume
 					base.ShowSuccess(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(270444));
 					// Only the resume detail view, found exactly six parents up, is told about the
 					// change. Any other container is skipped.
-					if (base.Parent?.Parent?.Parent?.Parent?.Parent?.Parent != null && base.Parent.Parent.Parent.Parent.Parent.Parent.GetType() == typeof(ucResumeDetail_new))
+					if (base.Parent?.Parent?.Parent?.Parent?.Parent?.Parent is ucResumeDetail_new resumeDetail)
 					{
-						(base.Parent.Parent.Parent.Parent.Parent.Parent as ucResumeDetail_new)?.ucResumeDetailTop_SetStatusClick(rid, status);
+						resumeDetail.ucResumeDetailTop_SetStatusClick(rid, status);
 					}
 				}
 				return recruitManageResult.ToJsonString();

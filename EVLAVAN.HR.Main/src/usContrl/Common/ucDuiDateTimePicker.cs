@@ -350,6 +350,9 @@ namespace EVLAVAN.HR.Main.usContrl.Common
 			}
 		}
 
+		/// <summary>
+		/// 检查是否时间段格式（开始-结束）
+		/// </summary>
 		private bool IsRangeText( string text )
 		{
 			if ( string.IsNullOrEmpty( text ) )

@@ -129,7 +129,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			// a change. The format has no {0}, so path fills that slot and is never written into
 			// the URL.
 			string listUrlFormat = "http://myhuanying/v1_1/EmailViewList?path={1}&id={2}&uuid={3}";
-			string arg = "http://myhuanying/v1_1/EmailContactsList?path={0}&id={1}";
+			string contactsUrlFormat = "http://myhuanying/v1_1/EmailContactsList?path={0}&id={1}";
 			string result;
 			if (_selectEmailTreeNode == null)
 			{
@@ -166,7 +166,7 @@ namespace EVLAVAN.HR.Main.usContrl.Email
 			}
 			else if (_selectEmailTreeNode.type == EnumEmail.EnumEmailTreeNodeType.LabelEmail)
 			{
-				result = string.Format(arg, path, _selectEmailTreeNode.data.id);
+				result = string.Format(contactsUrlFormat, path, _selectEmailTreeNode.data.id);
 			}
 			else
 			{

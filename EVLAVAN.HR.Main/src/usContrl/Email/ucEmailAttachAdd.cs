@@ -193,9 +193,13 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                         }
                     }
                 }
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                // Two levels up from the application base directory: BaseDirectory ends with a
+                // separator, so GetParent only strips that separator, and .Parent then climbs one
+                // real folder.
+                string current_path = Directory.GetParent(dir).Parent.FullName;
                 List<string> fileList = new List<string>();
-                string base_path = Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName;
-                fileList.AddRange(_list_attach.Select(k => k.file_path == null ? null : Path.Combine(base_path, k.file_path)).ToList());
+                fileList.AddRange(_list_attach.Select(k => k.file_path == null ? null : Path.Combine(current_path, k.file_path)).ToList());
                 fileList.AddRange(openFileDialog.FileNames.ToList());
                 // The limit covers the files already attached plus the new picks, 5 * 1024 * 1024
                 // = 5,242,880 bytes. Stored file_path values are relative, so they are resolved
@@ -206,11 +210,6 @@ namespace EVLAVAN.HR.Main.usContrl.Email
                     openFileDialog.Dispose();
                     return;
                 }
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                // Two levels up from the application base directory: BaseDirectory ends with a
-                // separator, so GetParent only strips that separator, and .Parent then climbs one
-                // real folder.
-                string current_path = Directory.GetParent(dir).Parent.FullName;
                 foreach (string file in openFileDialog.FileNames)
                 {
                     // Each user gets a folder under Data/Email/Attach, created on first use.

@@ -316,7 +316,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                             // source's parent and is not a child or deeper descendant of the source;
                             // the second clause covers dropping on the root id "-1" when the target
                             // has no folder model.
-                            if ((mSenderTo != null && oldId != curentId && mSenderTo.folderID != mSenderFrom.folderParentId && mSenderFrom.folderID != mSenderTo.folderParentId && !IsDescendantFolder(mSenderFrom, mSenderTo)) ||
+                            if ((mSenderTo != null && oldId != curentId && mSenderTo.folderID != mSenderFrom.folderParentId && mSenderFrom.folderID != mSenderTo.folderParentId && !EVLAVAN.HR.Main.Common.FolderManage.GetInstance().GetChildFolders(mSenderFrom.folderID).Exists(k => k.folderID == mSenderTo.folderID)) ||
                                 (mSenderTo == null && curentId == (-1).ToString() && oldId != curentId && (-1).ToString() != mSenderFrom.folderParentId && mSenderFrom.folderID != (-1).ToString()))
                             {
                                 //C#移动文件夹，改变排序号，父ID,主服务器ID
@@ -765,28 +765,6 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
             tv_Chanel.DoDragDrop(data, allowedEffects);
         }
         #endregion
-        /// <summary>
-        /// 判断目标文件夹是否为源文件夹的子孙文件夹
-        /// </summary>
-        private bool IsDescendantFolder(MLocalFolder from, MLocalFolder to)
-        {
-            string pid = to.folderParentId;
-            while (!string.IsNullOrEmpty(pid) && pid != (-1).ToString())
-            {
-                if (pid == from.folderID)
-                {
-                    return true;
-                }
-                MLocalFolder parent = bLocalFolder.QueryById(pid);
-                if (parent == null)
-                {
-                    break;
-                }
-                pid = parent.folderParentId;
-            }
-            return false;
-        }
-
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tv_Chanel_MouseEnter(object sender, EventArgs e)
         {

@@ -338,7 +338,7 @@ namespace EVLAVAN.HR.Main.usContrl.Folder
                                         });
 
                                     // BeginInvoke queues the tree update without waiting. The
-                                    // closure keeps list_FolderDel and job alive until it runs.
+                                    // closure keeps list_FolderDel and pushId alive until it runs.
                                     this.BeginInvoke(setControl);
                                 }
                                 #endregion
