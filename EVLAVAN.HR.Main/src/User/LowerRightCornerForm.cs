@@ -97,7 +97,13 @@ namespace EVLAVAN.HR.Main.User
                     this.Link = this.Link + "?" + EVLAVAN.HR._2haoZP.Common.WebApi.GetAuth();
                 }
             }
-            EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", this.Link, null, null, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
+            // Only absolute http or https links are opened; anything else is ignored.
+            Uri link;
+            if (Uri.TryCreate(this.Link, UriKind.Absolute, out link)
+                && (link.Scheme == Uri.UriSchemeHttp || link.Scheme == Uri.UriSchemeHttps))
+            {
+                EVLAVAN.HR.Common.WinApi.WindowsAPI.ShellExecute(IntPtr.Zero, "open", link.AbsoluteUri, null, null, EVLAVAN.HR.Common.WinApi.WindowsAPI.SW_SHOWNORMAL);
+            }
         }
 
         private void Lb_content_MouseEnter(object sender, EventArgs e)
