@@ -474,7 +474,9 @@ namespace BelriRio.IPC
             try
             {
                 Connect();
-                obj.OnDownload(guid, e.Url, e.Handled);
+                bool Handled = e.Handled;
+                obj.OnDownload(guid, e.Url, ref Handled);
+                e.Handled = Handled;
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {

@@ -345,7 +345,7 @@ namespace BelriRio.IPC
         /// 下载事件
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void OnDownload(string guid, string Url, bool Handled)
+        public void OnDownload(string guid, string Url, ref bool Handled)
         {
             DSkinBlinkBrowserClient client = (DSkinBlinkBrowserClient)MiniBlinkInit.GetInstance().GetIPCMbBrowserClient(guid);
             if (client != null)
@@ -354,6 +354,7 @@ namespace BelriRio.IPC
                 DownloadEventArgs.Url = Url;
                 DownloadEventArgs.Handled = Handled;
                 client.OnDownload(DownloadEventArgs);
+                Handled = DownloadEventArgs.Handled;
             }
         }
 
