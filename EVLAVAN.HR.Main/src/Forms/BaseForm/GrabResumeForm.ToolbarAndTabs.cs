@@ -300,14 +300,15 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 if (this.IsDisposed) return;
                 if (method == null) method = () =>
                     {
-                        // Close every tab to the left first; each close removes the selected tab
-                        // and reselects the one before it, so the index walks down until the first
-                        // tab is selected.
-                        while (TabBar_Invite.SelectedIndex != 0)
+                        // Close every tab to the left of the current one first, always the first
+                        // tab, so the current tab ends up first.
+                        int leftCount = TabBar_Invite.SelectedIndex;
+                        for (int i = 0; i < leftCount; i++)
                         {
+                            TabBar_Invite.SelectedIndex = 0;
                             CloseActiveTab();
                         }
-                        // Then close from the right end, one at a time, until only the first tab
+                        // Then close from the right end, one at a time, until only the current tab
                         // is left. Selecting the last tab first keeps the tab bar and the tab
                         // pages at the same index.
                         while (TabBar_Invite.Items.Count > 1)
