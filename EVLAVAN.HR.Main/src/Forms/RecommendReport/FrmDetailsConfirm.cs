@@ -81,11 +81,11 @@ namespace EVLAVAN.HR.Main.Forms.RecommendReport
 							}
 						}
 
-						listbox_report.Template = typeof(Template.RecommendReport.tempDetailsConfirm);
 						// Control changes must run on the UI thread, so they are marshalled from
 						// the worker task.
 						this.BeginInvoke(new MethodInvoker(() =>
 						{
+							listbox_report.Template = typeof(Template.RecommendReport.tempDetailsConfirm);
 							listbox_report.DataSource = _list_change;
 							pnl_main.Visible = true;
 							pnl_loading.Visible = false;
