@@ -187,7 +187,6 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 						else
 						{
 							WebApi.Log("收取智联账号登陆状态失败" + job["error"].ToString());
-							base.Dispose();
 							base.BeginInvoke(new MethodInvoker(delegate()
 							{
 								FrmMessageBox frmMessageBox = new FrmMessageBox(job["error"].ToString(), MessageBoxButtons.OK, "错误信息", "FrmBlackMessageBox", "btnOK", MessageBoxIcon.Exclamation);
@@ -197,6 +196,7 @@ namespace EVLAVAN.HR.Main.Forms.Resume
 								};
 								frmMessageBox.ShowDialog(this);
 								frmMessageBox.Dispose();
+								base.Dispose();
 							}));
 						}
 					}
