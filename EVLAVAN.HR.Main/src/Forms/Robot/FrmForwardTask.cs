@@ -89,16 +89,19 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             try
             {
                 // These are the schedule units. "周" is flagged as the default, and the list is
-                // bound before the form is shown as loaded.
-                ucIndustryDropDown_Minute.List_DataSource = new List<BindCBModel> {
-                        new BindCBModel { Name = "分" },
-                         new BindCBModel { Name = "时" },
-                          new BindCBModel { Name = "日" },
-                         new BindCBModel { Name = "周" , is_default = 1 },
-                          new BindCBModel { Name = "月" }
-                    };
-                ucIndustryDropDown_Minute.Height = 26;
-                ucIndustryDropDown_Minute.DataBind();
+                // bound on the UI thread before the form is shown as loaded.
+                Invoke(new Action(() =>
+                {
+                    ucIndustryDropDown_Minute.List_DataSource = new List<BindCBModel> {
+                            new BindCBModel { Name = "分" },
+                             new BindCBModel { Name = "时" },
+                              new BindCBModel { Name = "日" },
+                             new BindCBModel { Name = "周" , is_default = 1 },
+                              new BindCBModel { Name = "月" }
+                        };
+                    ucIndustryDropDown_Minute.Height = 26;
+                    ucIndustryDropDown_Minute.DataBind();
+                }));
                 //获取联系人
                 GetCollaborator();
                 list_De_job_title = SetConditionManage.GetInstance().GetDeJobTitle();
@@ -127,8 +130,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         bindCBModel.Remarks = getInfo.tmp_message[i].msg;
                         List_BindCBModel.Add(bindCBModel);
                     }
-                    this.ucIndustryDropDown1.List_DataSource = List_BindCBModel;
-                    this.ucIndustryDropDown1.DataBind();
+                    Invoke(new Action(() =>
+                    {
+                        this.ucIndustryDropDown1.List_DataSource = List_BindCBModel;
+                        this.ucIndustryDropDown1.DataBind();
+                    }));
                 }
                 // The company name is kept in transSetting together with the forwarding templates,
                 // which are set further down.
