@@ -667,7 +667,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             this.dSk_btnCanel.ShowButtonBorder = false;
             this.dSk_btnCanel.Size = new Size(80, 32);
             this.dSk_btnCanel.TabIndex = 188;
-            this.dSk_btnCanel.Text = "确定";
+            this.dSk_btnCanel.Text = "取消";
             this.dSk_btnCanel.TextAlign = ContentAlignment.MiddleCenter;
             this.dSk_btnCanel.TextPadding = 0;
             this.dSk_btnCanel.Click += new EventHandler(this.dSk_btnCanel_Click);
@@ -715,7 +715,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             this.dSk_btnOK.ShowButtonBorder = false;
             this.dSk_btnOK.Size = new Size(80, 32);
             this.dSk_btnOK.TabIndex = 189;
-            this.dSk_btnOK.Text = "";
+            this.dSk_btnOK.Text = "确定";
             this.dSk_btnOK.TextAlign = ContentAlignment.MiddleCenter;
             this.dSk_btnOK.TextPadding = 0;
             this.dSk_btnOK.Click += new EventHandler(this.dSk_btnOK_Click);
