@@ -108,9 +108,10 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             BUserEmail bUserEmail = BUserEmail.GetInstance();
             List<BindCBModel> xx = new List<BindCBModel>();
             List<MUserEmail> yy = bUserEmail.Query();
-            // The "all mailboxes" entry is always first and uses the non-numeric id "all". The
-            // list still has this one entry when the user has no mailboxes.
-            xx.Add(new BindCBModel() { Id="all",Name= "不限定邮箱" });
+            // The "all mailboxes" entry is always first and uses the id -1, which the mail robot
+            // (AutoSaveEmail) reads as every mailbox. The list still has this one entry when the
+            // user has no mailboxes.
+            xx.Add(new BindCBModel() { Id="-1",Name= "不限定邮箱" });
             if (yy != null && yy.Count > 0)
             {
                 foreach (var m in yy)
@@ -370,13 +371,13 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         /// <summary>
         /// A mailbox that is automatic but not active must be bound before it can be selected.
         /// Cancelling the binding dialog sets IsContinue to false and keeps the previous selection.
-        /// For "all", this check runs only when the user has exactly one mailbox.
+        /// For "all" (-1), this check runs only when the user has exactly one mailbox.
         /// </summary>
         private void ddl_email_SelectBefore(object sender, EVLAVAN.HR.Controls.DropDownListSelectBeforeEventArgs e)
         {
             BindCBModel bind = e.SelectObj as BindCBModel;
             
-            if (bind.Id == "all")
+            if (bind.Id == "-1")
             {
                 var uses= BUserEmail.GetInstance().Query();
                 if (uses.Count == 1 && uses[0].is_auto && !uses[0].is_active)
