@@ -59,13 +59,19 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             ScrollbarManage.SetScrollBar(this.pnl_content);
             pnl_load.BringToFront();
 
-            // Only the outer list is copied. The SearchCondition objects are shared with the
-            // caller, and the select handler edits their conditionList in place.
+            // The conditions and their items are copied, because the select handler edits them in
+            // place and the caller's list must stay as it was when the dialog is cancelled.
             if (list != null && list.Count > 0)
             {
                 foreach (var item in list)
                 {
-                    searchConditionList.Add(item);
+                    searchConditionList.Add(new SearchCondition
+                    {
+                        condition = item.condition,
+                        conditionName = item.conditionName,
+                        filterKey = item.filterKey,
+                        conditionList = item.conditionList == null ? null : item.conditionList.Select(c => new ConditionItem { index = c.index, id = c.id, name = c.name, IsSelect = c.IsSelect, value = c.value, obj = c.obj }).ToList()
+                    });
                 }
             }
 
