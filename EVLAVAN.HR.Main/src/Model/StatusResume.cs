@@ -19,9 +19,9 @@ namespace EVLAVAN.HR.Main.Model
         public string sex
         {
             get => _sex;
-            // Any value other than "男", including null or an empty string, is stored as "女", so
-            // this property only ever holds one of those two strings.
-            set => _sex = value == "男" ? "男" : "女";
+            // Only "男" or "女" is kept; any other value, including null or an empty string, is
+            // stored as null, so a missing sex is not shown as either.
+            set => _sex = value == "男" || value == "女" ? value : null;
         }
 
         private string _sex;
