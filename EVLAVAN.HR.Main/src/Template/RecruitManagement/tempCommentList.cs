@@ -11,7 +11,7 @@ using EVLAVAN.HR._2haoZP.Common;
 namespace EVLAVAN.HR.Main.Template.RecruitManagement
 {
     /// <summary>
-    /// List entry for one candidate note: time, operator name and role, note type and text.
+    /// List entry for one candidate note: time, operator name, note type and text.
     /// </summary>
     public class tempCommentList : DSkinListItemTemplate
     {
@@ -25,35 +25,24 @@ namespace EVLAVAN.HR.Main.Template.RecruitManagement
 
         protected override void OnLoad(EventArgs e)
         {
-            // Any missing field makes ToString throw; the exception is logged, and controls set
-            // before it keep their new values.
+            // The entry reads a CommentModel. Any missing field makes ToString throw; the exception
+            // is logged, and controls set before it keep their new values.
             try
             {
                 base.OnLoad(e);
 
-                // A non-null face adds two leading spaces to the text, leaving room for the marker
+                // A non-null icon adds two leading spaces to the text, leaving room for the marker
                 // image drawn at its start.
-                string strFaceUrl = base.Eval("face") != null ? "  " : "";
-                string userName = string.Empty;
-                if (base.Eval("nickname") != null)
-                {
-                    userName = string.Format("{0}[{1}]", base.Eval("nickname").ToString(), base.Eval("rolename").ToString());
-                }
-                else
-                {
-                    // Without a nickname only the role name is shown; a null rolename throws here
-                    // and is logged below.
-                    userName = base.Eval("rolename").ToString();
-                }
-                dui_lb_updateTime.Text = base.Eval("created").ToString();
-                dui_txt_content.Text = strFaceUrl + userName;
-                dui_lb_name.Text = base.Eval("truename").ToString();
-                dui_lb_name.ToolTip = base.Eval("truename").ToString();
-                dui_lb_status.Text = base.Eval("statusName").ToString();
+                string strFaceUrl = base.Eval("icoImg") != null ? "  " : "";
+                dui_lb_updateTime.Text = base.Eval("UpdateTime").ToString();
+                dui_txt_content.Text = strFaceUrl + base.Eval("Content");
+                dui_lb_name.Text = base.Eval("name").ToString();
+                dui_lb_name.ToolTip = base.Eval("name").ToString();
+                dui_lb_status.Text = base.Eval("status_text").ToString();
                 // The button carries this entry's row data, which the click handler sends with the
                 // Delete task.
                 dui_btn_delete.Tag = this.RowData;
-                pic.Image = base.Eval("face") != null ? (Image)base.Eval("face") : null;
+                pic.Image = base.Eval("icoImg") != null ? (Image)base.Eval("icoImg") : null;
                 // Called directly so the height is fitted to the text just set, before any
                 // SizeChanged event fires.
                 dui_txt_content_SizeChanged(null, null);
