@@ -133,6 +133,23 @@ namespace Program.Tests.Browser
         }
 
         [Fact]
+        public void DownloadHandledByThePageGoesBackToTheHost()
+        {
+            using (var form = new Form())
+            {
+                var browser = new DSkinBlinkBrowserClient { Dock = DockStyle.Fill };
+                browser.Download += (s, e) => e.Handled = true;
+                form.Controls.Add(browser);
+                form.Show();
+                // The host's side: its MbClientAPI on the client's port, called as IPCMbBrowser.OnDownload calls it.
+                var host = new BelriRio.IPC.MbClientAPI(MiniBlinkInit.GetInstance().ClientPortName);
+                var download = new DownloadEventArgs { Url = BrowserFixture.Site + "resume.pdf" };
+                typeof(BelriRio.IPC.MbClientAPI).GetMethod("OnDownload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(host, new object[] { browser.guid, download });
+                Assert.True(download.Handled);
+            }
+        }
+
+        [Fact]
         public void CrawlerCollectsTheHookedResponses()
         {
             using (var crawler = new MBCrawler(null))

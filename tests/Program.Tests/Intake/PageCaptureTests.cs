@@ -90,6 +90,28 @@ namespace Program.Tests.Intake
         }
 
         [Fact]
+        public void CloseOtherTabsKeepsTheSelectedTab()
+        {
+            using (var form = new GrabResumeForm())
+            {
+                form.Show();
+                foreach (string page in new[] { "a", "b", "c" })
+                    Assert.True(form.AddNewBrowserTab("http://127.0.0.1:18733/" + page, string.Empty));
+                var bar = PageScript.Field<DSkin.Controls.DSkinTabBar>(form, "TabBar_Invite");
+                Assert.Equal(3, bar.Items.Count);
+                // The user picks the second tab, then 关闭其他标签页 in the tab bar's menu.
+                var second = (DSkin.Controls.DSkinTabItem)bar.Items[1];
+                second.SetSelect();
+                ucResumeGrab kept = form.GetBrowser;
+                PageScript.Field<ToolStripMenuItem>(form, "关闭其他标签页").PerformClick();
+                Assert.Equal(1, bar.Items.Count);
+                Assert.Same(second, bar.Items[0]);
+                Assert.Equal("http://127.0.0.1:18733/b", bar.Items[0].ToolTip);
+                Assert.Same(kept, form.GetBrowser);
+            }
+        }
+
+        [Fact]
         public void CaptureWithoutPhoneLeftPendingOpensTheNoPhoneFormFromItsLink()
         {
             var record = new ucResumeGrabRecord { Dock = DockStyle.Fill };
