@@ -125,6 +125,49 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 82: the move task form's 设置其他过滤条件 opens 其他过滤条件 (FrmOtherTrigger) on the task's filter: its 确定 keeps
+        /// the remark typed there (the task form counts it on its badge), its 取消 closes and leaves the filter as it was.</summary>
+        [Fact]
+        public void OtherFilterIsKeptByConfirmAndLeftByCancel()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                var form = new EVLAVAN.HR.Main.Forms.Robot.FrmMoveResumeTask();
+                // The dialog is modal: the timer types the remark and clicks the button that reads the label.
+                Action<string, string> other = (remark, label) =>
+                {
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.Forms.Robot.FrmOtherTrigger>().Where(f => f.Visible).ToList().ForEach(f =>
+                        {
+                            timer.Stop();
+                            PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(f, "txtAddRemarks").Text = remark;
+                            var button = Controls.Ui.All(f).OfType<EVLAVAN.HR.Controls.SmButton>().FirstOrDefault(b => b.Text == label);
+                            if (button == null) f.Close(); else Controls.Ui.Click(button);
+                        });
+                        timer.Start();
+                        PageScript.Run(form, "btn_SetOtherCondition_Click");
+                    }
+                };
+                Func<string> kept = () => PageScript.Field<EVLAVAN.HR.Main.Model.Robot.OtherFilter>(form, "otherFilter").content;
+                try
+                {
+                    form.Show();
+                    Assert.True(PageScript.Pump(() => PageScript.Field<Control>(form, "pnl_main").Visible));
+                    other("只要本科", "确定");
+                    Assert.Equal("只要本科", kept());
+                    Assert.Equal("1", PageScript.Field<DSkin.DirectUI.DuiLabel>(form, "lb_setOtherCondition_num").Text);
+                    other("只要硕士", "取消");
+                    Assert.Equal("只要本科", kept());
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            }
+        }
+
         /// <summary>Job 84: the run log reads the team's records with the list form's filters (types 1-3, statuses 1-2, "0" for all).</summary>
         [Fact]
         public void RunLogListsTheTeamsRecordsByFilter()

@@ -3,6 +3,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using EVLAVAN.HR.Main.Forms.RecruitManagement;
 using EVLAVAN.HR.Main.Model;
+using EVLAVAN.HR.Main.Template.RecruitManagement;
+using DSkin.DirectUI;
 using Program.Tests.Candidate;
 using Xunit;
 
@@ -10,7 +12,8 @@ namespace Program.Tests.Library
 {
     /// <summary>
     /// Comment and evaluate (job 33) as the detail's 评价 runs it: a tone (feedback tag) saved in 常用语标签设置 (FrmVerbalTrick)
-    /// is offered by the evaluation form (CommentForm), whose 保存 keeps the comment with that tone and a record of it.
+    /// is offered by the evaluation form (CommentForm), whose 保存 keeps the comment with that tone and a record of it;
+    /// opened again, the form lists the comment with its text and operator.
     /// </summary>
     [Collection("candidate")]
     public class CommentTests
@@ -49,6 +52,16 @@ namespace Program.Tests.Library
             var comment = server.State()["comments"].Last();
             Assert.Equal(new object[] { 2, "沟通顺利，安排复试", "积极", "2" }, new object[] { (int)comment["resume_id"], (string)comment["content"], (string)comment["tag"], (string)comment["style_id"] });
             Assert.Contains(server.State()["records"], r => (int)r["rid"] == 2 && ((string)r["content"]).Contains("沟通顺利"));
+
+            // Opened again, its list shows the stored comment: an entry with its text in the content box and its operator beside it.
+            using (var again = new CommentForm { ResumeId = 2 })
+            {
+                again.Show();
+                var list = Controls.Ui.Field<DSkin.Controls.DSkinListBox>(again, "ListBox_comment");
+                CandidateFixture.Pump(() => again.List_DataSource != null && list.DataSource != null);
+                var entry = list.Items.OfType<tempCommentList>().First(i => Controls.Ui.Field<DuiTextBox>(i, "dui_txt_content").Text.Trim() == "沟通顺利，安排复试");
+                Assert.Equal("Ann", Controls.Ui.Field<DuiLabel>(entry, "dui_lb_name").Text);
+            }
         }
     }
 }
