@@ -53,6 +53,44 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 81: FrmSaveEmailTask's 确定 with 不限定邮箱 kept saves the task for every mailbox, from_where1 [-1]
+        /// (what AutoSaveEmail reads as every mailbox).</summary>
+        [Fact]
+        public void MailTaskForEveryMailboxIsSaved()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                // ann's rights (110, 224: the robot and its mail tasks), loaded as at sign-in.
+                Type authority = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR.Main.Common.AuthorityManage");
+                object rights = authority.GetMethod("GetInstance", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                authority.GetMethod("UpdatePermission", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rights, null);
+                MethodInfo has = authority.GetMethod("IsPermission", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.True(PageScript.Pump(() => new[] { 110, 224 }.All(p => (bool)has.Invoke(rights, new[] { Enum.ToObject(has.GetParameters()[0].ParameterType, p) }))));
+                // The resume sources are the server's list, synchronised once a process; one is kept as the sync keeps it.
+                if (!EVLAVAN.HR.BLL.BResumeSource.GetInstance().Query().Any(k => k.id == 1))
+                    EVLAVAN.HR.BLL.BResumeSource.GetInstance().Add(new EVLAVAN.HR.Model.MResumeSource { id = 1, name = "智联招聘", sort = 1 });
+                using (var form = new EVLAVAN.HR.Main.Forms.Robot.FrmSaveEmailTask())
+                using (var confirm = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    form.Show();
+                    PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_task_name").Text = "全部邮箱";
+                    PageScript.Field<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_email").SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Name", "不限定邮箱");
+                    PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_key").Text = "java";
+                    PageScript.Field<EVLAVAN.HR.Main.usContrl.ucConditionFolderDropUp>(form, "cb_Path").SelectFolder =
+                        new EVLAVAN.HR.Main.Model.FolderTreeNode_new { folder = new EVLAVAN.HR.Model.MLocalFolder { id = 5, uid = 501, type = 1, folder_name = "简历" } };
+                    PageScript.Field<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_Source").SetSelectItemByField<EVLAVAN.HR.Model.MResumeSource>("id", 1);
+                    confirm.Tick += (s, e) => Application.OpenForms.OfType<FrmMessageBox>().ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                    confirm.Start();
+                    PageScript.Run(form, "btn_ok_Click");
+                    Assert.True(PageScript.Pump(() => form.DialogResult == DialogResult.OK), PageScript.Field<Control>(form, "lb_msg").Text);
+                }
+                var task = (JObject)server.State()["tasks"].Single();
+                Assert.Equal("全部邮箱", (string)task["task_name"]);
+                Assert.Equal(new[] { -1 }, task["rule"]["from_where1"].ToObject<int[]>());
+            }
+        }
+
         /// <summary>Job 80: the robot console shows the stand-in's task statistics on its cards.</summary>
         [Fact]
         public void ConsoleShowsRunningAndStoppedTasks()
