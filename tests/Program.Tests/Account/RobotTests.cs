@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EVLAVAN.HR.Common.Enums;
+using EVLAVAN.HR.Controls;
+using EVLAVAN.HR.Controls.DirectUI;
 using EVLAVAN.HR.Main;
+using EVLAVAN.HR.Main.Forms.Robot;
+using EVLAVAN.HR.Main.Model;
 using Newtonsoft.Json.Linq;
 using Program.Tests.Browser;
 using Xunit;
@@ -198,6 +203,35 @@ namespace Program.Tests.Account
                     Assert.Equal("1", PageScript.Field<DSkin.DirectUI.DuiLabel>(form, "lb_setOtherCondition_num").Text);
                     other("只要硕士", "取消");
                     Assert.Equal("只要本科", kept());
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            }
+        }
+
+        /// <summary>Jobs 82-83: the move and forward task forms hand their conditions to FrmSetResumeCondition and take them back
+        /// only on 保存; a choice changed in it and then cancelled leaves the task's conditions as they were.</summary>
+        [Fact]
+        public void CancelledConditionDialogLeavesTheTasksConditions()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                var conditions = new List<SearchCondition> { new SearchCondition { conditionName = "Read", conditionList = new List<ConditionItem> { new ConditionItem { id = 1, name = "企业已下载" } } } };
+                var form = new FrmSetResumeCondition(conditions);
+                try
+                {
+                    form.Show();
+                    var read = PageScript.Field<SmDuiSelectList>(form, "smselectList_Read");
+                    Assert.True(PageScript.Pump(() => read.SelectedItems.Length == 1));
+                    // One choice at a time: picking 企业未下载 lets 企业已下载 go.
+                    Controls.Ui.Click(read.Items.OfType<SmListItemTemplate>().Single(i => ((ConditionItem)i.RowData).id == 2));
+                    Assert.Equal(2, ((ConditionItem)((SmListItemTemplate)read.SelectedItems.Single()).RowData).id);
+                    Controls.Ui.Click(Controls.Ui.Find<Control>(form, "btn_cancel"));
+                    Assert.Null(form.List_SearchCondition);
+                    Assert.Equal(new[] { 1 }, conditions.Single().conditionList.Select(c => c.id));
                 }
                 finally
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -7,6 +8,8 @@ using EVLAVAN.HR.Common.Enums;
 using EVLAVAN.HR.Common.Modl;
 using EVLAVAN.HR.Main;
 using EVLAVAN.HR.Main.Common;
+using EVLAVAN.HR.Main.Forms.Resume;
+using EVLAVAN.HR.Main.Model;
 using EVLAVAN.HR.Model;
 using Newtonsoft.Json.Linq;
 using Program.Tests.Account;
@@ -78,6 +81,37 @@ namespace Program.Tests.Intake
             // BindAccountResponse made the folder manager for ann and her two local folders: later tests start without them.
             if (!existed) instance.SetValue(null, null);
             BLocalFolder.GetInstance().RemoveFolder(new System.Collections.Generic.List<int> { 9101, 9102 });
+        }
+
+        /// <summary>A refused sign-in that the push socket reports to the login form ({"success":false,"error":…}) shows its error
+        /// over the form, which closes with it.</summary>
+        [Fact]
+        public void RefusedAccountLoginShowsItsErrorAndClosesTheLoginForm()
+        {
+            var socket = SocketManage.GetInstance();
+            var form = new QcwyLoginForm(null) { SelectFolder = new FolderTreeNode_new() };
+            form.BindClick += (type, state) => { };
+            // The socket's receive thread hands the message of a 1.0.0.34 reply to SaveAccountData.
+            form.Shown += (s, e) => new Thread(() => ((SocketManage.SaveAccountDataEventHandler)typeof(SocketManage).GetField("SaveAccountData", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(socket))(socket, "{\"success\":false,\"error\":\"账号或密码错误\"}")) { IsBackground = true }.Start();
+            string shown = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
+                    if (box != null)
+                    {
+                        shown = Ui.Field<DSkin.DirectUI.DuiHtmlLabel>(box, "lb_msghtml").Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                form.Show();
+                Program.Tests.Browser.PageScript.Pump(() => shown != null && form.IsDisposed);
+            }
+            Assert.Contains("账号或密码错误", shown);
+            Assert.True(form.IsDisposed);
         }
     }
 }
