@@ -75,16 +75,16 @@ namespace Program.Tests.Account
                 // The resume sources are the server's list, synchronised once a process; one is kept as the sync keeps it.
                 if (!EVLAVAN.HR.BLL.BResumeSource.GetInstance().Query().Any(k => k.id == 1))
                     EVLAVAN.HR.BLL.BResumeSource.GetInstance().Add(new EVLAVAN.HR.Model.MResumeSource { id = 1, name = "智联招聘", sort = 1 });
-                using (var form = new EVLAVAN.HR.Main.Forms.Robot.FrmSaveEmailTask())
+                using (var form = new FrmSaveEmailTask())
                 using (var confirm = new System.Windows.Forms.Timer { Interval = 200 })
                 {
                     form.Show();
                     PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_task_name").Text = "全部邮箱";
-                    PageScript.Field<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_email").SetSelectItemByField<EVLAVAN.HR.Main.Model.BindCBModel>("Name", "不限定邮箱");
+                    PageScript.Field<SmDuiDropDownList>(form, "ddl_email").SetSelectItemByField<BindCBModel>("Name", "不限定邮箱");
                     PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txt_key").Text = "java";
                     PageScript.Field<EVLAVAN.HR.Main.usContrl.ucConditionFolderDropUp>(form, "cb_Path").SelectFolder =
-                        new EVLAVAN.HR.Main.Model.FolderTreeNode_new { folder = new EVLAVAN.HR.Model.MLocalFolder { id = 5, uid = 501, type = 1, folder_name = "简历" } };
-                    PageScript.Field<EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList>(form, "ddl_Source").SetSelectItemByField<EVLAVAN.HR.Model.MResumeSource>("id", 1);
+                        new FolderTreeNode_new { folder = new EVLAVAN.HR.Model.MLocalFolder { id = 5, uid = 501, type = 1, folder_name = "简历" } };
+                    PageScript.Field<SmDuiDropDownList>(form, "ddl_Source").SetSelectItemByField<EVLAVAN.HR.Model.MResumeSource>("id", 1);
                     confirm.Tick += (s, e) => Application.OpenForms.OfType<FrmMessageBox>().ToList().ForEach(f => f.DialogResult = DialogResult.OK);
                     confirm.Start();
                     PageScript.Run(form, "btn_ok_Click");
@@ -176,17 +176,17 @@ namespace Program.Tests.Account
             using (var server = new AccountServer())
             {
                 server.SignIn("ann", "pw-501");
-                var form = new EVLAVAN.HR.Main.Forms.Robot.FrmMoveResumeTask();
+                var form = new FrmMoveResumeTask();
                 // The dialog is modal: the timer types the remark and clicks the button that reads the label.
                 Action<string, string> other = (remark, label) =>
                 {
                     using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                     {
-                        timer.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.Forms.Robot.FrmOtherTrigger>().Where(f => f.Visible).ToList().ForEach(f =>
+                        timer.Tick += (s, e) => Application.OpenForms.OfType<FrmOtherTrigger>().Where(f => f.Visible).ToList().ForEach(f =>
                         {
                             timer.Stop();
                             PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(f, "txtAddRemarks").Text = remark;
-                            var button = Controls.Ui.All(f).OfType<EVLAVAN.HR.Controls.SmButton>().FirstOrDefault(b => b.Text == label);
+                            var button = Controls.Ui.All(f).OfType<SmButton>().FirstOrDefault(b => b.Text == label);
                             if (button == null) f.Close(); else Controls.Ui.Click(button);
                         });
                         timer.Start();
