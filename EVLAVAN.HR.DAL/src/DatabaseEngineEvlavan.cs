@@ -97,9 +97,8 @@ namespace EVLAVAN.HR.DAL
                 string BaseDirectory = Directory.GetParent(sApplicationDirectory).Parent.FullName;
                 if (File.Exists(Path.Combine(BaseDirectory, "DB", DbName.Evlavan)))
                 {
-                    // Source and target are the same path, so the copy replaces the file with
-                    // itself and leaves its contents as they are.
-                    File.Copy(Path.Combine(BaseDirectory, "DB", DbName.Evlavan), Path.Combine(BaseDirectory, "DB", DbName.Evlavan), true);
+                    // The copy kept in the DB folder replaces the database file the engine opens.
+                    File.Copy(Path.Combine(BaseDirectory, "DB", DbName.Evlavan), Path.Combine(BaseDirectory, StaticHelper.DbRelativeFolder, DbName.Evlavan), true);
                     return;
                 }
             }

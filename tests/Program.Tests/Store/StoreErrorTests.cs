@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Common;
+using EVLAVAN.HR.DAL;
 using EVLAVAN.HR.Model;
 using Xunit;
 
@@ -27,6 +29,34 @@ namespace Program.Tests.Store
         public void ResumeSyncedAgainReplacesItsRow()
         {
             store.Run(DuplicateResume);
+        }
+
+        [Fact]
+        public void OldResumeDatabaseIsRestoredFromTheDbFolder()
+        {
+            store.Run(RestoreOldDatabase);
+        }
+
+        private static void RestoreOldDatabase()
+        {
+            string data = StoreFixture.DataFile(DbName.Evlavan);
+            string copy = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(data)), "DB", DbName.Evlavan);
+            SQLLiteHelper helper = new SQLLiteHelper(DbName.Evlavan);
+            Assert.Equal("12270", helper.PragmaData("PRAGMA user_version"));
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            try
+            {
+                File.Copy(data, copy, true);
+                helper.ExecuteSql("PRAGMA user_version = 5;", (string)null);
+
+                // A version of 8 or less is replaced by the copy kept in the DB folder.
+                Activator.CreateInstance(typeof(DatabaseEngineEvlavan), true);
+                Assert.Equal("12270", helper.PragmaData("PRAGMA user_version"));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(copy), true);
+            }
         }
 
         private static void MissingFile()
