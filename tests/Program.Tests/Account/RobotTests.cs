@@ -168,6 +168,28 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 82: 其他过滤条件's 确定 refused for a tag over 8 characters counts nothing; kept, position and status
+        /// count once and the tag once.</summary>
+        [Fact]
+        public void RefusedOtherFilterCountsNothing()
+        {
+            using (var server = new AccountServer())
+            using (var form = new FrmOtherTrigger())
+            {
+                server.SignIn("ann", "pw-501");
+                var filter = PageScript.Field<EVLAVAN.HR.Main.Model.Robot.OtherFilter>(form, "otherFilter");
+                filter.job_title = 3; filter.job_title_text = "java"; filter.status = 2; filter.status_text = "初试"; filter.isread = -1;
+                form.Show();
+                var tag = PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(form, "txtNewLable");
+                tag.Text = "123456789";
+                PageScript.Run(form, "dSk_btnOK_Click");
+                PageScript.Run(form, "dSk_btnOK_Click");
+                tag.Text = "急招";
+                PageScript.Run(form, "dSk_btnOK_Click");
+                Assert.Equal(2, PageScript.Field<int>(form, "_checkCount"));
+            }
+        }
+
         /// <summary>Job 82: the move task form's 设置其他过滤条件 opens 其他过滤条件 (FrmOtherTrigger) on the task's filter: its 确定 keeps
         /// the remark typed there (the task form counts it on its badge), its 取消 closes and leaves the filter as it was.</summary>
         [Fact]

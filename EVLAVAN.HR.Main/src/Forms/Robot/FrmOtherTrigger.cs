@@ -196,6 +196,14 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     }
                 }
 
+                // The tag-length check runs before anything is counted or written, so a refused
+                // press leaves checkCount as it was. The text box itself accepts up to 16 characters.
+                if (txtNewLable.Text.Length > 8)
+                {
+                    dSk_lblMsg.Text = "请输入有效的新标签名(1-8位)";
+                    return;
+                }
+
                 if (ucButton_SetPosition.Tag != null || ucButton_SetStatus.Tag != null)
                     this.checkCount++;
                 else
@@ -204,15 +212,6 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     otherFilter.job_title_text = "";
                     otherFilter.status = 0;
                     otherFilter.status_text = "";
-                }
-
-                // The tag-length check runs after checkCount may already have been incremented, so
-                // pressing OK twice with an over-long tag counts the position/status choice twice.
-                // The text box itself accepts up to 16 characters.
-                if (txtNewLable.Text.Length > 8)
-                {
-                    dSk_lblMsg.Text = "请输入有效的新标签名(1-8位)";
-                    return;
                 }
 
                 if (ucButton_SetPosition.Tag != null)
