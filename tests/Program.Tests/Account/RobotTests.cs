@@ -168,6 +168,21 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 83: the forward task list whose request fails (the server gone) takes its loading overlay down.</summary>
+        [Fact]
+        public void FailedForwardListTakesDownItsLoadingOverlay()
+        {
+            using (var server = new AccountServer())
+                server.SignIn("ann", "pw-501");
+            using (var list = new FrmForwardResumeList())
+            {
+                list.Show();
+                var loading = PageScript.Field<Control>(list, "ucLoading");
+                Assert.True(loading.Visible);
+                Assert.True(PageScript.Pump(() => !loading.Visible));
+            }
+        }
+
         /// <summary>Job 82: 其他过滤条件's 确定 refused for a tag over 8 characters counts nothing; kept, position and status
         /// count once and the tag once.</summary>
         [Fact]

@@ -358,6 +358,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 ShowError("加载列表失败", false);
                 EVLAVAN.HR._2haoZP.Common.WebApi.Log("FrmListTask:GetTaskList" + ex.ToString());
+                // An empty list takes the loading overlay down and shows the no-data panel.
+                BindData(new List<TaskModel>(), totalCount, _pageSize);
             }
         }
 

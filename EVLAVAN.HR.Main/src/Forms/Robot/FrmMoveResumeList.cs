@@ -470,6 +470,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 ShowError("获取列表异常", false);
                 WebApi.Log("获取任务列表LoadFrmMoveResumeList错误信息：" + er.ToString());
+                // An empty list takes the loading overlay down and shows the no-data panel.
+                BindData(new List<TaskModel>(), totalCount, _pageSize);
             }
         }
         /// <summary>

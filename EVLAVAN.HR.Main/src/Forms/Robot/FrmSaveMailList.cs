@@ -413,6 +413,8 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             {
                 this.ShowError("获取任务列表异常");
                 WebApi.Log("获取任务列表异常:" + ex.ToString());
+                // An empty list takes the loading overlay down and shows the no-data panel.
+                this.BindData(new List<TaskModel>(), this.totalCount, this._pageSize);
             }
         }
 
