@@ -168,6 +168,34 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 84: a mail task that has never run (no last run time) opens its run log from the row's 运行记录, with no time filter.</summary>
+        [Fact]
+        public void NeverRunTaskOpensItsRunLog()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                server.Call("SaveTask", 0, "m1", MailRule, "", 0, 1);
+                var list = new FrmSaveMailList();
+                try
+                {
+                    list.Show();
+                    var grid = PageScript.Field<DSkin.Controls.DSkinGridList>(list, "gl_Main");
+                    Assert.True(PageScript.Pump(() => grid.Rows.Count == 1));
+                    grid.SelectedItem = grid.Rows[0];
+                    ((EVLAVAN.HR.Main.Model.Robot.TaskModel)grid.Rows[0].RowData).exe_time_up = "";
+                    PageScript.Run(Controls.Ui.All(grid).OfType<EVLAVAN.HR.Main.Template.Robot.tempTaskStatus>().Single(), "btn_run_record_MouseClick");
+                    var log = Application.OpenForms.OfType<FrmTaskRunRecordList>().Single();
+                    Assert.Equal("m1", log.TaskName);
+                    Assert.Null(log.RunTime);
+                }
+                finally
+                {
+                    Application.OpenForms.OfType<Form>().Where(f => f.GetType().Namespace.EndsWith("Robot")).ToList().ForEach(f => f.Dispose());
+                }
+            }
+        }
+
         /// <summary>Job 83: the forward task list whose request fails (the server gone) takes its loading overlay down.</summary>
         [Fact]
         public void FailedForwardListTakesDownItsLoadingOverlay()

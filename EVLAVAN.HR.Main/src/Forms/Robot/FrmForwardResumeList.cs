@@ -107,9 +107,9 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                             // The run log is filtered from the task's upper execution time up to
                             // one hour past the server's current time. For example, if exe_time_up
                             // is "2024-01-01 08:00" and the server time is 10:00, the range is
-                            // 08:00 to 11:00. exe_time_up must be text that DateTime.Parse
-                            // accepts.
-                            EVLAVAN.HR.Main.Common.Robot.SingleRobotForm.GetInstance().ShowTaskRunRecordList(currentModle.task_name, 3, 0, new SmSelectionRange(DateTime.Parse(currentModle.exe_time_up), UserToken.ServerTimeNow.AddHours(1)));
+                            // 08:00 to 11:00. A task that has never run (empty or unparsable
+                            // exe_time_up) opens its log with no time filter (null).
+                            EVLAVAN.HR.Main.Common.Robot.SingleRobotForm.GetInstance().ShowTaskRunRecordList(currentModle.task_name, 3, 0, DateTime.TryParse(currentModle.exe_time_up, out DateTime lastRun) ? new SmSelectionRange(lastRun, UserToken.ServerTimeNow.AddHours(1)) : null);
                             break;
                         case "开关状态":
                             // A status of 1 means the task is running, so the toggle asks to kill

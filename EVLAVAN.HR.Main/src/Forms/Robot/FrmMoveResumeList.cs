@@ -164,7 +164,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     {
                         case ConstTask.Task_OpenLog:
                             //查看脚本日志
-                            SingleRobotForm.GetInstance().ShowTaskRunRecordList(model.task_name, (int)EnumTaskType.移动人才, 0, new SmSelectionRange(DateTime.Parse(model.exe_time_up), UserToken.ServerTimeNow.AddHours(1)));
+                            SingleRobotForm.GetInstance().ShowTaskRunRecordList(model.task_name, (int)EnumTaskType.移动人才, 0, DateTime.TryParse(model.exe_time_up, out DateTime lastRun) ? new SmSelectionRange(lastRun, UserToken.ServerTimeNow.AddHours(1)) : null);
                             break;
 
                         #region 启动/停止任务事件

@@ -129,13 +129,16 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     switch (k.TaskName)
                     {
                         // The run-record range starts at the task's last run and ends one hour
-                        // past server time. DateTime.Parse throws on an empty or unparsable
-                        // exe_time_up; that exception leaves this lambda and is not caught by the
-                        // try in the load method, which has already returned.
+                        // past server time. A task that has never run (empty or unparsable
+                        // exe_time_up) opens its log with no time filter (null).
                         case ConstTask.Task_OpenLog:
-                            SmSelectionRange selectionRange = new SmSelectionRange();
-                            selectionRange.Start = DateTime.Parse(model.exe_time_up);
-                            selectionRange.End = UserToken.ServerTimeNow.AddHours(1);
+                            SmSelectionRange selectionRange = null;
+                            if (DateTime.TryParse(model.exe_time_up, out DateTime lastRun))
+                            {
+                                selectionRange = new SmSelectionRange();
+                                selectionRange.Start = lastRun;
+                                selectionRange.End = UserToken.ServerTimeNow.AddHours(1);
+                            }
                             SingleRobotForm.GetInstance().ShowTaskRunRecordList(model.task_name, 1, 0, selectionRange);
                             break;
 
