@@ -155,10 +155,9 @@ namespace EVLAVAN.HR.Main.usContrl.Team
             set
             {
                 this._selectId = value;
-                // The list box must already hold a List<BindCBModel> as its data source. The first
-                // matching row's index is used to pick from Items, relying on Items following data
-                // source order.
-                int index = (this.dSk_listBox.DataSource as List<BindCBModel>).FindIndex(new Predicate<BindCBModel>(this.IsSelectedItem));
+                // With no List<BindCBModel> bound nothing matches. The first matching row's index is
+                // used to pick from Items, relying on Items following data source order.
+                int index = (this.dSk_listBox.DataSource as List<BindCBModel>)?.FindIndex(new Predicate<BindCBModel>(this.IsSelectedItem)) ?? -1;
                 if (index >= 0)
                 {
                     this.dSk_listBox.SelectedItem = this.dSk_listBox.Items[index];
