@@ -79,7 +79,8 @@ namespace EVLAVAN.HR.Main.usContrl
                         this.pnl_ErrorMsg.Visible = false;
                         this.pnl_finish.Visible = true;
                         this.pnl_Importing.Visible = false;
-                        this.lb_Success.Text = string.Format("成功：共{0}个，导入中途可查看，请勿关闭软件", this._successCount);
+                        // The designer's 查看详情 link stays after the count; its click raises VeiwExcel.
+                        this.lb_Success.Text = string.Format("成功：共{0}个，导入中途可查看，请勿关闭软件 <a style=\"color: rgb(63, 110, 200); text-decoration: underline;\" href=\"查看详情\">查看详情</a>", this._successCount);
                         this.btn_Close.Visible = true;
                         this.btn_Close.BringToFront();
                     }
