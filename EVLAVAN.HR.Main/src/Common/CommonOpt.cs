@@ -271,13 +271,13 @@ namespace EVLAVAN.HR.Main.Common
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
         public static string GetOptHtml(string str)
         {
-            // Matches opening tags with or without attributes, and closing tags, made of lowercase
-            // letters only. Each match is passed through regSpa below.
-            Regex reg = new Regex(@"<[a-z]+[\s]+[^>]*>|<[a-z]+>?|</[a-z]+>");
-            // This is one character class, not a list of alternatives. It removes every character
-            // of the tag except those listed inside the brackets, so tags are reduced character by
-            // character.
-            Regex regSpa = new Regex(@"[^<color>|^</color>|^<br>|^</br>|^</li>|^<li>|^</ul>|^<ul>|^<strong>|^</strong>|^<a>|^</a>|^<p>|^</p>|^<div>|^</div>|^<span>|^</span>|^<h4>|^</h4>|^<font>|^</font>|^&nbsp; |^ $]");
+            // Matches opening tags with or without attributes, and closing tags, whose name is a
+            // lowercase letter followed by lowercase letters or digits (h4). Each match is passed
+            // through regSpa below.
+            Regex reg = new Regex(@"<[a-z][a-z0-9]*[\s]+[^>]*>|<[a-z][a-z0-9]*>?|</[a-z][a-z0-9]*>");
+            // A tag whose name is not one of those listed is removed whole; a listed one is kept as
+            // it is, attributes and all.
+            Regex regSpa = new Regex(@"^(?!</?(color|br|li|ul|strong|a|p|div|span|h4|font)\b)[\s\S]*");
             str = reg.Replace(str, m => regSpa.Replace(m.Value, ""));
             str = "<html><head><style type=\"text/css\">"
                 + "body {" + "font-family: Tahoma;" + "font-size: 9pt;" + "color: #333333;" + "}" + ".hrtitle{FONT    -WEIGHT:    " +
