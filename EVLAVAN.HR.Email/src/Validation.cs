@@ -21,7 +21,7 @@ namespace EVLAVAN.HR.Email
 
         public static bool IsSafeUserInfoString(this string str)
         {
-            return !Regex.IsMatch(str, @"^[a-zA-Z0-9]*$");
+            return Regex.IsMatch(str, @"^[a-zA-Z0-9]*$");
         }
 
         /// <summary>
