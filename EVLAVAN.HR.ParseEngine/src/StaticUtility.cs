@@ -516,10 +516,10 @@ namespace EVLAVAN.HR.ParseEngine
                 return temp;
             }
             Dictionary<string, int> dicValue = new Dictionary<string, int>();
-            dicValue.Add("五年以上", 11);
+            dicValue.Add("十一年以上", 11);
             dicValue.Add("十二年及以上", 12);            
             dicValue.Add("十三年以上", 13);            
-            dicValue.Add("十五年及以上", 14);            
+            dicValue.Add("十五年及以上", 15);            
             dicValue.Add("十五年以上", 15);            
             dicValue.Add("十年以上", 10);            
             dicValue.Add("九年及以上", 9);            
@@ -534,9 +534,9 @@ namespace EVLAVAN.HR.ParseEngine
             dicValue.Add("应届毕业生",0);
             dicValue.Add("在校生",0);
             dicValue.Add("无经验", 0);
-            // Keys are tested as substrings in enumeration order, and the first hit wins. A phrase
-            // that contains an earlier key, such as "十五年以上" containing "五年以上", returns that
-            // earlier key's value.
+            // Keys are tested as substrings in enumeration order, and the first hit wins, so a
+            // longer key comes before a shorter one that it contains ("十二年及以上" before
+            // "二年及以上").
             foreach (var item in dicValue)
             {
                 if (value.IndexOf(item.Key) > -1)

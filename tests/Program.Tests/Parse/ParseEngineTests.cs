@@ -137,6 +137,14 @@ namespace Program.Tests.Parse
         }
 
         [Fact]
+        public void WorkYearsInWordsGiveTheirNumber()
+        {
+            ParseResume resume = new ParseResume();
+            resume.SetElentisValue("年限", "十五年以上");
+            Assert.Equal(15, resume.job_year);
+        }
+
+        [Fact]
         public void FileThatIsNotAResumeFillsNoField()
         {
             string path = Temp("notes.txt", Encoding.UTF8.GetBytes("\uFEFF会议纪要：下周三讨论预算\r\n地点：三楼会议室\r\n"));
