@@ -669,6 +669,7 @@ namespace EVLAVAN.HR.Email
                 catch (Exception exp)
                 {
                     Config.LogEmail("接收邮件发生异常" + exp.ToString());
+                    isSuccess = false;
                 }
             }
             catch (Exception)

@@ -13,7 +13,7 @@ namespace Program.Tests.Email
     /// <summary>
     /// Mail server for the tests, from Debian's packages: dovecot (POP3, IMAP, LMTP) and OpenSMTPD
     /// (SMTP, delivering to dovecot over LMTP), on free ports of 127.0.0.1 with a config in a temp
-    /// folder. Mailboxes u1..u4@test.local, password "secret". OpenSMTPD offers SMTP AUTH only over
+    /// folder. Mailboxes u1..u5@test.local, password "secret". OpenSMTPD offers SMTP AUTH only over
     /// TLS, so dovecot's submission service (SubmissionPort) takes the logged-in sending, as a
     /// mailbox provider's SMTP server does, and relays it to OpenSMTPD.
     /// </summary>
@@ -27,7 +27,7 @@ namespace Program.Tests.Email
         {
             Directory.CreateDirectory(Dir + "/mail");
             Run("chmod", "777 " + Dir + "/mail");
-            string[] users = { "u1", "u2", "u3", "u4" };
+            string[] users = { "u1", "u2", "u3", "u4", "u5" };
             File.WriteAllLines(Dir + "/users", users.Select(u => u + "@test.local:{PLAIN}secret"));
             File.WriteAllLines(Dir + "/userbase", users.Select(u => u + " 65534:65534:" + Dir));
             File.WriteAllText(Dir + "/dovecot.conf", $@"base_dir = {Dir}/run

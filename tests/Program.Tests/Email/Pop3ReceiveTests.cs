@@ -37,6 +37,17 @@ namespace Program.Tests.Email
         [Fact]
         public void HelperReceivesNewMailsWithAttachmentAndInlineImageAndLaterOnlyTheNewOne()
         {
+            WithHelper(Receive);
+        }
+
+        [Fact]
+        public void NewMailReminderNamesTheStoredMailWhenAnotherFailsToDownload()
+        {
+            WithHelper(ReceiveWithOneDownloadFailing);
+        }
+
+        private void WithHelper(Action receive)
+        {
             StopHelper();
             EventHandler<SyncReceiveEmailEventArgs> onSynced = (s, e) => { if (e.email_id == id) synced.Set(); };
             EventHandler onAsked = (s, e) => asked.Set();
@@ -44,7 +55,7 @@ namespace Program.Tests.Email
             RemoteEmailClient.GetUserEmail += onAsked;
             try
             {
-                Receive();
+                receive();
             }
             finally
             {
@@ -54,7 +65,8 @@ namespace Program.Tests.Email
             }
         }
 
-        private void Receive()
+        /// <summary>Hands the helper a mailbox of the user's on the test server; returns the program's API to it.</summary>
+        private EmailServerAPI Mailbox(string user)
         {
             RemotingUtil.CreateRemoteEmailClient();
             EmailServerAPI api = new EmailServerAPI();
@@ -64,13 +76,42 @@ namespace Program.Tests.Email
             Assert.True(asked.WaitOne(60000));
             MUserEmail account = new MUserEmail
             {
-                id = id, uid = 7, MailAddress = "u2@test.local", MailUserName = "u2@test.local", Password = UtilityHelper.DESEncrypt("secret"),
+                id = id, uid = 7, MailAddress = user + "@test.local", MailUserName = user + "@test.local", Password = UtilityHelper.DESEncrypt("secret"),
                 PopUrl = "127.0.0.1", PopPort = server.Pop3Port, server_type = EnumEmail.ServerType.OtherPop3,
                 is_Timeing_Receive = true, Interval_Time = 600, ReceiveTime = DateTime.Now, is_active = true
             };
             api.InitDataBase(new List<MUserEmail> { account });
             api.CreateEmailDataBase(id);
+            return api;
+        }
 
+        private void ReceiveWithOneDownloadFailing()
+        {
+            EmailServerAPI api = Mailbox("u5");
+            server.Deliver("u5", MailServer.Message("Blocked", "<p>one</p>"));
+            // The server cannot read this message's file, so it answers its RETR with -ERR.
+            Process.Start("chmod", "000 \"" + Directory.GetFiles(Path.Combine(server.Dir, "mail", "u5@test.local", "new")).Single() + "\"").WaitForExit();
+            server.Deliver("u5", MailServer.Message("Arrived", "<p>two</p>"));
+            string reminded = null;
+            ManualResetEvent remind = new ManualResetEvent(false);
+            EventHandler<EmailReceiveRemidEventArgs> onRemind = (s, e) => { if (e.last_email.email_id == id) { reminded = e.last_email.server_id; remind.Set(); } };
+            RemoteEmailClient.EmailReceiveRemid += onRemind;
+            try
+            {
+                api.ReceiveMail(id);
+                Assert.True(remind.WaitOne(60000));
+            }
+            finally
+            {
+                RemoteEmailClient.EmailReceiveRemid -= onRemind;
+            }
+            // The new-mail reminder names the message that was stored, not the one that failed.
+            Assert.Equal("Arrived", Query($"select subject from email{id}_data where server_id=@server_id", new SQLiteParameter("@server_id", reminded)).Single()[0]);
+        }
+
+        private void Receive()
+        {
+            EmailServerAPI api = Mailbox("u2");
             server.Deliver("u2", MailServer.Message("Offer", "<p>Hello <img src=\"cid:logo@x\"></p>",
                 "--b1\r\nContent-Type: image/png; name=\"logo.png\"\r\nContent-ID: <logo@x>\r\nContent-Transfer-Encoding: base64\r\n\r\niVBORw0KGgo=\r\n"
                 + "--b1\r\nContent-Type: text/plain; name=\"cv.txt\"\r\nContent-Disposition: attachment; filename=\"cv.txt\"\r\n\r\ncurriculum vitae\r\n"));
