@@ -173,5 +173,42 @@ namespace Program.Tests.Start
                 Stop(server, data);
             }
         }
+
+        /// <summary>A re-login reply whose extras hold values but no nested extras still raises ReLogin, with no extras.</summary>
+        [Fact]
+        public void ReLoginReplyWithFlatExtrasStillPrompts()
+        {
+            Type webApi = typeof(LoginForm_new).Assembly.GetType("EVLAVAN.HR._2haoZP.Common.WebApi");
+            const BindingFlags statics = BindingFlags.NonPublic | BindingFlags.Static;
+            var prompts = new System.Collections.Generic.List<string>();
+            Action<string, int, JObject> reLogin = (msg, type, extras) => prompts.Add(type + " " + (extras == null));
+            EventInfo reLoginEvent = webApi.GetEvent("ReLogin", statics);
+            Delegate reLoginHandler = Delegate.CreateDelegate(reLoginEvent.EventHandlerType, reLogin.Target, reLogin.Method);
+            reLoginEvent.GetAddMethod(true).Invoke(null, new object[] { reLoginHandler });
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:18962/");
+            listener.Start();
+            new Thread(() =>
+            {
+                var ctx = listener.GetContext();
+                byte[] reply = System.Text.Encoding.UTF8.GetBytes("{\"success\":false,\"code\":98,\"extras\":{\"uid\":501}}");
+                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                ctx.Response.Close();
+            }).Start();
+            try
+            {
+                webApi.GetField("isStop", statics).SetValue(null, false);
+                MethodInfo post = webApi.GetMethod("WebApiPost", statics, null, new[] { typeof(string), typeof(string), typeof(System.Collections.Generic.Dictionary<string, string>), typeof(int) }, null);
+                var answer = (JObject)post.Invoke(null, new object[] { "http://127.0.0.1:18962/", "", null, 30000 });
+                Assert.Equal(98, answer["code"].Value<int>());
+                Assert.Equal(new[] { "98 True" }, prompts);
+            }
+            finally
+            {
+                reLoginEvent.GetRemoveMethod(true).Invoke(null, new object[] { reLoginHandler });
+                webApi.GetField("isStop", statics).SetValue(null, false);
+                listener.Close();
+            }
+        }
     }
 }

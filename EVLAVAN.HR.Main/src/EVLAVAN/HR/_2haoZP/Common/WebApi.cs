@@ -228,7 +228,7 @@ namespace EVLAVAN.HR._2haoZP.Common
                                 JObject extras = null;
                                 // extras is passed only when the response nests a non-empty extras
                                 // object inside extras. Otherwise ReLogin receives null.
-                                if (data["extras"] != null && data["extras"].HasValues && data["extras"]["extras"].HasValues)
+                                if (data["extras"] != null && data["extras"].HasValues && data["extras"]["extras"] != null && data["extras"]["extras"].HasValues)
                                 {
                                     extras = data["extras"]["extras"].Value<JObject>();
                                 }
