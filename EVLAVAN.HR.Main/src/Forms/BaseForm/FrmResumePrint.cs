@@ -542,11 +542,11 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 
             if (ddl_Color.Text == "彩色")
             {
-                e.PageSettings.Color = false;
+                e.PageSettings.Color = true;
             }
             else
             {
-                e.PageSettings.Color = true;
+                e.PageSettings.Color = false;
             }
         }
 
@@ -710,11 +710,11 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
 
             if (ddl_Color.Text == "彩色") //彩色
             {
-                this.printDocument1.PrinterSettings.DefaultPageSettings.Color = false;
+                this.printDocument1.PrinterSettings.DefaultPageSettings.Color = true;
             }
             else
             {
-                this.printDocument1.PrinterSettings.DefaultPageSettings.Color = true;
+                this.printDocument1.PrinterSettings.DefaultPageSettings.Color = false;
             }
 
             //释放旧资源
