@@ -481,8 +481,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 if (dui_btn_text.Text.Trim().Equals("请选择保存目录"))
                 {
                     //获取参数
-                    SaveResumePath();
-                    if (string.IsNullOrEmpty(folderId))
+                    if (!SaveResumePath() || string.IsNullOrEmpty(folderId))
                     {
                         return;
                     }
