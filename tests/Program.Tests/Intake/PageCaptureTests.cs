@@ -112,6 +112,26 @@ namespace Program.Tests.Intake
         }
 
         [Fact]
+        public void ClearWithNothingPendingClearsTheRecords()
+        {
+            using (var form = new GrabResumeForm())
+            {
+                form.Show();
+                var record = PageScript.Field<ucResumeGrabRecord>(form, "ucResumeGrabRecord1");
+                var done = new ResumeGrabQueueInfo { guid = Guid.NewGuid().ToString("N"), flag = 2, time = 1800000000, param = new ResumeGrabParameter { channel_name = "内推" }, submitData = "{\"name\":\"张三\",\"mobile\":\"13800000001\"}" };
+                record.DataSource = new System.ComponentModel.BindingList<ResumeGrabQueueInfo> { done };
+                using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    confirm.Tick += (s, e) => Application.OpenForms.OfType<EVLAVAN.HR.Main.FrmMessageBox>().ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                    confirm.Start();
+                    // 清空 with no capture pending asks 是否确定要清空所有的抓取记录？, answered 确定.
+                    PageScript.Run(form, "btn_clear_Click");
+                }
+                Assert.Empty(record.DataSource);
+            }
+        }
+
+        [Fact]
         public void CaptureWithoutPhoneLeftPendingOpensTheNoPhoneFormFromItsLink()
         {
             var record = new ucResumeGrabRecord { Dock = DockStyle.Fill };

@@ -282,10 +282,10 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
         #region 私有方法
 
         /// <summary>
-        /// Cancels pending downloads by finding the first item still at flag 0, setting it to 9,
-        /// and calling itself again. Each call handles one item and the recursion stops once no
-        /// flag-0 item is left. So recursion depth equals the number of pending items, e.g. 50
-        /// queued resumes give 50 nested calls.
+        /// Clears the records by finding the first item not being captured (flag 1) nor already
+        /// cleared (flag 9), setting it to 9, and calling itself again. Each call handles one item
+        /// and the recursion stops once no such item is left. So recursion depth equals the number
+        /// of records cleared, e.g. 50 records give 50 nested calls.
         /// </summary>
         void DeleteGrabResume()
         {
@@ -294,8 +294,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             {
                 List<ResumeGrabQueueInfo> list = new List<ResumeGrabQueueInfo>(datasource);
                 // The list is a fresh snapshot each call, so items already set to 9 drop out here.
-                // Items with any other flag are left untouched.
-                list = list.Where(c => c.flag == 0).ToList();
+                // Items being captured are left untouched.
+                list = list.Where(c => c.flag != 1 && c.flag != 9).ToList();
                 if (list != null && list.Count > 0)
                 {
                     ResumeGrabQueueInfo item = list[0];
