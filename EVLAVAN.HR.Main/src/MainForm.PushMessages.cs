@@ -272,11 +272,16 @@ namespace EVLAVAN.HR.Main
         {
             // Runs on a pool thread so the network call never blocks the caller. A failure is
             // logged and does not reach the menu handler that already updated the local state.
+            // The robot settings (type 1 notice type, type 2 float window) go as the caller has
+            // set them in memory; only type 5 sets the new-message pop-up.
             Task.Factory.StartNew(() =>
             {
-                UserInitData data = new UserInitData() { visiable = new Visiable() };
+                UserInitData data = new UserInitData() { visiable = SettingUtil.Val.visiable, robot_type = SettingUtil.Val.robot_type };
                 data.client = SettingUtil.Val.client;
-                data.visiable.IsNewMsgPop = value == 1;
+                if (type == 5)
+                {
+                    data.visiable = SettingUtil.Val.visiable = new Visiable() { IsNewMsgPop = value == 1 };
+                }
                 try
                 {
                     NetHelper.SetClientConfig(data);

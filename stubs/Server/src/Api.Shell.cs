@@ -65,11 +65,11 @@ namespace Server
             return new JObject { ["success"] = true, ["data"] = data, ["13"] = true, ["12"] = data };
         }
 
-        /// <summary>user/client_config: keeps the client settings and the pop-up setting the client sends (json_data).</summary>
+        /// <summary>user/client_config: keeps the client settings, the pop-up setting and the robot settings the client sends (json_data).</summary>
         private JObject SaveUserConfig(Dictionary<string, string> form, JObject session)
         {
             var sent = JObject.Parse(Get(form, "json_data"));
-            store.Map("client_config")[(string)session["uid"]] = new JObject { ["client"] = sent["client"], ["visiable"] = sent["visiable"] };
+            store.Map("client_config")[(string)session["uid"]] = new JObject { ["client"] = sent["client"], ["visiable"] = sent["visiable"], ["robot_type"] = sent["robot_type"] };
             return new JObject { ["success"] = true };
         }
 

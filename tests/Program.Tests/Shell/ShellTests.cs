@@ -76,6 +76,28 @@ namespace Program.Tests.Shell
             }
         }
 
+        /// <summary>显示悬浮窗 hiding the float window: its setting (robot_type_2 2), saved as the menu saves it (SaveSetting type 2),
+        /// comes back in the user's initial data that the next sign-in reads.</summary>
+        [Fact]
+        public void HiddenFloatWindowIsKeptForTheNextSignIn()
+        {
+            var window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(window);
+            var robot = EVLAVAN.HR.Main.Common.SettingUtil.Val.robot_type;
+            int had = robot.robot_type_2;
+            // The menu sets the in-memory value before it saves.
+            robot.robot_type_2 = 2;
+            try
+            {
+                typeof(MainForm).GetMethod("SaveSetting", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { 2, 2 });
+                Assert.True(PageScript.Pump(() => (int?)((JObject)PageFixture.WebApi("GetCommData", ""))["data"]["robot_type"]["robot_type_2"] == 2));
+            }
+            finally
+            {
+                robot.robot_type_2 = had;
+            }
+        }
+
         /// <summary>A notice the stand-in pushes (its console's "notice") reaches the bell's thread (MessageNotifi) over the
         /// push socket the login joins; the bell's list shows it, and reading one lowers the unread count.</summary>
         [Fact]
