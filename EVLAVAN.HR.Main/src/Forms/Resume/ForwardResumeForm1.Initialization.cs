@@ -544,9 +544,14 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             try
             {
                 PostParameter("ResumeMainV8. Resume_SjMakeQr.Show...请求前参数");
-                // The current settings are posted before the browser opens. The parsed result is
-                // not checked, so the URL opens even if the post reports failure.
+                // The current settings are posted before the browser opens. A failed post is
+                // reported and the URL is not opened.
                 ForwardResult formatJson = Config.JSONStringToT<ForwardResult>(WebApi.ForwardResumeJumpUrl(Config.JSONTToString(frpost)));
+                if (formatJson == null || formatJson.resultcode != 0 || !formatJson.result)
+                {
+                    ShowWarn("操作失败", false);
+                    return;
+                }
                 // The preview URL is the server base url with the QR code key appended.
                 System.Diagnostics.Process.Start(frsData.url + qrCode);
             }

@@ -57,6 +57,12 @@ namespace EVLAVAN.HR.Main.Forms.Resume
             // "Email" channel.
             PostParameter("Email");
             var fResult = EVLAVAN.HR.Common.Config.JSONStringToT<ForwardResult>(WebApi.ForwardResumeJumpUrl(EVLAVAN.HR.Common.Config.JSONTToString<ForwardResumePost>(frpost)));
+            // A failed forward (no reply, or a failed result) is reported and no preview is shown.
+            if (fResult == null || fResult.resultcode != 0 || !fResult.result)
+            {
+                ShowWarn("操作失败", false);
+                return;
+            }
             // Invoke is required because form controls and ShowDialog may only be touched from the
             // UI thread.
             this.Invoke((MethodInvoker)delegate
