@@ -116,6 +116,9 @@ namespace Program.Tests.Workbench
                 string edited = PageScript.Call(browser, "rcClient_ui_mng_EditPeraonalMail", "{\"id\":" + id + "}", form =>
                 {
                     PageScript.Field<SmTextBoxIcon>(form, "txt_EmailName").Text = "Ann";
+                    // Timed receiving turned off, its interval box left holding a lone '-' (the box lets one lead): saving still goes on.
+                    PageScript.Field<DSkinCheckBox>(form, "cbk_time").Checked = false;
+                    PageScript.Field<SmTextBoxIcon>(form, "txt_time").Text = "-";
                     PageScript.Run(form, "ucButton_Ok_Click");
                 }, prompt => prompt.DialogResult = DialogResult.OK);
                 Assert.Contains(BUserEmail.GetInstance().Query(), m => m.id == id && m.DisplayName == "Ann");

@@ -466,7 +466,7 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             _setting.ReceiveType = int.Parse(ucSelectServiceType_my.SelectCB.Id);
             _setting.IsReceive = cbk_time.Checked;
-            _setting.ReceiveTime = !string.IsNullOrEmpty(txt_time.Text.Trim()) ? int.Parse(txt_time.Text.Trim()) : 0;
+            _setting.ReceiveTime = int.TryParse(txt_time.Text.Trim(), out int receiveTime) ? receiveTime : 0;
             _setting.HoldTime = ucSelectMail_my.SelectCB != null ? int.Parse(ucSelectMail_my.SelectCB.Id) : 0;
             
             MailAccount mailAccount = GetMailAccount(_setting);
