@@ -606,5 +606,13 @@ namespace Program.Tests.Manage
             Assert.Equal("前端工程师", chosen.job_name);
             Assert.Equal("3", chosen.hire_num);
         }
+
+        [Fact]
+        public void CancelledForwardsLeaveTheShareList()
+        {
+            StaticData.list_ShareResume.AddRange(new[] { new EVLAVAN.HR.Model.Zp_share_resume { id = 551, type = 2 }, new EVLAVAN.HR.Model.Zp_share_resume { id = 552, type = 2 } });
+            Assert.True(Reply(PageScript.Call(browser, "rcClient_ui_mng_CancelForward", "{\"id\":\"551,552\"}"))["result"].Value<bool>());
+            Assert.DoesNotContain(StaticData.list_ShareResume, s => s.id == 551 || s.id == 552);
+        }
     }
 }

@@ -293,10 +293,8 @@ namespace EVLAVAN.HR.Main.WebUI.RecruitManagement
                     }
                 }
 
-                // Only the whole ids string is parsed here, so with several comma-separated ids
-                // only a single-id input matches any cached record; the per-id loop above only
-                // collects folder ids.
-                StaticData.list_ShareResume.RemoveAll(s => s.id == ids.ToInt());
+                // Every cancelled id leaves the cached share list, parsed as in the loop above.
+                StaticData.list_ShareResume.RemoveAll(s => Array.Exists(arrIds, item => s.id == item.ToInt()));
 
                 result.msg = "成功取消转发";
                 result.result = true;
