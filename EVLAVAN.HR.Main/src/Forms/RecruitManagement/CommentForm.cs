@@ -74,15 +74,20 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
             try
             {
-                // Deleting a row removes it from the bound list first, then asks the server to
-                // delete it by Id, then rebinds so the count label and the empty-state view match
-                // the shortened list.
+                // Deleting a row asks the server to delete it by Id; only once the server agrees is
+                // it removed from the bound list, then the list is rebound so the count label and
+                // the empty-state view match the shortened list.
                 ListBox_comment.AcceptTask += (s, k) =>
                 {
                     CommentModel item = (CommentModel)k.Data;
                     list = (List<CommentModel>)ListBox_comment.DataSource;
+                    JObject json = WebApi.DeleteResumeComment(item.Id);
+                    if (json["status"] == null || !json["status"].Value<bool>())
+                    {
+                        ShowWarn("操作失败", false);
+                        return;
+                    }
                     list.Remove(item);
-                    WebApi.DeleteResumeComment(item.Id);
                     CommentDisplay(list);
                     BindData(list);
                 };
