@@ -49,10 +49,10 @@ namespace EVLAVAN.HR.DAL
             sql += "CREATE TABLE `t_email_delete_{0}` (attach_id TEXT); ";
             try
             {
-                int result = sqlLiteHelper.ExecuteSql(string.Format(sql, id));
-                // The result is read as rows affected. A CREATE or DROP reports 0 in SQLite, so
-                // true depends on how ExecuteSql counts it; any exception returns false.
-                return result == 0 ? false : true;
+                // A CREATE reports 0 rows affected in SQLite, so success is no exception; any
+                // exception returns false.
+                sqlLiteHelper.ExecuteSql(string.Format(sql, id));
+                return true;
             }
             catch
             {
@@ -79,8 +79,8 @@ namespace EVLAVAN.HR.DAL
             string sql = "DROP TABLE t_email_data_{0};";
             try
             {
-                int result = sqlLiteHelper.ExecuteSql(string.Format(sql, id));
-                return result == 0 ? false : true;
+                sqlLiteHelper.ExecuteSql(string.Format(sql, id));
+                return true;
             }
             catch
             {

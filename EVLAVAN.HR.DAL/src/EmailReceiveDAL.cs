@@ -59,10 +59,9 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("encode  Text);");
             try
             {
-                // Whatever the helper returns for a DDL statement is treated as the result; a zero
-                // count reads as failure even if the table was created.
-                int i = sqlLiteHelper.ExecuteSql(String.Format(strSql.ToString(),id));
-                return i == 0 ? false : true;
+                // A DDL statement reports 0 rows affected, so success is no exception.
+                sqlLiteHelper.ExecuteSql(String.Format(strSql.ToString(),id));
+                return true;
             }
             catch
             {
@@ -82,8 +81,8 @@ namespace EVLAVAN.HR.DAL
             strSql.Append("drop table email{0}_data;");
             try
             {
-                int i = sqlLiteHelper.ExecuteSql(String.Format(strSql.ToString(), id));
-                return i == 0 ? false : true;
+                sqlLiteHelper.ExecuteSql(String.Format(strSql.ToString(), id));
+                return true;
             }
             catch
             {

@@ -37,7 +37,7 @@ namespace Program.Tests.Store
             Assert.Equal(995, mailboxes.Query(61).PopPort);
 
             EmailBLL mail = new EmailBLL();
-            mail.CreateEmailDataBase(mailbox);
+            Assert.True(mail.CreateEmailDataBase(mailbox));
             Assert.Equal(1, mail.AddEmailData(new e_email_data { uid = 81, server_id = "s-1", from_email = "wang@127.0.0.1", subject = "应聘Java", content = "简历见附件", attach_id = "a-1", date = 1700000000 }, 61));
             e_email_data stored = mail.QueryEmailDataLastOne(81, 61, "s-1");
             Assert.Equal(1, mail.SetEmailDataIsRead(81, new List<long> { stored.id }, 61, 1));
@@ -56,7 +56,7 @@ namespace Program.Tests.Store
         private static void ReceivedMail()
         {
             EmailReceiveBLL receive = new EmailReceiveBLL();
-            receive.CreateEmailDataBase(62);
+            Assert.True(receive.CreateEmailDataBase(62));
             Assert.True(receive.AddPopData(new e_email_data { uid = 82, server_id = "uidl-7", subject = "简历" }, null, 62));
             Assert.True(receive.IsExistReceive(62, "uidl-7"));
             Assert.Equal(new[] { "uidl-7" }, receive.GetAllServerId(62));
