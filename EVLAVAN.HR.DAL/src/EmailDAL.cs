@@ -225,11 +225,12 @@ namespace EVLAVAN.HR.DAL
                 string dir = Path.Combine(parent, "app_email_receive_path", "app_email_receive_path_dir");
 
                 // The per-account fetch file is attached from the receive directory, and both the
-                // message table and the attachment table are copied in one batch, then detached.
+                // message table and the attachment table are copied into the account's own tables
+                // in one batch, then detached.
                 // SELECT * copies columns by position, so the column layout of the attached tables
                 // must match the local tables exactly.
-                string sql = "ATTACH '{0}/email_{1}.db' AS 'backup_db';INSERT INTO t_email_data SELECT * FROM backup_db.t_email_data;INSERT INTO t_email_attch SELECT * FROM backup_db.t_email_attch;DETACH 'backup_db';";
-                int result = sqlLiteHelper.ExecuteSql(string.Format(sql, dir, email_id));
+                string sql = "ATTACH @path AS 'backup_db';INSERT INTO t_email_data_{0} SELECT * FROM backup_db.t_email_data;INSERT INTO t_email_attch_{0} SELECT * FROM backup_db.t_email_attch;DETACH 'backup_db';";
+                int result = sqlLiteHelper.ExecuteSql(string.Format(sql, email_id), new SQLiteParameter("@path", string.Format("{0}/email_{1}.db", dir, email_id)));
                 return result == 0 ? false : true;
             }
             catch

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
 using EVLAVAN.HR.BLL;
 using EVLAVAN.HR.Model;
 using Xunit;
@@ -27,6 +30,12 @@ namespace Program.Tests.Store
             store.Run(ReceivedMail);
         }
 
+        [Fact]
+        public void PulledMailFileIsSyncedIntoTheMailboxTables()
+        {
+            store.Run(SyncedMail);
+        }
+
         private static void MailboxAndStoredMail()
         {
             BUserEmail mailboxes = BUserEmail.GetInstance();
@@ -51,6 +60,33 @@ namespace Program.Tests.Store
             mail.AddRecentContacts(new e_recent_contacts { uid = 81, email = "wang@127.0.0.1", name = "王", add_time = 1 });
             mail.AddRecentContacts(new e_recent_contacts { uid = 81, email = "wang@127.0.0.1", name = "王五", add_time = 2 });
             Assert.Equal("王五", Assert.Single(mail.QueryRecentContacts(81)).name);
+        }
+
+        private static void SyncedMail()
+        {
+            EmailBLL mail = new EmailBLL();
+            mail.CreateEmailDataBase(new MUserEmail { id = 63, uid = 83 });
+            string dir = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).Parent.FullName, "app_email_receive_path", "app_email_receive_path_dir");
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (SQLiteConnection pulled = new SQLiteConnection("Data Source=" + Path.Combine(dir, "email_63.db")))
+                {
+                    pulled.Open();
+                    new SQLiteCommand("CREATE TABLE t_email_data (id, uid, email_id, to_email, display_name, server_id, inbox_id, from_email, cc, bcc, subject, date, attach_id, content, encode, client_inbox, agreement, create_time, is_read, remark, send_flag, client_label, send_error, server_flag);"
+                        + "CREATE TABLE t_email_attch (uid, id, attach_id, file_name, file_path);"
+                        + "INSERT INTO t_email_data (id, uid, email_id, server_id, subject, attach_id) VALUES (1, 83, 63, 's-9', '应聘测试', 'a-9');"
+                        + "INSERT INTO t_email_attch VALUES (83, 'f-9', 'a-9', '赵六.pdf', '/tmp/赵六.pdf');", pulled).ExecuteNonQuery();
+                }
+                Assert.True(mail.SyncReceiveEmailData(63));
+                Assert.Equal("应聘测试", mail.QueryEmailDataLastOne(83, 63, "s-9")?.subject);
+                Assert.Equal("赵六.pdf", Assert.Single(mail.QueryEmailAttchs(83, 63, "a-9")).file_name);
+            }
+            finally
+            {
+                SQLiteConnection.ClearAllPools();
+                Directory.Delete(Path.GetDirectoryName(dir), true);
+            }
         }
 
         private static void ReceivedMail()
