@@ -224,7 +224,7 @@ namespace EVLAVAN.HR.DAL
             strSql.Append(" limit ");
             strSql.Append(count.ToString());
             SQLiteParameter[] parameters = {
-      
+                new SQLiteParameter("@sType", 3.ToString()),
                 new SQLiteParameter("@account", ui.account)
             };
 
