@@ -233,6 +233,28 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 82: a status that needs a reason (type 3) whose reason dialog is cancelled is not taken: 确定 keeps no status.</summary>
+        [Fact]
+        public void StatusWithCancelledReasonIsNotKept()
+        {
+            using (var server = new AccountServer())
+            using (var form = new FrmOtherTrigger())
+            using (var cancel = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                server.SignIn("ann", "pw-501");
+                form.Show();
+                // The reason dialog is cancelled; 确定's question about the unset position is answered 确定.
+                cancel.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(f => f.Visible && (f is FrmReasonMsg || f is FrmMessageBox)).ToList()
+                    .ForEach(f => f.DialogResult = f is FrmReasonMsg ? DialogResult.Cancel : DialogResult.OK);
+                cancel.Start();
+                var item = new EVLAVAN.HR.Main.usContrl.RecruitManagement.RecruitManageLeftMenu { id = 9, name = "淘汰", type = 3 };
+                typeof(FrmOtherTrigger).GetMethod("ucContextMenuStrip_My_RecruitManageStatusItem_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, new EVLAVAN.HR.Main.usContrl.Common.MenuEventArgs { item = item } });
+                PageScript.Run(form, "dSk_btnOK_Click");
+                Assert.Equal(0, PageScript.Field<EVLAVAN.HR.Main.Model.Robot.OtherFilter>(form, "otherFilter").status);
+            }
+        }
+
         /// <summary>Job 82: the move task form's 设置其他过滤条件 opens 其他过滤条件 (FrmOtherTrigger) on the task's filter: its 确定 keeps
         /// the remark typed there (the task form counts it on its badge), its 取消 closes and leaves the filter as it was.</summary>
         [Fact]

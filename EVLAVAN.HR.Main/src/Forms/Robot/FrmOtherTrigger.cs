@@ -108,13 +108,12 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                 }
                 else
                 {
-                    ucButton_SetStatus.Tag = e.item.id;
                     string txt = Main.Common.RecruitManage.GetStatusTxt(StaticData.List_RecruitManageStatus, e.item.id);
                     if (e.item.type == 3)
                     {
-                        // Re-picking the status already confirmed returns here, skipping the
-                        // reason dialog and leaving the button text and tooltip unchanged.
-                        if (otherFilter.setStatus == e.item.id) return;
+                        // Re-picking the status already confirmed and shown returns here, skipping
+                        // the reason dialog and leaving the button text and tooltip unchanged.
+                        if (otherFilter.setStatus == e.item.id && ucButton_SetStatus.Tag is int shown && shown == e.item.id) return;
                         FrmReasonMsg frm = new FrmReasonMsg();
                         frm.Rid = "";
                         frm.Status = e.item.id;
@@ -124,10 +123,11 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                             frm.Remark = otherFilter.remark;
                             frm.OutReason = otherFilter.out_reason;
                         }
-                        // Only an OK from the reason dialog records the status in
-                        // otherFilter.setStatus; on cancel the button Tag already holds the new
-                        // id, so dSk_btnOK still saves it without a reason.
-                        if (frm.ShowDialog(this) == DialogResult.OK)
+                        // Only an OK from the reason dialog records the status; on cancel the
+                        // button keeps the status it had, so dSk_btnOK never saves this one
+                        // without a reason.
+                        bool reasonGiven = frm.ShowDialog(this) == DialogResult.OK;
+                        if (reasonGiven)
                         {
                             ucContextMenuStrip_My.SetSelectedStatus(e.item.id);
                             otherFilter.remark = frm.Remark;
@@ -136,6 +136,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         }
 
                         frm.Dispose();
+                        if (!reasonGiven) return;
                     }
                     else
                     {
@@ -145,6 +146,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                         otherFilter.out_reason = string.Empty;
                     }
 
+                    ucButton_SetStatus.Tag = e.item.id;
                     commonOpt.ShowToolTip(ucButton_SetStatus, txt);
                     ucButton_SetStatus.Text = txt;
                     ucButton_SetStatus.ForeColor = Color.FromArgb(51, 51, 51);
