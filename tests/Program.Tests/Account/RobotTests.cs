@@ -196,6 +196,28 @@ namespace Program.Tests.Account
             }
         }
 
+        /// <summary>Job 81: a search made on the mail task list's second page lists its matches from page 1.</summary>
+        [Fact]
+        public void SearchFromALaterPageListsItsMatches()
+        {
+            using (var server = new AccountServer())
+            {
+                server.SignIn("ann", "pw-501");
+                for (int i = 1; i <= 21; i++) server.Call("SaveTask", 0, "m" + i, MailRule, "", 0, 1);
+                using (var list = new FrmSaveMailList())
+                {
+                    list.Show();
+                    var grid = PageScript.Field<DSkin.Controls.DSkinGridList>(list, "gl_Main");
+                    Assert.True(PageScript.Pump(() => grid.Rows.Count == 20));
+                    typeof(FrmSaveMailList).GetMethod("ucPage_Page_OnPageClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { 2, 20 });
+                    Assert.True(PageScript.Pump(() => grid.Rows.Count == 1));
+                    PageScript.Field<EVLAVAN.HR.Controls.TextBox.SmTextBoxIcon>(list, "txt_search").Text = "m5";
+                    PageScript.Run(list, "txt_search_ButtonClick");
+                    Assert.True(PageScript.Pump(() => grid.Rows.Count == 1 && ((EVLAVAN.HR.Main.Model.Robot.TaskModel)grid.Rows[0].RowData).task_name == "m5"));
+                }
+            }
+        }
+
         /// <summary>Job 83: the forward task list whose request fails (the server gone) takes its loading overlay down.</summary>
         [Fact]
         public void FailedForwardListTakesDownItsLoadingOverlay()

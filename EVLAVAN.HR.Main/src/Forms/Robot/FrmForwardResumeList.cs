@@ -851,18 +851,20 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         }
 
         /// <summary>
-        /// Enter runs the search from the current page with the trimmed search text.
+        /// Enter runs the search from page 1 with the trimmed search text.
         /// </summary>
         private void txt_search_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
+                ucPage_Page.CurrentPage = 1;
                 ThreadGetTaskList();
             }
         }
 
         private void txt_search_ButtonClick(object sender, EventArgs e)
         {
+            ucPage_Page.CurrentPage = 1;
             ThreadGetTaskList();
         }
 

@@ -943,10 +943,10 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         #region 按下enter查询
         private void txt_search_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter searches from the current page, which is not reset to 1. A narrower search may
-            // then ask for a page past its last page.
+            // Enter searches from page 1, so a narrower search never asks for a page past its last.
             if (e.KeyCode == Keys.Return)
             {
+                ucPage_Page.CurrentPage = 1;
                 ThreadGetTaskList();
             }
         }
@@ -954,6 +954,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         #region 点击搜索图标查询
         private void txt_search_ButtonClick(object sender, EventArgs e)
         {
+            ucPage_Page.CurrentPage = 1;
             ThreadGetTaskList();
         }
         #endregion

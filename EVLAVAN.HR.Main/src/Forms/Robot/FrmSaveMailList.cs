@@ -832,18 +832,20 @@ namespace EVLAVAN.HR.Main.Forms.Robot
         }
 
         /// <summary>
-        /// A search keeps the current page number instead of going back to page 1.
+        /// A search starts again from page 1.
         /// </summary>
         private void txt_search_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
+                this.ucPage_Page.CurrentPage = 1;
                 ThreadGetTaskList();
             }
         }
 
         private void txt_search_ButtonClick(object sender, EventArgs e)
         {
+            this.ucPage_Page.CurrentPage = 1;
             ThreadGetTaskList();
         }
 
