@@ -215,9 +215,9 @@ namespace EVLAVAN.HR.Main.Forms.Robot
             catch (Exception ex)
             {
                 WebApi.Log("ForeardTaskLoad.Minute" + ex.ToString());
-                // This runs on the worker thread, unlike the other control updates in this method,
-                // which go through Invoke.
-                dSk_lblMsg.Text = "加载异常,原因为：" + ex.Message;
+                // This runs on the worker thread, so the label is set through Invoke like the other
+                // control updates in this method.
+                Invoke(new Action(() => dSk_lblMsg.Text = "加载异常,原因为：" + ex.Message));
             }
             finally
             {
