@@ -153,6 +153,23 @@ namespace Program.Tests.Candidate
             }
         }
 
+        /// <summary>51: reloading the accounts (as after 添加考官) keeps checked only the interviewer whose tag is shown.</summary>
+        [Fact]
+        public void AccountReloadChecksOnlyTheTaggedInterviewer()
+        {
+            foreach (string name in new[] { "甲", "乙" })
+                CandidateFixture.Api("SetCollaborator", new CollaboratorModel { name = name, mail = name + "@test.local" });
+            typeof(CollaboratorManage).GetMethod("ReSynchronData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(CollaboratorManage.GetInstance(), null);
+            var interview = new FrmInterview("1");
+            interview.Show();
+            var interviewers = (EVLAVAN.HR.Main.usContrl.ucInterviewerDropDown)Field(interview, "ucInterviewerDropDown_my");
+            CandidateFixture.Pump(() => interviewers.List_DataSource != null);
+            interviewers.AddItem(CollaboratorManage.GetInstance().Query("甲"));
+            interview.GetType().GetMethod("LoadInitInterview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(interview, null);
+            interview.Dispose();
+            Assert.Equal(new[] { "甲" }, interviewers.List_DataSource.Where(c => c.IsCheck).Select(c => c.name));
+        }
+
         /// <summary>52: the offer is kept, the candidate moves to the offer stage, the offer mail arrives.</summary>
         [Fact]
         public void OfferIsKeptAndMailed()

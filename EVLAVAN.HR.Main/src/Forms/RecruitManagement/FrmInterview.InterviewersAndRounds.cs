@@ -250,13 +250,13 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 
                 #region 根据设置判断是否选中
 
-                // The predicate ignores item, so every account gets the same IsCheck: checked if
-                // any child of dui_lb_text has non-empty text.
+                // An account is checked only when dui_lb_text shows its own tag (the tag's model
+                // has the account's id), so a reload keeps the interviewers already picked.
                 foreach (var item in list_Data)
                 {
                     DuiLabel lb = this.dui_lb_text.Controls.Find(p =>
                     {
-                        if (!string.IsNullOrEmpty(p.Text))
+                        if (p.Tag is CollaboratorModel && ((CollaboratorModel)p.Tag).id == item.id)
                         {
                             return true;
                         }
