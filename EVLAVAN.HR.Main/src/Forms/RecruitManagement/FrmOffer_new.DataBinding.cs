@@ -141,11 +141,10 @@ namespace EVLAVAN.HR.Main.Forms.RecruitManagement
 				foreach (CollaboratorModel item in list)
 				{
 					DuiControlCollection controls = this.dui_lb_text.Controls;
-					Predicate<DuiBaseControl> match = (DuiBaseControl dc) => "InterviewerSchedulingText".Equals(dc.Name);
+					Predicate<DuiBaseControl> match = (DuiBaseControl dc) => dc.Tag is CollaboratorModel && ((CollaboratorModel)dc.Tag).id == item.id;
 					DuiLabel duiLabel = controls.Find(match) as DuiLabel;
 
-					// Every collaborator gets the same flag: it is checked whenever a label named
-					// "InterviewerSchedulingText" exists among the text controls.
+					// A collaborator is checked only when the text controls show its own tag.
 					item.IsCheck = (duiLabel != null);
 				}
 				this.ucInterviewerDropDown_my.List_DataSource = list;
