@@ -203,6 +203,34 @@ namespace Program.Tests.Candidate
             Assert.True(CandidateFixture.Api("SetResumeOperateLog", "1,2", 1, "通知")["err"].Value<bool>());
         }
 
+        /// <summary>54: a forward mailed from an outbox whose server refuses it says so and gives the send button back.</summary>
+        [Fact]
+        public void FailedForwardMailLetsTheUserSendAgain()
+        {
+            var refused = new MUserEmail { id = 9201, uid = EVLAVAN.HR.Common.Modl.UserToken.UserId, DisplayName = "r", MailAddress = "r@test.local", MailUserName = "r@test.local",
+                Password = UtilityHelper.DESEncrypt("secret", ""), SmtpUrl = "127.0.0.1", SmtpPort = 1, is_active = true };
+            BUserEmail.GetInstance().Add(refused);
+            var form = new EVLAVAN.HR.Main.Forms.Resume.ForwardResumeForm1(new ShareResumeModel { obj_id = "1", type = 2 });
+            _ = form.Handle;
+            var outboxes = (EVLAVAN.HR.Controls.DirectUI.SmDuiDropDownList)Field(form, "ddl_SendEmail");
+            outboxes.DataMember = "display_name";
+            outboxes.DataSource = new List<MUserOutbox> { new MUserOutbox { id = "9201", display_name = "r" } };
+            outboxes.SetSelectItemByField<MUserOutbox>("id", "9201", true);
+            var recipients = (EVLAVAN.HR.Main.usContrl.Common.ucTextBoxMailLable)Field(form, "txt_EmailAddress");
+            recipients.GetType().GetMethod("ucTextBoxLable_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(recipients, new object[] { null, null });
+            recipients.SetValue("u2@test.local");
+            var send = (Control)Field(form, "btn_EamilOK");
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                timer.Start();
+                form.GetType().GetMethod("SendEmailForClient", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                CandidateFixture.Pump(() => send.Enabled, 20);
+            }
+            form.Dispose();
+            BUserEmail.GetInstance().Delete(refused.id);
+        }
+
         /// <summary>54: a forward gets a QR picture of its link; the link's page lists the resume while the forward stands, with its rights kept.</summary>
         [Fact]
         public void ForwardGivesALinkAndAQrPictureWithItsRights()

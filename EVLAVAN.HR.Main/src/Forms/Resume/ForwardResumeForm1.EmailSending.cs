@@ -487,9 +487,9 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                         sender.Add(new EVLAVAN.HR.Email.Mailbox(p.name, p.mail));
                     });
                 }
-                // The button is disabled while sending. The catch below only covers exceptions
-                // thrown before the task starts; a failure inside the task leaves the button
-                // disabled.
+                // The button is disabled while sending; a failed send enables it again. The catch
+                // below only covers exceptions thrown before the task starts; an exception inside
+                // the task leaves the button disabled.
                 this.btn_EamilOK.Text = "正在发送";
                 this.btn_EamilOK.Enabled = false;
                 Task task = new Task(() =>
@@ -543,6 +543,8 @@ namespace EVLAVAN.HR.Main.Forms.Resume
                     {
                         this.Invoke(new Action(() =>
                         {
+                            this.btn_EamilOK.Text = "发送";
+                            this.btn_EamilOK.Enabled = true;
                             DSkinMessageBox.Show("发送简历失败！");
                         }));
                     }
