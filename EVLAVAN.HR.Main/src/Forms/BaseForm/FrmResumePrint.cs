@@ -926,7 +926,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                                 if (html.Contains("&amp;lt;"))
                                 {
                                     var encoding = FilesHelper.GetFileEncodeType(_soursePath);
-                                    using (FileStream fs = new FileStream(_soursePath, FileMode.OpenOrCreate, FileAccess.Write))
+                                    using (FileStream fs = new FileStream(_soursePath, FileMode.Create, FileAccess.Write))
                                     {
                                         byte[] bts = encoding.GetBytes(
                                                 html.Replace("&amp;lt;", "<")
