@@ -89,7 +89,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                     //显示窗口
                     this.BeginInvoke(new MethodInvoker(() =>
                     {
-                        if (job["status"].Value<bool>())
+                        // A failed request's reply has no status, only msg, and is shown as an error.
+                        if (job["status"] != null && job["status"].Value<bool>())
                         {
                             // An empty data array means the resume does not exist, and the dialog
                             // closes.
