@@ -517,6 +517,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 {
                     this.btn_print.Text = "打印";
                     this.btn_print.Enabled = true;
+                    dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = true;
+                    rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = true;
                     this.DialogResult = DialogResult.OK;
                     this.ShowSuccess("打印成功", true);
                 }));
@@ -1339,6 +1341,10 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // The button stays disabled until EndPrint, or a failed PrintPage, turns it back on.
             btn_print.Text = "正在打印...";
             btn_print.Enabled = false;
+            // The settings stay locked until EndPrint too: a change would rebuild the preview,
+            // freeing the page buffers and resetting the page counter that the print task reads.
+            dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = false;
+            rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = false;
 
             // Print runs on a worker task so the dialog stays responsive. Handlers that touch
             // controls marshal back to the UI thread with BeginInvoke.
