@@ -904,9 +904,10 @@ namespace EVLAVAN.HR.Main
         FrmInfoToolTip frmToolTip = null;
         private void baseCtrl_mail_MouseLeave(object sender, EventArgs e)
         {
-            // Mirrors MouseEnter, so a tooltip is closed only when one could have been shown. A
-            // new one is created on the next enter because this one is disposed.
-            if (!cbk_email.Enabled)
+            // A tooltip is closed only when MouseEnter showed one: none exists when the box was
+            // disabled after the mouse came in. A new one is created on the next enter because
+            // this one is disposed.
+            if (!cbk_email.Enabled && this.frmToolTip != null)
             {
                 this.frmToolTip.Close();
                 this.frmToolTip.Dispose();

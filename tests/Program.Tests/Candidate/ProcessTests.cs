@@ -67,6 +67,19 @@ namespace Program.Tests.Candidate
             Assert.Equal("薪资不符", (string)resume["out_reason"]);
         }
 
+        /// <summary>49: the mail box is disabled by the background load after the mouse came in, then the mouse leaves the mail area: no tooltip was shown, none is closed.</summary>
+        [Fact]
+        public void MailAreaLeftAfterTheBoxIsDisabled()
+        {
+            using (var form = new FrmReasonMsg { Rid = "3", Status = 12, StatusName = "淘汰" })
+            {
+                _ = form.Handle;
+                Call(form, "baseCtrl_mail_MouseEnter", form, System.EventArgs.Empty);
+                ((System.Windows.Forms.Control)form.GetType().GetField("cbk_email", Any).GetValue(form)).Enabled = false;
+                Call(form, "baseCtrl_mail_MouseLeave", form, System.EventArgs.Empty);
+            }
+        }
+
         /// <summary>50: a new position shows in the position picker; a resume is linked to it, then moved to another.</summary>
         [Fact]
         public void LinksToAPositionAndMovesToAnother()
