@@ -1338,7 +1338,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 printDocument1.PrinterSettings.Duplex = System.Drawing.Printing.Duplex.Simplex;
             }
 
-            // The button stays disabled until EndPrint, or a failed PrintPage, turns it back on.
+            // The button stays disabled until EndPrint, a failed PrintPage or a failed start turns
+            // it back on.
             btn_print.Text = "正在打印...";
             btn_print.Enabled = false;
             // The settings stay locked until EndPrint too: a change would rebuild the preview,
@@ -1350,7 +1351,24 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // controls marshal back to the UI thread with BeginInvoke.
             Task t = new Task(() =>
             {
-                this.printDocument1.Print();
+                try
+                {
+                    this.printDocument1.Print();
+                }
+                catch (Exception ex)
+                {
+                    // A missing or invalid printer throws before EndPrint, which would otherwise
+                    // never unlock the dialog.
+                    this.ShowWarn("打印失败，请重试！", false);
+                    this.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        this.btn_print.Text = "打印";
+                        this.btn_print.Enabled = true;
+                        dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = true;
+                        rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = true;
+                    }));
+                    Config.Log("FrmResumePrintProxy.btn_print_Click->异常：" + ex.ToString());
+                }
             });
             t.Start();
         }
