@@ -275,6 +275,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
         }
 
         int n = 0; //打印页数
+        bool _printFailed = false; //打印中有页面失败
         IntPtr[] pdfDatas;
         int[] sizes;
         mbPrintSettings printSettings;
@@ -486,6 +487,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             {
                 if (!printDocument1.PrintController.IsPreview)
                 {
+                    _printFailed = true;
                     this.ShowWarn("打印失败，请重试！", false);
                     this.BeginInvoke(new MethodInvoker(() =>
                     {
@@ -509,18 +511,22 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // starts again at the first page.
             n = 0;
 
-            // Success is reported, and the dialog result set, only after a real print job and not
-            // after a preview pass.
+            // Success is reported, and the dialog result set, only after a real print job with no
+            // failed page (that one has shown its warning), and not after a preview pass.
             if (!printDocument1.PrintController.IsPreview)
             {
+                bool failed = _printFailed;
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
                     this.btn_print.Text = "打印";
                     this.btn_print.Enabled = true;
                     dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = true;
                     rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = true;
-                    this.DialogResult = DialogResult.OK;
-                    this.ShowSuccess("打印成功", true);
+                    if (!failed)
+                    {
+                        this.DialogResult = DialogResult.OK;
+                        this.ShowSuccess("打印成功", true);
+                    }
                 }));
             }
 
@@ -1342,6 +1348,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             // it back on.
             btn_print.Text = "正在打印...";
             btn_print.Enabled = false;
+            _printFailed = false;
             // The settings stay locked until EndPrint too: a change would rebuild the preview,
             // freeing the page buffers and resetting the page counter that the print task reads.
             dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = false;
