@@ -97,7 +97,7 @@ namespace EVLAVAN.HR.BLL
             // The duplicate check runs before the insert, so a resumeId already stored for this
             // user is never inserted twice. Two concurrent calls with the same id can both pass
             // this check before either one inserts.
-            bool flag = WebCrawlerPDAL.IsDuplicateResumes(ui, info.resumeId);
+            bool flag = WebCrawlerPDAL.IsDuplicateResumes(ui, info.resumeId, info.dep_id);
             if (flag == true)
             {
                 //入库异常 已入库

@@ -116,7 +116,7 @@ namespace EVLAVAN.HR.DAL
             foreach (ResumeInfoP res in list)
             {
                 //判断简历是否重复
-                bool isdup = this.IsDuplicateResumes(ui, res.resumeId, res.sendDate);
+                bool isdup = this.IsDuplicateResumes(ui, res.resumeId, res.sendDate, res.dep_id);
                 // A resume whose id is already stored with the same sendDate is skipped. The same
                 // resumeId with a different sendDate is inserted as a new row.
                 if (isdup == false)
@@ -942,8 +942,9 @@ namespace EVLAVAN.HR.DAL
         /// <param name="ui"></param>
         /// <param name="resumeId"></param>
         /// <param name="sendDate"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
-        public bool IsDuplicateResumes(UserInfo ui, string resumeId, int sendDate)
+        public bool IsDuplicateResumes(UserInfo ui, string resumeId, int sendDate, string depId)
         {
             StringBuilder sq = new StringBuilder("select * from t_resumeInfoP ");
             sq.Append(" where (resumeId=@resumeId or url=@mobile) and uid=@uid and gid=@gid and account=@account ");
@@ -954,6 +955,8 @@ namespace EVLAVAN.HR.DAL
             }
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@resumeId", resumeId), 
+                                                                    new SQLiteParameter("@mobile", resumeId),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                     new SQLiteParameter("@account", ui.account),
@@ -976,8 +979,9 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         /// <param name="ui"></param>
         /// <param name="resumeId"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
-        public bool IsDuplicateResumes(UserInfo ui, string resumeId)
+        public bool IsDuplicateResumes(UserInfo ui, string resumeId, string depId)
         {
             // Same test without the sendDate condition: any stored row with this resumeId counts
             // as a duplicate.
@@ -989,6 +993,8 @@ namespace EVLAVAN.HR.DAL
             }
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@resumeId", resumeId), 
+                                                                    new SQLiteParameter("@mobile", resumeId),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                     new SQLiteParameter("@account", ui.account)                                                                     

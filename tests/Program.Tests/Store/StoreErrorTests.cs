@@ -37,6 +37,30 @@ namespace Program.Tests.Store
             store.Run(RestoreOldDatabase);
         }
 
+        [Fact]
+        public void DepartmentAccountKeepsAndFindsItsCrawledResumes()
+        {
+            store.Run(DepartmentResumes);
+        }
+
+        private static void DepartmentResumes()
+        {
+            WebCrawlerPBLL crawled = new WebCrawlerPBLL();
+            UserInfo ui = new UserInfo { uid = 93, gid = 77, account = "lp-dep" };
+            ResumeInfoP resume = new ResumeInfoP { uid = 93, gid = 77, account = "lp-dep", resumeId = "r1", resumeType = 1, sendDate = 20240101, pageTurnFlag = "p1", dep_id = "8" };
+            AccountType was = AccountInfoP.AccountType;
+            AccountInfoP.AccountType = AccountType.DEP;
+            try
+            {
+                // The second copy is found as a duplicate and not stored again.
+                Assert.Equal(1, crawled.AddResumeInfoP(new List<ResumeInfoP> { resume, resume }, ui));
+            }
+            finally
+            {
+                AccountInfoP.AccountType = was;
+            }
+        }
+
         private static void RestoreOldDatabase()
         {
             string data = StoreFixture.DataFile(DbName.Evlavan);
