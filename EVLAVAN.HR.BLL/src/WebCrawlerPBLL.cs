@@ -331,13 +331,14 @@ namespace EVLAVAN.HR.BLL
         /// </summary>
         /// <param name="type"></param>
         /// <param name="ui"></param>
+        /// <param name="depId"></param>
         /// <param name="count"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<ResumeInfoP> GetResumeInfoP(int type, EVLAVAN.HR.Model.UserInfo ui, int count = 20)
+        public List<ResumeInfoP> GetResumeInfoP(int type, EVLAVAN.HR.Model.UserInfo ui, string depId, int count = 20)
         {
             // count defaults to 20; the type value is forwarded unchanged.
-            return WebCrawlerPDAL.GetResumeInfoP(type, ui, count);
+            return WebCrawlerPDAL.GetResumeInfoP(type, ui, depId, count);
         }
 
         /// <summary>

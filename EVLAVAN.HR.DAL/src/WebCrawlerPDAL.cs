@@ -803,9 +803,10 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         /// <param name="resumeType"></param>
         /// <param name="ui"></param>
+        /// <param name="depId"></param>
         /// <param name="count"></param>
         /// <returns></returns>
-        public List<ResumeInfoP> GetResumeInfoP(int resumeType, UserInfo ui, int count = 20)
+        public List<ResumeInfoP> GetResumeInfoP(int resumeType, UserInfo ui, string depId, int count = 20)
         {
             StringBuilder sq = new StringBuilder("select * from t_resumeInfoP ");
             sq.Append(" where resumeType=@resumeType and uid=@uid and gid=@gid and account=@account ");
@@ -823,6 +824,7 @@ namespace EVLAVAN.HR.DAL
             sq.Append(" order by sendDate asc  limit 0," + count.ToString());
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@resumeType", resumeType),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                      new SQLiteParameter("@account", ui.account)
