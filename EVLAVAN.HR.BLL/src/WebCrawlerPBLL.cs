@@ -408,11 +408,12 @@ namespace EVLAVAN.HR.BLL
         /// <param name="ui"></param>
         /// <param name="resumeId"></param>
         /// <param name="resumeType"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public EVLAVAN.HR.Model.ResumeInfoP GetSingleResumeInfoP(EVLAVAN.HR.Model.UserInfo ui, string resumeId, int resumeType)
+        public EVLAVAN.HR.Model.ResumeInfoP GetSingleResumeInfoP(EVLAVAN.HR.Model.UserInfo ui, string resumeId, int resumeType, string depId)
         {
-            return WebCrawlerPDAL.GetSingleResumeInfoP(ui, resumeId, resumeType);
+            return WebCrawlerPDAL.GetSingleResumeInfoP(ui, resumeId, resumeType, depId);
         }
 
 
@@ -421,11 +422,12 @@ namespace EVLAVAN.HR.BLL
         /// </summary>
         /// <param name="ui"></param>
         /// <param name="resumeType"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public EVLAVAN.HR.Model.ResumeInfoP GetSingleResumeInfoP(EVLAVAN.HR.Model.UserInfo ui, int resumeType)
+        public EVLAVAN.HR.Model.ResumeInfoP GetSingleResumeInfoP(EVLAVAN.HR.Model.UserInfo ui, int resumeType, string depId)
         {
-            return WebCrawlerPDAL.GetSingleResumeInfoP(ui, resumeType);
+            return WebCrawlerPDAL.GetSingleResumeInfoP(ui, resumeType, depId);
         }
 
         /// <summary>

@@ -876,8 +876,9 @@ namespace EVLAVAN.HR.DAL
         /// <param name="ui"></param>
         /// <param name="resumeId"></param>
         /// <param name="resumeType"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
-        public ResumeInfoP GetSingleResumeInfoP(UserInfo ui, string resumeId, int resumeType)
+        public ResumeInfoP GetSingleResumeInfoP(UserInfo ui, string resumeId, int resumeType, string depId)
         {
             StringBuilder sq = new StringBuilder("select * from t_resumeInfoP ");
             sq.Append(" where resumeId=@resumeId and resumeType=@resumeType and uid=@uid and gid=@gid and account=@account ");
@@ -890,6 +891,7 @@ namespace EVLAVAN.HR.DAL
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { new SQLiteParameter("@resumeId", resumeId), 
                                                                     new SQLiteParameter("@resumeType", resumeType),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                      new SQLiteParameter("@account", ui.account)
@@ -910,8 +912,9 @@ namespace EVLAVAN.HR.DAL
         /// </summary>
         /// <param name="ui"></param>
         /// <param name="resumeType"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
-        public ResumeInfoP GetSingleResumeInfoP(UserInfo ui, int resumeType)
+        public ResumeInfoP GetSingleResumeInfoP(UserInfo ui, int resumeType, string depId)
         {
             StringBuilder sq = new StringBuilder("select * from t_resumeInfoP ");
             sq.Append(" where resumeType=@resumeType and uid=@uid and gid=@gid and account=@account ");
@@ -923,6 +926,7 @@ namespace EVLAVAN.HR.DAL
 
             SQLiteParameter[] parameters = new SQLiteParameter[] {  
                                                                     new SQLiteParameter("@resumeType", resumeType),
+                                                                    new SQLiteParameter("@dep_id", depId),
                                                                     new SQLiteParameter("@uid", ui.uid),
                                                                     new SQLiteParameter("@gid", ui.gid),
                                                                      new SQLiteParameter("@account", ui.account)

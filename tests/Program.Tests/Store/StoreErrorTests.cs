@@ -55,6 +55,7 @@ namespace Program.Tests.Store
                 // The second copy is found as a duplicate and not stored again.
                 Assert.Equal(1, crawled.AddResumeInfoP(new List<ResumeInfoP> { resume, resume }, ui));
                 Assert.Equal("r1", Assert.Single(crawled.GetResumeInfoP(1, ui, "8")).resumeId);
+                Assert.Equal("8", crawled.GetSingleResumeInfoP(ui, "r1", 1, "8").dep_id);
             }
             finally
             {
