@@ -395,11 +395,12 @@ namespace EVLAVAN.HR.BLL
         /// </summary>
         /// <param name="pageTurnFlag"></param>
         /// <param name="dt"></param>
+        /// <param name="depId"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetResumeInfoPCount(string pageTurnFlag, int dt)
+        public int GetResumeInfoPCount(string pageTurnFlag, int dt, string depId)
         {
-            return WebCrawlerPDAL.GetResumeInfoPCount(pageTurnFlag, dt);
+            return WebCrawlerPDAL.GetResumeInfoPCount(pageTurnFlag, dt, depId);
         }
 
         /// <summary>

@@ -842,13 +842,13 @@ namespace EVLAVAN.HR.DAL
 
         /// <summary>
         /// Counts the rows carrying this pageTurnFlag, which holds a file name after the other
-        /// updates. A null scalar result gives 0.
+        /// updates, and this sendDate. A null scalar result gives 0.
         /// </summary>
-        public int GetResumeInfoPCount(string pageTurnFlag, int dt)
+        public int GetResumeInfoPCount(string pageTurnFlag, int dt, string depId)
         {
             StringBuilder sq = new StringBuilder("select count(1) total ");
             sq.Append(" from t_resumeInfoP ");            
-            sq.Append("where pageTurnFlag=@pageTurnFlag ");
+            sq.Append("where pageTurnFlag=@pageTurnFlag and sendDate=@sendDate ");
             if (AccountInfoP.AccountType == AccountType.DEP)
             {                
                 sq.Append(" and dep_id=@dep_id ");
@@ -856,7 +856,8 @@ namespace EVLAVAN.HR.DAL
 
             SQLiteParameter[] parameters = new SQLiteParameter[] { 
                 new SQLiteParameter("@pageTurnFlag", pageTurnFlag),
-                new SQLiteParameter("@sendDate", dt)
+                new SQLiteParameter("@sendDate", dt),
+                new SQLiteParameter("@dep_id", depId)
             };
 
             object r = sqlLiteHelper.GetSingle(sq.ToString(), parameters);

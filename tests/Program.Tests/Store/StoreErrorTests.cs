@@ -56,6 +56,8 @@ namespace Program.Tests.Store
                 Assert.Equal(1, crawled.AddResumeInfoP(new List<ResumeInfoP> { resume, resume }, ui));
                 Assert.Equal("r1", Assert.Single(crawled.GetResumeInfoP(1, ui, "8")).resumeId);
                 Assert.Equal("8", crawled.GetSingleResumeInfoP(ui, "r1", 1, "8").dep_id);
+                Assert.Equal(1, crawled.GetResumeInfoPCount("p1", 20240101, "8"));
+                Assert.Equal(0, crawled.GetResumeInfoPCount("p1", 20240102, "8"));
             }
             finally
             {
