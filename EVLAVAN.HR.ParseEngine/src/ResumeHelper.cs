@@ -178,7 +178,7 @@ namespace EVLAVAN.HR.ParseEngine
             // method then recurses on the lines that remain.
             Work_experience work = new Work_experience();
             string startTimePattern = @"((((1[6-9]|[2-9]\d)\d{2})\s*[年-]\s*([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}\s*[年-]\s*([0]?[1-9]|[1][0-2]))|([至今]))))|((((1[6-9]|[2-9]\d)\d{2})[.]([0]?[1-9]|[1][0-2]))((\s*~\s*)|(\s+至\s+)|(\s*[-]\s*))((((1[6-9]|[2-9]\d)\d{2}[.]([0]?[1-9]|[1][0-2]))|([至今]))))|[19|20]\d{2}\/\d+(\/\d+)?\s[-~]\s[19|20]\d{2}\/\d+(\/\d+)?";
-            string companyPattern = @"(国企|外企|私企|事业单位|公司|学校|校园|艺术|学院)";
+            string companyPattern = @"\S*(国企|外企|私企|事业单位|公司|学校|校园|艺术|学院)";
             string desc = string.Empty;
             bool isSet = false;
             int linCount = 0;
@@ -204,8 +204,8 @@ namespace EVLAVAN.HR.ParseEngine
                             work.end_time = GetRangeEnd(mcs[0].Value);
                         }
                     }
-                    // Only the matched keyword is stored as the company, e.g. "公司", not the full
-                    // company name.
+                    // The company is the first word (text between spaces) holding a keyword, up to
+                    // its last keyword, e.g. "北京星辰科技有限公司", not the keyword alone.
                     if (Regex.IsMatch(line, companyPattern))
                     {
                         work.company = Regex.Match(line, companyPattern).Value;

@@ -145,6 +145,14 @@ namespace Program.Tests.Parse
         }
 
         [Fact]
+        public void WorkEntryKeepsTheEmployerName()
+        {
+            ParseResume resume = new ParseResume();
+            resume.SetElentisValue("工作经验", "2015.07-2018.06 北京星辰科技有限公司 软件工程师\r\n负责订单系统开发");
+            Assert.Equal("北京星辰科技有限公司", resume.work_company);
+        }
+
+        [Fact]
         public void FileThatIsNotAResumeFillsNoField()
         {
             string path = Temp("notes.txt", Encoding.UTF8.GetBytes("\uFEFF会议纪要：下周三讨论预算\r\n地点：三楼会议室\r\n"));
