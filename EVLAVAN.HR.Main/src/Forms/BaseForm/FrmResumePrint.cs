@@ -520,8 +520,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                 {
                     this.btn_print.Text = "打印";
                     this.btn_print.Enabled = true;
-                    dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = true;
-                    rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = true;
+                    SetPrintSettingsEnabled(true);
                     if (!failed)
                     {
                         this.DialogResult = DialogResult.OK;
@@ -1319,6 +1318,15 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             }
         }
 
+        //打印设置启用/锁定
+        private void SetPrintSettingsEnabled(bool enabled)
+        {
+            // Locked while a print runs: a change would rebuild the preview, freeing the page
+            // buffers and resetting the page counter that the print task reads.
+            dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = enabled;
+            rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = enabled;
+        }
+
         //打印按钮
         private void btn_print_Click(object sender, EventArgs e)
         {
@@ -1349,10 +1357,8 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
             btn_print.Text = "正在打印...";
             btn_print.Enabled = false;
             _printFailed = false;
-            // The settings stay locked until EndPrint too: a change would rebuild the preview,
-            // freeing the page buffers and resetting the page counter that the print task reads.
-            dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = false;
-            rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = false;
+            // The settings stay locked until EndPrint too.
+            SetPrintSettingsEnabled(false);
 
             // Print runs on a worker task so the dialog stays responsive. Handlers that touch
             // controls marshal back to the UI thread with BeginInvoke.
@@ -1371,8 +1377,7 @@ namespace EVLAVAN.HR.Main.Forms.BaseForm
                     {
                         this.btn_print.Text = "打印";
                         this.btn_print.Enabled = true;
-                        dSkinBaseControl1.Enabled = dSkinBaseControl2.Enabled = dSkinFlowLayoutPanel1.Enabled = true;
-                        rbtn_all.Enabled = rbtn_page.Enabled = txt_page.Enabled = true;
+                        SetPrintSettingsEnabled(true);
                     }));
                     Config.Log("FrmResumePrintProxy.btn_print_Click->异常：" + ex.ToString());
                 }

@@ -113,7 +113,7 @@ namespace EVLAVAN.HR.Main.Forms.Robot
                     {
                         // Re-picking the status already confirmed and shown returns here, skipping
                         // the reason dialog and leaving the button text and tooltip unchanged.
-                        if (otherFilter.setStatus == e.item.id && ucButton_SetStatus.Tag is int shown && shown == e.item.id) return;
+                        if (otherFilter.setStatus == e.item.id && Equals(ucButton_SetStatus.Tag, e.item.id)) return;
                         FrmReasonMsg frm = new FrmReasonMsg();
                         frm.Rid = "";
                         frm.Status = e.item.id;
